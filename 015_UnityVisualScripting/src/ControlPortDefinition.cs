@@ -1,0 +1,11 @@
+namespace Unity.VisualScripting;
+
+/// <summary>
+/// Left unsealed so ControlOutputDefinition can derive from it; declares no members of its own.
+/// </summary>
+public class ControlPortDefinition : UnitPortDefinition
+{
+    public ControlPortDefinition()
+    {
+    }
+}

@@ -1,0 +1,63 @@
+using System;
+using UnityEngine;
+using UnityEngine.UI;
+using UnityEngine.Events;
+using UnityEngine.EventSystems;
+using Il2CppInterop.Common;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+
+namespace Unity.VisualScripting
+{
+    /// <summary>
+    /// Managed wrapper over the native mouse-over listener; calls go through the native runtime.
+    /// </summary>
+    public sealed class UnityOnMouseOverMessageListener : MessageListener
+    {
+        private static readonly IntPtr NativeMethodInfoPtr_OnMouseOver_Private_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+        static UnityOnMouseOverMessageListener()
+        {
+            // Class initialization must happen before the method tokens are resolved against it.
+            Il2CppClassPointerStore<UnityOnMouseOverMessageListener>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.VisualScripting.Core.dll", "Unity.VisualScripting", "UnityOnMouseOverMessageListener");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UnityOnMouseOverMessageListener>.NativeClassPtr);
+            // Token-based lookup ties these handles to the native assembly's metadata.
+            UnityOnMouseOverMessageListener.NativeMethodInfoPtr_OnMouseOver_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UnityOnMouseOverMessageListener>.NativeClassPtr, 100664395);
+            UnityOnMouseOverMessageListener.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UnityOnMouseOverMessageListener>.NativeClassPtr, 100664396);
+        }
+
+        [CallerCount(0)]
+        [CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 739859, XrefRangeEnd = 739866, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        public unsafe void OnMouseOver()
+        {
+            // Throws before invoking if there is no native object.
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr intPtr;
+            // A null argument array is passed because the native method takes no parameters.
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UnityOnMouseOverMessageListener.NativeMethodInfoPtr_OnMouseOver_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+            // Native exceptions are rethrown as managed ones.
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        }
+
+        [CallerCount(0)]
+        [CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        public unsafe UnityOnMouseOverMessageListener() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UnityOnMouseOverMessageListener>.NativeClassPtr))
+        {
+            IntPtr intPtr;
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UnityOnMouseOverMessageListener.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        }
+
+        /// <summary>
+        /// Adopts an existing native object; no constructor is run.
+        /// </summary>
+        public UnityOnMouseOverMessageListener(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+}

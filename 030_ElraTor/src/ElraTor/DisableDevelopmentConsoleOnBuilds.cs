@@ -1,0 +1,9 @@
+using UnityEngine;
+
+namespace ElraTor
+{
+    public class DisableDevelopmentConsoleOnBuilds : MonoBehaviour
+    {
+        public void Awake() { }
+    }
+}

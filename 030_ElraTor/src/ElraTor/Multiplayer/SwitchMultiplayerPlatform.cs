@@ -1,0 +1,22 @@
+namespace ElraTor.Multiplayer;
+
+using System;
+
+/// <summary>
+/// Adapter whose Initialized setter is open only to this class and subclasses.
+/// </summary>
+public class SwitchMultiplayerPlatform<TSession> : MultiplayerPlatform<TSession>
+{
+	public override event Action NetworkConnectionLost;
+
+	private bool m_checkedNsoSub;
+
+	public override event Action FriendGameSessionsUpdated;
+
+	public override bool Initialized
+	{
+		// Read by anyone; set only by this class or subclasses.
+		get;
+		protected set;
+	}
+}

@@ -1,0 +1,11 @@
+using Unity.Netcode;
+
+namespace ElraTor
+{
+    /// <summary>
+    /// Base class to help set up singletons.
+    /// </summary>
+    public abstract class SingletonNetworkBehaviourBase : NetworkBehaviour
+    {
+    }
+}

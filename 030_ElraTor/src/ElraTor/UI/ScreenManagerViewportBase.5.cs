@@ -1,0 +1,49 @@
+using System;
+using UnityEngine.AddressableAssets;
+#nullable disable
+namespace ElraTor.UI;
+
+public partial class ScreenManagerViewportBase<T> : ScreenManagerViewportBase where T : new()
+{
+    /// <summary>
+    ///   <para>Callback passed to WaitAndChangeScreen that is fired when a screen state transition is about to start.</para>
+    /// </summary>
+    public delegate void GameScreenStateWillStartAction();
+
+    /// <summary>
+    ///   <para>Callback fired when a screen state has changed.</para>
+    /// </summary>
+    public delegate void GameScreenHasChangedAction(T screen);
+
+    /// <summary>
+    /// Serializable so Unity can store the transition settings.
+    /// </summary>
+    [Serializable]
+    public class ScreenTransitionData
+    {
+        public T Screen;
+
+        public object ExtraData;
+
+        public bool Immediate;
+
+        public string VariantId;
+    }
+
+    /// <summary>
+    /// The new modifier hides a CachedScreen declared on the non-generic base, so this typed
+    /// version pairs a GameScreenBase&lt;T&gt; with its Addressables prefab reference.
+    /// </summary>
+    public new struct CachedScreen
+    {
+        public GameScreenBase<T> Instance;
+
+        public AssetReferenceGameObject Prefab;
+
+        public CachedScreen(GameScreenBase<T> instance, AssetReferenceGameObject prefab)
+        {
+            Instance = instance;
+            Prefab = prefab;
+        }
+    }
+}

@@ -1,0 +1,16 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+namespace ElraTor;
+
+public enum UIState
+{
+    /// <summary>
+    /// Explicit values 0 to 4; Normal is the zero default.
+    /// </summary>
+    Normal = 0,
+    Highlighted = 1,
+    Pressed = 2,
+    Selected = 3,
+    Disabled = 4
+}

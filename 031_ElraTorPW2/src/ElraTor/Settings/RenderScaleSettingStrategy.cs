@@ -1,0 +1,18 @@
+using System;
+using PW2;
+using PW2.Options;
+using UnityEngine.Rendering.Universal;
+using VContainer;
+
+namespace ElraTor.Settings
+{
+    [Serializable]
+    public class RenderScaleSettingStrategy : GenericSettingFunctionality<float>
+    {
+        /// <summary>
+        /// This class supplies only the editor description and does not override
+        /// HandleSettingChanged.
+        /// </summary>
+        protected override string EditorDescription => "Adjust the render scale for graphics quality and performance.";
+    }
+}

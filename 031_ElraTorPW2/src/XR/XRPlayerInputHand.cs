@@ -1,0 +1,121 @@
+using System;
+using System.Linq;
+using UnityEngine.InputSystem;
+using ElraTor.PW2.XR;
+
+using ElraTor.XR;
+
+using UnityEngine;
+using ElraTor.PW2.Telemetry;
+using VContainer;
+using VContainer.Unity;
+
+namespace ElraTor.PW2.XR;
+
+/// <summary>
+/// Per-hand input that defers all blocking state to the assigned XRPlayerInputManager; the manager
+/// must be set through InitialiseWithPlayerInputManager before any blocking property is read.
+/// </summary>
+public class XRPlayerInputHand : BaseInput
+{
+    public XRPlayerInputManager m_playerInputManager;
+    public PwsScreenViewport m_playerViewport;
+
+    public bool m_toggleFireEnabled;
+
+    public void ToggleCheats()
+    {
+    }
+
+    public void ToggleMenu()
+    {
+    }
+
+    public void ToggleInventory()
+    {
+    }
+
+    
+
+    public void ToggleCrouchPressed()
+    {
+    }
+
+    
+
+    public void FirePressed()
+    {
+    }
+
+    
+
+    public void FireReleased()
+    {
+    }
+
+    public void ToggleFireReleased()
+    {
+    }
+
+    public void HighlightDirtPressed()
+    {
+    }
+
+    public override bool BlockedInput => m_playerInputManager.InputBlocked;
+
+    public bool MovementBlocked => m_playerInputManager.MovementBlocked;
+
+    /// <summary>
+    /// Inverted on purpose: the manager tracks enablement, while callers here ask whether
+    /// interaction is blocked.
+    /// </summary>
+    public bool HandInteractionBlocked => !m_playerInputManager.HandInteractionEnabled;
+
+    public bool LowerFaceForNozzleCycling
+    {
+        get
+        {
+            // With hand interaction disabled the quadrant list is not consulted at all, so this
+            // reports false regardless of its contents.
+            if (!m_playerInputManager.HandInteractionEnabled)
+                return false;
+
+            // True if any entry claims the lower face quadrant; an empty list gives false.
+            return m_playerInputManager.HandInteractions.AList.Any(x => x.LowerFaceQuadrant);
+        }
+    }
+    public QuadrantDirection LookDirection { get; protected set; }
+    public QuadrantDirection MovementDirection { get; protected set; }
+
+    public event Action PickupPressed;
+
+    public event Action PickupReleased;
+
+    public event Action InteractPressed;
+
+    public event Action InteractReleased;
+
+    public event Action InventoryToggled;
+
+    public void InitialiseWithPlayerInputManager(XRPlayerInputManager manager)
+    {
+        m_playerInputManager = manager;
+    }
+
+    public void SetViewport(PwsScreenViewport viewport)
+    {
+        m_playerViewport = viewport;
+    }
+
+    public override void SetBlockedInput(bool block)
+    {
+    }
+
+    public void SetBlockedMovement(bool block)
+    {
+    }
+
+    public void SetBlockedInteraction(bool block)
+    {
+    }
+}

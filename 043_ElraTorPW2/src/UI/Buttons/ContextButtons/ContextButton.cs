@@ -1,0 +1,63 @@
+using System;
+using System.Runtime.InteropServices;
+using ElraTor.PW2.UI;
+using ElraTor.PW2.UI.Buttons.ContextButtons;
+using UnityEngine;
+using UnityEngine.UI;
+using DG.Tweening;
+using ElraTor.PW2.Core;
+using ElraTor.PW2.GameContent.Ability;
+using ElraTor.PW2.UI.Abilitilator;
+using ElraTor.PW2.UI.Translations;
+using TMPro;
+
+namespace ElraTor.PW2.UI.Buttons.ContextButtons
+{
+	public class ContextButton : MonoBehaviour
+	{
+		public bool IsHidden { get; private set; }
+
+		public Guid ActionID { get; private set; }
+
+		/// <summary>
+		/// The fade restarts only when the action ID differs; the glyph is set on every call, so
+		/// repeated data for the same action updates the glyph without flashing.
+		/// </summary>
+		public virtual void FromData(ContextButtonData data)
+		{
+			if (this.ActionID != data.actionID)
+			{
+				this.ActionID = data.actionID;
+				// Alpha is zeroed first so the 0.25 second fade always runs from fully
+				// transparent.
+				this.m_canvasGroup.alpha = 0f;
+				this.m_canvasGroup.DOFade(1f, 0.25f);
+			}
+			GlyphUtils.SetGlyph(this.m_ActionGlyph, data.actionGlyph);
+		}
+
+		public virtual void Hide()
+		{
+			// Ignoring layout together with deactivating keeps the hidden button from reserving
+			// space in the automatic layout.
+			this.m_layoutElement.ignoreLayout = true;
+			this.m_layoutElement.gameObject.active = false;
+		}
+
+		public virtual void Show()
+		{
+			this.m_layoutElement.ignoreLayout = false;
+			this.m_layoutElement.gameObject.active = true;
+		}
+
+		[HideInInspector]
+		[SerializeField]
+		public CanvasGroup m_canvasGroup;
+
+		public TextMeshProUGUI m_ActionName;
+
+		public Image m_ActionGlyph;
+
+		public LayoutElement m_layoutElement;
+	}
+}

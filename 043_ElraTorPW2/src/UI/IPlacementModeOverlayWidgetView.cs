@@ -1,0 +1,13 @@
+using System;
+using ElraTor.PW2.UI.Framework.Screens;
+
+namespace ElraTor.PW2.UI
+{
+    public interface IPlacementModeOverlayWidgetView
+    {
+        /// <summary>
+        /// Raised with the overlay's new visibility state.
+        /// </summary>
+        event Action<bool> PlacementModeOverlayVisibilityChanged;
+    }
+}

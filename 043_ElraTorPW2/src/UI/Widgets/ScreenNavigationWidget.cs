@@ -1,0 +1,92 @@
+using System;
+using UnityEngine;
+using ElraTor.PW2.Core.Systems;
+using ElraTor.SafeAreaController;
+using ElraTor.Systems;
+using ElraTor.Utilities;
+
+namespace ElraTor.PW2.UI.Widgets
+{
+	public interface ICommonMenuScreenNavigationView
+	{
+		event Action<NavigationButtonType> NavigationButtonChanged;
+	
+		event Action<bool> NavigationButtonVisibilityChanged;
+	}
+	
+	public interface ICommonMenuScreenNavigationController
+	{
+		void RequestGoBack();
+
+		void RequestClose();
+	}
+	
+	/// <summary>
+	/// Shows the button type the screen view requests and forwards presses to its controller.
+	/// </summary>
+	public class ScreenNavigationWidget : PwsScreenWidget<ICommonMenuScreenNavigationView, ICommonMenuScreenNavigationController>
+	{
+		public SelraVan m_backButton;
+	
+		public SelraVan m_closeButton;
+
+		protected override void WidgetAwake()
+		{
+			base.WidgetAwake();
+		
+			m_backButton.onClick.AddListener(OnBack);
+			m_closeButton.onClick.AddListener(OnClose);
+		}
+
+		protected override void WidgetDestroy()
+		{
+			base.WidgetDestroy();
+		
+			// Uses the same method groups as WidgetAwake, so the delegates compare equal and are
+			// removed.
+			m_backButton.onClick.RemoveListener(OnBack);
+			m_closeButton.onClick.RemoveListener(OnClose);
+		}
+
+		protected override void SubscribeScreenEvents(ICommonMenuScreenNavigationView screenView)
+		{
+			base.SubscribeScreenEvents(screenView);
+		
+			screenView.NavigationButtonChanged += OnNavigationButtonChanged;
+			screenView.NavigationButtonVisibilityChanged += OnVisibilityChanged;
+		}
+
+		protected override void UnsubscribeScreenEvents(ICommonMenuScreenNavigationView screenView)
+		{
+			base.UnsubscribeScreenEvents(screenView);
+		
+			// Mirrors the subscriptions so the view stops calling this widget once it is
+			// unsubscribed.
+			screenView.NavigationButtonChanged -= OnNavigationButtonChanged;
+			screenView.NavigationButtonVisibilityChanged -= OnVisibilityChanged;
+		}
+
+		private void OnVisibilityChanged(bool obj)
+		{
+			SetVisibility(obj);
+		}
+
+		private void OnNavigationButtonChanged(NavigationButtonType buttonType)
+		{
+			// Both buttons are set on each change, so exactly one shows for Back or Close; any
+			// other type hides both.
+			m_backButton.transform.SetObjectActive(buttonType == NavigationButtonType.Back);
+			m_closeButton.transform.SetObjectActive(buttonType == NavigationButtonType.Close);
+		}
+		
+		private void OnBack()
+		{
+			PwsScreenController.RequestGoBack();
+		}
+	
+		private void OnClose()
+		{
+			PwsScreenController.RequestClose();
+		}
+	}
+}

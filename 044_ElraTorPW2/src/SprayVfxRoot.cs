@@ -1,0 +1,135 @@
+using UnityEngine;
+using VLB;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+
+namespace ElraTor.PW2
+{
+    public class SprayVfxRoot : MonoBehaviour
+    {
+        /// <summary>
+        /// Wraps an existing native object by its pointer. Il2CppInterop calls this when it hands
+        /// managed code an instance that was created on the native side.
+        /// </summary>
+        public SprayVfxRoot(System.IntPtr pointer) : base(pointer) { }
+
+        public SprayVfxRoot() : base()
+        {
+        }
+
+        /// <summary>
+        /// This is static, so one value is shared by every instance of the component.
+        /// </summary>
+        public static SprayVfxCategories ActiveCategories { get; set; }
+
+        public Platform TargetPlatform => m_targetPlatform;
+
+        public VFXQuality Quality => m_quality;
+
+        /// <summary>
+        /// Returns the same array object as the field, so element changes made through either are
+        /// seen by both.
+        /// </summary>
+        public Il2CppReferenceArray<BaseWaterVfx> ParameterDrivers => m_parameterDrivers;
+
+        public Il2CppReferenceArray<ParticleSystem> ParticleSystems => m_particleSystems;
+
+        public Transform ContactFXParent => m_parentContactEffect;
+
+        public Il2CppReferenceArray<Transform> ContactEffects => m_contactEffects;
+
+        public int ContactSamples => m_contactSamples;
+
+        public void InitializeVFXRoots()
+        {
+        }
+
+        public void Initialize()
+        {
+        }
+
+        public void InitializeBeams(VfxSettingsProfile vfxSettingsProfile = null)
+        {
+        }
+
+        public void InitializeParticles(VfxSettingsProfile vfxSettingsProfile = null)
+        {
+        }
+
+        public void InitializeVolumetricLightBeam(VfxSettingsProfile vfxSettingsProfile = null)
+        {
+        }
+
+        /// <summary>
+        /// These strings are not readonly, so any code can reassign them, and the change affects
+        /// every instance.
+        /// </summary>
+        public static string VFX_TITLE;
+
+        public static string BEAM_SHADER_REFRACT;
+
+        public static string BEAM_SHADER_SIMPLE;
+
+        public static string BEAM_SHADER_FALLBACK;
+
+        public static string PARTIAL_NAME;
+
+        public static string SOFT_PARTICLES_KEYWORD;
+
+        public static string DEPTH_ON_KEYWORD;
+
+        public static string DEPTH_OFF_KEYWORD;
+
+        public static string TRANSPARENT_TEXTURE_KEYWORD;
+
+        /// <summary>
+        /// These are fixed once the type is initialized.
+        /// </summary>
+        public static readonly int SOFT_PARTICLES_ENABLED;
+
+        public static readonly int SOFT_PARTICLES_FADE_PARAMS;
+
+        public static readonly int DEPTH;
+
+        public static readonly int NEAR_RADIUS;
+
+        public static readonly int FAR_RADIUS;
+
+        public static readonly int TRANSPARENT_TEXTURE;
+
+        public static readonly int TARGET_LOD;
+
+        public static readonly float NEAR_RADIUS_VALUE;
+
+        public static readonly float FAR_RADIUS_VALUE;
+
+        /// <summary>
+        /// These fields are public, so writing to them changes what the read-only properties above
+        /// return.
+        /// </summary>
+        public Platform m_targetPlatform;
+
+        public bool m_searchForSceneSettings;
+
+        public VFXQuality m_quality;
+
+        public Il2CppReferenceArray<BaseWaterVfx> m_parameterDrivers;
+
+        public Il2CppReferenceArray<ParticleSystem> m_particleSystems;
+
+        public Il2CppReferenceArray<MeshRenderer> m_meshRenderers;
+
+        public Il2CppReferenceArray<ParticleSystemRenderer> m_particleRenderers;
+
+        public VolumetricLightBeam m_volumetricBeam;
+
+        public Il2CppReferenceArray<Transform> m_contactEffects;
+
+        public int m_contactSamples;
+
+        public Transform m_parentContactEffect;
+
+        public Il2CppReferenceArray<GameObject> m_beamVfxRoot;
+
+        public Il2CppReferenceArray<GameObject> m_splashbackVfxRoot;
+    }
+}

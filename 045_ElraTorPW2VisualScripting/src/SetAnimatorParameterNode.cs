@@ -1,0 +1,35 @@
+using UnityEngine;
+using Unity.VisualScripting;
+using ElraTor.PW2.Core;
+
+namespace ElraTor.PW2.VisualScripting {
+    public class SetAnimatorParameterNode : Unit {
+        public ValueInput ParameterName { get; private set; }
+        public ValueInput ParameterValue { get; private set; }
+        public ValueInput Animator { get; private set; }
+        public ControlInput Input { get; private set; }
+        public ControlOutput Exit { get; private set; }
+
+        protected override void Definition() {
+            ParameterName = ValueInput<string>(nameof(ParameterName), null).NullMeansSelf();
+            ParameterValue = ValueInput<string>(nameof(ParameterValue), null).NullMeansSelf();
+            // With no connection or value, this port resolves to the Animator on the graph's own
+            // object rather than null.
+            Animator = ValueInput<Animator>(nameof(Animator), null).NullMeansSelf();
+
+            // Entering the node runs OnInput, which reads all three value inputs from the current
+            // flow.
+            Input = ControlInput(nameof(Input), OnInput);
+            Exit = ControlOutput(nameof(Exit));
+        }
+
+        public ControlOutput OnInput(Flow flow) {
+            var parameterName = flow.GetValue<string>(ParameterName);
+            var parameterValue = flow.GetValue<string>(ParameterValue);
+            var animator = flow.GetValue<Animator>(Animator);
+
+            // Returning Exit hands control to whatever node is connected after this one.
+            return Exit;
+        }
+    }
+}

@@ -1,0 +1,59 @@
+using System;
+using System.Runtime.CompilerServices;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using UnityEngine;
+using MessagePack.Unity.Extension;
+namespace MessagePack.Unity.Extension;
+
+public partial class Vector4ArrayBlitFormatter : UnsafeBlitFormatterBase<Vector4>
+{
+	/// <summary>
+	/// Resolves the getter on the object's runtime class on every call; the boxed result is read as
+	/// one signed byte.
+	/// </summary>
+	public unsafe override sbyte TypeCode
+	{
+		[CallerCount(0)]
+		get
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr* args = null;
+			IntPtr exc = default(IntPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_TypeCode_Protected_Virtual_get_SByte_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			return *(sbyte*)IL2CPP.il2cpp_object_unbox(result);
+		}
+	}
+
+	/// <summary>
+	/// Allocates a native formatter for four-component vectors, then runs its native constructor. A
+	/// native failure surfaces as an exception here.
+	/// </summary>
+	[CallerCount(0)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 999059, XrefRangeEnd = 999060, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	public unsafe Vector4ArrayBlitFormatter()
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Vector4ArrayBlitFormatter>.NativeClassPtr))
+	{
+		IntPtr exc = default(IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public Vector4ArrayBlitFormatter(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+
+	/// <summary>
+	/// Stores and initializes the native class before the lookups, since the getter and constructor
+	/// handles are resolved against it.
+	/// </summary>
+	static Vector4ArrayBlitFormatter()
+	{
+		Il2CppClassPointerStore<Vector4ArrayBlitFormatter>.NativeClassPtr = IL2CPP.GetIl2CppClass("MessagePack.dll", "MessagePack.Unity.Extension", "Vector4ArrayBlitFormatter");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Vector4ArrayBlitFormatter>.NativeClassPtr);
+		NativeMethodInfoPtr_get_TypeCode_Protected_Virtual_get_SByte_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Vector4ArrayBlitFormatter>.NativeClassPtr, 100663929);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Vector4ArrayBlitFormatter>.NativeClassPtr, 100663930);
+	}
+}
