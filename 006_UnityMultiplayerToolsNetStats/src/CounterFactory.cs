@@ -28,7 +28,7 @@ public class CounterFactory : Il2CppSystem.Object
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CounterFactory>.NativeClassPtr))
     {
         nint exception = default(IntPtr);
-        nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         // Rethrows any exception the native constructor reported, so a failed construction doesn't
         // pass silently.
         Il2CppException.RaiseExceptionIfNecessary(exception);

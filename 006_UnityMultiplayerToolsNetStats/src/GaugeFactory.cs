@@ -18,7 +18,7 @@ public class GaugeFactory : Il2CppSystem.Object
     {
       IntPtr ptr = default;
       IntPtr* local_ptr = null;
-      IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) local_ptr, ref ptr);
+      IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) local_ptr, out ptr);
       Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 

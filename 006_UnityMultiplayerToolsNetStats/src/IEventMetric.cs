@@ -26,7 +26,7 @@ public class IEventMetric<TValue> : Il2CppObjectBase
         IntPtr* local_ptr = null;
         // The interface getter is abstract, so it is resolved against the object's runtime class
         // before invoking.
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), NativeMethodInfoPtr_get_Values_Public_Abstract_Virtual_New_get_IReadOnlyList_1_TValue_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) local_ptr, ref ptr);
+        IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), NativeMethodInfoPtr_get_Values_Public_Abstract_Virtual_New_get_IReadOnlyList_1_TValue_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) local_ptr, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
         // A null native list stays null; any other pointer yields its pooled wrapper.
         return num == IntPtr.Zero ? (Il2CppSystem.Collections.Generic.IReadOnlyList<TValue>) null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IReadOnlyList<TValue>>(num);

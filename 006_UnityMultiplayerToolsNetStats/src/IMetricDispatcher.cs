@@ -41,7 +41,7 @@ namespace Unity.Multiplayer.Tools.NetStats
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(observer);
             // The interface method handle is resolved to the receiver's own override on every
             // call, so the call reaches the concrete implementation.
-            System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_RegisterObserver_Public_Abstract_Virtual_New_Void_IMetricObserver_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_RegisterObserver_Public_Abstract_Virtual_New_Void_IMetricObserver_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -51,7 +51,7 @@ namespace Unity.Multiplayer.Tools.NetStats
             IntPtr exc = default;
             void** ptr = default(void**);
             // Takes no arguments, so a null argument array is passed.
-            System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Dispatch_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Dispatch_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             // Exceptions thrown while dispatching surface here as managed exceptions.
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }

@@ -76,7 +76,7 @@ namespace Unity.Multiplayer.Tools.NetStats
             *(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(gauges);
             *(ptr + 2) = IL2CPP.Il2CppObjectBaseToPtr(timers);
             *(ptr + 3) = IL2CPP.Il2CppObjectBaseToPtr(payloadEvents);
-            System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_IReadOnlyDictionary_2_MetricId_IMetric_1_Int64_IReadOnlyDictionary_2_MetricId_IMetric_1_Double_IReadOnlyDictionary_2_MetricId_IMetric_1_TimeSpan_IReadOnlyDictionary_2_MetricId_IEventMetric_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_IReadOnlyDictionary_2_MetricId_IMetric_1_Int64_IReadOnlyDictionary_2_MetricId_IMetric_1_Double_IReadOnlyDictionary_2_MetricId_IMetric_1_TimeSpan_IReadOnlyDictionary_2_MetricId_IEventMetric_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             // Any exception thrown by the native constructor is rethrown here after allocation, so
             // the wrapper may point at a partly built object.
             Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -31,7 +31,7 @@ namespace Unity.Multiplayer.Tools.NetStats
             void** ptr = null;
             // The native constructor runs on the object that the pointer constructor already
             // allocated. A non-zero num means it threw, and that exception is raised here.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NetStatSerializer.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref num);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NetStatSerializer.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out num);
             Il2CppException.RaiseExceptionIfNecessary((IntPtr)((void*)num));
         }
 

@@ -29,7 +29,7 @@ namespace Unity.Multiplayer.Tools.NetStats
             void** ptr = null;
             // A native exception comes back through num and is rethrown as a managed exception on
             // the next line.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TimerFactory.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref num);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TimerFactory.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out num);
             Il2CppException.RaiseExceptionIfNecessary((IntPtr)((void*)num));
         }
 

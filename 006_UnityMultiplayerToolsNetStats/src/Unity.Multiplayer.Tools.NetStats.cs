@@ -160,7 +160,7 @@ namespace Unity.Multiplayer.Tools.NetStats
                 // Arguments are passed as an array of pointers; a parameterless getter passes null
                 // for it. Any managed-side exception thrown inside the game's runtime comes back
                 // through ptr, not as a thrown exception.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DisplayName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref ptr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DisplayName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out ptr);
                 // Must run before the return value is used, because on failure the return pointer
                 // is not a valid string.
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -176,7 +176,7 @@ namespace Unity.Multiplayer.Tools.NetStats
                 // call, so the runtime must not keep the pointer array itself.
                 void** intPtr = stackalloc void*[1];
                 *intPtr = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_DisplayName_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref ptr);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_DisplayName_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
             }
         }
@@ -190,7 +190,7 @@ namespace Unity.Multiplayer.Tools.NetStats
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ptr = IntPtr.Zero;
                 void** intPtr = null;
-                IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MetricKind_Public_get_MetricKind_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref ptr);
+                IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MetricKind_Public_get_MetricKind_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
                 // The runtime returns value types boxed, so the result is unboxed and the first
                 // element read. A null box from a failed call is not reached, because the
@@ -207,7 +207,7 @@ namespace Unity.Multiplayer.Tools.NetStats
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ptr = IntPtr.Zero;
                 void** intPtr = null;
-                IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Units_Public_get_Units_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref ptr);
+                IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Units_Public_get_Units_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
                 return ((Units*)IL2CPP.il2cpp_object_unbox(value))[0];
             }
@@ -221,7 +221,7 @@ namespace Unity.Multiplayer.Tools.NetStats
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ptr = IntPtr.Zero;
                 void** intPtr = null;
-                IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DisplayAsPercentage_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref ptr);
+                IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DisplayAsPercentage_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
                 return ((Boolean*)IL2CPP.il2cpp_object_unbox(value))[0];
             }
@@ -233,7 +233,7 @@ namespace Unity.Multiplayer.Tools.NetStats
         {
             IntPtr ptr = IntPtr.Zero;
             void** intPtr = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref ptr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 

@@ -73,7 +73,7 @@ public struct Vector3BoolProperty
 		args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)component);
 		args[2] = IL2CPP.ManagedStringToIl2Cpp(name);
 		// A null instance pointer is passed because the native method is static.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Bind_Public_Static_Vector3BoolProperty_Animator_Component_String_0, IntPtr.Zero, (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Bind_Public_Static_Vector3BoolProperty_Animator_Component_String_0, IntPtr.Zero, (void**)args, out exception);
 		// Turns a native exception into a managed one before the result is read.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The result comes back boxed; it is unboxed and copied by value into a managed struct.
@@ -88,7 +88,7 @@ public struct Vector3BoolProperty
 		IntPtr* args = stackalloc IntPtr[2];
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)animator);
 		args[1] = IL2CPP.ManagedStringToIl2Cpp(name);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BindCustom_Public_Static_Vector3BoolProperty_Animator_String_0, IntPtr.Zero, (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BindCustom_Public_Static_Vector3BoolProperty_Animator_String_0, IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(Vector3BoolProperty*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}

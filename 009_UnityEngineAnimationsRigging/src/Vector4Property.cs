@@ -76,7 +76,7 @@ public struct Vector4Property
 		args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)component);
 		args[2] = IL2CPP.ManagedStringToIl2Cpp(name);
 		// The instance pointer is zero because the method is static.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Bind_Public_Static_Vector4Property_Animator_Component_String_0, IntPtr.Zero, (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Bind_Public_Static_Vector4Property_Animator_Component_String_0, IntPtr.Zero, (void**)args, out exception);
 		// Raises any native exception before the result pointer is dereferenced.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// Unboxes the returned object and copies the 64-byte struct out by value.
@@ -91,7 +91,7 @@ public struct Vector4Property
 		IntPtr* args = stackalloc IntPtr[2];
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)animator);
 		args[1] = IL2CPP.ManagedStringToIl2Cpp(name);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BindCustom_Public_Static_Vector4Property_Animator_String_0, IntPtr.Zero, (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BindCustom_Public_Static_Vector4Property_Animator_String_0, IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(Vector4Property*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}

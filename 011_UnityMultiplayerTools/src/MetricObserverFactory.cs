@@ -26,7 +26,7 @@ namespace Unity.Multiplayer.Tools
         {
             IntPtr exception = default;
             // Static method, so no instance pointer and no arguments are passed.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ConstructMethodPtr, IntPtr.Zero, (void**)null, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ConstructMethodPtr, IntPtr.Zero, (void**)null, out exception);
             // Must run before the result is used, since a native throw leaves the result unset.
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<IMetricObserver>(result);

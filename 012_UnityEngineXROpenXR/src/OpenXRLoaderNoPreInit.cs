@@ -34,7 +34,7 @@ public class OpenXRLoaderNoPreInit : OpenXRLoaderBase
 		IntPtr exception = default(IntPtr);
 		// The native constructor takes no arguments, so a null parameter array is passed; any
 		// native exception comes back through the exception out-value.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exception);
 		// A native exception is only rethrown here, after the call returns, so it surfaces as a
 		// managed exception.
 		Il2CppException.RaiseExceptionIfNecessary(exception);

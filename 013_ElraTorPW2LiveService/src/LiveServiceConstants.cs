@@ -472,7 +472,7 @@ public abstract class LiveServiceConstants : Il2CppSystem.Object
 		// Static method, so the instance argument is IntPtr.Zero. Any exception raised inside the
 		// native method is not thrown here; it comes back through intPtr, which the next line
 		// turns into a managed throw before the result is read.
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(LiveServiceConstants.NativeMethodInfoPtr_CreateTextureCachePath_Public_Static_String_String_String_0, IntPtr.Zero, (void**)intPtr2, ref intPtr);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(LiveServiceConstants.NativeMethodInfoPtr_CreateTextureCachePath_Public_Static_String_String_String_0, IntPtr.Zero, (void**)intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return IL2CPP.Il2CppStringToManaged(intPtr3);
 	}

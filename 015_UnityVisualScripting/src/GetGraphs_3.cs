@@ -36,7 +36,7 @@ public partial class GetGraphs<TGraph, TGraphAsset, TMachine> : Unit where TGrap
 			IntPtr* val2 = null;
 			// A getter takes no arguments, so a null argument array is passed; any native
 			// exception comes back through the last parameter rather than being thrown.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_gameObject_Public_get_ValueInput_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)val2, ref val);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_gameObject_Public_get_ValueInput_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)val2, out val);
 			// Rethrows a native exception as a managed one, so a failed call never yields a value
 			// that looks valid.
 			Il2CppException.RaiseExceptionIfNecessary(val);
@@ -55,7 +55,7 @@ public partial class GetGraphs<TGraph, TGraphAsset, TMachine> : Unit where TGrap
 			// pointer, unlike this, which must be non-null.
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_gameObject_Protected_set_Void_ValueInput_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_gameObject_Protected_set_Void_ValueInput_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 	}
@@ -68,7 +68,7 @@ public partial class GetGraphs<TGraph, TGraphAsset, TMachine> : Unit where TGrap
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr val = default(IntPtr);
 			IntPtr* val2 = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_graphList_Public_get_ValueOutput_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)val2, ref val);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_graphList_Public_get_ValueOutput_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)val2, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			IntPtr intPtr2 = intPtr;
 			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<ValueOutput>(intPtr2);
@@ -81,7 +81,7 @@ public partial class GetGraphs<TGraph, TGraphAsset, TMachine> : Unit where TGrap
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_graphList_Protected_set_Void_ValueOutput_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_graphList_Protected_set_Void_ValueOutput_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 	}
@@ -95,7 +95,7 @@ public partial class GetGraphs<TGraph, TGraphAsset, TMachine> : Unit where TGrap
 		IntPtr* val2 = null;
 		// Definition is virtual, so the override for the object's runtime class is resolved first
 		// and then invoked, keeping native subclass overrides in effect.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Definition_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)val2, ref val);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Definition_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)val2, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 
@@ -109,7 +109,7 @@ public partial class GetGraphs<TGraph, TGraphAsset, TMachine> : Unit where TGrap
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(flow);
 		// Get is private natively but callable here; the flow is passed as the only argument and
 		// may be sent as zero.
-		IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_Private_List_1_TGraphAsset_Flow_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref val);
+		IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_Private_List_1_TGraphAsset_Flow_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 		IntPtr intPtr = val2;
 		// A zero result means the native method returned null, which reaches the caller as null
@@ -124,7 +124,7 @@ public partial class GetGraphs<TGraph, TGraphAsset, TMachine> : Unit where TGrap
 	{
 		IntPtr val = default(IntPtr);
 		IntPtr* val2 = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)val2, ref val);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)val2, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 

@@ -48,7 +48,7 @@ public partial class GetGraphs<TGraph, TGraphAsset, TMachine> where TGraph : cla
 		{
 			IntPtr val = default(IntPtr);
 			IntPtr* val2 = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)val2, ref val);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)val2, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 		}
 

@@ -27,7 +27,7 @@ public sealed class HasScriptGraph : HasGraph<FlowGraph, ScriptGraphAsset, Scrip
 		get
 		{
 			IntPtr intPtr = default(IntPtr);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_containerType_Public_get_ScriptGraphContainerType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_containerType_Public_get_ScriptGraphContainerType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The native call returns the enum boxed, so it is unboxed and read in place; a null
 			// box would fault here.
@@ -43,7 +43,7 @@ public sealed class HasScriptGraph : HasGraph<FlowGraph, ScriptGraphAsset, Scrip
 			IntPtr intPtr = default(IntPtr);
 			// Runs the native override, so the result follows the native class rather than any
 			// managed override.
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_isGameObject_Protected_Virtual_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_isGameObject_Protected_Virtual_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
 		}
@@ -55,7 +55,7 @@ public sealed class HasScriptGraph : HasGraph<FlowGraph, ScriptGraphAsset, Scrip
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<HasScriptGraph>.NativeClassPtr))
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

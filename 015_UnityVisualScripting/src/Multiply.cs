@@ -70,7 +70,7 @@ namespace Unity.VisualScripting
                 NativeMethodInfoPtr__ctor_Protected_Void_0,
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
                 (void**)null,
-                ref exc);
+                out exc);
             // Native exceptions come back through exc rather than unwinding, so each call checks
             // and rethrows them as managed exceptions.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -94,7 +94,7 @@ namespace Unity.VisualScripting
                 NativeMethodInfoPtr_get_a_Public_get_ValueInput_0,
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
                 (void**)null,
-                ref exc);
+                out exc);
 
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 IntPtr intPtr = ptr;
@@ -112,7 +112,7 @@ namespace Unity.VisualScripting
                 IntPtr* arguments = stackalloc IntPtr[1];
                 arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
                 IntPtr exc = IntPtr.Zero;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_a_Private_set_Void_ValueInput_0, thisPtr, (void**)arguments, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_a_Private_set_Void_ValueInput_0, thisPtr, (void**)arguments, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -127,7 +127,7 @@ namespace Unity.VisualScripting
                 NativeMethodInfoPtr_get_b_Public_get_ValueInput_0,
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
                 (void**)null,
-                ref exc);
+                out exc);
 
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 IntPtr intPtr = ptr;
@@ -141,7 +141,7 @@ namespace Unity.VisualScripting
                 IntPtr* arguments = stackalloc IntPtr[1];
                 arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
                 IntPtr exc = IntPtr.Zero;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_b_Private_set_Void_ValueInput_0, thisPtr, (void**)arguments, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_b_Private_set_Void_ValueInput_0, thisPtr, (void**)arguments, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -157,7 +157,7 @@ namespace Unity.VisualScripting
                 NativeMethodInfoPtr_get_product_Public_get_ValueOutput_0,
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
                 (void**)null,
-                ref exc);
+                out exc);
 
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 IntPtr intPtr = ptr;
@@ -171,7 +171,7 @@ namespace Unity.VisualScripting
                 IntPtr* arguments = stackalloc IntPtr[1];
                 arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
                 IntPtr exc = IntPtr.Zero;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_product_Private_set_Void_ValueOutput_0, thisPtr, (void**)arguments, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_product_Private_set_Void_ValueOutput_0, thisPtr, (void**)arguments, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -190,7 +190,7 @@ namespace Unity.VisualScripting
                     IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_defaultB_Protected_Virtual_New_get_T_0),
                     thisPtr,
                     (void**)null,
-                    ref exc);
+                    out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The returned pointer is unboxed for value types or wrapped for reference types
                 // according to T.
@@ -210,7 +210,7 @@ namespace Unity.VisualScripting
                 IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Definition_Protected_Virtual_Void_0),
                 thisPtr,
                 (void**)null,
-                ref exc);
+                out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -230,7 +230,7 @@ namespace Unity.VisualScripting
                 NativeMethodInfoPtr_Operation_Private_T_Flow_0,
                 thisPtr,
                 (void**)arguments,
-                ref exc);
+                out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return IL2CPP.PointerToValueGeneric<T>(result, false, true);
         }

@@ -21,7 +21,7 @@ public class PortLabelHiddenAttribute : Il2CppSystem.Attribute
 	{
 		// The parameterless native constructor is invoked with a null argument array.
 		nint exc = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out exc);
 		// Rethrows any native exception raised during construction as a managed one.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}

@@ -21,7 +21,7 @@ public sealed class SpecialUnitAttribute : Il2CppSystem.Attribute
 	{
 		nint exc = default(nint);
 		// No arguments, so the argument array is null.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out exc);
 		// Surfaces any exception thrown by the native constructor.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}

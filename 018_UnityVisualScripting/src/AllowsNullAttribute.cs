@@ -24,7 +24,7 @@ public sealed class AllowsNullAttribute : Il2CppSystem.Attribute
 		IntPtr intPtr = default(IntPtr);
 		// The constructor takes no arguments, so the argument array pointer stays null.
 		void* intPtr2 = null;
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 		// Converts a native constructor failure into a managed throw instead of returning a partly
 		// built object.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);

@@ -525,7 +525,7 @@ public class GreaterThanOrEqualHandler : BinaryOperatorHandler
 		// The native constructor runs on the object already allocated by the chained this(...)
 		// call, so the managed wrapper and the native instance are the same object; no arguments
 		// are passed, hence the null argument array.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr2);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr2);
 		// Any exception thrown by the native constructor comes back through intPtr2 rather than
 		// propagating, so it must be checked here or a failed construction would go unnoticed and
 		// leave a half-initialised handler.

@@ -532,7 +532,7 @@ public class LessThanHandler : BinaryOperatorHandler
 		// Runs the native constructor on the object allocated in the chained call; it takes no
 		// arguments, so the argument array is null. Any exception raised natively comes back as a
 		// nonzero pointer in num, not as a managed throw.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 		// A zero num means the native constructor finished normally. Without this check a failing
 		// native constructor would leave a half-built wrapper that callers could go on using.
 		if (num != 0)

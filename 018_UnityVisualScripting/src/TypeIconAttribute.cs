@@ -46,7 +46,7 @@ namespace Unity.VisualScripting
         {
             IntPtr* parameters = null;
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(TypeIconPriorityAttribute.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(TypeIconPriorityAttribute.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exception);
             // Turns a native exception into a managed throw, so a failed native constructor
             // surfaces here.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -61,7 +61,7 @@ namespace Unity.VisualScripting
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr* parameters = null;
                 IntPtr exception = IntPtr.Zero;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(TypeIconPriorityAttribute.NativeMethodInfoPtr_get_priority_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(TypeIconPriorityAttribute.NativeMethodInfoPtr_get_priority_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The invoke returns the int boxed. Unboxing yields a pointer to its four-byte
                 // payload, which is read here.
@@ -107,7 +107,7 @@ namespace Unity.VisualScripting
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr* parameters = null;
                 IntPtr exception = IntPtr.Zero;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(TypeSetAttribute.NativeMethodInfoPtr_get_typeSet_Public_get_TypeSet_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(TypeSetAttribute.NativeMethodInfoPtr_get_typeSet_Public_get_TypeSet_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // Reading TypeSet through a pointer relies on the managed TypeSet having the same
                 // size and layout as the native value.

@@ -24,7 +24,7 @@ public class ValueAttribute : Il2CppSystem.Attribute
 		IntPtr intPtr = default(IntPtr);
 		// There are no arguments, so a null argument pointer is passed.
 		void* intPtr2 = null;
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 		// Rethrows any native exception from the constructor as a managed exception.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}

@@ -38,7 +38,7 @@ public abstract unsafe class StringConversionUtility : Il2CppSystem.Object
         // The managed string is converted to a native string before the call.
         __args[0] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value);
         // The call is static, so the instance is default; any native exception goes into ptr.
-        var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConvertToFixedString_Public_Static_FixedString64Bytes_String_0, default, (void**) __args, ref ptr);
+        var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConvertToFixedString_Public_Static_FixedString64Bytes_String_0, default, (void**) __args, out ptr);
         // Rethrows a native exception as managed before the result is unboxed.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
         // Copies the struct out of the boxed result, so the caller holds its own value.

@@ -31,7 +31,7 @@ public class _NetStats_TypeRegistration_ : Il2CppSystem.Object
     public static unsafe void Run()
     {
         System.IntPtr ptr = default;
-        var returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Run_CompilerControlled_Static_Void_0, default, default, ref ptr);
+        var returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Run_CompilerControlled_Static_Void_0, default, default, out ptr);
         // Native exceptions are rethrown as managed ones.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
     }

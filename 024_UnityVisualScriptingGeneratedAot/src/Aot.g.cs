@@ -18,7 +18,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr exc_252 = default;
             IntPtr* param_252 = null;
-            var ret_252 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_CatSpawner_op_Inequality_Public_Static_Void_0, (IntPtr)0, (void**)param_252, ref exc_252);
+            var ret_252 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_CatSpawner_op_Inequality_Public_Static_Void_0, (IntPtr)0, (void**)param_252, out exc_252);
             Il2CppException.RaiseExceptionIfNecessary(exc_252);
         }
 
@@ -28,7 +28,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr exc_253 = default;
             IntPtr* param_253 = null;
-            var ret_253 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_CatSpawnPosition_op_Implicit_Public_Static_Void_0, (IntPtr)0, (void**)param_253, ref exc_253);
+            var ret_253 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_CatSpawnPosition_op_Implicit_Public_Static_Void_0, (IntPtr)0, (void**)param_253, out exc_253);
             Il2CppException.RaiseExceptionIfNecessary(exc_253);
         }
 
@@ -38,7 +38,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr exc_254 = default;
             IntPtr* param_254 = null;
-            var ret_254 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_CatSpawnPosition_op_Equality_Public_Static_Void_0, (IntPtr)0, (void**)param_254, ref exc_254);
+            var ret_254 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_CatSpawnPosition_op_Equality_Public_Static_Void_0, (IntPtr)0, (void**)param_254, out exc_254);
             Il2CppException.RaiseExceptionIfNecessary(exc_254);
         }
 
@@ -48,7 +48,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr exc_255 = default;
             IntPtr* param_255 = null;
-            var ret_255 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_CatSpawnPosition_op_Inequality_Public_Static_Void_0, (IntPtr)0, (void**)param_255, ref exc_255);
+            var ret_255 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_CatSpawnPosition_op_Inequality_Public_Static_Void_0, (IntPtr)0, (void**)param_255, out exc_255);
             Il2CppException.RaiseExceptionIfNecessary(exc_255);
         }
 
@@ -58,7 +58,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr exc_256 = default;
             IntPtr* param_256 = null;
-            var ret_256 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PlayableConfig_op_Implicit_Public_Static_Void_0, (IntPtr)0, (void**)param_256, ref exc_256);
+            var ret_256 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PlayableConfig_op_Implicit_Public_Static_Void_0, (IntPtr)0, (void**)param_256, out exc_256);
             Il2CppException.RaiseExceptionIfNecessary(exc_256);
         }
 
@@ -68,7 +68,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr exc_257 = default;
             IntPtr* param_257 = null;
-            var ret_257 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PlayableConfig_op_Equality_Public_Static_Void_0, (IntPtr)0, (void**)param_257, ref exc_257);
+            var ret_257 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PlayableConfig_op_Equality_Public_Static_Void_0, (IntPtr)0, (void**)param_257, out exc_257);
             Il2CppException.RaiseExceptionIfNecessary(exc_257);
         }
 
@@ -78,7 +78,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr exc_258 = default;
             IntPtr* param_258 = null;
-            var ret_258 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PlayableConfig_op_Inequality_Public_Static_Void_0, (IntPtr)0, (void**)param_258, ref exc_258);
+            var ret_258 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PlayableConfig_op_Inequality_Public_Static_Void_0, (IntPtr)0, (void**)param_258, out exc_258);
             Il2CppException.RaiseExceptionIfNecessary(exc_258);
         }
 
@@ -88,7 +88,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr exc_259 = default;
             IntPtr* param_259 = null;
-            var ret_259 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PlayableConfigClip_op_Implicit_Public_Static_Void_0, (IntPtr)0, (void**)param_259, ref exc_259);
+            var ret_259 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PlayableConfigClip_op_Implicit_Public_Static_Void_0, (IntPtr)0, (void**)param_259, out exc_259);
             Il2CppException.RaiseExceptionIfNecessary(exc_259);
         }
 
@@ -98,7 +98,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr exc_260 = default;
             IntPtr* param_260 = null;
-            var ret_260 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PlayableConfigClip_op_Equality_Public_Static_Void_0, (IntPtr)0, (void**)param_260, ref exc_260);
+            var ret_260 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PlayableConfigClip_op_Equality_Public_Static_Void_0, (IntPtr)0, (void**)param_260, out exc_260);
             Il2CppException.RaiseExceptionIfNecessary(exc_260);
         }
 
@@ -108,7 +108,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr exc_261 = default;
             IntPtr* param_261 = null;
-            var ret_261 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PlayableConfigClip_op_Inequality_Public_Static_Void_0, (IntPtr)0, (void**)param_261, ref exc_261);
+            var ret_261 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PlayableConfigClip_op_Inequality_Public_Static_Void_0, (IntPtr)0, (void**)param_261, out exc_261);
             Il2CppException.RaiseExceptionIfNecessary(exc_261);
         }
 
@@ -118,7 +118,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr exc_262 = default;
             IntPtr* param_262 = null;
-            var ret_262 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PlayableConfigTrack_op_Implicit_Public_Static_Void_0, (IntPtr)0, (void**)param_262, ref exc_262);
+            var ret_262 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PlayableConfigTrack_op_Implicit_Public_Static_Void_0, (IntPtr)0, (void**)param_262, out exc_262);
             Il2CppException.RaiseExceptionIfNecessary(exc_262);
         }
 
@@ -128,7 +128,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr exc_263 = default;
             IntPtr* param_263 = null;
-            var ret_263 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PlayableConfigTrack_op_Equality_Public_Static_Void_0, (IntPtr)0, (void**)param_263, ref exc_263);
+            var ret_263 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PlayableConfigTrack_op_Equality_Public_Static_Void_0, (IntPtr)0, (void**)param_263, out exc_263);
             Il2CppException.RaiseExceptionIfNecessary(exc_263);
         }
 
@@ -138,7 +138,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr exc_264 = default;
             IntPtr* param_264 = null;
-            var ret_264 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PlayableConfigTrack_op_Inequality_Public_Static_Void_0, (IntPtr)0, (void**)param_264, ref exc_264);
+            var ret_264 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PlayableConfigTrack_op_Inequality_Public_Static_Void_0, (IntPtr)0, (void**)param_264, out exc_264);
             Il2CppException.RaiseExceptionIfNecessary(exc_264);
         }
 
@@ -148,7 +148,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr exc_265 = default;
             IntPtr* param_265 = null;
-            var ret_265 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PlayableMaterialPropertyConfig_op_Implicit_Public_Static_Void_0, (IntPtr)0, (void**)param_265, ref exc_265);
+            var ret_265 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PlayableMaterialPropertyConfig_op_Implicit_Public_Static_Void_0, (IntPtr)0, (void**)param_265, out exc_265);
             Il2CppException.RaiseExceptionIfNecessary(exc_265);
         }
 
@@ -158,7 +158,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr exc_266 = default;
             IntPtr* param_266 = null;
-            var ret_266 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PlayableMaterialPropertyConfig_op_Equality_Public_Static_Void_0, (IntPtr)0, (void**)param_266, ref exc_266);
+            var ret_266 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PlayableMaterialPropertyConfig_op_Equality_Public_Static_Void_0, (IntPtr)0, (void**)param_266, out exc_266);
             Il2CppException.RaiseExceptionIfNecessary(exc_266);
         }
 
@@ -168,7 +168,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr exc_267 = default;
             IntPtr* param_267 = null;
-            var ret_267 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PlayableMaterialPropertyConfig_op_Inequality_Public_Static_Void_0, (IntPtr)0, (void**)param_267, ref exc_267);
+            var ret_267 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PlayableMaterialPropertyConfig_op_Inequality_Public_Static_Void_0, (IntPtr)0, (void**)param_267, out exc_267);
             Il2CppException.RaiseExceptionIfNecessary(exc_267);
         }
 
@@ -178,7 +178,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr exc_268 = default;
             IntPtr* param_268 = null;
-            var ret_268 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PlayableShaderGlobalConfig_op_Implicit_Public_Static_Void_0, (IntPtr)0, (void**)param_268, ref exc_268);
+            var ret_268 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PlayableShaderGlobalConfig_op_Implicit_Public_Static_Void_0, (IntPtr)0, (void**)param_268, out exc_268);
             Il2CppException.RaiseExceptionIfNecessary(exc_268);
         }
 
@@ -188,7 +188,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr exc_269 = default;
             IntPtr* param_269 = null;
-            var ret_269 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PlayableShaderGlobalConfig_op_Equality_Public_Static_Void_0, (IntPtr)0, (void**)param_269, ref exc_269);
+            var ret_269 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PlayableShaderGlobalConfig_op_Equality_Public_Static_Void_0, (IntPtr)0, (void**)param_269, out exc_269);
             Il2CppException.RaiseExceptionIfNecessary(exc_269);
         }
 
@@ -198,7 +198,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr exc_270 = default;
             IntPtr* param_270 = null;
-            var ret_270 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PlayableShaderGlobalConfig_op_Inequality_Public_Static_Void_0, (IntPtr)0, (void**)param_270, ref exc_270);
+            var ret_270 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PlayableShaderGlobalConfig_op_Inequality_Public_Static_Void_0, (IntPtr)0, (void**)param_270, out exc_270);
             Il2CppException.RaiseExceptionIfNecessary(exc_270);
         }
 
@@ -208,7 +208,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr exc_271 = default;
             IntPtr* param_271 = null;
-            var ret_271 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PlayableShaderPropertyConfig_op_Implicit_Public_Static_Void_0, (IntPtr)0, (void**)param_271, ref exc_271);
+            var ret_271 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PlayableShaderPropertyConfig_op_Implicit_Public_Static_Void_0, (IntPtr)0, (void**)param_271, out exc_271);
             Il2CppException.RaiseExceptionIfNecessary(exc_271);
         }
 
@@ -218,7 +218,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr exc_272 = default;
             IntPtr* param_272 = null;
-            var ret_272 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PlayableShaderPropertyConfig_op_Equality_Public_Static_Void_0, (IntPtr)0, (void**)param_272, ref exc_272);
+            var ret_272 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PlayableShaderPropertyConfig_op_Equality_Public_Static_Void_0, (IntPtr)0, (void**)param_272, out exc_272);
             Il2CppException.RaiseExceptionIfNecessary(exc_272);
         }
 
@@ -228,7 +228,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr exc_273 = default;
             IntPtr* param_273 = null;
-            var ret_273 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PlayableShaderPropertyConfig_op_Inequality_Public_Static_Void_0, (IntPtr)0, (void**)param_273, ref exc_273);
+            var ret_273 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PlayableShaderPropertyConfig_op_Inequality_Public_Static_Void_0, (IntPtr)0, (void**)param_273, out exc_273);
             Il2CppException.RaiseExceptionIfNecessary(exc_273);
         }
 
@@ -238,7 +238,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr exc_274 = default;
             IntPtr* param_274 = null;
-            var ret_274 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_ScenePlayableData_op_Implicit_Public_Static_Void_0, (IntPtr)0, (void**)param_274, ref exc_274);
+            var ret_274 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_ScenePlayableData_op_Implicit_Public_Static_Void_0, (IntPtr)0, (void**)param_274, out exc_274);
             Il2CppException.RaiseExceptionIfNecessary(exc_274);
         }
 
@@ -248,7 +248,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr exc_275 = default;
             IntPtr* param_275 = null;
-            var ret_275 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_ScenePlayableData_op_Equality_Public_Static_Void_0, (IntPtr)0, (void**)param_275, ref exc_275);
+            var ret_275 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_ScenePlayableData_op_Equality_Public_Static_Void_0, (IntPtr)0, (void**)param_275, out exc_275);
             Il2CppException.RaiseExceptionIfNecessary(exc_275);
         }
 
@@ -258,7 +258,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr exc_276 = default;
             IntPtr* param_276 = null;
-            var ret_276 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_ScenePlayableData_op_Inequality_Public_Static_Void_0, (IntPtr)0, (void**)param_276, ref exc_276);
+            var ret_276 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_ScenePlayableData_op_Inequality_Public_Static_Void_0, (IntPtr)0, (void**)param_276, out exc_276);
             Il2CppException.RaiseExceptionIfNecessary(exc_276);
         }
 
@@ -268,7 +268,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr exc_277 = default;
             IntPtr* param_277 = null;
-            var ret_277 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_ScenePlayableDirector_op_Implicit_Public_Static_Void_0, (IntPtr)0, (void**)param_277, ref exc_277);
+            var ret_277 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_ScenePlayableDirector_op_Implicit_Public_Static_Void_0, (IntPtr)0, (void**)param_277, out exc_277);
             Il2CppException.RaiseExceptionIfNecessary(exc_277);
         }
 
@@ -278,7 +278,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr exc_278 = default;
             IntPtr* param_278 = null;
-            var ret_278 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_ScenePlayableDirector_op_Equality_Public_Static_Void_0, (IntPtr)0, (void**)param_278, ref exc_278);
+            var ret_278 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_ScenePlayableDirector_op_Equality_Public_Static_Void_0, (IntPtr)0, (void**)param_278, out exc_278);
             Il2CppException.RaiseExceptionIfNecessary(exc_278);
         }
 
@@ -288,7 +288,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr exc_279 = default;
             IntPtr* param_279 = null;
-            var ret_279 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_ScenePlayableDirector_op_Inequality_Public_Static_Void_0, (IntPtr)0, (void**)param_279, ref exc_279);
+            var ret_279 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_ScenePlayableDirector_op_Inequality_Public_Static_Void_0, (IntPtr)0, (void**)param_279, out exc_279);
             Il2CppException.RaiseExceptionIfNecessary(exc_279);
         }
 
@@ -298,7 +298,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr exc_280 = default;
             IntPtr* param_280 = null;
-            var ret_280 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_SceneAnimationSyncManager_op_Implicit_Public_Static_Void_0, (IntPtr)0, (void**)param_280, ref exc_280);
+            var ret_280 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_SceneAnimationSyncManager_op_Implicit_Public_Static_Void_0, (IntPtr)0, (void**)param_280, out exc_280);
             Il2CppException.RaiseExceptionIfNecessary(exc_280);
         }
 
@@ -308,7 +308,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr exc_281 = default;
             IntPtr* param_281 = null;
-            var ret_281 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_SceneAnimationSyncManager_op_Equality_Public_Static_Void_0, (IntPtr)0, (void**)param_281, ref exc_281);
+            var ret_281 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_SceneAnimationSyncManager_op_Equality_Public_Static_Void_0, (IntPtr)0, (void**)param_281, out exc_281);
             Il2CppException.RaiseExceptionIfNecessary(exc_281);
         }
 
@@ -318,7 +318,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr exc_282 = default;
             IntPtr* param_282 = null;
-            var ret_282 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_SceneAnimationSyncManager_op_Inequality_Public_Static_Void_0, (IntPtr)0, (void**)param_282, ref exc_282);
+            var ret_282 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_SceneAnimationSyncManager_op_Inequality_Public_Static_Void_0, (IntPtr)0, (void**)param_282, out exc_282);
             Il2CppException.RaiseExceptionIfNecessary(exc_282);
         }
 
@@ -328,7 +328,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr exc_283 = default;
             IntPtr* param_283 = null;
-            var ret_283 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_RenderCubemapWizard_op_Implicit_Public_Static_Void_0, (IntPtr)0, (void**)param_283, ref exc_283);
+            var ret_283 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_RenderCubemapWizard_op_Implicit_Public_Static_Void_0, (IntPtr)0, (void**)param_283, out exc_283);
             Il2CppException.RaiseExceptionIfNecessary(exc_283);
         }
 
@@ -338,7 +338,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr exc_284 = default;
             IntPtr* param_284 = null;
-            var ret_284 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_RenderCubemapWizard_op_Equality_Public_Static_Void_0, (IntPtr)0, (void**)param_284, ref exc_284);
+            var ret_284 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_RenderCubemapWizard_op_Equality_Public_Static_Void_0, (IntPtr)0, (void**)param_284, out exc_284);
             Il2CppException.RaiseExceptionIfNecessary(exc_284);
         }
 
@@ -348,7 +348,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr exc_285 = default;
             IntPtr* param_285 = null;
-            var ret_285 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_RenderCubemapWizard_op_Inequality_Public_Static_Void_0, (IntPtr)0, (void**)param_285, ref exc_285);
+            var ret_285 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_RenderCubemapWizard_op_Inequality_Public_Static_Void_0, (IntPtr)0, (void**)param_285, out exc_285);
             Il2CppException.RaiseExceptionIfNecessary(exc_285);
         }
 
@@ -358,7 +358,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr exc_286 = default;
             IntPtr* param_286 = null;
-            var ret_286 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_BonusTaskBase_op_Implicit_Public_Static_Void_0, (IntPtr)0, (void**)param_286, ref exc_286);
+            var ret_286 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_BonusTaskBase_op_Implicit_Public_Static_Void_0, (IntPtr)0, (void**)param_286, out exc_286);
             Il2CppException.RaiseExceptionIfNecessary(exc_286);
         }
 
@@ -368,7 +368,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr exc_287 = default;
             IntPtr* param_287 = null;
-            var ret_287 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_BonusTaskBase_op_Equality_Public_Static_Void_0, (IntPtr)0, (void**)param_287, ref exc_287);
+            var ret_287 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_BonusTaskBase_op_Equality_Public_Static_Void_0, (IntPtr)0, (void**)param_287, out exc_287);
             Il2CppException.RaiseExceptionIfNecessary(exc_287);
         }
     }

@@ -27,7 +27,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // The second argument is zero because the target is static, so there is no instance to
             // pass. The argument array is null because the native method takes no parameters.
             // Passing a non-null array here would not match the zero-parameter native signature.
-            nint result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_DisableLayoutAfterFrames_op_Inequality_Public_Static_Void_0, 0, null, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_DisableLayoutAfterFrames_op_Inequality_Public_Static_Void_0, 0, null, out exception);
             // This has to run right after the invoke and before any other native call, so the
             // reported error belongs to this operator and is not overwritten. When the slot is
             // still zero it does nothing; otherwise it raises the native error as a managed
@@ -50,7 +50,7 @@ namespace Unity.VisualScripting.Generated.Aot
             nint exception = 0;
             // This is the implicit conversion for this component, routed through the same static,
             // argument-free invoke as the comparison stubs.
-            nint result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_DisplayActiveUserInfo_op_Implicit_Public_Static_Void_0, 0, null, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_DisplayActiveUserInfo_op_Implicit_Public_Static_Void_0, 0, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -66,7 +66,7 @@ namespace Unity.VisualScripting.Generated.Aot
             nint exception = 0;
             // The invoke uses the method pointer cached for this exact operator name. A mismatched
             // pointer would silently run a different native operator.
-            nint result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_DisplayActiveUserInfo_op_Equality_Public_Static_Void_0, 0, null, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_DisplayActiveUserInfo_op_Equality_Public_Static_Void_0, 0, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -81,7 +81,7 @@ namespace Unity.VisualScripting.Generated.Aot
             nint exception = 0;
             // Any error the native inequality operator raises surfaces here through the exception
             // slot, not through the returned pointer.
-            nint result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_DisplayActiveUserInfo_op_Inequality_Public_Static_Void_0, 0, null, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_DisplayActiveUserInfo_op_Inequality_Public_Static_Void_0, 0, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -94,7 +94,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public unsafe static void ElraTor_DistanceBasedChildEnabler_op_Implicit()
         {
             nint exception = 0;
-            nint result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_DistanceBasedChildEnabler_op_Implicit_Public_Static_Void_0, 0, null, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_DistanceBasedChildEnabler_op_Implicit_Public_Static_Void_0, 0, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -107,7 +107,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public unsafe static void ElraTor_DistanceBasedChildEnabler_op_Equality()
         {
             nint exception = 0;
-            nint result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_DistanceBasedChildEnabler_op_Equality_Public_Static_Void_0, 0, null, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_DistanceBasedChildEnabler_op_Equality_Public_Static_Void_0, 0, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -120,7 +120,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public unsafe static void ElraTor_DistanceBasedChildEnabler_op_Inequality()
         {
             nint exception = 0;
-            nint result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_DistanceBasedChildEnabler_op_Inequality_Public_Static_Void_0, 0, null, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_DistanceBasedChildEnabler_op_Inequality_Public_Static_Void_0, 0, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -133,7 +133,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public unsafe static void ElraTor_FadeManager_op_Implicit()
         {
             nint exception = 0;
-            nint result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_FadeManager_op_Implicit_Public_Static_Void_0, 0, null, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_FadeManager_op_Implicit_Public_Static_Void_0, 0, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -146,7 +146,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public unsafe static void ElraTor_FadeManager_op_Equality()
         {
             nint exception = 0;
-            nint result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_FadeManager_op_Equality_Public_Static_Void_0, 0, null, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_FadeManager_op_Equality_Public_Static_Void_0, 0, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -158,7 +158,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public unsafe static void ElraTor_FadeManager_op_Inequality()
         {
             nint exception = 0;
-            nint result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_FadeManager_op_Inequality_Public_Static_Void_0, 0, null, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_FadeManager_op_Inequality_Public_Static_Void_0, 0, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -171,7 +171,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public unsafe static void ElraTor_FullScreenModeDropdown_TMP_op_Implicit()
         {
             nint exception = 0;
-            nint result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_FullScreenModeDropdown_TMP_op_Implicit_Public_Static_Void_0, 0, null, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_FullScreenModeDropdown_TMP_op_Implicit_Public_Static_Void_0, 0, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -183,7 +183,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public unsafe static void ElraTor_FullScreenModeDropdown_TMP_op_Equality()
         {
             nint exception = 0;
-            nint result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_FullScreenModeDropdown_TMP_op_Equality_Public_Static_Void_0, 0, null, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_FullScreenModeDropdown_TMP_op_Equality_Public_Static_Void_0, 0, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -195,7 +195,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public unsafe static void ElraTor_FullScreenModeDropdown_TMP_op_Inequality()
         {
             nint exception = 0;
-            nint result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_FullScreenModeDropdown_TMP_op_Inequality_Public_Static_Void_0, 0, null, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_FullScreenModeDropdown_TMP_op_Inequality_Public_Static_Void_0, 0, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -208,7 +208,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public unsafe static void ElraTor_SelraVan_op_Implicit()
         {
             nint exception = 0;
-            nint result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_SelraVan_op_Implicit_Public_Static_Void_0, 0, null, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_SelraVan_op_Implicit_Public_Static_Void_0, 0, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -220,7 +220,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public unsafe static void ElraTor_SelraVan_op_Equality()
         {
             nint exception = 0;
-            nint result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_SelraVan_op_Equality_Public_Static_Void_0, 0, null, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_SelraVan_op_Equality_Public_Static_Void_0, 0, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -232,7 +232,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public unsafe static void ElraTor_SelraVan_op_Inequality()
         {
             nint exception = 0;
-            nint result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_SelraVan_op_Inequality_Public_Static_Void_0, 0, null, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_SelraVan_op_Inequality_Public_Static_Void_0, 0, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -244,7 +244,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public unsafe static void ElraTor_SelraVanAnimatorController_op_Implicit()
         {
             nint exception = 0;
-            nint result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_SelraVanAnimatorController_op_Implicit_Public_Static_Void_0, 0, null, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_SelraVanAnimatorController_op_Implicit_Public_Static_Void_0, 0, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -256,7 +256,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public unsafe static void ElraTor_SelraVanAnimatorController_op_Equality()
         {
             nint exception = 0;
-            nint result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_SelraVanAnimatorController_op_Equality_Public_Static_Void_0, 0, null, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_SelraVanAnimatorController_op_Equality_Public_Static_Void_0, 0, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -268,7 +268,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public unsafe static void ElraTor_SelraVanAnimatorController_op_Inequality()
         {
             nint exception = 0;
-            nint result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_SelraVanAnimatorController_op_Inequality_Public_Static_Void_0, 0, null, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_SelraVanAnimatorController_op_Inequality_Public_Static_Void_0, 0, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -280,7 +280,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public unsafe static void ElraTor_BeldarenDropdown_op_Implicit()
         {
             nint exception = 0;
-            nint result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_BeldarenDropdown_op_Implicit_Public_Static_Void_0, 0, null, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_BeldarenDropdown_op_Implicit_Public_Static_Void_0, 0, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -292,7 +292,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public unsafe static void ElraTor_BeldarenDropdown_op_Equality()
         {
             nint exception = 0;
-            nint result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_BeldarenDropdown_op_Equality_Public_Static_Void_0, 0, null, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_BeldarenDropdown_op_Equality_Public_Static_Void_0, 0, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -304,7 +304,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public unsafe static void ElraTor_BeldarenDropdown_op_Inequality()
         {
             nint exception = 0;
-            nint result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_BeldarenDropdown_op_Inequality_Public_Static_Void_0, 0, null, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_BeldarenDropdown_op_Inequality_Public_Static_Void_0, 0, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -317,7 +317,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public unsafe static void ElraTor_BeldarenSpriteAtlasLoader_op_Implicit()
         {
             nint exception = 0;
-            nint result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_BeldarenSpriteAtlasLoader_op_Implicit_Public_Static_Void_0, 0, null, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_BeldarenSpriteAtlasLoader_op_Implicit_Public_Static_Void_0, 0, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -329,7 +329,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public unsafe static void ElraTor_BeldarenSpriteAtlasLoader_op_Equality()
         {
             nint exception = 0;
-            nint result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_BeldarenSpriteAtlasLoader_op_Equality_Public_Static_Void_0, 0, null, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_BeldarenSpriteAtlasLoader_op_Equality_Public_Static_Void_0, 0, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -341,7 +341,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public unsafe static void ElraTor_BeldarenSpriteAtlasLoader_op_Inequality()
         {
             nint exception = 0;
-            nint result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_BeldarenSpriteAtlasLoader_op_Inequality_Public_Static_Void_0, 0, null, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_BeldarenSpriteAtlasLoader_op_Inequality_Public_Static_Void_0, 0, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -353,7 +353,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public unsafe static void ElraTor_BeldarenSpriteAtlasManager_op_Implicit()
         {
             nint exception = 0;
-            nint result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_BeldarenSpriteAtlasManager_op_Implicit_Public_Static_Void_0, 0, null, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_BeldarenSpriteAtlasManager_op_Implicit_Public_Static_Void_0, 0, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -365,7 +365,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public unsafe static void ElraTor_BeldarenSpriteAtlasManager_op_Equality()
         {
             nint exception = 0;
-            nint result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_BeldarenSpriteAtlasManager_op_Equality_Public_Static_Void_0, 0, null, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_BeldarenSpriteAtlasManager_op_Equality_Public_Static_Void_0, 0, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -377,7 +377,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public unsafe static void ElraTor_BeldarenSpriteAtlasManager_op_Inequality()
         {
             nint exception = 0;
-            nint result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_BeldarenSpriteAtlasManager_op_Inequality_Public_Static_Void_0, 0, null, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_BeldarenSpriteAtlasManager_op_Inequality_Public_Static_Void_0, 0, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -389,7 +389,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public unsafe static void ElraTor_BeldarenSpriteAtlasManagerInfoProvider_op_Implicit()
         {
             nint exception = 0;
-            nint result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_BeldarenSpriteAtlasManagerInfoProvider_op_Implicit_Public_Static_Void_0, 0, null, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_BeldarenSpriteAtlasManagerInfoProvider_op_Implicit_Public_Static_Void_0, 0, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -401,7 +401,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public unsafe static void ElraTor_BeldarenSpriteAtlasManagerInfoProvider_op_Equality()
         {
             nint exception = 0;
-            nint result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_BeldarenSpriteAtlasManagerInfoProvider_op_Equality_Public_Static_Void_0, 0, null, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_BeldarenSpriteAtlasManagerInfoProvider_op_Equality_Public_Static_Void_0, 0, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -413,7 +413,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public unsafe static void ElraTor_BeldarenSpriteAtlasManagerInfoProvider_op_Inequality()
         {
             nint exception = 0;
-            nint result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_BeldarenSpriteAtlasManagerInfoProvider_op_Inequality_Public_Static_Void_0, 0, null, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_BeldarenSpriteAtlasManagerInfoProvider_op_Inequality_Public_Static_Void_0, 0, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -425,7 +425,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public unsafe static void ElraTor_BeldarenSpriteAtlasSettings_op_Implicit()
         {
             nint exception = 0;
-            nint result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_BeldarenSpriteAtlasSettings_op_Implicit_Public_Static_Void_0, 0, null, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_BeldarenSpriteAtlasSettings_op_Implicit_Public_Static_Void_0, 0, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -437,7 +437,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public unsafe static void ElraTor_BeldarenSpriteAtlasSettings_op_Equality()
         {
             nint exception = 0;
-            nint result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_BeldarenSpriteAtlasSettings_op_Equality_Public_Static_Void_0, 0, null, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_BeldarenSpriteAtlasSettings_op_Equality_Public_Static_Void_0, 0, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -449,7 +449,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public unsafe static void ElraTor_BeldarenSpriteAtlasSettings_op_Inequality()
         {
             nint exception = 0;
-            nint result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_BeldarenSpriteAtlasSettings_op_Inequality_Public_Static_Void_0, 0, null, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_BeldarenSpriteAtlasSettings_op_Inequality_Public_Static_Void_0, 0, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -462,7 +462,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public unsafe static void ElraTor_BeldarenToggle_op_Implicit()
         {
             nint exception = 0;
-            nint result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_BeldarenToggle_op_Implicit_Public_Static_Void_0, 0, null, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_BeldarenToggle_op_Implicit_Public_Static_Void_0, 0, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -474,7 +474,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public unsafe static void ElraTor_BeldarenToggle_op_Equality()
         {
             nint exception = 0;
-            nint result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_BeldarenToggle_op_Equality_Public_Static_Void_0, 0, null, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_BeldarenToggle_op_Equality_Public_Static_Void_0, 0, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -486,7 +486,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public unsafe static void ElraTor_BeldarenToggle_op_Inequality()
         {
             nint exception = 0;
-            nint result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_BeldarenToggle_op_Inequality_Public_Static_Void_0, 0, null, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_BeldarenToggle_op_Inequality_Public_Static_Void_0, 0, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }

@@ -30,7 +30,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // parameters, so the argument block stays null. The native method returns void, so the
             // returned object pointer carries no value here; only the exception slot decides the
             // outcome.
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_ImageDropDown_op_Implicit_Public_Static_Void_0, IntPtr.Zero, __args, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_ImageDropDown_op_Implicit_Public_Static_Void_0, IntPtr.Zero, __args, out __exception);
             // This must run right after the invoke and before anything else reads native state. A
             // native throw is only written into __exception, not thrown, so without this call a
             // failing operator would return to visual scripting as if it had succeeded.
@@ -50,7 +50,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // optional. Building an argument array here would hand the runtime pointers the method
             // never reads.
             void** __args = null;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_ImageDropDown_op_Equality_Public_Static_Void_0, IntPtr.Zero, __args, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_ImageDropDown_op_Equality_Public_Static_Void_0, IntPtr.Zero, __args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
         /// <summary>
@@ -66,7 +66,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // The method pointer is matched to this exact stub by name. Copying a body to a new
             // stub without renaming the pointer would invoke the wrong native method with no
             // error.
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_ImageDropDown_op_Inequality_Public_Static_Void_0, IntPtr.Zero, __args, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_ImageDropDown_op_Inequality_Public_Static_Void_0, IntPtr.Zero, __args, out __exception);
             // Any exception is rethrown on the managed side, so callers see the native failure
             // itself, not a silent no-op.
             Il2CppException.RaiseExceptionIfNecessary(__exception);
@@ -83,7 +83,7 @@ namespace Unity.VisualScripting.Generated.Aot
             void** __args = null;
             // Same static invoke with no arguments. The method pointer name must stay paired with
             // this stub's own name.
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_InputGlyphManifest_op_Implicit_Public_Static_Void_0, IntPtr.Zero, __args, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_InputGlyphManifest_op_Implicit_Public_Static_Void_0, IntPtr.Zero, __args, out __exception);
             // Turns a native throw into a managed exception. If this line is removed, failures are
             // swallowed.
             Il2CppException.RaiseExceptionIfNecessary(__exception);
@@ -94,7 +94,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr __exception = default;
             void** __args = null;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_InputGlyphManifest_op_Equality_Public_Static_Void_0, IntPtr.Zero, __args, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_InputGlyphManifest_op_Equality_Public_Static_Void_0, IntPtr.Zero, __args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1026099, XrefRangeEnd = 1026113, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -103,7 +103,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr __exception = default;
             void** __args = null;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_InputGlyphManifest_op_Inequality_Public_Static_Void_0, IntPtr.Zero, __args, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_InputGlyphManifest_op_Inequality_Public_Static_Void_0, IntPtr.Zero, __args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
         /// <summary>
@@ -116,7 +116,7 @@ namespace Unity.VisualScripting.Generated.Aot
             IntPtr __exception = default;
             void** __args = null;
             // A void result; the returned pointer holds nothing the caller needs.
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_InputGlyphSet_op_Implicit_Public_Static_Void_0, IntPtr.Zero, __args, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_InputGlyphSet_op_Implicit_Public_Static_Void_0, IntPtr.Zero, __args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1026127, XrefRangeEnd = 1026141, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -125,7 +125,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr __exception = default;
             void** __args = null;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_InputGlyphSet_op_Equality_Public_Static_Void_0, IntPtr.Zero, __args, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_InputGlyphSet_op_Equality_Public_Static_Void_0, IntPtr.Zero, __args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1026141, XrefRangeEnd = 1026155, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -134,7 +134,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr __exception = default;
             void** __args = null;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_InputGlyphSet_op_Inequality_Public_Static_Void_0, IntPtr.Zero, __args, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_InputGlyphSet_op_Inequality_Public_Static_Void_0, IntPtr.Zero, __args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
         /// <summary>
@@ -148,7 +148,7 @@ namespace Unity.VisualScripting.Generated.Aot
             IntPtr __exception = default;
             void** __args = null;
             // A static call, so the instance pointer is zero.
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_InputGlyphGroupTester_op_Implicit_Public_Static_Void_0, IntPtr.Zero, __args, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_InputGlyphGroupTester_op_Implicit_Public_Static_Void_0, IntPtr.Zero, __args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1026169, XrefRangeEnd = 1026183, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -157,7 +157,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr __exception = default;
             void** __args = null;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_InputGlyphGroupTester_op_Equality_Public_Static_Void_0, IntPtr.Zero, __args, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_InputGlyphGroupTester_op_Equality_Public_Static_Void_0, IntPtr.Zero, __args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1026183, XrefRangeEnd = 1026197, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -166,7 +166,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr __exception = default;
             void** __args = null;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_InputGlyphGroupTester_op_Inequality_Public_Static_Void_0, IntPtr.Zero, __args, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_InputGlyphGroupTester_op_Inequality_Public_Static_Void_0, IntPtr.Zero, __args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
         /// <summary>
@@ -179,7 +179,7 @@ namespace Unity.VisualScripting.Generated.Aot
             IntPtr __exception = default;
             void** __args = null;
             // The exception slot is checked in the next line; do not reorder the two lines.
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_InputGlyphTester_op_Implicit_Public_Static_Void_0, IntPtr.Zero, __args, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_InputGlyphTester_op_Implicit_Public_Static_Void_0, IntPtr.Zero, __args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1026211, XrefRangeEnd = 1026225, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -188,7 +188,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr __exception = default;
             void** __args = null;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_InputGlyphTester_op_Equality_Public_Static_Void_0, IntPtr.Zero, __args, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_InputGlyphTester_op_Equality_Public_Static_Void_0, IntPtr.Zero, __args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1026225, XrefRangeEnd = 1026239, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -197,7 +197,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr __exception = default;
             void** __args = null;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_InputGlyphTester_op_Inequality_Public_Static_Void_0, IntPtr.Zero, __args, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_InputGlyphTester_op_Inequality_Public_Static_Void_0, IntPtr.Zero, __args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
         /// <summary>
@@ -211,7 +211,7 @@ namespace Unity.VisualScripting.Generated.Aot
             IntPtr __exception = default;
             void** __args = null;
             // The argument block is null because the native method takes no parameters.
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_LayoutGroupManager_op_Implicit_Public_Static_Void_0, IntPtr.Zero, __args, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_LayoutGroupManager_op_Implicit_Public_Static_Void_0, IntPtr.Zero, __args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1026253, XrefRangeEnd = 1026267, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -220,7 +220,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr __exception = default;
             void** __args = null;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_LayoutGroupManager_op_Equality_Public_Static_Void_0, IntPtr.Zero, __args, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_LayoutGroupManager_op_Equality_Public_Static_Void_0, IntPtr.Zero, __args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1026267, XrefRangeEnd = 1026281, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -229,7 +229,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr __exception = default;
             void** __args = null;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_LayoutGroupManager_op_Inequality_Public_Static_Void_0, IntPtr.Zero, __args, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_LayoutGroupManager_op_Inequality_Public_Static_Void_0, IntPtr.Zero, __args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
         /// <summary>
@@ -243,7 +243,7 @@ namespace Unity.VisualScripting.Generated.Aot
             IntPtr __exception = default;
             void** __args = null;
             // The invoke reports failure only through __exception, never through the result.
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_ManagedButtonBase_op_Implicit_Public_Static_Void_0, IntPtr.Zero, __args, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_ManagedButtonBase_op_Implicit_Public_Static_Void_0, IntPtr.Zero, __args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1026295, XrefRangeEnd = 1026309, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -252,7 +252,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr __exception = default;
             void** __args = null;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_ManagedButtonBase_op_Equality_Public_Static_Void_0, IntPtr.Zero, __args, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_ManagedButtonBase_op_Equality_Public_Static_Void_0, IntPtr.Zero, __args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1026309, XrefRangeEnd = 1026323, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -261,7 +261,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr __exception = default;
             void** __args = null;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_ManagedButtonBase_op_Inequality_Public_Static_Void_0, IntPtr.Zero, __args, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_ManagedButtonBase_op_Inequality_Public_Static_Void_0, IntPtr.Zero, __args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
         /// <summary>
@@ -275,7 +275,7 @@ namespace Unity.VisualScripting.Generated.Aot
             IntPtr __exception = default;
             void** __args = null;
             // Same contract as above: a static, parameterless, void call.
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_OpenURLOnClick_op_Implicit_Public_Static_Void_0, IntPtr.Zero, __args, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_OpenURLOnClick_op_Implicit_Public_Static_Void_0, IntPtr.Zero, __args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1026337, XrefRangeEnd = 1026351, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -284,7 +284,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr __exception = default;
             void** __args = null;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_OpenURLOnClick_op_Equality_Public_Static_Void_0, IntPtr.Zero, __args, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_OpenURLOnClick_op_Equality_Public_Static_Void_0, IntPtr.Zero, __args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1026351, XrefRangeEnd = 1026365, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -293,7 +293,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr __exception = default;
             void** __args = null;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_OpenURLOnClick_op_Inequality_Public_Static_Void_0, IntPtr.Zero, __args, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_OpenURLOnClick_op_Inequality_Public_Static_Void_0, IntPtr.Zero, __args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
         /// <summary>
@@ -307,7 +307,7 @@ namespace Unity.VisualScripting.Generated.Aot
             IntPtr __exception = default;
             void** __args = null;
             // The pointer name pairs with the ControllerConnectionDetector op_Implicit entry.
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_ControllerConnectionDetector_op_Implicit_Public_Static_Void_0, IntPtr.Zero, __args, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_ControllerConnectionDetector_op_Implicit_Public_Static_Void_0, IntPtr.Zero, __args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1026379, XrefRangeEnd = 1026393, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -316,7 +316,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr __exception = default;
             void** __args = null;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_ControllerConnectionDetector_op_Equality_Public_Static_Void_0, IntPtr.Zero, __args, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_ControllerConnectionDetector_op_Equality_Public_Static_Void_0, IntPtr.Zero, __args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1026393, XrefRangeEnd = 1026407, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -325,7 +325,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr __exception = default;
             void** __args = null;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_ControllerConnectionDetector_op_Inequality_Public_Static_Void_0, IntPtr.Zero, __args, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_ControllerConnectionDetector_op_Inequality_Public_Static_Void_0, IntPtr.Zero, __args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
         /// <summary>
@@ -338,7 +338,7 @@ namespace Unity.VisualScripting.Generated.Aot
             IntPtr __exception = default;
             void** __args = null;
             // The invoke result is not read because the target returns void.
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_CursorManager_op_Implicit_Public_Static_Void_0, IntPtr.Zero, __args, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_CursorManager_op_Implicit_Public_Static_Void_0, IntPtr.Zero, __args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1026421, XrefRangeEnd = 1026435, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -347,7 +347,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr __exception = default;
             void** __args = null;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_CursorManager_op_Equality_Public_Static_Void_0, IntPtr.Zero, __args, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_CursorManager_op_Equality_Public_Static_Void_0, IntPtr.Zero, __args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1026435, XrefRangeEnd = 1026449, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -356,7 +356,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr __exception = default;
             void** __args = null;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_CursorManager_op_Inequality_Public_Static_Void_0, IntPtr.Zero, __args, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_CursorManager_op_Inequality_Public_Static_Void_0, IntPtr.Zero, __args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
         /// <summary>
@@ -370,7 +370,7 @@ namespace Unity.VisualScripting.Generated.Aot
             IntPtr __exception = default;
             void** __args = null;
             // Raising comes next so that native errors surface immediately.
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_EditorOnlyUIElementCache_op_Implicit_Public_Static_Void_0, IntPtr.Zero, __args, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_EditorOnlyUIElementCache_op_Implicit_Public_Static_Void_0, IntPtr.Zero, __args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1026463, XrefRangeEnd = 1026477, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -379,7 +379,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr __exception = default;
             void** __args = null;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_EditorOnlyUIElementCache_op_Equality_Public_Static_Void_0, IntPtr.Zero, __args, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_EditorOnlyUIElementCache_op_Equality_Public_Static_Void_0, IntPtr.Zero, __args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1026477, XrefRangeEnd = 1026491, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -388,7 +388,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr __exception = default;
             void** __args = null;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_EditorOnlyUIElementCache_op_Inequality_Public_Static_Void_0, IntPtr.Zero, __args, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_EditorOnlyUIElementCache_op_Inequality_Public_Static_Void_0, IntPtr.Zero, __args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
         /// <summary>
@@ -401,7 +401,7 @@ namespace Unity.VisualScripting.Generated.Aot
             IntPtr __exception = default;
             void** __args = null;
             // A static invoke, with IntPtr.Zero as the instance.
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_BasicPopupOverlayAnimator_op_Implicit_Public_Static_Void_0, IntPtr.Zero, __args, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_BasicPopupOverlayAnimator_op_Implicit_Public_Static_Void_0, IntPtr.Zero, __args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1026505, XrefRangeEnd = 1026519, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -410,7 +410,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr __exception = default;
             void** __args = null;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_BasicPopupOverlayAnimator_op_Equality_Public_Static_Void_0, IntPtr.Zero, __args, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_BasicPopupOverlayAnimator_op_Equality_Public_Static_Void_0, IntPtr.Zero, __args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1026519, XrefRangeEnd = 1026533, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -419,7 +419,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr __exception = default;
             void** __args = null;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_BasicPopupOverlayAnimator_op_Inequality_Public_Static_Void_0, IntPtr.Zero, __args, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_BasicPopupOverlayAnimator_op_Inequality_Public_Static_Void_0, IntPtr.Zero, __args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
         /// <summary>
@@ -433,7 +433,7 @@ namespace Unity.VisualScripting.Generated.Aot
             IntPtr __exception = default;
             void** __args = null;
             // The final stub keeps the same invoke-then-raise order as all the others.
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_BeldarenPopup_op_Implicit_Public_Static_Void_0, IntPtr.Zero, __args, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_BeldarenPopup_op_Implicit_Public_Static_Void_0, IntPtr.Zero, __args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
     }

@@ -24,7 +24,7 @@ public partial class AotStubs : Il2CppSystem.Object
 		// empty one.
 		System.IntPtr* args = null;
 		// The instance argument is zero because the target is static and has no receiver object.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_TabManager_op_Inequality_Public_Static_Void_0, (IntPtr)0, (void**)args, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_TabManager_op_Inequality_Public_Static_Void_0, (IntPtr)0, (void**)args, out intPtr);
 		// This must run right after the invoke and before returning, otherwise a native failure is
 		// silently lost. A non-zero slot is turned into a managed exception here.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -40,7 +40,7 @@ public partial class AotStubs : Il2CppSystem.Object
 		System.IntPtr* args = null;
 		// The target is the native implicit conversion operator of TabPage. It is called
 		// statically with no arguments.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_TabPage_op_Implicit_Public_Static_Void_0, (IntPtr)0, (void**)args, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_TabPage_op_Implicit_Public_Static_Void_0, (IntPtr)0, (void**)args, out intPtr);
 		// When the native conversion fails, control leaves by exception and never returns
 		// normally.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -54,7 +54,7 @@ public partial class AotStubs : Il2CppSystem.Object
 		System.IntPtr* args = null;
 		// This is the equality operator of TabPage. Each operator has its own method info pointer,
 		// so equality and inequality cannot share one field.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_TabPage_op_Equality_Public_Static_Void_0, (IntPtr)0, (void**)args, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_TabPage_op_Equality_Public_Static_Void_0, (IntPtr)0, (void**)args, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -66,7 +66,7 @@ public partial class AotStubs : Il2CppSystem.Object
 		System.IntPtr* args = null;
 		// This is the inequality counterpart of the equality stub above, kept separately so that
 		// both operators survive compilation.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_TabPage_op_Inequality_Public_Static_Void_0, (IntPtr)0, (void**)args, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_TabPage_op_Inequality_Public_Static_Void_0, (IntPtr)0, (void**)args, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -77,7 +77,7 @@ public partial class AotStubs : Il2CppSystem.Object
 		IntPtr intPtr = default;
 		System.IntPtr* args = null;
 		// The conversion operator of TextSizer is forwarded with no receiver and no arguments.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_TextSizer_op_Implicit_Public_Static_Void_0, (IntPtr)0, (void**)args, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_TextSizer_op_Implicit_Public_Static_Void_0, (IntPtr)0, (void**)args, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -89,7 +89,7 @@ public partial class AotStubs : Il2CppSystem.Object
 		System.IntPtr* args = null;
 		// This forwards to the equality operator of TextSizer. The pointer field name must match
 		// the stub name exactly.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_TextSizer_op_Equality_Public_Static_Void_0, (IntPtr)0, (void**)args, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_TextSizer_op_Equality_Public_Static_Void_0, (IntPtr)0, (void**)args, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -101,7 +101,7 @@ public partial class AotStubs : Il2CppSystem.Object
 		System.IntPtr* args = null;
 		// This forwards to the inequality operator of TextSizer. The exception slot is passed by
 		// reference so the native side can write into it.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_TextSizer_op_Inequality_Public_Static_Void_0, (IntPtr)0, (void**)args, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_TextSizer_op_Inequality_Public_Static_Void_0, (IntPtr)0, (void**)args, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -113,7 +113,7 @@ public partial class AotStubs : Il2CppSystem.Object
 		System.IntPtr* args = null;
 		// UIStateMonoBehaviour gets all three operators; dropping any one of them removes that
 		// operator from visual scripting.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_UIStateMonoBehaviour_op_Implicit_Public_Static_Void_0, (IntPtr)0, (void**)args, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_UIStateMonoBehaviour_op_Implicit_Public_Static_Void_0, (IntPtr)0, (void**)args, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -125,7 +125,7 @@ public partial class AotStubs : Il2CppSystem.Object
 		System.IntPtr* args = null;
 		// This is the equality operator of UIStateMonoBehaviour. The call uses the same static,
 		// no-argument form as every other stub.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_UIStateMonoBehaviour_op_Equality_Public_Static_Void_0, (IntPtr)0, (void**)args, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_UIStateMonoBehaviour_op_Equality_Public_Static_Void_0, (IntPtr)0, (void**)args, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -137,7 +137,7 @@ public partial class AotStubs : Il2CppSystem.Object
 		System.IntPtr* args = null;
 		// This is the inequality operator of UIStateMonoBehaviour. An error is raised by the
 		// following line, never inside the invoke itself.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_UIStateMonoBehaviour_op_Inequality_Public_Static_Void_0, (IntPtr)0, (void**)args, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_UIStateMonoBehaviour_op_Inequality_Public_Static_Void_0, (IntPtr)0, (void**)args, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -149,7 +149,7 @@ public partial class AotStubs : Il2CppSystem.Object
 		System.IntPtr* args = null;
 		// This is the conversion operator of XR.XRBackend. The namespace segment XR is part of the
 		// native name as it stands.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_XR_XRBackend_op_Implicit_Public_Static_Void_0, (IntPtr)0, (void**)args, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_XR_XRBackend_op_Implicit_Public_Static_Void_0, (IntPtr)0, (void**)args, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -160,7 +160,7 @@ public partial class AotStubs : Il2CppSystem.Object
 		IntPtr intPtr = default;
 		System.IntPtr* args = null;
 		// This is the equality operator of XR.XRBackend, forwarded with a null argument array.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_XR_XRBackend_op_Equality_Public_Static_Void_0, (IntPtr)0, (void**)args, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_XR_XRBackend_op_Equality_Public_Static_Void_0, (IntPtr)0, (void**)args, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -172,7 +172,7 @@ public partial class AotStubs : Il2CppSystem.Object
 		System.IntPtr* args = null;
 		// This is the inequality operator of XR.XRBackend. Its native failures surface as managed
 		// exceptions on the next line.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_XR_XRBackend_op_Inequality_Public_Static_Void_0, (IntPtr)0, (void**)args, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_XR_XRBackend_op_Inequality_Public_Static_Void_0, (IntPtr)0, (void**)args, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -184,7 +184,7 @@ public partial class AotStubs : Il2CppSystem.Object
 		System.IntPtr* args = null;
 		// This is the conversion operator of UI.LayoutMaxSizeEnforcer. The invoke result is not
 		// read, since the stub returns void.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_UI_LayoutMaxSizeEnforcer_op_Implicit_Public_Static_Void_0, (IntPtr)0, (void**)args, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_UI_LayoutMaxSizeEnforcer_op_Implicit_Public_Static_Void_0, (IntPtr)0, (void**)args, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -195,7 +195,7 @@ public partial class AotStubs : Il2CppSystem.Object
 		IntPtr intPtr = default;
 		System.IntPtr* args = null;
 		// This is the equality operator of UI.LayoutMaxSizeEnforcer, called statically.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_UI_LayoutMaxSizeEnforcer_op_Equality_Public_Static_Void_0, (IntPtr)0, (void**)args, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_UI_LayoutMaxSizeEnforcer_op_Equality_Public_Static_Void_0, (IntPtr)0, (void**)args, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -207,7 +207,7 @@ public partial class AotStubs : Il2CppSystem.Object
 		System.IntPtr* args = null;
 		// This is the inequality operator of UI.LayoutMaxSizeEnforcer. The exception slot starts
 		// at zero, as in every stub.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_UI_LayoutMaxSizeEnforcer_op_Inequality_Public_Static_Void_0, (IntPtr)0, (void**)args, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_UI_LayoutMaxSizeEnforcer_op_Inequality_Public_Static_Void_0, (IntPtr)0, (void**)args, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -219,7 +219,7 @@ public partial class AotStubs : Il2CppSystem.Object
 		System.IntPtr* args = null;
 		// This is the conversion operator of UI.ScreenManagerViewportBase. Calling it through a
 		// base type works because the operator is static and needs no instance.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_UI_ScreenManagerViewportBase_op_Implicit_Public_Static_Void_0, (IntPtr)0, (void**)args, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_UI_ScreenManagerViewportBase_op_Implicit_Public_Static_Void_0, (IntPtr)0, (void**)args, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -230,7 +230,7 @@ public partial class AotStubs : Il2CppSystem.Object
 		IntPtr intPtr = default;
 		System.IntPtr* args = null;
 		// This is the equality operator of UI.ScreenManagerViewportBase.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_UI_ScreenManagerViewportBase_op_Equality_Public_Static_Void_0, (IntPtr)0, (void**)args, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_UI_ScreenManagerViewportBase_op_Equality_Public_Static_Void_0, (IntPtr)0, (void**)args, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -241,7 +241,7 @@ public partial class AotStubs : Il2CppSystem.Object
 		IntPtr intPtr = default;
 		System.IntPtr* args = null;
 		// This is the inequality operator of UI.ScreenManagerViewportBase.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_UI_ScreenManagerViewportBase_op_Inequality_Public_Static_Void_0, (IntPtr)0, (void**)args, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_UI_ScreenManagerViewportBase_op_Inequality_Public_Static_Void_0, (IntPtr)0, (void**)args, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -253,7 +253,7 @@ public partial class AotStubs : Il2CppSystem.Object
 		System.IntPtr* args = null;
 		// This is the conversion operator of Network.DontDestroyOnShutdown, forwarded with no
 		// receiver.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_Network_DontDestroyOnShutdown_op_Implicit_Public_Static_Void_0, (IntPtr)0, (void**)args, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_Network_DontDestroyOnShutdown_op_Implicit_Public_Static_Void_0, (IntPtr)0, (void**)args, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -264,7 +264,7 @@ public partial class AotStubs : Il2CppSystem.Object
 		IntPtr intPtr = default;
 		System.IntPtr* args = null;
 		// This is the equality operator of Network.DontDestroyOnShutdown.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_Network_DontDestroyOnShutdown_op_Equality_Public_Static_Void_0, (IntPtr)0, (void**)args, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_Network_DontDestroyOnShutdown_op_Equality_Public_Static_Void_0, (IntPtr)0, (void**)args, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -276,7 +276,7 @@ public partial class AotStubs : Il2CppSystem.Object
 		System.IntPtr* args = null;
 		// This is the inequality operator of Network.DontDestroyOnShutdown. Native errors are
 		// rethrown on the next line.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_Network_DontDestroyOnShutdown_op_Inequality_Public_Static_Void_0, (IntPtr)0, (void**)args, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_Network_DontDestroyOnShutdown_op_Inequality_Public_Static_Void_0, (IntPtr)0, (void**)args, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -287,7 +287,7 @@ public partial class AotStubs : Il2CppSystem.Object
 		IntPtr intPtr = default;
 		System.IntPtr* args = null;
 		// This is the conversion operator of Multiplayer.MultiplayerPlatformBase.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_Multiplayer_MultiplayerPlatformBase_op_Implicit_Public_Static_Void_0, (IntPtr)0, (void**)args, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_Multiplayer_MultiplayerPlatformBase_op_Implicit_Public_Static_Void_0, (IntPtr)0, (void**)args, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -298,7 +298,7 @@ public partial class AotStubs : Il2CppSystem.Object
 		IntPtr intPtr = default;
 		System.IntPtr* args = null;
 		// This is the equality operator of Multiplayer.MultiplayerPlatformBase.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_Multiplayer_MultiplayerPlatformBase_op_Equality_Public_Static_Void_0, (IntPtr)0, (void**)args, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_Multiplayer_MultiplayerPlatformBase_op_Equality_Public_Static_Void_0, (IntPtr)0, (void**)args, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -309,7 +309,7 @@ public partial class AotStubs : Il2CppSystem.Object
 		IntPtr intPtr = default;
 		System.IntPtr* args = null;
 		// This is the inequality operator of Multiplayer.MultiplayerPlatformBase.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_Multiplayer_MultiplayerPlatformBase_op_Inequality_Public_Static_Void_0, (IntPtr)0, (void**)args, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_Multiplayer_MultiplayerPlatformBase_op_Inequality_Public_Static_Void_0, (IntPtr)0, (void**)args, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -320,7 +320,7 @@ public partial class AotStubs : Il2CppSystem.Object
 		IntPtr intPtr = default;
 		System.IntPtr* args = null;
 		// This is the conversion operator of Multiplayer.BeldarenNetworkTransform.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_Multiplayer_BeldarenNetworkTransform_op_Implicit_Public_Static_Void_0, (IntPtr)0, (void**)args, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_Multiplayer_BeldarenNetworkTransform_op_Implicit_Public_Static_Void_0, (IntPtr)0, (void**)args, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -331,7 +331,7 @@ public partial class AotStubs : Il2CppSystem.Object
 		IntPtr intPtr = default;
 		System.IntPtr* args = null;
 		// This is the equality operator of Multiplayer.BeldarenNetworkTransform.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_Multiplayer_BeldarenNetworkTransform_op_Equality_Public_Static_Void_0, (IntPtr)0, (void**)args, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_Multiplayer_BeldarenNetworkTransform_op_Equality_Public_Static_Void_0, (IntPtr)0, (void**)args, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -342,7 +342,7 @@ public partial class AotStubs : Il2CppSystem.Object
 		IntPtr intPtr = default;
 		System.IntPtr* args = null;
 		// This is the inequality operator of Multiplayer.BeldarenNetworkTransform.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_Multiplayer_BeldarenNetworkTransform_op_Inequality_Public_Static_Void_0, (IntPtr)0, (void**)args, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_Multiplayer_BeldarenNetworkTransform_op_Inequality_Public_Static_Void_0, (IntPtr)0, (void**)args, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -353,7 +353,7 @@ public partial class AotStubs : Il2CppSystem.Object
 		IntPtr intPtr = default;
 		System.IntPtr* args = null;
 		// This is the conversion operator of Multiplayer.NetworkRigidbodyLocalSettings.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_Multiplayer_NetworkRigidbodyLocalSettings_op_Implicit_Public_Static_Void_0, (IntPtr)0, (void**)args, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_Multiplayer_NetworkRigidbodyLocalSettings_op_Implicit_Public_Static_Void_0, (IntPtr)0, (void**)args, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -364,7 +364,7 @@ public partial class AotStubs : Il2CppSystem.Object
 		IntPtr intPtr = default;
 		System.IntPtr* args = null;
 		// This is the equality operator of Multiplayer.NetworkRigidbodyLocalSettings.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_Multiplayer_NetworkRigidbodyLocalSettings_op_Equality_Public_Static_Void_0, (IntPtr)0, (void**)args, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_Multiplayer_NetworkRigidbodyLocalSettings_op_Equality_Public_Static_Void_0, (IntPtr)0, (void**)args, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -375,7 +375,7 @@ public partial class AotStubs : Il2CppSystem.Object
 		IntPtr intPtr = default;
 		System.IntPtr* args = null;
 		// This is the inequality operator of Multiplayer.NetworkRigidbodyLocalSettings.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_Multiplayer_NetworkRigidbodyLocalSettings_op_Inequality_Public_Static_Void_0, (IntPtr)0, (void**)args, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_Multiplayer_NetworkRigidbodyLocalSettings_op_Inequality_Public_Static_Void_0, (IntPtr)0, (void**)args, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -387,7 +387,7 @@ public partial class AotStubs : Il2CppSystem.Object
 		System.IntPtr* args = null;
 		// This is the conversion operator of PW2.PlatformSaveStoragePrefsProviderBase. PW2 is used
 		// as it stands in the native name.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_PlatformSaveStoragePrefsProviderBase_op_Implicit_Public_Static_Void_0, (IntPtr)0, (void**)args, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_PlatformSaveStoragePrefsProviderBase_op_Implicit_Public_Static_Void_0, (IntPtr)0, (void**)args, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -398,7 +398,7 @@ public partial class AotStubs : Il2CppSystem.Object
 		IntPtr intPtr = default;
 		System.IntPtr* args = null;
 		// This is the equality operator of PW2.PlatformSaveStoragePrefsProviderBase.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_PlatformSaveStoragePrefsProviderBase_op_Equality_Public_Static_Void_0, (IntPtr)0, (void**)args, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_PlatformSaveStoragePrefsProviderBase_op_Equality_Public_Static_Void_0, (IntPtr)0, (void**)args, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -409,7 +409,7 @@ public partial class AotStubs : Il2CppSystem.Object
 		IntPtr intPtr = default;
 		System.IntPtr* args = null;
 		// This is the inequality operator of PW2.PlatformSaveStoragePrefsProviderBase.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_PlatformSaveStoragePrefsProviderBase_op_Inequality_Public_Static_Void_0, (IntPtr)0, (void**)args, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_PlatformSaveStoragePrefsProviderBase_op_Inequality_Public_Static_Void_0, (IntPtr)0, (void**)args, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -420,7 +420,7 @@ public partial class AotStubs : Il2CppSystem.Object
 		IntPtr intPtr = default;
 		System.IntPtr* args = null;
 		// This is the conversion operator of Filesystem.BeldarenPlayerPrefsProvider.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_Filesystem_BeldarenPlayerPrefsProvider_op_Implicit_Public_Static_Void_0, (IntPtr)0, (void**)args, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_Filesystem_BeldarenPlayerPrefsProvider_op_Implicit_Public_Static_Void_0, (IntPtr)0, (void**)args, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -436,7 +436,7 @@ public partial class AotStubs : Il2CppSystem.Object
 		System.IntPtr* args = null;
 		// This is the equality operator of Filesystem.BeldarenPlayerPrefsProvider, forwarded in the
 		// same static, no-argument form.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_Filesystem_BeldarenPlayerPrefsProvider_op_Equality_Public_Static_Void_0, (IntPtr)0, (void**)args, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_Filesystem_BeldarenPlayerPrefsProvider_op_Equality_Public_Static_Void_0, (IntPtr)0, (void**)args, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 }

@@ -24,7 +24,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// argument array because the method takes no parameters. The returned pointer is never
 			// read, since the target returns void. The method-info pointer must already be
 			// resolved before this runs, or the runtime has nothing to call.
-			var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_Filesystem_BeldarenPlayerPrefsProvider_op_Inequality_Public_Static_Void_0, (IntPtr)0, (void**) null, ref exc);
+			var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_Filesystem_BeldarenPlayerPrefsProvider_op_Inequality_Public_Static_Void_0, (IntPtr)0, (void**) null, out exc);
 			// This must follow the invoke directly. A native exception is not thrown on its own
 			// across the boundary; it only reaches managed code once this call converts the
 			// captured pointer and throws it. Dropping this line would silently swallow native
@@ -44,7 +44,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// This slot must be reset to default for each call, because the exception check reads
 			// whatever value is left in it.
 			IntPtr exc = default;
-			var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_ContentPacks_ContentPackEditorSettings_op_Implicit_Public_Static_Void_0, (IntPtr)0, (void**) null, ref exc);
+			var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_ContentPacks_ContentPackEditorSettings_op_Implicit_Public_Static_Void_0, (IntPtr)0, (void**) null, out exc);
 			// Rethrowing here keeps native errors from passing unnoticed in the stubs for this
 			// type.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -55,7 +55,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public unsafe static void ElraTor_ContentPacks_ContentPackEditorSettings_op_Equality() 
 		{ 
 			IntPtr exc = default;
-			var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_ContentPacks_ContentPackEditorSettings_op_Equality_Public_Static_Void_0, (IntPtr)0, (void**) null, ref exc);
+			var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_ContentPacks_ContentPackEditorSettings_op_Equality_Public_Static_Void_0, (IntPtr)0, (void**) null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -64,7 +64,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public unsafe static void ElraTor_ContentPacks_ContentPackEditorSettings_op_Inequality() 
 		{ 
 			IntPtr exc = default;
-			var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_ContentPacks_ContentPackEditorSettings_op_Inequality_Public_Static_Void_0, (IntPtr)0, (void**) null, ref exc);
+			var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_ContentPacks_ContentPackEditorSettings_op_Inequality_Public_Static_Void_0, (IntPtr)0, (void**) null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -78,7 +78,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public unsafe static void ElraTor_ContentPacks_ContentPackManageContentWindow_op_Implicit() 
 		{ 
 			IntPtr exc = default;
-			var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_ContentPacks_ContentPackManageContentWindow_op_Implicit_Public_Static_Void_0, (IntPtr)0, (void**) null, ref exc);
+			var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_ContentPacks_ContentPackManageContentWindow_op_Implicit_Public_Static_Void_0, (IntPtr)0, (void**) null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -87,7 +87,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public unsafe static void ElraTor_ContentPacks_ContentPackManageContentWindow_op_Equality() 
 		{ 
 			IntPtr exc = default;
-			var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_ContentPacks_ContentPackManageContentWindow_op_Equality_Public_Static_Void_0, (IntPtr)0, (void**) null, ref exc);
+			var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_ContentPacks_ContentPackManageContentWindow_op_Equality_Public_Static_Void_0, (IntPtr)0, (void**) null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -96,7 +96,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public unsafe static void ElraTor_ContentPacks_ContentPackManageContentWindow_op_Inequality() 
 		{ 
 			IntPtr exc = default;
-			var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_ContentPacks_ContentPackManageContentWindow_op_Inequality_Public_Static_Void_0, (IntPtr)0, (void**) null, ref exc);
+			var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_ContentPacks_ContentPackManageContentWindow_op_Inequality_Public_Static_Void_0, (IntPtr)0, (void**) null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -105,7 +105,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public unsafe static void ElraTor_ContentPacks_ContentPackManifest_op_Implicit() 
 		{ 
 			IntPtr exc = default;
-			var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_ContentPacks_ContentPackManifest_op_Implicit_Public_Static_Void_0, (IntPtr)0, (void**) null, ref exc);
+			var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_ContentPacks_ContentPackManifest_op_Implicit_Public_Static_Void_0, (IntPtr)0, (void**) null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -114,7 +114,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public unsafe static void ElraTor_ContentPacks_ContentPackManifest_op_Equality() 
 		{ 
 			IntPtr exc = default;
-			var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_ContentPacks_ContentPackManifest_op_Equality_Public_Static_Void_0, (IntPtr)0, (void**) null, ref exc);
+			var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_ContentPacks_ContentPackManifest_op_Equality_Public_Static_Void_0, (IntPtr)0, (void**) null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -123,7 +123,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public unsafe static void ElraTor_ContentPacks_ContentPackManifest_op_Inequality() 
 		{ 
 			IntPtr exc = default;
-			var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_ContentPacks_ContentPackManifest_op_Inequality_Public_Static_Void_0, (IntPtr)0, (void**) null, ref exc);
+			var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_ContentPacks_ContentPackManifest_op_Inequality_Public_Static_Void_0, (IntPtr)0, (void**) null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -132,7 +132,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public unsafe static void ElraTor_ContentPacks_ContentPackSchema_op_Implicit() 
 		{ 
 			IntPtr exc = default;
-			var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_ContentPacks_ContentPackSchema_op_Implicit_Public_Static_Void_0, (IntPtr)0, (void**) null, ref exc);
+			var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_ContentPacks_ContentPackSchema_op_Implicit_Public_Static_Void_0, (IntPtr)0, (void**) null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -141,7 +141,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public unsafe static void ElraTor_ContentPacks_ContentPackSchema_op_Equality() 
 		{ 
 			IntPtr exc = default;
-			var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_ContentPacks_ContentPackSchema_op_Equality_Public_Static_Void_0, (IntPtr)0, (void**) null, ref exc);
+			var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_ContentPacks_ContentPackSchema_op_Equality_Public_Static_Void_0, (IntPtr)0, (void**) null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -150,7 +150,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public unsafe static void ElraTor_ContentPacks_ContentPackSchema_op_Inequality() 
 		{ 
 			IntPtr exc = default;
-			var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_ContentPacks_ContentPackSchema_op_Inequality_Public_Static_Void_0, (IntPtr)0, (void**) null, ref exc);
+			var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_ContentPacks_ContentPackSchema_op_Inequality_Public_Static_Void_0, (IntPtr)0, (void**) null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -163,7 +163,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public unsafe static void ElraTor_Demo_CheatsDemo_op_Implicit() 
 		{ 
 			IntPtr exc = default;
-			var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_Demo_CheatsDemo_op_Implicit_Public_Static_Void_0, (IntPtr)0, (void**) null, ref exc);
+			var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_Demo_CheatsDemo_op_Implicit_Public_Static_Void_0, (IntPtr)0, (void**) null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -172,7 +172,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public unsafe static void ElraTor_Demo_CheatsDemo_op_Equality() 
 		{ 
 			IntPtr exc = default;
-			var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_Demo_CheatsDemo_op_Equality_Public_Static_Void_0, (IntPtr)0, (void**) null, ref exc);
+			var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_Demo_CheatsDemo_op_Equality_Public_Static_Void_0, (IntPtr)0, (void**) null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -181,7 +181,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public unsafe static void ElraTor_Demo_CheatsDemo_op_Inequality() 
 		{ 
 			IntPtr exc = default;
-			var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_Demo_CheatsDemo_op_Inequality_Public_Static_Void_0, (IntPtr)0, (void**) null, ref exc);
+			var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_Demo_CheatsDemo_op_Inequality_Public_Static_Void_0, (IntPtr)0, (void**) null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -190,7 +190,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public unsafe static void ElraTor_Demo_CheatSettingsDemo_op_Implicit() 
 		{ 
 			IntPtr exc = default;
-			var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_Demo_CheatSettingsDemo_op_Implicit_Public_Static_Void_0, (IntPtr)0, (void**) null, ref exc);
+			var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_Demo_CheatSettingsDemo_op_Implicit_Public_Static_Void_0, (IntPtr)0, (void**) null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -199,7 +199,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public unsafe static void ElraTor_Demo_CheatSettingsDemo_op_Equality() 
 		{ 
 			IntPtr exc = default;
-			var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_Demo_CheatSettingsDemo_op_Equality_Public_Static_Void_0, (IntPtr)0, (void**) null, ref exc);
+			var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_Demo_CheatSettingsDemo_op_Equality_Public_Static_Void_0, (IntPtr)0, (void**) null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -208,7 +208,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public unsafe static void ElraTor_Demo_CheatSettingsDemo_op_Inequality() 
 		{ 
 			IntPtr exc = default;
-			var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_Demo_CheatSettingsDemo_op_Inequality_Public_Static_Void_0, (IntPtr)0, (void**) null, ref exc);
+			var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_Demo_CheatSettingsDemo_op_Inequality_Public_Static_Void_0, (IntPtr)0, (void**) null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -220,7 +220,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public unsafe static void ElraTor_Addressables_AddressableManagerLegacyData_op_Implicit() 
 		{ 
 			IntPtr exc = default;
-			var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_Addressables_AddressableManagerLegacyData_op_Implicit_Public_Static_Void_0, (IntPtr)0, (void**) null, ref exc);
+			var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_Addressables_AddressableManagerLegacyData_op_Implicit_Public_Static_Void_0, (IntPtr)0, (void**) null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -229,7 +229,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public unsafe static void ElraTor_Addressables_AddressableManagerLegacyData_op_Equality() 
 		{ 
 			IntPtr exc = default;
-			var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_Addressables_AddressableManagerLegacyData_op_Equality_Public_Static_Void_0, (IntPtr)0, (void**) null, ref exc);
+			var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_Addressables_AddressableManagerLegacyData_op_Equality_Public_Static_Void_0, (IntPtr)0, (void**) null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -238,7 +238,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public unsafe static void ElraTor_Addressables_AddressableManagerLegacyData_op_Inequality() 
 		{ 
 			IntPtr exc = default;
-			var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_Addressables_AddressableManagerLegacyData_op_Inequality_Public_Static_Void_0, (IntPtr)0, (void**) null, ref exc);
+			var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_Addressables_AddressableManagerLegacyData_op_Inequality_Public_Static_Void_0, (IntPtr)0, (void**) null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -247,7 +247,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public unsafe static void ElraTor_Addressables_AddressableManagerLegacyDataExporter_op_Implicit() 
 		{ 
 			IntPtr exc = default;
-			var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_Addressables_AddressableManagerLegacyDataExporter_op_Implicit_Public_Static_Void_0, (IntPtr)0, (void**) null, ref exc);
+			var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_Addressables_AddressableManagerLegacyDataExporter_op_Implicit_Public_Static_Void_0, (IntPtr)0, (void**) null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -256,7 +256,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public unsafe static void ElraTor_Addressables_AddressableManagerLegacyDataExporter_op_Equality() 
 		{ 
 			IntPtr exc = default;
-			var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_Addressables_AddressableManagerLegacyDataExporter_op_Equality_Public_Static_Void_0, (IntPtr)0, (void**) null, ref exc);
+			var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_Addressables_AddressableManagerLegacyDataExporter_op_Equality_Public_Static_Void_0, (IntPtr)0, (void**) null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -265,7 +265,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public unsafe static void ElraTor_Addressables_AddressableManagerLegacyDataExporter_op_Inequality() 
 		{ 
 			IntPtr exc = default;
-			var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_Addressables_AddressableManagerLegacyDataExporter_op_Inequality_Public_Static_Void_0, (IntPtr)0, (void**) null, ref exc);
+			var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_Addressables_AddressableManagerLegacyDataExporter_op_Inequality_Public_Static_Void_0, (IntPtr)0, (void**) null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -274,7 +274,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public unsafe static void ElraTor_Addressables_AddressablesGroupingRuleObject_op_Implicit() 
 		{ 
 			IntPtr exc = default;
-			var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_Addressables_AddressablesGroupingRuleObject_op_Implicit_Public_Static_Void_0, (IntPtr)0, (void**) null, ref exc);
+			var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_Addressables_AddressablesGroupingRuleObject_op_Implicit_Public_Static_Void_0, (IntPtr)0, (void**) null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -283,7 +283,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public unsafe static void ElraTor_Addressables_AddressablesGroupingRuleObject_op_Equality() 
 		{ 
 			IntPtr exc = default;
-			var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_Addressables_AddressablesGroupingRuleObject_op_Equality_Public_Static_Void_0, (IntPtr)0, (void**) null, ref exc);
+			var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_Addressables_AddressablesGroupingRuleObject_op_Equality_Public_Static_Void_0, (IntPtr)0, (void**) null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -292,7 +292,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public unsafe static void ElraTor_Addressables_AddressablesGroupingRuleObject_op_Inequality() 
 		{ 
 			IntPtr exc = default;
-			var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_Addressables_AddressablesGroupingRuleObject_op_Inequality_Public_Static_Void_0, (IntPtr)0, (void**) null, ref exc);
+			var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_Addressables_AddressablesGroupingRuleObject_op_Inequality_Public_Static_Void_0, (IntPtr)0, (void**) null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -301,7 +301,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public unsafe static void ElraTor_Addressables_AddressablesManagerResolvedEntryCache_op_Implicit() 
 		{ 
 			IntPtr exc = default;
-			var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_Addressables_AddressablesManagerResolvedEntryCache_op_Implicit_Public_Static_Void_0, (IntPtr)0, (void**) null, ref exc);
+			var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_Addressables_AddressablesManagerResolvedEntryCache_op_Implicit_Public_Static_Void_0, (IntPtr)0, (void**) null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -310,7 +310,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public unsafe static void ElraTor_Addressables_AddressablesManagerResolvedEntryCache_op_Equality() 
 		{ 
 			IntPtr exc = default;
-			var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_Addressables_AddressablesManagerResolvedEntryCache_op_Equality_Public_Static_Void_0, (IntPtr)0, (void**) null, ref exc);
+			var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_Addressables_AddressablesManagerResolvedEntryCache_op_Equality_Public_Static_Void_0, (IntPtr)0, (void**) null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -319,7 +319,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public unsafe static void ElraTor_Addressables_AddressablesManagerResolvedEntryCache_op_Inequality() 
 		{ 
 			IntPtr exc = default;
-			var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_Addressables_AddressablesManagerResolvedEntryCache_op_Inequality_Public_Static_Void_0, (IntPtr)0, (void**) null, ref exc);
+			var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_Addressables_AddressablesManagerResolvedEntryCache_op_Inequality_Public_Static_Void_0, (IntPtr)0, (void**) null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -328,7 +328,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public unsafe static void ElraTor_Addressables_AddressablesManagerSettings_op_Implicit() 
 		{ 
 			IntPtr exc = default;
-			var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_Addressables_AddressablesManagerSettings_op_Implicit_Public_Static_Void_0, (IntPtr)0, (void**) null, ref exc);
+			var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_Addressables_AddressablesManagerSettings_op_Implicit_Public_Static_Void_0, (IntPtr)0, (void**) null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -337,7 +337,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public unsafe static void ElraTor_Addressables_AddressablesManagerSettings_op_Equality() 
 		{ 
 			IntPtr exc = default;
-			var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_Addressables_AddressablesManagerSettings_op_Equality_Public_Static_Void_0, (IntPtr)0, (void**) null, ref exc);
+			var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_Addressables_AddressablesManagerSettings_op_Equality_Public_Static_Void_0, (IntPtr)0, (void**) null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -346,7 +346,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public unsafe static void ElraTor_Addressables_AddressablesManagerSettings_op_Inequality() 
 		{ 
 			IntPtr exc = default;
-			var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_Addressables_AddressablesManagerSettings_op_Inequality_Public_Static_Void_0, (IntPtr)0, (void**) null, ref exc);
+			var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_Addressables_AddressablesManagerSettings_op_Inequality_Public_Static_Void_0, (IntPtr)0, (void**) null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -359,7 +359,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public unsafe static void ElraTor_Addressables_AssetGroupPlatformSettings_op_Implicit() 
 		{ 
 			IntPtr exc = default;
-			var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_Addressables_AssetGroupPlatformSettings_op_Implicit_Public_Static_Void_0, (IntPtr)0, (void**) null, ref exc);
+			var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_Addressables_AssetGroupPlatformSettings_op_Implicit_Public_Static_Void_0, (IntPtr)0, (void**) null, out exc);
 			// Any native failure from the last stub surfaces here as a managed exception, just as
 			// in every other stub.
 			Il2CppException.RaiseExceptionIfNecessary(exc);

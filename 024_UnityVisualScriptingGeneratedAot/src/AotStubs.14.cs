@@ -27,7 +27,7 @@ namespace Unity.VisualScripting.Generated.Aot
             IntPtr* parameterArray = null;
             // The native method is static, so IntPtr.Zero is passed as the instance; passing an
             // object pointer here would not select a different overload.
-            IntPtr obj0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_Addressables_AssetGroupPlatformSettings_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)parameterArray, ref returnValue);
+            IntPtr obj0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_Addressables_AssetGroupPlatformSettings_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)parameterArray, out returnValue);
             // This check must stay after the invoke. The runtime writes a pointer to any thrown
             // native exception into returnValue, and this call turns a non-zero pointer into a
             // managed exception. With no check, a failing operator would return silently.
@@ -49,7 +49,7 @@ namespace Unity.VisualScripting.Generated.Aot
             IntPtr* parameterArray = null;
             // The method info pointer belongs to this operator alone. Copying a line between stubs
             // without renaming the pointer would silently invoke the wrong native operator.
-            IntPtr obj0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_Addressables_AssetGroupPlatformSettings_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)parameterArray, ref returnValue);
+            IntPtr obj0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_Addressables_AssetGroupPlatformSettings_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)parameterArray, out returnValue);
             Il2CppException.RaiseExceptionIfNecessary(returnValue);
         }
 
@@ -66,7 +66,7 @@ namespace Unity.VisualScripting.Generated.Aot
             IntPtr* parameterArray = null;
             // As above, IntPtr.Zero stands for the missing instance of a static call, and the null
             // array stands for the empty argument list.
-            IntPtr obj0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_Addressables_AssetGroupSettings_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)parameterArray, ref returnValue);
+            IntPtr obj0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_Addressables_AssetGroupSettings_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)parameterArray, out returnValue);
             // A native failure inside the conversion surfaces here as a managed exception, not as
             // a default result.
             Il2CppException.RaiseExceptionIfNecessary(returnValue);
@@ -82,7 +82,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr returnValue = default;
             IntPtr* parameterArray = null;
-            IntPtr obj0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_Addressables_AssetGroupSettings_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)parameterArray, ref returnValue);
+            IntPtr obj0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_Addressables_AssetGroupSettings_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)parameterArray, out returnValue);
             Il2CppException.RaiseExceptionIfNecessary(returnValue);
         }
 
@@ -92,7 +92,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr returnValue = default;
             IntPtr* parameterArray = null;
-            IntPtr obj0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_Addressables_AssetGroupSettings_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)parameterArray, ref returnValue);
+            IntPtr obj0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_Addressables_AssetGroupSettings_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)parameterArray, out returnValue);
             Il2CppException.RaiseExceptionIfNecessary(returnValue);
         }
 
@@ -106,7 +106,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr returnValue = default;
             IntPtr* parameterArray = null;
-            IntPtr obj0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_Addressables_AssetGroupSimpleSettings_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)parameterArray, ref returnValue);
+            IntPtr obj0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_Addressables_AssetGroupSimpleSettings_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)parameterArray, out returnValue);
             Il2CppException.RaiseExceptionIfNecessary(returnValue);
         }
 
@@ -116,7 +116,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr returnValue = default;
             IntPtr* parameterArray = null;
-            IntPtr obj0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_Addressables_AssetGroupSimpleSettings_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)parameterArray, ref returnValue);
+            IntPtr obj0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_Addressables_AssetGroupSimpleSettings_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)parameterArray, out returnValue);
             Il2CppException.RaiseExceptionIfNecessary(returnValue);
         }
 
@@ -126,7 +126,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr returnValue = default;
             IntPtr* parameterArray = null;
-            IntPtr obj0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_Addressables_AssetGroupSimpleSettings_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)parameterArray, ref returnValue);
+            IntPtr obj0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_Addressables_AssetGroupSimpleSettings_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)parameterArray, out returnValue);
             Il2CppException.RaiseExceptionIfNecessary(returnValue);
         }
 
@@ -140,7 +140,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr returnValue = default;
             IntPtr* parameterArray = null;
-            IntPtr obj0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_Addressables_PrefabAssetSpawner_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)parameterArray, ref returnValue);
+            IntPtr obj0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_Addressables_PrefabAssetSpawner_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)parameterArray, out returnValue);
             Il2CppException.RaiseExceptionIfNecessary(returnValue);
         }
 
@@ -150,7 +150,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr returnValue = default;
             IntPtr* parameterArray = null;
-            IntPtr obj0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_Addressables_PrefabAssetSpawner_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)parameterArray, ref returnValue);
+            IntPtr obj0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_Addressables_PrefabAssetSpawner_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)parameterArray, out returnValue);
             Il2CppException.RaiseExceptionIfNecessary(returnValue);
         }
 
@@ -160,7 +160,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr returnValue = default;
             IntPtr* parameterArray = null;
-            IntPtr obj0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_Addressables_PrefabAssetSpawner_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)parameterArray, ref returnValue);
+            IntPtr obj0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_Addressables_PrefabAssetSpawner_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)parameterArray, out returnValue);
             Il2CppException.RaiseExceptionIfNecessary(returnValue);
         }
 
@@ -177,7 +177,7 @@ namespace Unity.VisualScripting.Generated.Aot
             IntPtr* parameterArray = null;
             // The named event type is only used to pick the method info pointer. No audio object
             // is created or passed by this call.
-            IntPtr obj0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_EnableFmodEventOnLoad_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)parameterArray, ref returnValue);
+            IntPtr obj0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_EnableFmodEventOnLoad_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)parameterArray, out returnValue);
             Il2CppException.RaiseExceptionIfNecessary(returnValue);
         }
 
@@ -187,7 +187,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr returnValue = default;
             IntPtr* parameterArray = null;
-            IntPtr obj0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_EnableFmodEventOnLoad_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)parameterArray, ref returnValue);
+            IntPtr obj0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_EnableFmodEventOnLoad_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)parameterArray, out returnValue);
             Il2CppException.RaiseExceptionIfNecessary(returnValue);
         }
 
@@ -197,7 +197,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr returnValue = default;
             IntPtr* parameterArray = null;
-            IntPtr obj0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_EnableFmodEventOnLoad_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)parameterArray, ref returnValue);
+            IntPtr obj0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_EnableFmodEventOnLoad_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)parameterArray, out returnValue);
             Il2CppException.RaiseExceptionIfNecessary(returnValue);
         }
 
@@ -211,7 +211,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr returnValue = default;
             IntPtr* parameterArray = null;
-            IntPtr obj0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_GameplayAudioManager_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)parameterArray, ref returnValue);
+            IntPtr obj0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_GameplayAudioManager_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)parameterArray, out returnValue);
             Il2CppException.RaiseExceptionIfNecessary(returnValue);
         }
 
@@ -221,7 +221,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr returnValue = default;
             IntPtr* parameterArray = null;
-            IntPtr obj0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_GameplayAudioManager_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)parameterArray, ref returnValue);
+            IntPtr obj0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_GameplayAudioManager_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)parameterArray, out returnValue);
             Il2CppException.RaiseExceptionIfNecessary(returnValue);
         }
 
@@ -231,7 +231,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr returnValue = default;
             IntPtr* parameterArray = null;
-            IntPtr obj0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_GameplayAudioManager_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)parameterArray, ref returnValue);
+            IntPtr obj0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_GameplayAudioManager_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)parameterArray, out returnValue);
             // The exception check runs even though the operator returns nothing. The void result
             // does not mean the call cannot fail.
             Il2CppException.RaiseExceptionIfNecessary(returnValue);
@@ -243,7 +243,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr returnValue = default;
             IntPtr* parameterArray = null;
-            IntPtr obj0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PlayOccasionally_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)parameterArray, ref returnValue);
+            IntPtr obj0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PlayOccasionally_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)parameterArray, out returnValue);
             Il2CppException.RaiseExceptionIfNecessary(returnValue);
         }
 
@@ -253,7 +253,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr returnValue = default;
             IntPtr* parameterArray = null;
-            IntPtr obj0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PlayOccasionally_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)parameterArray, ref returnValue);
+            IntPtr obj0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PlayOccasionally_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)parameterArray, out returnValue);
             Il2CppException.RaiseExceptionIfNecessary(returnValue);
         }
 
@@ -263,7 +263,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr returnValue = default;
             IntPtr* parameterArray = null;
-            IntPtr obj0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PlayOccasionally_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)parameterArray, ref returnValue);
+            IntPtr obj0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PlayOccasionally_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)parameterArray, out returnValue);
             Il2CppException.RaiseExceptionIfNecessary(returnValue);
         }
 
@@ -273,7 +273,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr returnValue = default;
             IntPtr* parameterArray = null;
-            IntPtr obj0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PwsAudioManager_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)parameterArray, ref returnValue);
+            IntPtr obj0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PwsAudioManager_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)parameterArray, out returnValue);
             Il2CppException.RaiseExceptionIfNecessary(returnValue);
         }
 
@@ -283,7 +283,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr returnValue = default;
             IntPtr* parameterArray = null;
-            IntPtr obj0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PwsAudioManager_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)parameterArray, ref returnValue);
+            IntPtr obj0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PwsAudioManager_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)parameterArray, out returnValue);
             Il2CppException.RaiseExceptionIfNecessary(returnValue);
         }
 
@@ -293,7 +293,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr returnValue = default;
             IntPtr* parameterArray = null;
-            IntPtr obj0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PwsAudioManager_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)parameterArray, ref returnValue);
+            IntPtr obj0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PwsAudioManager_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)parameterArray, out returnValue);
             Il2CppException.RaiseExceptionIfNecessary(returnValue);
         }
 
@@ -307,7 +307,7 @@ namespace Unity.VisualScripting.Generated.Aot
             IntPtr returnValue = default;
             IntPtr* parameterArray = null;
             // The conversion is static like the rest, so no setting instance is needed or passed.
-            IntPtr obj0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_Settings_Setting_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)parameterArray, ref returnValue);
+            IntPtr obj0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_Settings_Setting_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)parameterArray, out returnValue);
             Il2CppException.RaiseExceptionIfNecessary(returnValue);
         }
 
@@ -317,7 +317,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr returnValue = default;
             IntPtr* parameterArray = null;
-            IntPtr obj0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_Settings_Setting_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)parameterArray, ref returnValue);
+            IntPtr obj0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_Settings_Setting_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)parameterArray, out returnValue);
             Il2CppException.RaiseExceptionIfNecessary(returnValue);
         }
 
@@ -327,7 +327,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr returnValue = default;
             IntPtr* parameterArray = null;
-            IntPtr obj0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_Settings_Setting_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)parameterArray, ref returnValue);
+            IntPtr obj0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_Settings_Setting_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)parameterArray, out returnValue);
             Il2CppException.RaiseExceptionIfNecessary(returnValue);
         }
 
@@ -341,7 +341,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr returnValue = default;
             IntPtr* parameterArray = null;
-            IntPtr obj0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_Settings_SettingsCollection_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)parameterArray, ref returnValue);
+            IntPtr obj0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_Settings_SettingsCollection_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)parameterArray, out returnValue);
             Il2CppException.RaiseExceptionIfNecessary(returnValue);
         }
 
@@ -351,7 +351,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr returnValue = default;
             IntPtr* parameterArray = null;
-            IntPtr obj0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_Settings_SettingsCollection_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)parameterArray, ref returnValue);
+            IntPtr obj0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_Settings_SettingsCollection_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)parameterArray, out returnValue);
             Il2CppException.RaiseExceptionIfNecessary(returnValue);
         }
 
@@ -361,7 +361,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr returnValue = default;
             IntPtr* parameterArray = null;
-            IntPtr obj0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_Settings_SettingsCollection_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)parameterArray, ref returnValue);
+            IntPtr obj0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_Settings_SettingsCollection_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)parameterArray, out returnValue);
             Il2CppException.RaiseExceptionIfNecessary(returnValue);
         }
 
@@ -374,7 +374,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr returnValue = default;
             IntPtr* parameterArray = null;
-            IntPtr obj0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_Settings_SettingsManifest_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)parameterArray, ref returnValue);
+            IntPtr obj0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_Settings_SettingsManifest_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)parameterArray, out returnValue);
             Il2CppException.RaiseExceptionIfNecessary(returnValue);
         }
 
@@ -384,7 +384,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr returnValue = default;
             IntPtr* parameterArray = null;
-            IntPtr obj0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_Settings_SettingsManifest_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)parameterArray, ref returnValue);
+            IntPtr obj0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_Settings_SettingsManifest_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)parameterArray, out returnValue);
             Il2CppException.RaiseExceptionIfNecessary(returnValue);
         }
 
@@ -394,7 +394,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr returnValue = default;
             IntPtr* parameterArray = null;
-            IntPtr obj0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_Settings_SettingsManifest_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)parameterArray, ref returnValue);
+            IntPtr obj0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_Settings_SettingsManifest_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)parameterArray, out returnValue);
             Il2CppException.RaiseExceptionIfNecessary(returnValue);
         }
 
@@ -408,7 +408,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr returnValue = default;
             IntPtr* parameterArray = null;
-            IntPtr obj0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_BaseEquipmentTypeData_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)parameterArray, ref returnValue);
+            IntPtr obj0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_BaseEquipmentTypeData_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)parameterArray, out returnValue);
             Il2CppException.RaiseExceptionIfNecessary(returnValue);
         }
 
@@ -418,7 +418,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr returnValue = default;
             IntPtr* parameterArray = null;
-            IntPtr obj0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_BaseEquipmentTypeData_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)parameterArray, ref returnValue);
+            IntPtr obj0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_BaseEquipmentTypeData_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)parameterArray, out returnValue);
             Il2CppException.RaiseExceptionIfNecessary(returnValue);
         }
 
@@ -430,7 +430,7 @@ namespace Unity.VisualScripting.Generated.Aot
             IntPtr* parameterArray = null;
             // If the native inequality throws, the managed caller sees the exception here. It does
             // not get a comparison result.
-            IntPtr obj0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_BaseEquipmentTypeData_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)parameterArray, ref returnValue);
+            IntPtr obj0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_BaseEquipmentTypeData_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)parameterArray, out returnValue);
             Il2CppException.RaiseExceptionIfNecessary(returnValue);
         }
 
@@ -444,7 +444,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr returnValue = default;
             IntPtr* parameterArray = null;
-            IntPtr obj0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_ExtensionTypeData_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)parameterArray, ref returnValue);
+            IntPtr obj0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_ExtensionTypeData_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)parameterArray, out returnValue);
             // Removing this call from any stub would hide native failures of that operator. Every
             // stub in the class relies on it as its only error path.
             Il2CppException.RaiseExceptionIfNecessary(returnValue);

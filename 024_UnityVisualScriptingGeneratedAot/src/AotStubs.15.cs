@@ -30,7 +30,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// IntPtr.Zero is passed as the instance because the target is static. Passing a real
 			// object here would not select a different overload. The cast to void** only matches
 			// the runtime's signature and does not copy anything.
-			IntPtr objectPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_ExtensionTypeData_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**) param, ref returnValue);
+			IntPtr objectPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_ExtensionTypeData_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**) param, out returnValue);
 			// This must run straight after the invoke, before any other runtime call can overwrite
 			// the exception slot. It turns a nonzero pointer into a managed exception, so a native
 			// failure reaches the visual scripting caller instead of being dropped silently.
@@ -51,7 +51,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// The native pointer name fixes the signature this call relies on: public, static,
 			// void, no parameters. Renaming or changing the native operator without regenerating
 			// this stub would leave the pointer referring to a method with a different shape.
-			IntPtr objectPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_ExtensionTypeData_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**) param, ref returnValue);
+			IntPtr objectPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_ExtensionTypeData_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**) param, out returnValue);
 			Il2CppException.RaiseExceptionIfNecessary (returnValue);
 		}
 
@@ -66,7 +66,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			IntPtr returnValue = default;
 			IntPtr** param = null;
-			IntPtr objectPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_NozzleTypeData_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**) param, ref returnValue);
+			IntPtr objectPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_NozzleTypeData_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**) param, out returnValue);
 			// Any exception thrown inside the native conversion is raised here as a managed
 			// exception, so a failing conversion does not look like a no-op to the caller.
 			Il2CppException.RaiseExceptionIfNecessary (returnValue);
@@ -78,7 +78,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			IntPtr returnValue = default;
 			IntPtr** param = null;
-			IntPtr objectPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_NozzleTypeData_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**) param, ref returnValue);
+			IntPtr objectPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_NozzleTypeData_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**) param, out returnValue);
 			Il2CppException.RaiseExceptionIfNecessary (returnValue);
 		}
 
@@ -88,7 +88,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			IntPtr returnValue = default;
 			IntPtr** param = null;
-			IntPtr objectPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_NozzleTypeData_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**) param, ref returnValue);
+			IntPtr objectPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_NozzleTypeData_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**) param, out returnValue);
 			Il2CppException.RaiseExceptionIfNecessary (returnValue);
 		}
 
@@ -103,7 +103,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			IntPtr returnValue = default;
 			IntPtr** param = null;
-			IntPtr objectPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_ControllerTemplateGlyphs_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**) param, ref returnValue);
+			IntPtr objectPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_ControllerTemplateGlyphs_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**) param, out returnValue);
 			Il2CppException.RaiseExceptionIfNecessary (returnValue);
 		}
 
@@ -113,7 +113,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			IntPtr returnValue = default;
 			IntPtr** param = null;
-			IntPtr objectPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_ControllerTemplateGlyphs_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**) param, ref returnValue);
+			IntPtr objectPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_ControllerTemplateGlyphs_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**) param, out returnValue);
 			Il2CppException.RaiseExceptionIfNecessary (returnValue);
 		}
 
@@ -123,7 +123,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			IntPtr returnValue = default;
 			IntPtr** param = null;
-			IntPtr objectPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_ControllerTemplateGlyphs_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**) param, ref returnValue);
+			IntPtr objectPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_ControllerTemplateGlyphs_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**) param, out returnValue);
 			Il2CppException.RaiseExceptionIfNecessary (returnValue);
 		}
 
@@ -138,7 +138,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			IntPtr returnValue = default;
 			IntPtr** param = null;
-			IntPtr objectPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_HapticCurves_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**) param, ref returnValue);
+			IntPtr objectPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_HapticCurves_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**) param, out returnValue);
 			Il2CppException.RaiseExceptionIfNecessary (returnValue);
 		}
 
@@ -148,7 +148,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			IntPtr returnValue = default;
 			IntPtr** param = null;
-			IntPtr objectPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_HapticCurves_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**) param, ref returnValue);
+			IntPtr objectPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_HapticCurves_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**) param, out returnValue);
 			Il2CppException.RaiseExceptionIfNecessary (returnValue);
 		}
 
@@ -158,7 +158,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			IntPtr returnValue = default;
 			IntPtr** param = null;
-			IntPtr objectPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_HapticCurves_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**) param, ref returnValue);
+			IntPtr objectPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_HapticCurves_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**) param, out returnValue);
 			Il2CppException.RaiseExceptionIfNecessary (returnValue);
 		}
 
@@ -173,7 +173,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			IntPtr returnValue = default;
 			IntPtr** param = null;
-			IntPtr objectPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_CurrencyTypes_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**) param, ref returnValue);
+			IntPtr objectPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_CurrencyTypes_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**) param, out returnValue);
 			Il2CppException.RaiseExceptionIfNecessary (returnValue);
 		}
 
@@ -185,7 +185,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			IntPtr** param = null;
 			// The return slot holds only an exception pointer. A boolean produced by the native
 			// equality operator does not come back through this variable.
-			IntPtr objectPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_CurrencyTypes_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**) param, ref returnValue);
+			IntPtr objectPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_CurrencyTypes_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**) param, out returnValue);
 			Il2CppException.RaiseExceptionIfNecessary (returnValue);
 		}
 
@@ -195,7 +195,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			IntPtr returnValue = default;
 			IntPtr** param = null;
-			IntPtr objectPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_CurrencyTypes_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**) param, ref returnValue);
+			IntPtr objectPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_CurrencyTypes_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**) param, out returnValue);
 			Il2CppException.RaiseExceptionIfNecessary (returnValue);
 		}
 
@@ -209,7 +209,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			IntPtr returnValue = default;
 			IntPtr** param = null;
-			IntPtr objectPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_CommonPlatformConditional_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**) param, ref returnValue);
+			IntPtr objectPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_CommonPlatformConditional_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**) param, out returnValue);
 			Il2CppException.RaiseExceptionIfNecessary (returnValue);
 		}
 
@@ -219,7 +219,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			IntPtr returnValue = default;
 			IntPtr** param = null;
-			IntPtr objectPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_CommonPlatformConditional_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**) param, ref returnValue);
+			IntPtr objectPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_CommonPlatformConditional_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**) param, out returnValue);
 			Il2CppException.RaiseExceptionIfNecessary (returnValue);
 		}
 
@@ -229,7 +229,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			IntPtr returnValue = default;
 			IntPtr** param = null;
-			IntPtr objectPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_CommonPlatformConditional_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**) param, ref returnValue);
+			IntPtr objectPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_CommonPlatformConditional_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**) param, out returnValue);
 			Il2CppException.RaiseExceptionIfNecessary (returnValue);
 		}
 
@@ -243,7 +243,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			IntPtr returnValue = default;
 			IntPtr** param = null;
-			IntPtr objectPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndCutsceneUIHider_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**) param, ref returnValue);
+			IntPtr objectPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndCutsceneUIHider_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**) param, out returnValue);
 			Il2CppException.RaiseExceptionIfNecessary (returnValue);
 		}
 
@@ -253,7 +253,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			IntPtr returnValue = default;
 			IntPtr** param = null;
-			IntPtr objectPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndCutsceneUIHider_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**) param, ref returnValue);
+			IntPtr objectPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndCutsceneUIHider_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**) param, out returnValue);
 			Il2CppException.RaiseExceptionIfNecessary (returnValue);
 		}
 
@@ -263,7 +263,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			IntPtr returnValue = default;
 			IntPtr** param = null;
-			IntPtr objectPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndCutsceneUIHider_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**) param, ref returnValue);
+			IntPtr objectPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndCutsceneUIHider_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**) param, out returnValue);
 			Il2CppException.RaiseExceptionIfNecessary (returnValue);
 		}
 
@@ -273,7 +273,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			IntPtr returnValue = default;
 			IntPtr** param = null;
-			IntPtr objectPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ForceZone3D_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**) param, ref returnValue);
+			IntPtr objectPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ForceZone3D_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**) param, out returnValue);
 			Il2CppException.RaiseExceptionIfNecessary (returnValue);
 		}
 
@@ -283,7 +283,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			IntPtr returnValue = default;
 			IntPtr** param = null;
-			IntPtr objectPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ForceZone3D_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**) param, ref returnValue);
+			IntPtr objectPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ForceZone3D_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**) param, out returnValue);
 			Il2CppException.RaiseExceptionIfNecessary (returnValue);
 		}
 
@@ -293,7 +293,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			IntPtr returnValue = default;
 			IntPtr** param = null;
-			IntPtr objectPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ForceZone3D_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**) param, ref returnValue);
+			IntPtr objectPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ForceZone3D_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**) param, out returnValue);
 			Il2CppException.RaiseExceptionIfNecessary (returnValue);
 		}
 
@@ -307,7 +307,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			IntPtr returnValue = default;
 			IntPtr** param = null;
-			IntPtr objectPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StrippedProbuilderInfo_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**) param, ref returnValue);
+			IntPtr objectPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StrippedProbuilderInfo_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**) param, out returnValue);
 			Il2CppException.RaiseExceptionIfNecessary (returnValue);
 		}
 
@@ -317,7 +317,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			IntPtr returnValue = default;
 			IntPtr** param = null;
-			IntPtr objectPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StrippedProbuilderInfo_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**) param, ref returnValue);
+			IntPtr objectPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StrippedProbuilderInfo_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**) param, out returnValue);
 			Il2CppException.RaiseExceptionIfNecessary (returnValue);
 		}
 
@@ -327,7 +327,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			IntPtr returnValue = default;
 			IntPtr** param = null;
-			IntPtr objectPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StrippedProbuilderInfo_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**) param, ref returnValue);
+			IntPtr objectPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StrippedProbuilderInfo_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**) param, out returnValue);
 			Il2CppException.RaiseExceptionIfNecessary (returnValue);
 		}
 
@@ -341,7 +341,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			IntPtr returnValue = default;
 			IntPtr** param = null;
-			IntPtr objectPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PWS_DirtHighlightSettings_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**) param, ref returnValue);
+			IntPtr objectPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PWS_DirtHighlightSettings_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**) param, out returnValue);
 			Il2CppException.RaiseExceptionIfNecessary (returnValue);
 		}
 
@@ -351,7 +351,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			IntPtr returnValue = default;
 			IntPtr** param = null;
-			IntPtr objectPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PWS_DirtHighlightSettings_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**) param, ref returnValue);
+			IntPtr objectPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PWS_DirtHighlightSettings_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**) param, out returnValue);
 			Il2CppException.RaiseExceptionIfNecessary (returnValue);
 		}
 
@@ -361,7 +361,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			IntPtr returnValue = default;
 			IntPtr** param = null;
-			IntPtr objectPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PWS_DirtHighlightSettings_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**) param, ref returnValue);
+			IntPtr objectPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PWS_DirtHighlightSettings_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**) param, out returnValue);
 			Il2CppException.RaiseExceptionIfNecessary (returnValue);
 		}
 
@@ -376,7 +376,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			IntPtr returnValue = default;
 			IntPtr** param = null;
-			IntPtr objectPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_BeldarenNetworkAnimator_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**) param, ref returnValue);
+			IntPtr objectPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_BeldarenNetworkAnimator_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**) param, out returnValue);
 			Il2CppException.RaiseExceptionIfNecessary (returnValue);
 		}
 
@@ -386,7 +386,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			IntPtr returnValue = default;
 			IntPtr** param = null;
-			IntPtr objectPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_BeldarenNetworkAnimator_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**) param, ref returnValue);
+			IntPtr objectPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_BeldarenNetworkAnimator_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**) param, out returnValue);
 			Il2CppException.RaiseExceptionIfNecessary (returnValue);
 		}
 
@@ -396,7 +396,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			IntPtr returnValue = default;
 			IntPtr** param = null;
-			IntPtr objectPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_BeldarenNetworkAnimator_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**) param, ref returnValue);
+			IntPtr objectPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_BeldarenNetworkAnimator_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**) param, out returnValue);
 			Il2CppException.RaiseExceptionIfNecessary (returnValue);
 		}
 
@@ -410,7 +410,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			IntPtr returnValue = default;
 			IntPtr** param = null;
-			IntPtr objectPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_XR_XRInputManager_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**) param, ref returnValue);
+			IntPtr objectPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_XR_XRInputManager_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**) param, out returnValue);
 			Il2CppException.RaiseExceptionIfNecessary (returnValue);
 		}
 
@@ -420,7 +420,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			IntPtr returnValue = default;
 			IntPtr** param = null;
-			IntPtr objectPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_XR_XRInputManager_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**) param, ref returnValue);
+			IntPtr objectPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_XR_XRInputManager_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**) param, out returnValue);
 			Il2CppException.RaiseExceptionIfNecessary (returnValue);
 		}
 
@@ -430,7 +430,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			IntPtr returnValue = default;
 			IntPtr** param = null;
-			IntPtr objectPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_XR_XRInputManager_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**) param, ref returnValue);
+			IntPtr objectPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_XR_XRInputManager_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**) param, out returnValue);
 			Il2CppException.RaiseExceptionIfNecessary (returnValue);
 		}
 
@@ -444,7 +444,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			IntPtr returnValue = default;
 			IntPtr** param = null;
-			IntPtr objectPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_XR_XRPlayerInputBindings_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**) param, ref returnValue);
+			IntPtr objectPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_XR_XRPlayerInputBindings_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**) param, out returnValue);
 			Il2CppException.RaiseExceptionIfNecessary (returnValue);
 		}
 
@@ -454,7 +454,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			IntPtr returnValue = default;
 			IntPtr** param = null;
-			IntPtr objectPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_XR_XRPlayerInputBindings_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**) param, ref returnValue);
+			IntPtr objectPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_XR_XRPlayerInputBindings_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**) param, out returnValue);
 			Il2CppException.RaiseExceptionIfNecessary (returnValue);
 		}
 

@@ -24,7 +24,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // array is null because the target takes no parameters. Adding a parameter here
             // without building a matching argument array would hand the native side a null array
             // for a method that expects values.
-            IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_BonusTaskBase_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_BonusTaskBase_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)null, out exception);
             // This has to come after the invoke and use the same slot. It throws only when the
             // native side stored an exception, so a successful call returns normally with nothing
             // to report.
@@ -44,7 +44,7 @@ namespace Unity.VisualScripting.Generated.Aot
             IntPtr exception = IntPtr.Zero;
             // No result comes back through this call, so the conversion itself produces nothing
             // the managed side can read.
-            IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_PositionToFOV_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_PositionToFOV_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -57,7 +57,7 @@ namespace Unity.VisualScripting.Generated.Aot
             IntPtr exception = IntPtr.Zero;
             // The comparison runs without operands, so any true or false it works out stays on the
             // native side.
-            IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_PositionToFOV_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_PositionToFOV_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)null, out exception);
             // A failing comparison surfaces here as a managed exception rather than as a false
             // result.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -70,7 +70,7 @@ namespace Unity.VisualScripting.Generated.Aot
             IntPtr exception = IntPtr.Zero;
             // The method pointer is specific to the inequality operator; swapping in the equality
             // pointer would still compile and run without an error.
-            IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_PositionToFOV_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_PositionToFOV_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -81,7 +81,7 @@ namespace Unity.VisualScripting.Generated.Aot
             IntPtr exception = IntPtr.Zero;
             // The pointer field is named per type and per operator, so each stub can only reach
             // its own native method.
-            IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_UIClearCamera_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_UIClearCamera_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -90,7 +90,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public unsafe static void ElraTor_PW2_UIClearCamera_op_Equality()
         {
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_UIClearCamera_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_UIClearCamera_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -99,7 +99,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public unsafe static void ElraTor_PW2_UIClearCamera_op_Inequality()
         {
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_UIClearCamera_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_UIClearCamera_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -110,7 +110,7 @@ namespace Unity.VisualScripting.Generated.Aot
             IntPtr exception = IntPtr.Zero;
             // The target is reached by its cached pointer alone, so changing the managed name of
             // this stub does not change which native method runs.
-            IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_PwsCheatSettings_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_PwsCheatSettings_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -119,7 +119,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public unsafe static void ElraTor_PW2_PwsCheatSettings_op_Equality()
         {
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_PwsCheatSettings_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_PwsCheatSettings_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -128,7 +128,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public unsafe static void ElraTor_PW2_PwsCheatSettings_op_Inequality()
         {
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_PwsCheatSettings_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_PwsCheatSettings_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -137,7 +137,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public unsafe static void ElraTor_PW2_UIDebugger_op_Implicit()
         {
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_UIDebugger_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_UIDebugger_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -146,7 +146,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public unsafe static void ElraTor_PW2_UIDebugger_op_Equality()
         {
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_UIDebugger_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_UIDebugger_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -155,7 +155,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public unsafe static void ElraTor_PW2_UIDebugger_op_Inequality()
         {
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_UIDebugger_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_UIDebugger_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -166,7 +166,7 @@ namespace Unity.VisualScripting.Generated.Aot
             IntPtr exception = IntPtr.Zero;
             // Like every stub here, this passes no object. An operator that needs an operand has
             // to obtain it on the native side or fail, and a failure is reported by the next line.
-            IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_DestroyOnSceneSave_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_DestroyOnSceneSave_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -175,7 +175,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public unsafe static void ElraTor_PW2_DestroyOnSceneSave_op_Equality()
         {
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_DestroyOnSceneSave_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_DestroyOnSceneSave_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -184,7 +184,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public unsafe static void ElraTor_PW2_DestroyOnSceneSave_op_Inequality()
         {
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_DestroyOnSceneSave_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_DestroyOnSceneSave_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -195,7 +195,7 @@ namespace Unity.VisualScripting.Generated.Aot
             IntPtr exception = IntPtr.Zero;
             // The scan range for this stub is 1030313 to 1030327, 14 entries, continuing the run
             // started by the first stub.
-            IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_AbseilingItemHolder_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_AbseilingItemHolder_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -204,7 +204,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public unsafe static void ElraTor_PW2_AbseilingItemHolder_op_Equality()
         {
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_AbseilingItemHolder_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_AbseilingItemHolder_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -213,7 +213,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public unsafe static void ElraTor_PW2_AbseilingItemHolder_op_Inequality()
         {
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_AbseilingItemHolder_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_AbseilingItemHolder_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -224,7 +224,7 @@ namespace Unity.VisualScripting.Generated.Aot
             IntPtr exception = IntPtr.Zero;
             // The same zero-instance, null-argument call as the other stubs; the target type
             // differs but the calling contract does not.
-            IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_Climbable_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_Climbable_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -233,7 +233,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public unsafe static void ElraTor_PW2_Climbable_op_Equality()
         {
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_Climbable_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_Climbable_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -242,7 +242,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public unsafe static void ElraTor_PW2_Climbable_op_Inequality()
         {
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_Climbable_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_Climbable_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -251,7 +251,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public unsafe static void ElraTor_PW2_ClimbableTrigger_op_Implicit()
         {
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_ClimbableTrigger_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_ClimbableTrigger_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -260,7 +260,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public unsafe static void ElraTor_PW2_ClimbableTrigger_op_Equality()
         {
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_ClimbableTrigger_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_ClimbableTrigger_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -269,7 +269,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public unsafe static void ElraTor_PW2_ClimbableTrigger_op_Inequality()
         {
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_ClimbableTrigger_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_ClimbableTrigger_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -280,7 +280,7 @@ namespace Unity.VisualScripting.Generated.Aot
             IntPtr exception = IntPtr.Zero;
             // A pointer that was never resolved would reach the runtime here unchecked; nothing in
             // this method tests it before the call.
-            IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_ClimbSettings_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_ClimbSettings_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -289,7 +289,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public unsafe static void ElraTor_PW2_ClimbSettings_op_Equality()
         {
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_ClimbSettings_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_ClimbSettings_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -298,7 +298,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public unsafe static void ElraTor_PW2_ClimbSettings_op_Inequality()
         {
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_ClimbSettings_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_ClimbSettings_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -309,7 +309,7 @@ namespace Unity.VisualScripting.Generated.Aot
             IntPtr exception = IntPtr.Zero;
             // Any error goes through the exception slot below rather than through a return value,
             // because this method has none.
-            IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_CosmeticsManager_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_CosmeticsManager_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -318,7 +318,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public unsafe static void ElraTor_PW2_CosmeticsManager_op_Equality()
         {
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_CosmeticsManager_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_CosmeticsManager_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -327,7 +327,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public unsafe static void ElraTor_PW2_CosmeticsManager_op_Inequality()
         {
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_CosmeticsManager_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_CosmeticsManager_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -338,7 +338,7 @@ namespace Unity.VisualScripting.Generated.Aot
             IntPtr exception = IntPtr.Zero;
             // The method is static, so no object lifetime is involved and the call can be made at
             // any time the runtime is loaded.
-            IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_EquipmentManager_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_EquipmentManager_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -347,7 +347,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public unsafe static void ElraTor_PW2_EquipmentManager_op_Equality()
         {
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_EquipmentManager_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_EquipmentManager_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -356,7 +356,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public unsafe static void ElraTor_PW2_EquipmentManager_op_Inequality()
         {
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_EquipmentManager_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_EquipmentManager_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -367,7 +367,7 @@ namespace Unity.VisualScripting.Generated.Aot
             IntPtr exception = IntPtr.Zero;
             // The last stub in this file follows the same order as the rest: clear the slot,
             // invoke, then raise. Its scan range ends at 1030593.
-            IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_InteractionObstructionTrigger_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_InteractionObstructionTrigger_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -376,7 +376,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public unsafe static void ElraTor_PW2_InteractionObstructionTrigger_op_Equality()
         {
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_InteractionObstructionTrigger_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_InteractionObstructionTrigger_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)null, out exception);
             // After this returns normally, the native call completed without storing an exception.
             Il2CppException.RaiseExceptionIfNecessary(exception);
 		}

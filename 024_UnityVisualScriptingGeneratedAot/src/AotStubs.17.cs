@@ -22,7 +22,7 @@ public partial class AotStubs : Il2CppSystem.Object
 		// The first argument must be the method-info pointer for this exact helper. Passing a
 		// neighbouring pointer would run a different native operator without any compile-time
 		// error, because every stub has the same void, no-argument shape.
-		IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_InteractionObstructionTrigger_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_InteractionObstructionTrigger_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, out exception);
 		// This must run right after the invoke and before any other native call. A pending native
 		// exception left unchecked would be silently lost or overwritten by the next call.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -40,7 +40,7 @@ public partial class AotStubs : Il2CppSystem.Object
 		IntPtr exception = IntPtr.Zero;
 		// The helper is named as an implicit conversion, yet it is invoked with no operand and
 		// nothing is returned. Any conversion result stays on the native side.
-		IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_InteractionSelectorBase_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_InteractionSelectorBase_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -53,7 +53,7 @@ public partial class AotStubs : Il2CppSystem.Object
 		IntPtr exception = IntPtr.Zero;
 		// The name says equality, but no comparison result comes back to managed code. The stub
 		// only causes the native helper to run.
-		IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_InteractionSelectorBase_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_InteractionSelectorBase_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -67,7 +67,7 @@ public partial class AotStubs : Il2CppSystem.Object
 		IntPtr exception = IntPtr.Zero;
 		// This call follows the same pattern as the equality stub. The pointer field differs only
 		// in its Inequality suffix, so check that suffix when editing.
-		IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_InteractionSelectorBase_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_InteractionSelectorBase_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -79,7 +79,7 @@ public partial class AotStubs : Il2CppSystem.Object
 		// Each type gets three stubs, Implicit, Equality and Inequality, and their xref ranges are
 		// consecutive. Keep that order when adding a type so the ranges stay contiguous.
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_InteractionTintEffects_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_InteractionTintEffects_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -92,7 +92,7 @@ public partial class AotStubs : Il2CppSystem.Object
 		IntPtr exception = IntPtr.Zero;
 		// The exception pointer is passed by ref because the native runtime writes into it. A
 		// local copy is needed, since a shared field would mix up errors between threads.
-		IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_InteractionTintEffects_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_InteractionTintEffects_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -102,7 +102,7 @@ public partial class AotStubs : Il2CppSystem.Object
 	public unsafe static void ElraTor_PW2_InteractionTintEffects_op_Inequality()
 	{
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_InteractionTintEffects_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_InteractionTintEffects_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -114,7 +114,7 @@ public partial class AotStubs : Il2CppSystem.Object
 		IntPtr exception = IntPtr.Zero;
 		// The instance pointer is zero here, which is correct only because the invoked helper is
 		// static.
-		IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_InteractionVisualEffectsBase_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_InteractionVisualEffectsBase_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -125,7 +125,7 @@ public partial class AotStubs : Il2CppSystem.Object
 	public unsafe static void ElraTor_PW2_InteractionVisualEffectsBase_op_Equality()
 	{
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_InteractionVisualEffectsBase_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_InteractionVisualEffectsBase_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -135,7 +135,7 @@ public partial class AotStubs : Il2CppSystem.Object
 	public unsafe static void ElraTor_PW2_InteractionVisualEffectsBase_op_Inequality()
 	{
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_InteractionVisualEffectsBase_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_InteractionVisualEffectsBase_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -147,7 +147,7 @@ public partial class AotStubs : Il2CppSystem.Object
 		IntPtr exception = IntPtr.Zero;
 		// If the native side throws, the invoke returns normally with the exception slot filled.
 		// The managed exception only appears at the next line.
-		IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_Ladder_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_Ladder_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -159,7 +159,7 @@ public partial class AotStubs : Il2CppSystem.Object
 	{
 		IntPtr exception = IntPtr.Zero;
 		// The null argument array is valid only while the native signature has zero parameters.
-		IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_Ladder_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_Ladder_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -169,7 +169,7 @@ public partial class AotStubs : Il2CppSystem.Object
 	public unsafe static void ElraTor_PW2_Ladder_op_Inequality()
 	{
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_Ladder_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_Ladder_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -181,7 +181,7 @@ public partial class AotStubs : Il2CppSystem.Object
 		IntPtr exception = IntPtr.Zero;
 		// This has the same invoke shape as the other stubs. Only the method-info pointer names
 		// which native helper runs.
-		IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_LadderClimberBase_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_LadderClimberBase_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -192,7 +192,7 @@ public partial class AotStubs : Il2CppSystem.Object
 	public unsafe static void ElraTor_PW2_LadderClimberBase_op_Equality()
 	{
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_LadderClimberBase_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_LadderClimberBase_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -202,7 +202,7 @@ public partial class AotStubs : Il2CppSystem.Object
 	public unsafe static void ElraTor_PW2_LadderClimberBase_op_Inequality()
 	{
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_LadderClimberBase_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_LadderClimberBase_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -214,7 +214,7 @@ public partial class AotStubs : Il2CppSystem.Object
 		IntPtr exception = IntPtr.Zero;
 		// A wrong or uninitialised method-info pointer here would fail inside native code rather
 		// than as a managed exception.
-		IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_LadderClimbTrigger_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_LadderClimbTrigger_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -225,7 +225,7 @@ public partial class AotStubs : Il2CppSystem.Object
 	public unsafe static void ElraTor_PW2_LadderClimbTrigger_op_Equality()
 	{
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_LadderClimbTrigger_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_LadderClimbTrigger_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -235,7 +235,7 @@ public partial class AotStubs : Il2CppSystem.Object
 	public unsafe static void ElraTor_PW2_LadderClimbTrigger_op_Inequality()
 	{
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_LadderClimbTrigger_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_LadderClimbTrigger_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -247,7 +247,7 @@ public partial class AotStubs : Il2CppSystem.Object
 		IntPtr exception = IntPtr.Zero;
 		// The return value of il2cpp_runtime_invoke is discarded because the stub is declared
 		// void.
-		IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_LadderItemHolder_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_LadderItemHolder_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -258,7 +258,7 @@ public partial class AotStubs : Il2CppSystem.Object
 	public unsafe static void ElraTor_PW2_LadderItemHolder_op_Equality()
 	{
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_LadderItemHolder_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_LadderItemHolder_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -268,7 +268,7 @@ public partial class AotStubs : Il2CppSystem.Object
 	public unsafe static void ElraTor_PW2_LadderItemHolder_op_Inequality()
 	{
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_LadderItemHolder_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_LadderItemHolder_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -280,7 +280,7 @@ public partial class AotStubs : Il2CppSystem.Object
 		IntPtr exception = IntPtr.Zero;
 		// The method-info pointer is taken from a static field of AotStubs, so it must be resolved
 		// before the first call to this stub.
-		IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_LadderPlacementSite_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_LadderPlacementSite_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -291,7 +291,7 @@ public partial class AotStubs : Il2CppSystem.Object
 	public unsafe static void ElraTor_PW2_LadderPlacementSite_op_Equality()
 	{
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_LadderPlacementSite_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_LadderPlacementSite_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -301,7 +301,7 @@ public partial class AotStubs : Il2CppSystem.Object
 	public unsafe static void ElraTor_PW2_LadderPlacementSite_op_Inequality()
 	{
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_LadderPlacementSite_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_LadderPlacementSite_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -312,7 +312,7 @@ public partial class AotStubs : Il2CppSystem.Object
 	{
 		IntPtr exception = IntPtr.Zero;
 		// Any native error surfaces only through the exception slot, not through a return code.
-		IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_MovableItemBase_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_MovableItemBase_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -323,7 +323,7 @@ public partial class AotStubs : Il2CppSystem.Object
 	public unsafe static void ElraTor_PW2_MovableItemBase_op_Equality()
 	{
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_MovableItemBase_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_MovableItemBase_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -333,7 +333,7 @@ public partial class AotStubs : Il2CppSystem.Object
 	public unsafe static void ElraTor_PW2_MovableItemBase_op_Inequality()
 	{
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_MovableItemBase_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_MovableItemBase_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -344,7 +344,7 @@ public partial class AotStubs : Il2CppSystem.Object
 	{
 		IntPtr exception = IntPtr.Zero;
 		// Static invoke with no arguments: zero instance and a null argument array.
-		IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_NozzleAnchor_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_NozzleAnchor_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -355,7 +355,7 @@ public partial class AotStubs : Il2CppSystem.Object
 	public unsafe static void ElraTor_PW2_NozzleAnchor_op_Equality()
 	{
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_NozzleAnchor_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_NozzleAnchor_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -365,7 +365,7 @@ public partial class AotStubs : Il2CppSystem.Object
 	public unsafe static void ElraTor_PW2_NozzleAnchor_op_Inequality()
 	{
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_NozzleAnchor_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_NozzleAnchor_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -377,7 +377,7 @@ public partial class AotStubs : Il2CppSystem.Object
 		IntPtr exception = IntPtr.Zero;
 		// The three stubs for this type share one pattern. Only the pointer field name changes
 		// between them.
-		IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_PickableFurnitureItem_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_PickableFurnitureItem_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -388,7 +388,7 @@ public partial class AotStubs : Il2CppSystem.Object
 	public unsafe static void ElraTor_PW2_PickableFurnitureItem_op_Equality()
 	{
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_PickableFurnitureItem_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_PickableFurnitureItem_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -398,7 +398,7 @@ public partial class AotStubs : Il2CppSystem.Object
 	public unsafe static void ElraTor_PW2_PickableFurnitureItem_op_Inequality()
 	{
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_PickableFurnitureItem_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_PickableFurnitureItem_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -410,7 +410,7 @@ public partial class AotStubs : Il2CppSystem.Object
 		IntPtr exception = IntPtr.Zero;
 		// This is the last Implicit stub in this part of the class, and its range 1031069 to
 		// 1031083 directly precedes the Equality stub below it.
-		IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_PickableItem_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_PickableItem_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -423,7 +423,7 @@ public partial class AotStubs : Il2CppSystem.Object
 		IntPtr exception = IntPtr.Zero;
 		// The ranges end at 1031097 here. A new stub placed after this one would continue from
 		// that value.
-		IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_PickableItem_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_PickableItem_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, out exception);
 		// The method ends with this check so that callers see a managed exception for any native
 		// failure.
 		Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -38,7 +38,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // The method is static, so the instance argument is IntPtr.Zero. It takes no
             // parameters, so the argument array is null. Despite the operator name, it returns
             // void, and the invoke result is discarded because it carries no value.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PickableItem_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref il2cppException);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PickableItem_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)null, out il2cppException);
             // This check must run straight after the invoke and before the method returns. If it
             // is dropped, a native exception is silently lost and the caller carries on as if the
             // call had succeeded.
@@ -60,7 +60,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // The method-info pointer names which native method runs. Pointing it at a method that
             // expects an instance or arguments would break the null target and null argument array
             // passed here.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PickablePhysicsItem_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref il2cppException);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PickablePhysicsItem_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)null, out il2cppException);
             // When the slot is non-zero, a managed exception wrapping the native one is thrown
             // from here. When it is zero, the stub returns normally.
             Il2CppException.RaiseExceptionIfNecessary(il2cppException);
@@ -78,7 +78,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var il2cppException = IntPtr.Zero;
             // A static target is passed as IntPtr.Zero. Passing a real object pointer here would
             // not turn this into an instance call.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PickablePhysicsItem_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref il2cppException);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PickablePhysicsItem_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)null, out il2cppException);
             Il2CppException.RaiseExceptionIfNecessary(il2cppException);
         }
 
@@ -92,7 +92,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static unsafe void ElraTor_PW2_PickablePhysicsItem_op_Inequality()
         {
             var il2cppException = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PickablePhysicsItem_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref il2cppException);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PickablePhysicsItem_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)null, out il2cppException);
             Il2CppException.RaiseExceptionIfNecessary(il2cppException);
         }
 
@@ -106,7 +106,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static unsafe void ElraTor_PW2_PickableRope_op_Implicit()
         {
             var il2cppException = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PickableRope_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref il2cppException);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PickableRope_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)null, out il2cppException);
             // A thrown native exception becomes a managed exception here, so callers can catch it
             // with an ordinary try block.
             Il2CppException.RaiseExceptionIfNecessary(il2cppException);
@@ -118,7 +118,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static unsafe void ElraTor_PW2_PickableRope_op_Equality()
         {
             var il2cppException = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PickableRope_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref il2cppException);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PickableRope_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)null, out il2cppException);
             Il2CppException.RaiseExceptionIfNecessary(il2cppException);
         }
 
@@ -128,7 +128,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static unsafe void ElraTor_PW2_PickableRope_op_Inequality()
         {
             var il2cppException = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PickableRope_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref il2cppException);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PickableRope_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)null, out il2cppException);
             Il2CppException.RaiseExceptionIfNecessary(il2cppException);
         }
 
@@ -142,7 +142,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static unsafe void ElraTor_PW2_PickableScaffolding_op_Implicit()
         {
             var il2cppException = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PickableScaffolding_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref il2cppException);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PickableScaffolding_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)null, out il2cppException);
             Il2CppException.RaiseExceptionIfNecessary(il2cppException);
         }
 
@@ -152,7 +152,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static unsafe void ElraTor_PW2_PickableScaffolding_op_Equality()
         {
             var il2cppException = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PickableScaffolding_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref il2cppException);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PickableScaffolding_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)null, out il2cppException);
             Il2CppException.RaiseExceptionIfNecessary(il2cppException);
         }
 
@@ -162,7 +162,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static unsafe void ElraTor_PW2_PickableScaffolding_op_Inequality()
         {
             var il2cppException = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PickableScaffolding_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref il2cppException);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PickableScaffolding_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)null, out il2cppException);
             Il2CppException.RaiseExceptionIfNecessary(il2cppException);
         }
 
@@ -178,7 +178,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var il2cppException = IntPtr.Zero;
             // Nothing is returned to the caller, so any effect of this call can only be seen
             // through the native side.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PlayerCameraInteractionSelector_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref il2cppException);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PlayerCameraInteractionSelector_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)null, out il2cppException);
             Il2CppException.RaiseExceptionIfNecessary(il2cppException);
         }
 
@@ -188,7 +188,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static unsafe void ElraTor_PW2_PlayerCameraInteractionSelector_op_Equality()
         {
             var il2cppException = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PlayerCameraInteractionSelector_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref il2cppException);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PlayerCameraInteractionSelector_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)null, out il2cppException);
             Il2CppException.RaiseExceptionIfNecessary(il2cppException);
         }
 
@@ -198,7 +198,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static unsafe void ElraTor_PW2_PlayerCameraInteractionSelector_op_Inequality()
         {
             var il2cppException = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PlayerCameraInteractionSelector_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref il2cppException);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PlayerCameraInteractionSelector_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)null, out il2cppException);
             Il2CppException.RaiseExceptionIfNecessary(il2cppException);
         }
 
@@ -212,7 +212,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static unsafe void ElraTor_PW2_PlayerInteractableBase_op_Implicit()
         {
             var il2cppException = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PlayerInteractableBase_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref il2cppException);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PlayerInteractableBase_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)null, out il2cppException);
             Il2CppException.RaiseExceptionIfNecessary(il2cppException);
         }
 
@@ -222,7 +222,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static unsafe void ElraTor_PW2_PlayerInteractableBase_op_Equality()
         {
             var il2cppException = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PlayerInteractableBase_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref il2cppException);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PlayerInteractableBase_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)null, out il2cppException);
             Il2CppException.RaiseExceptionIfNecessary(il2cppException);
         }
 
@@ -232,7 +232,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static unsafe void ElraTor_PW2_PlayerInteractableBase_op_Inequality()
         {
             var il2cppException = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PlayerInteractableBase_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref il2cppException);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PlayerInteractableBase_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)null, out il2cppException);
             Il2CppException.RaiseExceptionIfNecessary(il2cppException);
         }
 
@@ -246,7 +246,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static unsafe void ElraTor_PW2_PlayerInteractionManager_op_Implicit()
         {
             var il2cppException = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PlayerInteractionManager_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref il2cppException);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PlayerInteractionManager_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)null, out il2cppException);
             Il2CppException.RaiseExceptionIfNecessary(il2cppException);
         }
 
@@ -256,7 +256,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static unsafe void ElraTor_PW2_PlayerInteractionManager_op_Equality()
         {
             var il2cppException = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PlayerInteractionManager_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref il2cppException);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PlayerInteractionManager_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)null, out il2cppException);
             Il2CppException.RaiseExceptionIfNecessary(il2cppException);
         }
 
@@ -266,7 +266,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static unsafe void ElraTor_PW2_PlayerInteractionManager_op_Inequality()
         {
             var il2cppException = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PlayerInteractionManager_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref il2cppException);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PlayerInteractionManager_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)null, out il2cppException);
             Il2CppException.RaiseExceptionIfNecessary(il2cppException);
         }
 
@@ -280,7 +280,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static unsafe void ElraTor_PW2_PlayerItemHolderBase_op_Implicit()
         {
             var il2cppException = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PlayerItemHolderBase_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref il2cppException);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PlayerItemHolderBase_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)null, out il2cppException);
             Il2CppException.RaiseExceptionIfNecessary(il2cppException);
         }
 
@@ -290,7 +290,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static unsafe void ElraTor_PW2_PlayerItemHolderBase_op_Equality()
         {
             var il2cppException = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PlayerItemHolderBase_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref il2cppException);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PlayerItemHolderBase_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)null, out il2cppException);
             Il2CppException.RaiseExceptionIfNecessary(il2cppException);
         }
 
@@ -300,7 +300,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static unsafe void ElraTor_PW2_PlayerItemHolderBase_op_Inequality()
         {
             var il2cppException = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PlayerItemHolderBase_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref il2cppException);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PlayerItemHolderBase_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)null, out il2cppException);
             Il2CppException.RaiseExceptionIfNecessary(il2cppException);
         }
 
@@ -314,7 +314,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static unsafe void ElraTor_PW2_PlayerPhysicalItemHolder_op_Implicit()
         {
             var il2cppException = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PlayerPhysicalItemHolder_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref il2cppException);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PlayerPhysicalItemHolder_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)null, out il2cppException);
             Il2CppException.RaiseExceptionIfNecessary(il2cppException);
         }
 
@@ -324,7 +324,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static unsafe void ElraTor_PW2_PlayerPhysicalItemHolder_op_Equality()
         {
             var il2cppException = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PlayerPhysicalItemHolder_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref il2cppException);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PlayerPhysicalItemHolder_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)null, out il2cppException);
             Il2CppException.RaiseExceptionIfNecessary(il2cppException);
         }
 
@@ -334,7 +334,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static unsafe void ElraTor_PW2_PlayerPhysicalItemHolder_op_Inequality()
         {
             var il2cppException = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PlayerPhysicalItemHolder_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref il2cppException);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PlayerPhysicalItemHolder_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)null, out il2cppException);
             Il2CppException.RaiseExceptionIfNecessary(il2cppException);
         }
 
@@ -348,7 +348,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static unsafe void ElraTor_PW2_PlayerRaycastItemHolder_op_Implicit()
         {
             var il2cppException = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PlayerRaycastItemHolder_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref il2cppException);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PlayerRaycastItemHolder_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)null, out il2cppException);
             Il2CppException.RaiseExceptionIfNecessary(il2cppException);
         }
 
@@ -358,7 +358,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static unsafe void ElraTor_PW2_PlayerRaycastItemHolder_op_Equality()
         {
             var il2cppException = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PlayerRaycastItemHolder_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref il2cppException);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PlayerRaycastItemHolder_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)null, out il2cppException);
             Il2CppException.RaiseExceptionIfNecessary(il2cppException);
         }
 
@@ -368,7 +368,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static unsafe void ElraTor_PW2_PlayerRaycastItemHolder_op_Inequality()
         {
             var il2cppException = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PlayerRaycastItemHolder_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref il2cppException);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PlayerRaycastItemHolder_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)null, out il2cppException);
             Il2CppException.RaiseExceptionIfNecessary(il2cppException);
         }
 
@@ -382,7 +382,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static unsafe void ElraTor_PW2_PowerWasherAssembler_op_Implicit()
         {
             var il2cppException = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PowerWasherAssembler_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref il2cppException);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PowerWasherAssembler_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)null, out il2cppException);
             Il2CppException.RaiseExceptionIfNecessary(il2cppException);
         }
 
@@ -392,7 +392,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static unsafe void ElraTor_PW2_PowerWasherAssembler_op_Equality()
         {
             var il2cppException = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PowerWasherAssembler_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref il2cppException);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PowerWasherAssembler_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)null, out il2cppException);
             Il2CppException.RaiseExceptionIfNecessary(il2cppException);
         }
 
@@ -402,7 +402,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static unsafe void ElraTor_PW2_PowerWasherAssembler_op_Inequality()
         {
             var il2cppException = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PowerWasherAssembler_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref il2cppException);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PowerWasherAssembler_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)null, out il2cppException);
             Il2CppException.RaiseExceptionIfNecessary(il2cppException);
         }
 
@@ -416,7 +416,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static unsafe void ElraTor_PW2_SceneAbseilingTargetCollection_op_Implicit()
         {
             var il2cppException = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_SceneAbseilingTargetCollection_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref il2cppException);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_SceneAbseilingTargetCollection_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)null, out il2cppException);
             Il2CppException.RaiseExceptionIfNecessary(il2cppException);
         }
 
@@ -426,7 +426,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static unsafe void ElraTor_PW2_SceneAbseilingTargetCollection_op_Equality()
         {
             var il2cppException = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_SceneAbseilingTargetCollection_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref il2cppException);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_SceneAbseilingTargetCollection_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)null, out il2cppException);
             Il2CppException.RaiseExceptionIfNecessary(il2cppException);
         }
 
@@ -436,7 +436,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static unsafe void ElraTor_PW2_SceneAbseilingTargetCollection_op_Inequality()
         {
             var il2cppException = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_SceneAbseilingTargetCollection_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref il2cppException);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_SceneAbseilingTargetCollection_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)null, out il2cppException);
             Il2CppException.RaiseExceptionIfNecessary(il2cppException);
         }
 
@@ -450,7 +450,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static unsafe void ElraTor_PW2_SceneLadderCollection_op_Implicit()
         {
             var il2cppException = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_SceneLadderCollection_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref il2cppException);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_SceneLadderCollection_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)null, out il2cppException);
             Il2CppException.RaiseExceptionIfNecessary(il2cppException);
         }
 
@@ -464,7 +464,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static unsafe void ElraTor_PW2_SceneLadderCollection_op_Equality()
         {
             var il2cppException = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_SceneLadderCollection_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref il2cppException);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_SceneLadderCollection_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)null, out il2cppException);
             // After this check the stub returns without a value, whether or not the native body
             // did anything observable.
             Il2CppException.RaiseExceptionIfNecessary(il2cppException);

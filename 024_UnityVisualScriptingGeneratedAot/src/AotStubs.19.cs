@@ -25,7 +25,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var __args = (IntPtr*)null;
 			// The instance is IntPtr.Zero because the target is static. The result is kept but
 			// never read, since the native method returns void.
-			var _ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_SceneLadderCollection_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)__args, ref _out_exception);
+			var _ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_SceneLadderCollection_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)__args, out _out_exception);
 			// This has to follow the invoke directly so that a native error is rethrown as a
 			// managed exception before this method returns. If it were dropped, failures would be
 			// silently swallowed.
@@ -51,7 +51,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var __args = (IntPtr*)null;
 			// The call is static, so no instance pointer is passed. The returned pointer is not
 			// used.
-			var _ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_ScissorLift_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)__args, ref _out_exception);
+			var _ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_ScissorLift_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)__args, out _out_exception);
 			// Turns a non-zero exception pointer into a managed throw. When the pointer is zero it
 			// does nothing.
 			Il2CppException.RaiseExceptionIfNecessary(_out_exception);
@@ -73,7 +73,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// No arguments are passed, so the pointer stays null. This only matches a native
 			// method that has no parameters.
 			var __args = (IntPtr*)null;
-			var _ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_ScissorLift_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)__args, ref _out_exception);
+			var _ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_ScissorLift_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)__args, out _out_exception);
 			// Rethrows any native exception raised during the invoke.
 			Il2CppException.RaiseExceptionIfNecessary(_out_exception);
 		}
@@ -94,7 +94,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var __args = (IntPtr*)null;
 			// The stored method pointer must name the Inequality method. Swapping it with the
 			// Equality one would call the wrong native code without any error.
-			var _ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_ScissorLift_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)__args, ref _out_exception);
+			var _ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_ScissorLift_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)__args, out _out_exception);
 			Il2CppException.RaiseExceptionIfNecessary(_out_exception);
 		}
 	}
@@ -113,7 +113,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var _out_exception = default(IntPtr);
 			var __args = (IntPtr*)null;
 			// Static invoke with no arguments. The result is discarded.
-			var _ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_ScissorLiftControl_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)__args, ref _out_exception);
+			var _ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_ScissorLiftControl_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)__args, out _out_exception);
 			Il2CppException.RaiseExceptionIfNecessary(_out_exception);
 		}
 	}
@@ -131,7 +131,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			var _out_exception = default(IntPtr);
 			var __args = (IntPtr*)null;
-			var _ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_ScissorLiftControl_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)__args, ref _out_exception);
+			var _ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_ScissorLiftControl_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)__args, out _out_exception);
 			// If a native error occurred, the exception is raised here, so nothing after the
 			// invoke runs in that case.
 			Il2CppException.RaiseExceptionIfNecessary(_out_exception);
@@ -151,7 +151,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			var _out_exception = default(IntPtr);
 			var __args = (IntPtr*)null;
-			var _ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_ScissorLiftControl_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)__args, ref _out_exception);
+			var _ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_ScissorLiftControl_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)__args, out _out_exception);
 			Il2CppException.RaiseExceptionIfNecessary(_out_exception);
 		}
 	}
@@ -170,7 +170,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var _out_exception = default(IntPtr);
 			var __args = (IntPtr*)null;
 			// Static target, so the instance is IntPtr.Zero and the argument array is null.
-			var _ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_ScissorLiftPlatformControl_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)__args, ref _out_exception);
+			var _ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_ScissorLiftPlatformControl_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)__args, out _out_exception);
 			Il2CppException.RaiseExceptionIfNecessary(_out_exception);
 		}
 	}
@@ -188,7 +188,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			var _out_exception = default(IntPtr);
 			var __args = (IntPtr*)null;
-			var _ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_ScissorLiftPlatformControl_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)__args, ref _out_exception);
+			var _ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_ScissorLiftPlatformControl_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)__args, out _out_exception);
 			Il2CppException.RaiseExceptionIfNecessary(_out_exception);
 		}
 	}
@@ -206,7 +206,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			var _out_exception = default(IntPtr);
 			var __args = (IntPtr*)null;
-			var _ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_ScissorLiftPlatformControl_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)__args, ref _out_exception);
+			var _ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_ScissorLiftPlatformControl_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)__args, out _out_exception);
 			Il2CppException.RaiseExceptionIfNecessary(_out_exception);
 		}
 	}
@@ -226,7 +226,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var __args = (IntPtr*)null;
 			// The method pointer passed here is specific to this type and operator. Each stub must
 			// use its own pointer.
-			var _ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_ScissorLiftPlatformObstructionTrigger_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)__args, ref _out_exception);
+			var _ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_ScissorLiftPlatformObstructionTrigger_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)__args, out _out_exception);
 			Il2CppException.RaiseExceptionIfNecessary(_out_exception);
 		}
 	}
@@ -244,7 +244,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			var _out_exception = default(IntPtr);
 			var __args = (IntPtr*)null;
-			var _ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_ScissorLiftPlatformObstructionTrigger_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)__args, ref _out_exception);
+			var _ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_ScissorLiftPlatformObstructionTrigger_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)__args, out _out_exception);
 			Il2CppException.RaiseExceptionIfNecessary(_out_exception);
 		}
 	}
@@ -262,7 +262,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			var _out_exception = default(IntPtr);
 			var __args = (IntPtr*)null;
-			var _ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_ScissorLiftPlatformObstructionTrigger_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)__args, ref _out_exception);
+			var _ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_ScissorLiftPlatformObstructionTrigger_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)__args, out _out_exception);
 			Il2CppException.RaiseExceptionIfNecessary(_out_exception);
 		}
 	}
@@ -282,7 +282,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// earlier stub cannot leak into this one.
 			var _out_exception = default(IntPtr);
 			var __args = (IntPtr*)null;
-			var _ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_ScissorLiftRecallControl_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)__args, ref _out_exception);
+			var _ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_ScissorLiftRecallControl_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)__args, out _out_exception);
 			Il2CppException.RaiseExceptionIfNecessary(_out_exception);
 		}
 	}
@@ -300,7 +300,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			var _out_exception = default(IntPtr);
 			var __args = (IntPtr*)null;
-			var _ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_ScissorLiftRecallControl_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)__args, ref _out_exception);
+			var _ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_ScissorLiftRecallControl_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)__args, out _out_exception);
 			Il2CppException.RaiseExceptionIfNecessary(_out_exception);
 		}
 	}
@@ -318,7 +318,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			var _out_exception = default(IntPtr);
 			var __args = (IntPtr*)null;
-			var _ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_ScissorLiftRecallControl_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)__args, ref _out_exception);
+			var _ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_ScissorLiftRecallControl_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)__args, out _out_exception);
 			Il2CppException.RaiseExceptionIfNecessary(_out_exception);
 		}
 	}
@@ -336,7 +336,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			var _out_exception = default(IntPtr);
 			var __args = (IntPtr*)null;
-			var _ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_ScissorLiftRootMotionAnimatorRelayer_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)__args, ref _out_exception);
+			var _ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_ScissorLiftRootMotionAnimatorRelayer_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)__args, out _out_exception);
 			Il2CppException.RaiseExceptionIfNecessary(_out_exception);
 		}
 	}
@@ -354,7 +354,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			var _out_exception = default(IntPtr);
 			var __args = (IntPtr*)null;
-			var _ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_ScissorLiftRootMotionAnimatorRelayer_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)__args, ref _out_exception);
+			var _ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_ScissorLiftRootMotionAnimatorRelayer_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)__args, out _out_exception);
 			Il2CppException.RaiseExceptionIfNecessary(_out_exception);
 		}
 	}
@@ -372,7 +372,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			var _out_exception = default(IntPtr);
 			var __args = (IntPtr*)null;
-			var _ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_ScissorLiftRootMotionAnimatorRelayer_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)__args, ref _out_exception);
+			var _ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_ScissorLiftRootMotionAnimatorRelayer_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)__args, out _out_exception);
 			Il2CppException.RaiseExceptionIfNecessary(_out_exception);
 		}
 	}
@@ -391,7 +391,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var _out_exception = default(IntPtr);
 			var __args = (IntPtr*)null;
 			// Static call with no arguments. The void result pointer is ignored.
-			var _ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_SurfaceCleanerHead_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)__args, ref _out_exception);
+			var _ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_SurfaceCleanerHead_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)__args, out _out_exception);
 			Il2CppException.RaiseExceptionIfNecessary(_out_exception);
 		}
 	}
@@ -409,7 +409,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			var _out_exception = default(IntPtr);
 			var __args = (IntPtr*)null;
-			var _ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_SurfaceCleanerHead_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)__args, ref _out_exception);
+			var _ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_SurfaceCleanerHead_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)__args, out _out_exception);
 			Il2CppException.RaiseExceptionIfNecessary(_out_exception);
 		}
 	}
@@ -427,7 +427,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			var _out_exception = default(IntPtr);
 			var __args = (IntPtr*)null;
-			var _ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_SurfaceCleanerHead_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)__args, ref _out_exception);
+			var _ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_SurfaceCleanerHead_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)__args, out _out_exception);
 			Il2CppException.RaiseExceptionIfNecessary(_out_exception);
 		}
 	}
@@ -445,7 +445,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			var _out_exception = default(IntPtr);
 			var __args = (IntPtr*)null;
-			var _ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_SurfaceCleanerTelescopicShaft_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)__args, ref _out_exception);
+			var _ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_SurfaceCleanerTelescopicShaft_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)__args, out _out_exception);
 			Il2CppException.RaiseExceptionIfNecessary(_out_exception);
 		}
 	}
@@ -463,7 +463,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			var _out_exception = default(IntPtr);
 			var __args = (IntPtr*)null;
-			var _ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_SurfaceCleanerTelescopicShaft_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)__args, ref _out_exception);
+			var _ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_SurfaceCleanerTelescopicShaft_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)__args, out _out_exception);
 			Il2CppException.RaiseExceptionIfNecessary(_out_exception);
 		}
 	}
@@ -481,7 +481,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			var _out_exception = default(IntPtr);
 			var __args = (IntPtr*)null;
-			var _ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_SurfaceCleanerTelescopicShaft_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)__args, ref _out_exception);
+			var _ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_SurfaceCleanerTelescopicShaft_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)__args, out _out_exception);
 			Il2CppException.RaiseExceptionIfNecessary(_out_exception);
 		}
 	}
@@ -502,7 +502,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var __args = (IntPtr*)null;
 			// The save-data type is invoked in exactly the same way as the other types, with a
 			// static target and a null argument array.
-			var _ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_GameDataManager_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)__args, ref _out_exception);
+			var _ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_GameDataManager_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)__args, out _out_exception);
 			// A native error from the save-data code is rethrown here instead of being dropped.
 			Il2CppException.RaiseExceptionIfNecessary(_out_exception);
 		}
@@ -521,7 +521,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			var _out_exception = default(IntPtr);
 			var __args = (IntPtr*)null;
-			var _ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_GameDataManager_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)__args, ref _out_exception);
+			var _ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_GameDataManager_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)__args, out _out_exception);
 			Il2CppException.RaiseExceptionIfNecessary(_out_exception);
 		}
 	}
@@ -539,7 +539,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			var _out_exception = default(IntPtr);
 			var __args = (IntPtr*)null;
-			var _ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_GameDataManager_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)__args, ref _out_exception);
+			var _ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_GameDataManager_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)__args, out _out_exception);
 			Il2CppException.RaiseExceptionIfNecessary(_out_exception);
 		}
 	}
@@ -557,7 +557,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			var _out_exception = default(IntPtr);
 			var __args = (IntPtr*)null;
-			var _ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_AbseilingAttachPoint_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)__args, ref _out_exception);
+			var _ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_AbseilingAttachPoint_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)__args, out _out_exception);
 			Il2CppException.RaiseExceptionIfNecessary(_out_exception);
 		}
 	}
@@ -575,7 +575,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			var _out_exception = default(IntPtr);
 			var __args = (IntPtr*)null;
-			var _ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_AbseilingAttachPoint_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)__args, ref _out_exception);
+			var _ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_AbseilingAttachPoint_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)__args, out _out_exception);
 			Il2CppException.RaiseExceptionIfNecessary(_out_exception);
 		}
 	}
@@ -593,7 +593,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			var _out_exception = default(IntPtr);
 			var __args = (IntPtr*)null;
-			var _ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_AbseilingAttachPoint_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)__args, ref _out_exception);
+			var _ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_AbseilingAttachPoint_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)__args, out _out_exception);
 			Il2CppException.RaiseExceptionIfNecessary(_out_exception);
 		}
 	}
@@ -611,7 +611,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			var _out_exception = default(IntPtr);
 			var __args = (IntPtr*)null;
-			var _ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_AbseilingController_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)__args, ref _out_exception);
+			var _ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_AbseilingController_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)__args, out _out_exception);
 			Il2CppException.RaiseExceptionIfNecessary(_out_exception);
 		}
 	}
@@ -629,7 +629,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			var _out_exception = default(IntPtr);
 			var __args = (IntPtr*)null;
-			var _ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_AbseilingController_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)__args, ref _out_exception);
+			var _ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_AbseilingController_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)__args, out _out_exception);
 			Il2CppException.RaiseExceptionIfNecessary(_out_exception);
 		}
 	}
@@ -647,7 +647,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			var _out_exception = default(IntPtr);
 			var __args = (IntPtr*)null;
-			var _ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_AbseilingController_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)__args, ref _out_exception);
+			var _ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_AbseilingController_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)__args, out _out_exception);
 			Il2CppException.RaiseExceptionIfNecessary(_out_exception);
 		}
 	}
@@ -666,7 +666,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var _out_exception = default(IntPtr);
 			var __args = (IntPtr*)null;
 			// Static invoke with no arguments. Only the exception pointer is checked afterwards.
-			var _ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_AbseilingObstructionTrigger_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)__args, ref _out_exception);
+			var _ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_AbseilingObstructionTrigger_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)__args, out _out_exception);
 			Il2CppException.RaiseExceptionIfNecessary(_out_exception);
 		}
 	}
@@ -684,7 +684,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			var _out_exception = default(IntPtr);
 			var __args = (IntPtr*)null;
-			var _ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_AbseilingObstructionTrigger_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)__args, ref _out_exception);
+			var _ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_AbseilingObstructionTrigger_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)__args, out _out_exception);
 			// This is the last step, so when the native call fails the stub exits by throwing
 			// rather than returning normally.
 			Il2CppException.RaiseExceptionIfNecessary(_out_exception);

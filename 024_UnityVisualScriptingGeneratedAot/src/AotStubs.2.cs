@@ -38,7 +38,7 @@ public partial class AotStubs : Il2CppSystem.Object
             AotStubs.NativeMethodInfoPtr_UnityEngine_Rendering_SortingGroup_op_Inequality_Public_Static_Void_0,
             IntPtr.Zero,
             (void**)ptr,
-            ref zero
+            out zero
         );
         // The native exception slot is checked only after the invoke returns. It stays zero on
         // success, so nothing is raised then. A non-zero value is rethrown here as a managed
@@ -69,7 +69,7 @@ public partial class AotStubs : Il2CppSystem.Object
             AotStubs.NativeMethodInfoPtr_UnityEngine_Rendering_GraphicsSettings_op_Implicit_Public_Static_Void_0,
             IntPtr.Zero,
             (void**)ptr,
-            ref zero
+            out zero
         );
         // As in every wrapper, this check comes last so that a native fault surfaces to the caller
         // before the method returns.
@@ -97,7 +97,7 @@ public partial class AotStubs : Il2CppSystem.Object
             AotStubs.NativeMethodInfoPtr_UnityEngine_Rendering_GraphicsSettings_op_Equality_Public_Static_Void_0,
             IntPtr.Zero,
             (void**)ptr,
-            ref zero
+            out zero
         );
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
@@ -123,7 +123,7 @@ public partial class AotStubs : Il2CppSystem.Object
             AotStubs.NativeMethodInfoPtr_UnityEngine_Rendering_GraphicsSettings_op_Inequality_Public_Static_Void_0,
             IntPtr.Zero,
             (void**)ptr,
-            ref zero
+            out zero
         );
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
@@ -151,7 +151,7 @@ public partial class AotStubs : Il2CppSystem.Object
             AotStubs.NativeMethodInfoPtr_UnityEngine_Rendering_RenderPipelineAsset_op_Implicit_Public_Static_Void_0,
             IntPtr.Zero,
             (void**)ptr,
-            ref zero
+            out zero
         );
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
@@ -173,7 +173,7 @@ public partial class AotStubs : Il2CppSystem.Object
             AotStubs.NativeMethodInfoPtr_UnityEngine_Rendering_RenderPipelineAsset_op_Equality_Public_Static_Void_0,
             IntPtr.Zero,
             (void**)ptr,
-            ref zero
+            out zero
         );
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
@@ -195,7 +195,7 @@ public partial class AotStubs : Il2CppSystem.Object
             AotStubs.NativeMethodInfoPtr_UnityEngine_Rendering_RenderPipelineAsset_op_Inequality_Public_Static_Void_0,
             IntPtr.Zero,
             (void**)ptr,
-            ref zero
+            out zero
         );
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
@@ -220,7 +220,7 @@ public partial class AotStubs : Il2CppSystem.Object
             AotStubs.NativeMethodInfoPtr_UnityEngine_Rendering_RenderPipelineGlobalSettings_op_Implicit_Public_Static_Void_0,
             IntPtr.Zero,
             (void**)ptr,
-            ref zero
+            out zero
         );
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
@@ -242,7 +242,7 @@ public partial class AotStubs : Il2CppSystem.Object
             AotStubs.NativeMethodInfoPtr_UnityEngine_Rendering_RenderPipelineGlobalSettings_op_Equality_Public_Static_Void_0,
             IntPtr.Zero,
             (void**)ptr,
-            ref zero
+            out zero
         );
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
@@ -264,7 +264,7 @@ public partial class AotStubs : Il2CppSystem.Object
             AotStubs.NativeMethodInfoPtr_UnityEngine_Rendering_RenderPipelineGlobalSettings_op_Inequality_Public_Static_Void_0,
             IntPtr.Zero,
             (void**)ptr,
-            ref zero
+            out zero
         );
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
@@ -290,7 +290,7 @@ public partial class AotStubs : Il2CppSystem.Object
             AotStubs.NativeMethodInfoPtr_UnityEngine_Rendering_RayTracingShader_op_Implicit_Public_Static_Void_0,
             IntPtr.Zero,
             (void**)ptr,
-            ref zero
+            out zero
         );
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
@@ -312,7 +312,7 @@ public partial class AotStubs : Il2CppSystem.Object
             AotStubs.NativeMethodInfoPtr_UnityEngine_Rendering_RayTracingShader_op_Equality_Public_Static_Void_0,
             IntPtr.Zero,
             (void**)ptr,
-            ref zero
+            out zero
         );
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
@@ -334,7 +334,7 @@ public partial class AotStubs : Il2CppSystem.Object
             AotStubs.NativeMethodInfoPtr_UnityEngine_Rendering_RayTracingShader_op_Inequality_Public_Static_Void_0,
             IntPtr.Zero,
             (void**)ptr,
-            ref zero
+            out zero
         );
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
@@ -361,7 +361,7 @@ public partial class AotStubs : Il2CppSystem.Object
             AotStubs.NativeMethodInfoPtr_UnityEngine_Experimental_Rendering_GraphicsStateCollection_op_Implicit_Public_Static_Void_0,
             IntPtr.Zero,
             (void**)ptr,
-            ref zero
+            out zero
         );
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
@@ -383,7 +383,7 @@ public partial class AotStubs : Il2CppSystem.Object
             AotStubs.NativeMethodInfoPtr_UnityEngine_Experimental_Rendering_GraphicsStateCollection_op_Equality_Public_Static_Void_0,
             IntPtr.Zero,
             (void**)ptr,
-            ref zero
+            out zero
         );
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
@@ -405,7 +405,7 @@ public partial class AotStubs : Il2CppSystem.Object
             AotStubs.NativeMethodInfoPtr_UnityEngine_Experimental_Rendering_GraphicsStateCollection_op_Inequality_Public_Static_Void_0,
             IntPtr.Zero,
             (void**)ptr,
-            ref zero
+            out zero
         );
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
@@ -431,7 +431,7 @@ public partial class AotStubs : Il2CppSystem.Object
             AotStubs.NativeMethodInfoPtr_UnityEngine_U2D_Light2DBase_op_Implicit_Public_Static_Void_0,
             IntPtr.Zero,
             (void**)ptr,
-            ref zero
+            out zero
         );
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
@@ -453,7 +453,7 @@ public partial class AotStubs : Il2CppSystem.Object
             AotStubs.NativeMethodInfoPtr_UnityEngine_U2D_Light2DBase_op_Equality_Public_Static_Void_0,
             IntPtr.Zero,
             (void**)ptr,
-            ref zero
+            out zero
         );
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
@@ -475,7 +475,7 @@ public partial class AotStubs : Il2CppSystem.Object
             AotStubs.NativeMethodInfoPtr_UnityEngine_U2D_Light2DBase_op_Inequality_Public_Static_Void_0,
             IntPtr.Zero,
             (void**)ptr,
-            ref zero
+            out zero
         );
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
@@ -500,7 +500,7 @@ public partial class AotStubs : Il2CppSystem.Object
             AotStubs.NativeMethodInfoPtr_UnityEngine_U2D_SpriteAtlas_op_Implicit_Public_Static_Void_0,
             IntPtr.Zero,
             (void**)ptr,
-            ref zero
+            out zero
         );
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
@@ -522,7 +522,7 @@ public partial class AotStubs : Il2CppSystem.Object
             AotStubs.NativeMethodInfoPtr_UnityEngine_U2D_SpriteAtlas_op_Equality_Public_Static_Void_0,
             IntPtr.Zero,
             (void**)ptr,
-            ref zero
+            out zero
         );
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
@@ -544,7 +544,7 @@ public partial class AotStubs : Il2CppSystem.Object
             AotStubs.NativeMethodInfoPtr_UnityEngine_U2D_SpriteAtlas_op_Inequality_Public_Static_Void_0,
             IntPtr.Zero,
             (void**)ptr,
-            ref zero
+            out zero
         );
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
@@ -572,7 +572,7 @@ public partial class AotStubs : Il2CppSystem.Object
             AotStubs.NativeMethodInfoPtr_UnityEngine_ArticulationBody_op_Implicit_Public_Static_Void_0,
             IntPtr.Zero,
             (void**)ptr,
-            ref zero
+            out zero
         );
         // The exception check must not be removed. Without it, a native exception would be ignored
         // and execution would continue as if the call had succeeded.
@@ -596,7 +596,7 @@ public partial class AotStubs : Il2CppSystem.Object
             AotStubs.NativeMethodInfoPtr_UnityEngine_ArticulationBody_op_Equality_Public_Static_Void_0,
             IntPtr.Zero,
             (void**)ptr,
-            ref zero
+            out zero
         );
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
@@ -618,7 +618,7 @@ public partial class AotStubs : Il2CppSystem.Object
             AotStubs.NativeMethodInfoPtr_UnityEngine_ArticulationBody_op_Inequality_Public_Static_Void_0,
             IntPtr.Zero,
             (void**)ptr,
-            ref zero
+            out zero
         );
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
@@ -643,7 +643,7 @@ public partial class AotStubs : Il2CppSystem.Object
             AotStubs.NativeMethodInfoPtr_UnityEngine_BoxCollider_op_Implicit_Public_Static_Void_0,
             IntPtr.Zero,
             (void**)ptr,
-            ref zero
+            out zero
         );
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
@@ -665,7 +665,7 @@ public partial class AotStubs : Il2CppSystem.Object
             AotStubs.NativeMethodInfoPtr_UnityEngine_BoxCollider_op_Equality_Public_Static_Void_0,
             IntPtr.Zero,
             (void**)ptr,
-            ref zero
+            out zero
         );
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
@@ -687,7 +687,7 @@ public partial class AotStubs : Il2CppSystem.Object
             AotStubs.NativeMethodInfoPtr_UnityEngine_BoxCollider_op_Inequality_Public_Static_Void_0,
             IntPtr.Zero,
             (void**)ptr,
-            ref zero
+            out zero
         );
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
@@ -712,7 +712,7 @@ public partial class AotStubs : Il2CppSystem.Object
             AotStubs.NativeMethodInfoPtr_UnityEngine_CapsuleCollider_op_Implicit_Public_Static_Void_0,
             IntPtr.Zero,
             (void**)ptr,
-            ref zero
+            out zero
         );
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
@@ -734,7 +734,7 @@ public partial class AotStubs : Il2CppSystem.Object
             AotStubs.NativeMethodInfoPtr_UnityEngine_CapsuleCollider_op_Equality_Public_Static_Void_0,
             IntPtr.Zero,
             (void**)ptr,
-            ref zero
+            out zero
         );
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
@@ -756,7 +756,7 @@ public partial class AotStubs : Il2CppSystem.Object
             AotStubs.NativeMethodInfoPtr_UnityEngine_CapsuleCollider_op_Inequality_Public_Static_Void_0,
             IntPtr.Zero,
             (void**)ptr,
-            ref zero
+            out zero
         );
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
@@ -781,7 +781,7 @@ public partial class AotStubs : Il2CppSystem.Object
             AotStubs.NativeMethodInfoPtr_UnityEngine_CharacterController_op_Implicit_Public_Static_Void_0,
             IntPtr.Zero,
             (void**)ptr,
-            ref zero
+            out zero
         );
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
@@ -803,7 +803,7 @@ public partial class AotStubs : Il2CppSystem.Object
             AotStubs.NativeMethodInfoPtr_UnityEngine_CharacterController_op_Equality_Public_Static_Void_0,
             IntPtr.Zero,
             (void**)ptr,
-            ref zero
+            out zero
         );
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
@@ -825,7 +825,7 @@ public partial class AotStubs : Il2CppSystem.Object
             AotStubs.NativeMethodInfoPtr_UnityEngine_CharacterController_op_Inequality_Public_Static_Void_0,
             IntPtr.Zero,
             (void**)ptr,
-            ref zero
+            out zero
         );
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
@@ -851,7 +851,7 @@ public partial class AotStubs : Il2CppSystem.Object
             AotStubs.NativeMethodInfoPtr_UnityEngine_CharacterJoint_op_Implicit_Public_Static_Void_0,
             IntPtr.Zero,
             (void**)ptr,
-            ref zero
+            out zero
         );
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
@@ -877,7 +877,7 @@ public partial class AotStubs : Il2CppSystem.Object
             AotStubs.NativeMethodInfoPtr_UnityEngine_CharacterJoint_op_Equality_Public_Static_Void_0,
             IntPtr.Zero,
             (void**)ptr,
-            ref zero
+            out zero
         );
         // This check runs as the final step, just like in every other wrapper, so any native
         // exception is raised before returning.

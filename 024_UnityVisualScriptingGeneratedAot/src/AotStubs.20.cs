@@ -31,7 +31,7 @@ namespace Unity.VisualScripting.Generated.Aot
             IntPtr* args = null;
             // IntPtr.Zero is passed as the instance because the target is static. The returned
             // pointer is ignored because the method returns void.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_AbseilingObstructionTrigger_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_AbseilingObstructionTrigger_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exception);
             // This must run right after the invoke, before anything else touches the exception
             // slot, so a native failure surfaces here as a managed exception.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -50,7 +50,7 @@ namespace Unity.VisualScripting.Generated.Aot
             IntPtr* args = null;
             // This uses its own cached method-info pointer. Pointing it at another operator's
             // field would silently invoke the wrong native method.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_AbseilingTarget_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_AbseilingTarget_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -64,7 +64,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr exception = default;
             IntPtr* args = null;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_AbseilingTarget_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_AbseilingTarget_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -78,7 +78,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr exception = default;
             IntPtr* args = null;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_AbseilingTarget_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_AbseilingTarget_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -93,7 +93,7 @@ namespace Unity.VisualScripting.Generated.Aot
             IntPtr* args = null;
             // The invoke must stay before the raise call that follows. Swapping them would check
             // the slot before the native code had a chance to fill it.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_AbseilingTrigger_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_AbseilingTrigger_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -106,7 +106,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr exception = default;
             IntPtr* args = null;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_AbseilingTrigger_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_AbseilingTrigger_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -119,7 +119,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr exception = default;
             IntPtr* args = null;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_AbseilingTrigger_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_AbseilingTrigger_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -132,7 +132,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr exception = default;
             IntPtr* args = null;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_LedgeAbseilingHandler_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_LedgeAbseilingHandler_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -145,7 +145,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr exception = default;
             IntPtr* args = null;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_LedgeAbseilingHandler_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_LedgeAbseilingHandler_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -158,7 +158,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr exception = default;
             IntPtr* args = null;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_LedgeAbseilingHandler_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_LedgeAbseilingHandler_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -171,7 +171,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr exception = default;
             IntPtr* args = null;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_MoveAbseilingPoint_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_MoveAbseilingPoint_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -184,7 +184,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr exception = default;
             IntPtr* args = null;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_MoveAbseilingPoint_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_MoveAbseilingPoint_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -197,7 +197,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr exception = default;
             IntPtr* args = null;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_MoveAbseilingPoint_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_MoveAbseilingPoint_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -212,7 +212,7 @@ namespace Unity.VisualScripting.Generated.Aot
             IntPtr* args = null;
             // A null method-info field here would make the call fail natively rather than throw a
             // managed null reference, so the field has to be set before this stub can run.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_RopeController_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_RopeController_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -225,7 +225,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr exception = default;
             IntPtr* args = null;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_RopeController_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_RopeController_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -238,7 +238,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr exception = default;
             IntPtr* args = null;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_RopeController_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_RopeController_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -251,7 +251,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr exception = default;
             IntPtr* args = null;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_AmbienceEventModifier_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_AmbienceEventModifier_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -264,7 +264,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr exception = default;
             IntPtr* args = null;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_AmbienceEventModifier_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_AmbienceEventModifier_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -277,7 +277,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr exception = default;
             IntPtr* args = null;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_AmbienceEventModifier_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_AmbienceEventModifier_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -290,7 +290,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr exception = default;
             IntPtr* args = null;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_AttachPoint_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_AttachPoint_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -303,7 +303,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr exception = default;
             IntPtr* args = null;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_AttachPoint_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_AttachPoint_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -316,7 +316,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr exception = default;
             IntPtr* args = null;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_AttachPoint_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_AttachPoint_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -329,7 +329,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr exception = default;
             IntPtr* args = null;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_BonusTaskTarget_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_BonusTaskTarget_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -342,7 +342,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr exception = default;
             IntPtr* args = null;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_BonusTaskTarget_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_BonusTaskTarget_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -355,7 +355,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr exception = default;
             IntPtr* args = null;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_BonusTaskTarget_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_BonusTaskTarget_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -370,7 +370,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr exception = default;
             IntPtr* args = null;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_DistanceToPlayerBeldarenAnimatorDisabler_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_DistanceToPlayerBeldarenAnimatorDisabler_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -383,7 +383,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr exception = default;
             IntPtr* args = null;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_DistanceToPlayerBeldarenAnimatorDisabler_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_DistanceToPlayerBeldarenAnimatorDisabler_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -396,7 +396,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr exception = default;
             IntPtr* args = null;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_DistanceToPlayerBeldarenAnimatorDisabler_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_DistanceToPlayerBeldarenAnimatorDisabler_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -409,7 +409,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr exception = default;
             IntPtr* args = null;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_EnvironmentCollectionToggle_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_EnvironmentCollectionToggle_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -422,7 +422,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr exception = default;
             IntPtr* args = null;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_EnvironmentCollectionToggle_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_EnvironmentCollectionToggle_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -435,7 +435,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr exception = default;
             IntPtr* args = null;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_EnvironmentCollectionToggle_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_EnvironmentCollectionToggle_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -448,7 +448,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr exception = default;
             IntPtr* args = null;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_EnvironmentToggle_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_EnvironmentToggle_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -461,7 +461,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr exception = default;
             IntPtr* args = null;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_EnvironmentToggle_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_EnvironmentToggle_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -474,7 +474,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr exception = default;
             IntPtr* args = null;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_EnvironmentToggle_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_EnvironmentToggle_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -487,7 +487,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             IntPtr exception = default;
             IntPtr* args = null;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_ConditionalProximityTrigger_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_ConditionalProximityTrigger_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -503,7 +503,7 @@ namespace Unity.VisualScripting.Generated.Aot
             IntPtr* args = null;
             // As in every stub, the invoke is made with no instance and no arguments, and any
             // native exception is rethrown on the next line instead of being returned.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_ConditionalProximityTrigger_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(AotStubs.NativeMethodInfoPtr_ElraTor_PW2_ConditionalProximityTrigger_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }

@@ -30,7 +30,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// this must become an array of that many pointers, or the runtime will read through a
 			// null pointer. The runtime writes a non-zero pointer into exc only when the native
 			// call threw, so exc has to start at zero.
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_ConditionalProximityTrigger_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exc);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_ConditionalProximityTrigger_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exc);
 			// This must run straight after the invoke. If it is left out, a native exception is
 			// swallowed and the stub returns as if it succeeded. If it is moved below other
 			// interop calls, a later call can overwrite exc first.
@@ -49,7 +49,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			void** args = null;
 			// The result pointer is discarded because the native method returns void. Reading it
 			// would give no value.
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_InteractableAnimator_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exc);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_InteractableAnimator_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -61,7 +61,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			void** args = null;
 			// As above, this is a static call with no arguments, so the instance pointer is zero
 			// and args is null.
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_InteractableAnimator_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exc);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_InteractableAnimator_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exc);
 			// Any native exception is rethrown here before the stub returns.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
@@ -73,7 +73,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			IntPtr exc = default(IntPtr);
 			void** args = null;
 			// This is a static call with no arguments. The native result is not used.
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_InteractableAnimator_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exc);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_InteractableAnimator_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exc);
 			// This rethrows any exception reported through exc.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
@@ -86,7 +86,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			void** args = null;
 			// This is a static call with no arguments, so there is no instance pointer and args is
 			// null.
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_InteractableAnimatorEditor_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exc);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_InteractableAnimatorEditor_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exc);
 			// This passes on a native exception if one was reported.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
@@ -99,7 +99,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			void** args = null;
 			// The instance pointer is zero and args is null, to match a static native method with
 			// no parameters.
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_InteractableAnimatorEditor_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exc);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_InteractableAnimatorEditor_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -110,7 +110,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			IntPtr exc = default(IntPtr);
 			void** args = null;
 			// The same static, parameterless invoke is used here.
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_InteractableAnimatorEditor_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exc);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_InteractableAnimatorEditor_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -121,7 +121,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			IntPtr exc = default(IntPtr);
 			void** args = null;
 			// This invokes the native operator with no instance and no arguments.
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_InteractableConditionalTrigger_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exc);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_InteractableConditionalTrigger_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exc);
 			// Exc is checked right after the invoke so a native failure is not lost.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
@@ -133,7 +133,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			IntPtr exc = default(IntPtr);
 			void** args = null;
 			// This is a static invoke, and args is null because there are no parameters.
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_InteractableConditionalTrigger_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exc);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_InteractableConditionalTrigger_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -144,7 +144,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			IntPtr exc = default(IntPtr);
 			void** args = null;
 			// This is a static invoke, and the result pointer is discarded.
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_InteractableConditionalTrigger_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exc);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_InteractableConditionalTrigger_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -155,7 +155,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			IntPtr exc = default(IntPtr);
 			void** args = null;
 			// The instance pointer is zero because the native operator is static.
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_InteractableItem_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exc);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_InteractableItem_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exc);
 			// This rethrows a native exception as a managed one.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
@@ -167,7 +167,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			IntPtr exc = default(IntPtr);
 			void** args = null;
 			// This is a static call with null args.
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_InteractableItem_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exc);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_InteractableItem_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -178,7 +178,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			IntPtr exc = default(IntPtr);
 			void** args = null;
 			// This is a static call with null args, and the result is unused.
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_InteractableItem_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exc);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_InteractableItem_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -189,7 +189,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			IntPtr exc = default(IntPtr);
 			void** args = null;
 			// This is a static, parameterless invoke.
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_InteractableItemPlaySFX_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exc);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_InteractableItemPlaySFX_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exc);
 			// Exc is checked before returning.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
@@ -201,7 +201,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			IntPtr exc = default(IntPtr);
 			void** args = null;
 			// This is a static call with no arguments.
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_InteractableItemPlaySFX_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exc);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_InteractableItemPlaySFX_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -212,7 +212,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			IntPtr exc = default(IntPtr);
 			void** args = null;
 			// This is a static call with no arguments.
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_InteractableItemPlaySFX_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exc);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_InteractableItemPlaySFX_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -223,7 +223,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			IntPtr exc = default(IntPtr);
 			void** args = null;
 			// This invokes the native operator with a zero instance pointer.
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_InteractableRotatingAnimator_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exc);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_InteractableRotatingAnimator_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exc);
 			// This passes on any native exception.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
@@ -235,7 +235,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			IntPtr exc = default(IntPtr);
 			void** args = null;
 			// This is a static call with null args.
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_InteractableRotatingAnimator_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exc);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_InteractableRotatingAnimator_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -246,7 +246,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			IntPtr exc = default(IntPtr);
 			void** args = null;
 			// This is a static call with null args.
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_InteractableRotatingAnimator_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exc);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_InteractableRotatingAnimator_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -257,7 +257,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			IntPtr exc = default(IntPtr);
 			void** args = null;
 			// This is a static, parameterless invoke, and its result is discarded.
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_JobSummaryInteractable_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exc);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_JobSummaryInteractable_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exc);
 			// This rethrows if the native call threw.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
@@ -269,7 +269,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			IntPtr exc = default(IntPtr);
 			void** args = null;
 			// This is a static call with no arguments.
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_JobSummaryInteractable_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exc);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_JobSummaryInteractable_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -280,7 +280,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			IntPtr exc = default(IntPtr);
 			void** args = null;
 			// This is a static call with no arguments.
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_JobSummaryInteractable_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exc);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_JobSummaryInteractable_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -291,7 +291,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			IntPtr exc = default(IntPtr);
 			void** args = null;
 			// This is a static invoke with a zero instance pointer and null args.
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PopupTextInteractable_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exc);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PopupTextInteractable_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exc);
 			// Exc is checked immediately so the failure is not dropped.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
@@ -303,7 +303,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			IntPtr exc = default(IntPtr);
 			void** args = null;
 			// This is a static call with null args.
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PopupTextInteractable_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exc);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PopupTextInteractable_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -314,7 +314,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			IntPtr exc = default(IntPtr);
 			void** args = null;
 			// This is a static call with null args.
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PopupTextInteractable_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exc);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PopupTextInteractable_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -325,7 +325,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			IntPtr exc = default(IntPtr);
 			void** args = null;
 			// This is a static, parameterless invoke.
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_NavigationArea_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exc);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_NavigationArea_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exc);
 			// This passes on a native exception.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
@@ -337,7 +337,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			IntPtr exc = default(IntPtr);
 			void** args = null;
 			// This is a static call with no arguments.
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_NavigationArea_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exc);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_NavigationArea_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -348,7 +348,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			IntPtr exc = default(IntPtr);
 			void** args = null;
 			// This is a static call with no arguments.
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_NavigationArea_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exc);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_NavigationArea_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -359,7 +359,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			IntPtr exc = default(IntPtr);
 			void** args = null;
 			// This is a static invoke, and the result is not read.
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_OOBKillBox_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exc);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_OOBKillBox_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exc);
 			// This rethrows any native exception.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
@@ -371,7 +371,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			IntPtr exc = default(IntPtr);
 			void** args = null;
 			// This is a static call with null args.
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_OOBKillBox_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exc);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_OOBKillBox_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -382,7 +382,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			IntPtr exc = default(IntPtr);
 			void** args = null;
 			// This is a static call with null args.
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_OOBKillBox_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exc);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_OOBKillBox_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -393,7 +393,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			IntPtr exc = default(IntPtr);
 			void** args = null;
 			// This is a static, parameterless invoke.
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_SaveObjectSpawner_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exc);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_SaveObjectSpawner_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exc);
 			// Exc is checked right after the invoke.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
@@ -405,7 +405,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			IntPtr exc = default(IntPtr);
 			void** args = null;
 			// This is a static call with no arguments.
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_SaveObjectSpawner_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exc);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_SaveObjectSpawner_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -416,7 +416,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			IntPtr exc = default(IntPtr);
 			void** args = null;
 			// This is a static call with no arguments.
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_SaveObjectSpawner_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exc);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_SaveObjectSpawner_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -427,7 +427,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			IntPtr exc = default(IntPtr);
 			void** args = null;
 			// This is a static invoke with a zero instance pointer.
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_SceneLoadObjectEnabler_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exc);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_SceneLoadObjectEnabler_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exc);
 			// This passes on any native exception.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
@@ -443,7 +443,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			IntPtr exc = default(IntPtr);
 			void** args = null;
 			// This is a static, parameterless invoke.
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_SceneLoadObjectEnabler_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exc);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_SceneLoadObjectEnabler_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exc);
 			// This rethrows if the native call reported an exception.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}

@@ -29,7 +29,7 @@ public partial class AotStubs : Il2CppSystem.Object
         // The instance pointer is IntPtr.Zero because the target is a static operator with no
         // receiver. The exception slot is passed by ref so the runtime can fill it in. This call
         // must come before the check on the next line, or that check always sees zero.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_NetworkParentSwitch_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)param, ref returnValue);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_NetworkParentSwitch_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)param, out returnValue);
         // This turns a native exception left in the slot into a managed exception. Without it, a
         // failure inside the game code would pass silently and the caller would carry on as if the
         // call had worked.
@@ -49,7 +49,7 @@ public partial class AotStubs : Il2CppSystem.Object
         IntPtr* param = null;
         // Static target, so no instance is passed. Any failure comes back only through
         // returnValue, not through the returned pointer.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_NetworkParentSwitch_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)param, ref returnValue);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_NetworkParentSwitch_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)param, out returnValue);
         Il2CppException.RaiseExceptionIfNecessary(returnValue);
     }
 
@@ -65,7 +65,7 @@ public partial class AotStubs : Il2CppSystem.Object
         // this starting value.
         IntPtr returnValue = IntPtr.Zero;
         IntPtr* param = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_NetworkSpawnSync_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)param, ref returnValue);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_NetworkSpawnSync_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)param, out returnValue);
         Il2CppException.RaiseExceptionIfNecessary(returnValue);
     }
 
@@ -79,7 +79,7 @@ public partial class AotStubs : Il2CppSystem.Object
     {
         IntPtr returnValue = IntPtr.Zero;
         IntPtr* param = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_NetworkSpawnSync_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)param, ref returnValue);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_NetworkSpawnSync_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)param, out returnValue);
         Il2CppException.RaiseExceptionIfNecessary(returnValue);
     }
 
@@ -93,7 +93,7 @@ public partial class AotStubs : Il2CppSystem.Object
     {
         IntPtr returnValue = IntPtr.Zero;
         IntPtr* param = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_NetworkSpawnSync_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)param, ref returnValue);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_NetworkSpawnSync_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)param, out returnValue);
         Il2CppException.RaiseExceptionIfNecessary(returnValue);
     }
 
@@ -107,7 +107,7 @@ public partial class AotStubs : Il2CppSystem.Object
     {
         IntPtr returnValue = IntPtr.Zero;
         IntPtr* param = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_ObjectEnabledSync_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)param, ref returnValue);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_ObjectEnabledSync_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)param, out returnValue);
         // Any exception thrown by the native operator is rethrown here as a managed exception. It
         // is never swallowed.
         Il2CppException.RaiseExceptionIfNecessary(returnValue);
@@ -119,7 +119,7 @@ public partial class AotStubs : Il2CppSystem.Object
     {
         IntPtr returnValue = IntPtr.Zero;
         IntPtr* param = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_ObjectEnabledSync_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)param, ref returnValue);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_ObjectEnabledSync_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)param, out returnValue);
         Il2CppException.RaiseExceptionIfNecessary(returnValue);
     }
 
@@ -129,7 +129,7 @@ public partial class AotStubs : Il2CppSystem.Object
     {
         IntPtr returnValue = IntPtr.Zero;
         IntPtr* param = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_ObjectEnabledSync_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)param, ref returnValue);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_ObjectEnabledSync_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)param, out returnValue);
         Il2CppException.RaiseExceptionIfNecessary(returnValue);
     }
 
@@ -145,7 +145,7 @@ public partial class AotStubs : Il2CppSystem.Object
         IntPtr* param = null;
         // The method info pointer must match this exact operator. Passing the pointer of a
         // different stub would call the wrong native method and give no compile-time error.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PhotonSceneLoadListener_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)param, ref returnValue);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PhotonSceneLoadListener_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)param, out returnValue);
         Il2CppException.RaiseExceptionIfNecessary(returnValue);
     }
 
@@ -155,7 +155,7 @@ public partial class AotStubs : Il2CppSystem.Object
     {
         IntPtr returnValue = IntPtr.Zero;
         IntPtr* param = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PhotonSceneLoadListener_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)param, ref returnValue);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PhotonSceneLoadListener_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)param, out returnValue);
         Il2CppException.RaiseExceptionIfNecessary(returnValue);
     }
 
@@ -165,7 +165,7 @@ public partial class AotStubs : Il2CppSystem.Object
     {
         IntPtr returnValue = IntPtr.Zero;
         IntPtr* param = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PhotonSceneLoadListener_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)param, ref returnValue);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PhotonSceneLoadListener_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)param, out returnValue);
         Il2CppException.RaiseExceptionIfNecessary(returnValue);
     }
 
@@ -179,7 +179,7 @@ public partial class AotStubs : Il2CppSystem.Object
     {
         IntPtr returnValue = IntPtr.Zero;
         IntPtr* param = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PwsNetworkConfig_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)param, ref returnValue);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PwsNetworkConfig_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)param, out returnValue);
         Il2CppException.RaiseExceptionIfNecessary(returnValue);
     }
 
@@ -189,7 +189,7 @@ public partial class AotStubs : Il2CppSystem.Object
     {
         IntPtr returnValue = IntPtr.Zero;
         IntPtr* param = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PwsNetworkConfig_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)param, ref returnValue);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PwsNetworkConfig_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)param, out returnValue);
         Il2CppException.RaiseExceptionIfNecessary(returnValue);
     }
 
@@ -199,7 +199,7 @@ public partial class AotStubs : Il2CppSystem.Object
     {
         IntPtr returnValue = IntPtr.Zero;
         IntPtr* param = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PwsNetworkConfig_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)param, ref returnValue);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PwsNetworkConfig_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)param, out returnValue);
         Il2CppException.RaiseExceptionIfNecessary(returnValue);
     }
 
@@ -213,7 +213,7 @@ public partial class AotStubs : Il2CppSystem.Object
     {
         IntPtr returnValue = IntPtr.Zero;
         IntPtr* param = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PwsNetworkManager_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)param, ref returnValue);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PwsNetworkManager_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)param, out returnValue);
         Il2CppException.RaiseExceptionIfNecessary(returnValue);
     }
 
@@ -223,7 +223,7 @@ public partial class AotStubs : Il2CppSystem.Object
     {
         IntPtr returnValue = IntPtr.Zero;
         IntPtr* param = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PwsNetworkManager_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)param, ref returnValue);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PwsNetworkManager_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)param, out returnValue);
         Il2CppException.RaiseExceptionIfNecessary(returnValue);
     }
 
@@ -233,7 +233,7 @@ public partial class AotStubs : Il2CppSystem.Object
     {
         IntPtr returnValue = IntPtr.Zero;
         IntPtr* param = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PwsNetworkManager_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)param, ref returnValue);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PwsNetworkManager_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)param, out returnValue);
         Il2CppException.RaiseExceptionIfNecessary(returnValue);
     }
 
@@ -247,7 +247,7 @@ public partial class AotStubs : Il2CppSystem.Object
     {
         IntPtr returnValue = IntPtr.Zero;
         IntPtr* param = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PhysicsInitializer_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)param, ref returnValue);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PhysicsInitializer_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)param, out returnValue);
         Il2CppException.RaiseExceptionIfNecessary(returnValue);
     }
 
@@ -257,7 +257,7 @@ public partial class AotStubs : Il2CppSystem.Object
     {
         IntPtr returnValue = IntPtr.Zero;
         IntPtr* param = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PhysicsInitializer_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)param, ref returnValue);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PhysicsInitializer_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)param, out returnValue);
         Il2CppException.RaiseExceptionIfNecessary(returnValue);
     }
 
@@ -267,7 +267,7 @@ public partial class AotStubs : Il2CppSystem.Object
     {
         IntPtr returnValue = IntPtr.Zero;
         IntPtr* param = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PhysicsInitializer_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)param, ref returnValue);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PhysicsInitializer_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)param, out returnValue);
         Il2CppException.RaiseExceptionIfNecessary(returnValue);
     }
 
@@ -281,7 +281,7 @@ public partial class AotStubs : Il2CppSystem.Object
     {
         IntPtr returnValue = IntPtr.Zero;
         IntPtr* param = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PhysicsWashableImposter_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)param, ref returnValue);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PhysicsWashableImposter_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)param, out returnValue);
         Il2CppException.RaiseExceptionIfNecessary(returnValue);
     }
 
@@ -291,7 +291,7 @@ public partial class AotStubs : Il2CppSystem.Object
     {
         IntPtr returnValue = IntPtr.Zero;
         IntPtr* param = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PhysicsWashableImposter_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)param, ref returnValue);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PhysicsWashableImposter_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)param, out returnValue);
         Il2CppException.RaiseExceptionIfNecessary(returnValue);
     }
 
@@ -301,7 +301,7 @@ public partial class AotStubs : Il2CppSystem.Object
     {
         IntPtr returnValue = IntPtr.Zero;
         IntPtr* param = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PhysicsWashableImposter_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)param, ref returnValue);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PhysicsWashableImposter_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)param, out returnValue);
         Il2CppException.RaiseExceptionIfNecessary(returnValue);
     }
 
@@ -315,7 +315,7 @@ public partial class AotStubs : Il2CppSystem.Object
     {
         IntPtr returnValue = IntPtr.Zero;
         IntPtr* param = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PwsPS5ActivitiesManager_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)param, ref returnValue);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PwsPS5ActivitiesManager_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)param, out returnValue);
         Il2CppException.RaiseExceptionIfNecessary(returnValue);
     }
 
@@ -325,7 +325,7 @@ public partial class AotStubs : Il2CppSystem.Object
     {
         IntPtr returnValue = IntPtr.Zero;
         IntPtr* param = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PwsPS5ActivitiesManager_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)param, ref returnValue);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PwsPS5ActivitiesManager_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)param, out returnValue);
         Il2CppException.RaiseExceptionIfNecessary(returnValue);
     }
 
@@ -335,7 +335,7 @@ public partial class AotStubs : Il2CppSystem.Object
     {
         IntPtr returnValue = IntPtr.Zero;
         IntPtr* param = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PwsPS5ActivitiesManager_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)param, ref returnValue);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PwsPS5ActivitiesManager_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)param, out returnValue);
         Il2CppException.RaiseExceptionIfNecessary(returnValue);
     }
 
@@ -351,7 +351,7 @@ public partial class AotStubs : Il2CppSystem.Object
         // check.
         IntPtr returnValue = IntPtr.Zero;
         IntPtr* param = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_BaseCharacterController_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)param, ref returnValue);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_BaseCharacterController_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)param, out returnValue);
         Il2CppException.RaiseExceptionIfNecessary(returnValue);
     }
 
@@ -361,7 +361,7 @@ public partial class AotStubs : Il2CppSystem.Object
     {
         IntPtr returnValue = IntPtr.Zero;
         IntPtr* param = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_BaseCharacterController_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)param, ref returnValue);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_BaseCharacterController_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)param, out returnValue);
         Il2CppException.RaiseExceptionIfNecessary(returnValue);
     }
 
@@ -371,7 +371,7 @@ public partial class AotStubs : Il2CppSystem.Object
     {
         IntPtr returnValue = IntPtr.Zero;
         IntPtr* param = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_BaseCharacterController_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)param, ref returnValue);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_BaseCharacterController_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)param, out returnValue);
         Il2CppException.RaiseExceptionIfNecessary(returnValue);
     }
 
@@ -385,7 +385,7 @@ public partial class AotStubs : Il2CppSystem.Object
     {
         IntPtr returnValue = IntPtr.Zero;
         IntPtr* param = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_BaseCharacterVisuals_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)param, ref returnValue);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_BaseCharacterVisuals_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)param, out returnValue);
         Il2CppException.RaiseExceptionIfNecessary(returnValue);
     }
 
@@ -395,7 +395,7 @@ public partial class AotStubs : Il2CppSystem.Object
     {
         IntPtr returnValue = IntPtr.Zero;
         IntPtr* param = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_BaseCharacterVisuals_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)param, ref returnValue);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_BaseCharacterVisuals_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)param, out returnValue);
         Il2CppException.RaiseExceptionIfNecessary(returnValue);
     }
 
@@ -405,7 +405,7 @@ public partial class AotStubs : Il2CppSystem.Object
     {
         IntPtr returnValue = IntPtr.Zero;
         IntPtr* param = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_BaseCharacterVisuals_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)param, ref returnValue);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_BaseCharacterVisuals_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)param, out returnValue);
         Il2CppException.RaiseExceptionIfNecessary(returnValue);
     }
 
@@ -419,7 +419,7 @@ public partial class AotStubs : Il2CppSystem.Object
     {
         IntPtr returnValue = IntPtr.Zero;
         IntPtr* param = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_CharacterSpawnPosition_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)param, ref returnValue);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_CharacterSpawnPosition_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)param, out returnValue);
         Il2CppException.RaiseExceptionIfNecessary(returnValue);
     }
 
@@ -429,7 +429,7 @@ public partial class AotStubs : Il2CppSystem.Object
     {
         IntPtr returnValue = IntPtr.Zero;
         IntPtr* param = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_CharacterSpawnPosition_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)param, ref returnValue);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_CharacterSpawnPosition_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)param, out returnValue);
         Il2CppException.RaiseExceptionIfNecessary(returnValue);
     }
 
@@ -439,7 +439,7 @@ public partial class AotStubs : Il2CppSystem.Object
     {
         IntPtr returnValue = IntPtr.Zero;
         IntPtr* param = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_CharacterSpawnPosition_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)param, ref returnValue);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_CharacterSpawnPosition_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)param, out returnValue);
         Il2CppException.RaiseExceptionIfNecessary(returnValue);
     }
 
@@ -453,7 +453,7 @@ public partial class AotStubs : Il2CppSystem.Object
     {
         IntPtr returnValue = IntPtr.Zero;
         IntPtr* param = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_CharacterVisualsFirstPerson_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)param, ref returnValue);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_CharacterVisualsFirstPerson_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)param, out returnValue);
         // This check is the only way a native error from this call reaches managed code.
         Il2CppException.RaiseExceptionIfNecessary(returnValue);
     }

@@ -24,7 +24,7 @@ namespace Unity.VisualScripting.Generated.Aot
           // The instance pointer is null because the target is static, and the argument array is
           // null because the native method takes no parameters. Passing arguments here would not
           // match the native signature.
-          var ret = IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_ElraTor_PW2_CharacterVisualsFirstPerson_op_Equality_Public_Static_Void_0, (IntPtr)(void*)null, null, ref exc);
+          var ret = IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_ElraTor_PW2_CharacterVisualsFirstPerson_op_Equality_Public_Static_Void_0, (IntPtr)(void*)null, null, out exc);
           // This must run straight after the invoke. Any other native call in between could
           // overwrite or lose the pending exception before it is turned into a managed throw.
           Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -41,7 +41,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static unsafe void ElraTor_PW2_CharacterVisualsFirstPerson_op_Inequality()
         {
           IntPtr exc = default;
-          var ret = IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_ElraTor_PW2_CharacterVisualsFirstPerson_op_Inequality_Public_Static_Void_0, (IntPtr)(void*)null, null, ref exc);
+          var ret = IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_ElraTor_PW2_CharacterVisualsFirstPerson_op_Inequality_Public_Static_Void_0, (IntPtr)(void*)null, null, out exc);
           Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -58,7 +58,7 @@ namespace Unity.VisualScripting.Generated.Aot
           // Every stub sets up and checks its exception slot independently. A throw in one stub
           // never carries over into the next call.
           IntPtr exc = default;
-          var ret = IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_ElraTor_PW2_CharacterVisualsThirdPerson_op_Implicit_Public_Static_Void_0, (IntPtr)(void*)null, null, ref exc);
+          var ret = IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_ElraTor_PW2_CharacterVisualsThirdPerson_op_Implicit_Public_Static_Void_0, (IntPtr)(void*)null, null, out exc);
           Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -69,7 +69,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static unsafe void ElraTor_PW2_CharacterVisualsThirdPerson_op_Equality()
         {
           IntPtr exc = default;
-          var ret = IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_ElraTor_PW2_CharacterVisualsThirdPerson_op_Equality_Public_Static_Void_0, (IntPtr)(void*)null, null, ref exc);
+          var ret = IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_ElraTor_PW2_CharacterVisualsThirdPerson_op_Equality_Public_Static_Void_0, (IntPtr)(void*)null, null, out exc);
           Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -80,7 +80,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static unsafe void ElraTor_PW2_CharacterVisualsThirdPerson_op_Inequality()
         {
           IntPtr exc = default;
-          var ret = IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_ElraTor_PW2_CharacterVisualsThirdPerson_op_Inequality_Public_Static_Void_0, (IntPtr)(void*)null, null, ref exc);
+          var ret = IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_ElraTor_PW2_CharacterVisualsThirdPerson_op_Inequality_Public_Static_Void_0, (IntPtr)(void*)null, null, out exc);
           Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -95,7 +95,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static unsafe void ElraTor_PW2_CharacterVisualsXR_op_Implicit()
         {
           IntPtr exc = default;
-          var ret = IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_ElraTor_PW2_CharacterVisualsXR_op_Implicit_Public_Static_Void_0, (IntPtr)(void*)null, null, ref exc);
+          var ret = IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_ElraTor_PW2_CharacterVisualsXR_op_Implicit_Public_Static_Void_0, (IntPtr)(void*)null, null, out exc);
           Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -106,7 +106,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static unsafe void ElraTor_PW2_CharacterVisualsXR_op_Equality()
         {
           IntPtr exc = default;
-          var ret = IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_ElraTor_PW2_CharacterVisualsXR_op_Equality_Public_Static_Void_0, (IntPtr)(void*)null, null, ref exc);
+          var ret = IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_ElraTor_PW2_CharacterVisualsXR_op_Equality_Public_Static_Void_0, (IntPtr)(void*)null, null, out exc);
           Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -117,7 +117,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static unsafe void ElraTor_PW2_CharacterVisualsXR_op_Inequality()
         {
           IntPtr exc = default;
-          var ret = IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_ElraTor_PW2_CharacterVisualsXR_op_Inequality_Public_Static_Void_0, (IntPtr)(void*)null, null, ref exc);
+          var ret = IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_ElraTor_PW2_CharacterVisualsXR_op_Inequality_Public_Static_Void_0, (IntPtr)(void*)null, null, out exc);
           Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -132,7 +132,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static unsafe void ElraTor_PW2_BeldarenStreamingController_op_Implicit()
         {
           IntPtr exc = default;
-          var ret = IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_ElraTor_PW2_BeldarenStreamingController_op_Implicit_Public_Static_Void_0, (IntPtr)(void*)null, null, ref exc);
+          var ret = IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_ElraTor_PW2_BeldarenStreamingController_op_Implicit_Public_Static_Void_0, (IntPtr)(void*)null, null, out exc);
           Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -143,7 +143,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static unsafe void ElraTor_PW2_BeldarenStreamingController_op_Equality()
         {
           IntPtr exc = default;
-          var ret = IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_ElraTor_PW2_BeldarenStreamingController_op_Equality_Public_Static_Void_0, (IntPtr)(void*)null, null, ref exc);
+          var ret = IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_ElraTor_PW2_BeldarenStreamingController_op_Equality_Public_Static_Void_0, (IntPtr)(void*)null, null, out exc);
           Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -154,7 +154,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static unsafe void ElraTor_PW2_BeldarenStreamingController_op_Inequality()
         {
           IntPtr exc = default;
-          var ret = IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_ElraTor_PW2_BeldarenStreamingController_op_Inequality_Public_Static_Void_0, (IntPtr)(void*)null, null, ref exc);
+          var ret = IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_ElraTor_PW2_BeldarenStreamingController_op_Inequality_Public_Static_Void_0, (IntPtr)(void*)null, null, out exc);
           Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -169,7 +169,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static unsafe void ElraTor_PW2_GroundCheck_op_Implicit()
         {
           IntPtr exc = default;
-          var ret = IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_ElraTor_PW2_GroundCheck_op_Implicit_Public_Static_Void_0, (IntPtr)(void*)null, null, ref exc);
+          var ret = IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_ElraTor_PW2_GroundCheck_op_Implicit_Public_Static_Void_0, (IntPtr)(void*)null, null, out exc);
           Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -180,7 +180,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static unsafe void ElraTor_PW2_GroundCheck_op_Equality()
         {
           IntPtr exc = default;
-          var ret = IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_ElraTor_PW2_GroundCheck_op_Equality_Public_Static_Void_0, (IntPtr)(void*)null, null, ref exc);
+          var ret = IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_ElraTor_PW2_GroundCheck_op_Equality_Public_Static_Void_0, (IntPtr)(void*)null, null, out exc);
           Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -191,7 +191,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static unsafe void ElraTor_PW2_GroundCheck_op_Inequality()
         {
           IntPtr exc = default;
-          var ret = IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_ElraTor_PW2_GroundCheck_op_Inequality_Public_Static_Void_0, (IntPtr)(void*)null, null, ref exc);
+          var ret = IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_ElraTor_PW2_GroundCheck_op_Inequality_Public_Static_Void_0, (IntPtr)(void*)null, null, out exc);
           Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -206,7 +206,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static unsafe void ElraTor_PW2_MoveToSpawnPointAtBoot_op_Implicit()
         {
           IntPtr exc = default;
-          var ret = IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_ElraTor_PW2_MoveToSpawnPointAtBoot_op_Implicit_Public_Static_Void_0, (IntPtr)(void*)null, null, ref exc);
+          var ret = IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_ElraTor_PW2_MoveToSpawnPointAtBoot_op_Implicit_Public_Static_Void_0, (IntPtr)(void*)null, null, out exc);
           Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -217,7 +217,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static unsafe void ElraTor_PW2_MoveToSpawnPointAtBoot_op_Equality()
         {
           IntPtr exc = default;
-          var ret = IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_ElraTor_PW2_MoveToSpawnPointAtBoot_op_Equality_Public_Static_Void_0, (IntPtr)(void*)null, null, ref exc);
+          var ret = IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_ElraTor_PW2_MoveToSpawnPointAtBoot_op_Equality_Public_Static_Void_0, (IntPtr)(void*)null, null, out exc);
           Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -228,7 +228,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static unsafe void ElraTor_PW2_MoveToSpawnPointAtBoot_op_Inequality()
         {
           IntPtr exc = default;
-          var ret = IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_ElraTor_PW2_MoveToSpawnPointAtBoot_op_Inequality_Public_Static_Void_0, (IntPtr)(void*)null, null, ref exc);
+          var ret = IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_ElraTor_PW2_MoveToSpawnPointAtBoot_op_Inequality_Public_Static_Void_0, (IntPtr)(void*)null, null, out exc);
           Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -243,7 +243,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static unsafe void ElraTor_PW2_PhysicalCharacterController_op_Implicit()
         {
           IntPtr exc = default;
-          var ret = IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_ElraTor_PW2_PhysicalCharacterController_op_Implicit_Public_Static_Void_0, (IntPtr)(void*)null, null, ref exc);
+          var ret = IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_ElraTor_PW2_PhysicalCharacterController_op_Implicit_Public_Static_Void_0, (IntPtr)(void*)null, null, out exc);
           Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -254,7 +254,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static unsafe void ElraTor_PW2_PhysicalCharacterController_op_Equality()
         {
           IntPtr exc = default;
-          var ret = IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_ElraTor_PW2_PhysicalCharacterController_op_Equality_Public_Static_Void_0, (IntPtr)(void*)null, null, ref exc);
+          var ret = IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_ElraTor_PW2_PhysicalCharacterController_op_Equality_Public_Static_Void_0, (IntPtr)(void*)null, null, out exc);
           Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -265,7 +265,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static unsafe void ElraTor_PW2_PhysicalCharacterController_op_Inequality()
         {
           IntPtr exc = default;
-          var ret = IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_ElraTor_PW2_PhysicalCharacterController_op_Inequality_Public_Static_Void_0, (IntPtr)(void*)null, null, ref exc);
+          var ret = IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_ElraTor_PW2_PhysicalCharacterController_op_Inequality_Public_Static_Void_0, (IntPtr)(void*)null, null, out exc);
           Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -280,7 +280,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static unsafe void ElraTor_PW2_PhysicalLadderClimber_op_Implicit()
         {
           IntPtr exc = default;
-          var ret = IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_ElraTor_PW2_PhysicalLadderClimber_op_Implicit_Public_Static_Void_0, (IntPtr)(void*)null, null, ref exc);
+          var ret = IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_ElraTor_PW2_PhysicalLadderClimber_op_Implicit_Public_Static_Void_0, (IntPtr)(void*)null, null, out exc);
           Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -291,7 +291,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static unsafe void ElraTor_PW2_PhysicalLadderClimber_op_Equality()
         {
           IntPtr exc = default;
-          var ret = IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_ElraTor_PW2_PhysicalLadderClimber_op_Equality_Public_Static_Void_0, (IntPtr)(void*)null, null, ref exc);
+          var ret = IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_ElraTor_PW2_PhysicalLadderClimber_op_Equality_Public_Static_Void_0, (IntPtr)(void*)null, null, out exc);
           Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -302,7 +302,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static unsafe void ElraTor_PW2_PhysicalLadderClimber_op_Inequality()
         {
           IntPtr exc = default;
-          var ret = IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_ElraTor_PW2_PhysicalLadderClimber_op_Inequality_Public_Static_Void_0, (IntPtr)(void*)null, null, ref exc);
+          var ret = IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_ElraTor_PW2_PhysicalLadderClimber_op_Inequality_Public_Static_Void_0, (IntPtr)(void*)null, null, out exc);
           Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -317,7 +317,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static unsafe void ElraTor_PW2_PlayerCameraController_op_Implicit()
         {
           IntPtr exc = default;
-          var ret = IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_ElraTor_PW2_PlayerCameraController_op_Implicit_Public_Static_Void_0, (IntPtr)(void*)null, null, ref exc);
+          var ret = IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_ElraTor_PW2_PlayerCameraController_op_Implicit_Public_Static_Void_0, (IntPtr)(void*)null, null, out exc);
           Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -328,7 +328,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static unsafe void ElraTor_PW2_PlayerCameraController_op_Equality()
         {
           IntPtr exc = default;
-          var ret = IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_ElraTor_PW2_PlayerCameraController_op_Equality_Public_Static_Void_0, (IntPtr)(void*)null, null, ref exc);
+          var ret = IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_ElraTor_PW2_PlayerCameraController_op_Equality_Public_Static_Void_0, (IntPtr)(void*)null, null, out exc);
           Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -339,7 +339,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static unsafe void ElraTor_PW2_PlayerCameraController_op_Inequality()
         {
           IntPtr exc = default;
-          var ret = IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_ElraTor_PW2_PlayerCameraController_op_Inequality_Public_Static_Void_0, (IntPtr)(void*)null, null, ref exc);
+          var ret = IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_ElraTor_PW2_PlayerCameraController_op_Inequality_Public_Static_Void_0, (IntPtr)(void*)null, null, out exc);
           Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -353,7 +353,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static unsafe void ElraTor_PW2_PlayerCharacter_op_Implicit()
         {
           IntPtr exc = default;
-          var ret = IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_ElraTor_PW2_PlayerCharacter_op_Implicit_Public_Static_Void_0, (IntPtr)(void*)null, null, ref exc);
+          var ret = IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_ElraTor_PW2_PlayerCharacter_op_Implicit_Public_Static_Void_0, (IntPtr)(void*)null, null, out exc);
           Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -364,7 +364,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static unsafe void ElraTor_PW2_PlayerCharacter_op_Equality()
         {
           IntPtr exc = default;
-          var ret = IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_ElraTor_PW2_PlayerCharacter_op_Equality_Public_Static_Void_0, (IntPtr)(void*)null, null, ref exc);
+          var ret = IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_ElraTor_PW2_PlayerCharacter_op_Equality_Public_Static_Void_0, (IntPtr)(void*)null, null, out exc);
           Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -375,7 +375,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static unsafe void ElraTor_PW2_PlayerCharacter_op_Inequality()
         {
           IntPtr exc = default;
-          var ret = IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_ElraTor_PW2_PlayerCharacter_op_Inequality_Public_Static_Void_0, (IntPtr)(void*)null, null, ref exc);
+          var ret = IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_ElraTor_PW2_PlayerCharacter_op_Inequality_Public_Static_Void_0, (IntPtr)(void*)null, null, out exc);
           Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -390,7 +390,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static unsafe void ElraTor_PW2_PlatformSaveStoragePrefsProvider_op_Implicit()
         {
           IntPtr exc = default;
-          var ret = IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_ElraTor_PW2_PlatformSaveStoragePrefsProvider_op_Implicit_Public_Static_Void_0, (IntPtr)(void*)null, null, ref exc);
+          var ret = IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_ElraTor_PW2_PlatformSaveStoragePrefsProvider_op_Implicit_Public_Static_Void_0, (IntPtr)(void*)null, null, out exc);
           Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -401,7 +401,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static unsafe void ElraTor_PW2_PlatformSaveStoragePrefsProvider_op_Equality()
         {
           IntPtr exc = default;
-          var ret = IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_ElraTor_PW2_PlatformSaveStoragePrefsProvider_op_Equality_Public_Static_Void_0, (IntPtr)(void*)null, null, ref exc);
+          var ret = IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_ElraTor_PW2_PlatformSaveStoragePrefsProvider_op_Equality_Public_Static_Void_0, (IntPtr)(void*)null, null, out exc);
           Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -412,7 +412,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static unsafe void ElraTor_PW2_PlatformSaveStoragePrefsProvider_op_Inequality()
         {
           IntPtr exc = default;
-          var ret = IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_ElraTor_PW2_PlatformSaveStoragePrefsProvider_op_Inequality_Public_Static_Void_0, (IntPtr)(void*)null, null, ref exc);
+          var ret = IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_ElraTor_PW2_PlatformSaveStoragePrefsProvider_op_Inequality_Public_Static_Void_0, (IntPtr)(void*)null, null, out exc);
           Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -427,7 +427,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static unsafe void ElraTor_PW2_PlatformStorageFactory_op_Implicit()
         {
           IntPtr exc = default;
-          var ret = IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_ElraTor_PW2_PlatformStorageFactory_op_Implicit_Public_Static_Void_0, (IntPtr)(void*)null, null, ref exc);
+          var ret = IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_ElraTor_PW2_PlatformStorageFactory_op_Implicit_Public_Static_Void_0, (IntPtr)(void*)null, null, out exc);
           Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -438,7 +438,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static unsafe void ElraTor_PW2_PlatformStorageFactory_op_Equality()
         {
           IntPtr exc = default;
-          var ret = IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_ElraTor_PW2_PlatformStorageFactory_op_Equality_Public_Static_Void_0, (IntPtr)(void*)null, null, ref exc);
+          var ret = IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_ElraTor_PW2_PlatformStorageFactory_op_Equality_Public_Static_Void_0, (IntPtr)(void*)null, null, out exc);
           Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -449,7 +449,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static unsafe void ElraTor_PW2_PlatformStorageFactory_op_Inequality()
         {
           IntPtr exc = default;
-          var ret = IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_ElraTor_PW2_PlatformStorageFactory_op_Inequality_Public_Static_Void_0, (IntPtr)(void*)null, null, ref exc);
+          var ret = IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_ElraTor_PW2_PlatformStorageFactory_op_Inequality_Public_Static_Void_0, (IntPtr)(void*)null, null, out exc);
           Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -464,7 +464,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static unsafe void ElraTor_PW2_SaveConfig_op_Implicit()
         {
           IntPtr exc = default;
-          var ret = IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_ElraTor_PW2_SaveConfig_op_Implicit_Public_Static_Void_0, (IntPtr)(void*)null, null, ref exc);
+          var ret = IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_ElraTor_PW2_SaveConfig_op_Implicit_Public_Static_Void_0, (IntPtr)(void*)null, null, out exc);
           Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

@@ -24,7 +24,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // IntPtr.Zero is passed as the instance because the routine is static. The null
             // argument array matches its empty parameter list. Passing arguments here would not
             // match the native signature.
-            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_SaveConfig_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_SaveConfig_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, out exc);
             // This check must follow the invoke directly. The native call reports failure only
             // through exc and never throws by itself, so removing this line would let a native
             // error pass silently.
@@ -45,7 +45,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // This uses the same static, argument-free invoke as the equality stub, with only the
             // method pointer changed. The two must stay paired so scripts can reach both
             // operators.
-            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_SaveConfig_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_SaveConfig_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, out exc);
             // A non-zero exc becomes a managed exception here, so the caller sees native failures
             // as ordinary exceptions.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -61,7 +61,7 @@ namespace Unity.VisualScripting.Generated.Aot
             IntPtr exc = default;
             // The null instance pointer is required because operators are static. A non-null
             // target would not describe a static method.
-            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_SaveManager_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_SaveManager_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -73,7 +73,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1036165, XrefRangeEnd = 1036179, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public static unsafe void ElraTor_PW2_SaveManager_op_Equality() {
             IntPtr exc = default;
-            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_SaveManager_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_SaveManager_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -85,7 +85,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1036179, XrefRangeEnd = 1036193, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public static unsafe void ElraTor_PW2_SaveManager_op_Inequality() {
             IntPtr exc = default;
-            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_SaveManager_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_SaveManager_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -99,7 +99,7 @@ namespace Unity.VisualScripting.Generated.Aot
             IntPtr exc = default;
             // The method pointer is the only thing that differs between stubs. Pointing two stubs
             // at one field would silently keep just one routine.
-            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_RoomCodeValidator_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_RoomCodeValidator_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -111,7 +111,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1036207, XrefRangeEnd = 1036221, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public static unsafe void ElraTor_PW2_RoomCodeValidator_op_Equality() {
             IntPtr exc = default;
-            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_RoomCodeValidator_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_RoomCodeValidator_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -119,7 +119,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1036221, XrefRangeEnd = 1036235, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public static unsafe void ElraTor_PW2_RoomCodeValidator_op_Inequality() {
             IntPtr exc = default;
-            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_RoomCodeValidator_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_RoomCodeValidator_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -133,7 +133,7 @@ namespace Unity.VisualScripting.Generated.Aot
             IntPtr exc = default;
             // The call blocks until the native routine returns, so any error is known before the
             // next line runs.
-            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PlayFabDebugInfo_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PlayFabDebugInfo_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -141,7 +141,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1036249, XrefRangeEnd = 1036263, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public static unsafe void ElraTor_PW2_PlayFabDebugInfo_op_Equality() {
             IntPtr exc = default;
-            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PlayFabDebugInfo_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PlayFabDebugInfo_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -149,7 +149,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1036263, XrefRangeEnd = 1036277, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public static unsafe void ElraTor_PW2_PlayFabDebugInfo_op_Inequality() {
             IntPtr exc = default;
-            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PlayFabDebugInfo_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PlayFabDebugInfo_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -161,7 +161,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1036277, XrefRangeEnd = 1036291, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public static unsafe void ElraTor_PW2_PwsScreenManager_op_Implicit() {
             IntPtr exc = default;
-            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PwsScreenManager_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PwsScreenManager_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -169,7 +169,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1036291, XrefRangeEnd = 1036305, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public static unsafe void ElraTor_PW2_PwsScreenManager_op_Equality() {
             IntPtr exc = default;
-            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PwsScreenManager_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PwsScreenManager_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -177,7 +177,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1036305, XrefRangeEnd = 1036319, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public static unsafe void ElraTor_PW2_PwsScreenManager_op_Inequality() {
             IntPtr exc = default;
-            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PwsScreenManager_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PwsScreenManager_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -189,7 +189,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1036319, XrefRangeEnd = 1036333, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public static unsafe void ElraTor_PW2_PwsScreenViewport_op_Implicit() {
             IntPtr exc = default;
-            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PwsScreenViewport_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PwsScreenViewport_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -197,7 +197,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1036333, XrefRangeEnd = 1036347, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public static unsafe void ElraTor_PW2_PwsScreenViewport_op_Equality() {
             IntPtr exc = default;
-            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PwsScreenViewport_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PwsScreenViewport_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -205,7 +205,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1036347, XrefRangeEnd = 1036361, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public static unsafe void ElraTor_PW2_PwsScreenViewport_op_Inequality() {
             IntPtr exc = default;
-            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PwsScreenViewport_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_PwsScreenViewport_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -217,7 +217,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1036361, XrefRangeEnd = 1036375, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public static unsafe void ElraTor_PW2_StateDebugInfo_op_Implicit() {
             IntPtr exc = default;
-            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_StateDebugInfo_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_StateDebugInfo_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -225,7 +225,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1036375, XrefRangeEnd = 1036389, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public static unsafe void ElraTor_PW2_StateDebugInfo_op_Equality() {
             IntPtr exc = default;
-            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_StateDebugInfo_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_StateDebugInfo_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -233,7 +233,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1036389, XrefRangeEnd = 1036403, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public static unsafe void ElraTor_PW2_StateDebugInfo_op_Inequality() {
             IntPtr exc = default;
-            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_StateDebugInfo_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_StateDebugInfo_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -244,7 +244,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1036403, XrefRangeEnd = 1036417, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public static unsafe void ElraTor_PW2_Turntable_op_Implicit() {
             IntPtr exc = default;
-            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_Turntable_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_Turntable_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -252,7 +252,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1036417, XrefRangeEnd = 1036431, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public static unsafe void ElraTor_PW2_Turntable_op_Equality() {
             IntPtr exc = default;
-            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_Turntable_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_Turntable_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -260,7 +260,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1036431, XrefRangeEnd = 1036445, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public static unsafe void ElraTor_PW2_Turntable_op_Inequality() {
             IntPtr exc = default;
-            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_Turntable_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_Turntable_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -272,7 +272,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1036445, XrefRangeEnd = 1036459, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public static unsafe void ElraTor_PW2_XR_XRBindings_op_Implicit() {
             IntPtr exc = default;
-            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_XR_XRBindings_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_XR_XRBindings_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -280,7 +280,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1036459, XrefRangeEnd = 1036473, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public static unsafe void ElraTor_PW2_XR_XRBindings_op_Equality() {
             IntPtr exc = default;
-            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_XR_XRBindings_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_XR_XRBindings_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -288,7 +288,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1036473, XrefRangeEnd = 1036487, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public static unsafe void ElraTor_PW2_XR_XRBindings_op_Inequality() {
             IntPtr exc = default;
-            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_XR_XRBindings_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_XR_XRBindings_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -300,7 +300,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1036487, XrefRangeEnd = 1036501, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public static unsafe void ElraTor_PW2_XR_XRPlayerInputHand_op_Implicit() {
             IntPtr exc = default;
-            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_XR_XRPlayerInputHand_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_XR_XRPlayerInputHand_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -308,7 +308,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1036501, XrefRangeEnd = 1036515, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public static unsafe void ElraTor_PW2_XR_XRPlayerInputHand_op_Equality() {
             IntPtr exc = default;
-            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_XR_XRPlayerInputHand_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_XR_XRPlayerInputHand_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -316,7 +316,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1036515, XrefRangeEnd = 1036529, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public static unsafe void ElraTor_PW2_XR_XRPlayerInputHand_op_Inequality() {
             IntPtr exc = default;
-            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_XR_XRPlayerInputHand_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_XR_XRPlayerInputHand_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -327,7 +327,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1036529, XrefRangeEnd = 1036543, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public static unsafe void ElraTor_PW2_XR_XRPlayerInputManager_op_Implicit() {
             IntPtr exc = default;
-            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_XR_XRPlayerInputManager_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_XR_XRPlayerInputManager_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -335,7 +335,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1036543, XrefRangeEnd = 1036557, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public static unsafe void ElraTor_PW2_XR_XRPlayerInputManager_op_Equality() {
             IntPtr exc = default;
-            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_XR_XRPlayerInputManager_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_XR_XRPlayerInputManager_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -343,7 +343,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1036557, XrefRangeEnd = 1036571, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public static unsafe void ElraTor_PW2_XR_XRPlayerInputManager_op_Inequality() {
             IntPtr exc = default;
-            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_XR_XRPlayerInputManager_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_XR_XRPlayerInputManager_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -355,7 +355,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1036571, XrefRangeEnd = 1036585, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public static unsafe void ElraTor_PW2_AutomatedTests_TestRaycastSource_op_Implicit() {
             IntPtr exc = default;
-            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_AutomatedTests_TestRaycastSource_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_AutomatedTests_TestRaycastSource_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -363,7 +363,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1036585, XrefRangeEnd = 1036599, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public static unsafe void ElraTor_PW2_AutomatedTests_TestRaycastSource_op_Equality() {
             IntPtr exc = default;
-            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_AutomatedTests_TestRaycastSource_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_AutomatedTests_TestRaycastSource_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -371,7 +371,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1036599, XrefRangeEnd = 1036613, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public static unsafe void ElraTor_PW2_AutomatedTests_TestRaycastSource_op_Inequality() {
             IntPtr exc = default;
-            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_AutomatedTests_TestRaycastSource_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_AutomatedTests_TestRaycastSource_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -383,7 +383,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1036613, XrefRangeEnd = 1036627, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public static unsafe void ElraTor_PW2_Telemetry_LevelProgressionSender_op_Implicit() {
             IntPtr exc = default;
-            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_Telemetry_LevelProgressionSender_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_Telemetry_LevelProgressionSender_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, out exc);
             // As in every stub, the raise comes last. Code placed after the invoke but before this
             // line would run even when the native call failed.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);

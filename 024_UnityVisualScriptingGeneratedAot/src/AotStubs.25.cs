@@ -33,7 +33,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // IntPtr.Zero is passed as the instance because the method is static. The exception
             // slot is passed by ref so the runtime can report a failure instead of unwinding
             // through managed frames.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_GameMessageViewerWindow_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**) __params, ref __exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_GameMessageViewerWindow_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**) __params, out __exception);
             // This must run directly after the invoke and before anything reads results. It throws
             // a managed wrapper when the slot is nonzero and does nothing when the slot is zero.
             Il2CppException.RaiseExceptionIfNecessary(__exception);
@@ -54,7 +54,7 @@ namespace Unity.VisualScripting.Generated.Aot
             global::System.IntPtr* __params = null;
             // The implicit-conversion operator is reached only through this parameterless static
             // invoke. The managed side never sees or passes the converted value.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_ShopContent_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**) __params, ref __exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_ShopContent_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**) __params, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -67,7 +67,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var __exception = default(global::System.IntPtr);
             global::System.IntPtr* __params = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_ShopContent_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**) __params, ref __exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_ShopContent_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**) __params, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -82,7 +82,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var __exception = default(global::System.IntPtr);
             global::System.IntPtr* __params = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_ShopContent_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**) __params, ref __exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_ShopContent_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**) __params, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -96,7 +96,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var __exception = default(global::System.IntPtr);
             global::System.IntPtr* __params = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_TrophyData_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**) __params, ref __exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_TrophyData_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**) __params, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -106,7 +106,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var __exception = default(global::System.IntPtr);
             global::System.IntPtr* __params = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_TrophyData_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**) __params, ref __exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_TrophyData_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**) __params, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -116,7 +116,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var __exception = default(global::System.IntPtr);
             global::System.IntPtr* __params = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_TrophyData_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**) __params, ref __exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_TrophyData_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**) __params, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -130,7 +130,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var __exception = default(global::System.IntPtr);
             global::System.IntPtr* __params = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_TrophyManifest_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**) __params, ref __exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_TrophyManifest_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**) __params, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -140,7 +140,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var __exception = default(global::System.IntPtr);
             global::System.IntPtr* __params = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_TrophyManifest_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**) __params, ref __exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_TrophyManifest_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**) __params, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -150,7 +150,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var __exception = default(global::System.IntPtr);
             global::System.IntPtr* __params = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_TrophyManifest_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**) __params, ref __exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_TrophyManifest_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**) __params, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -163,7 +163,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var __exception = default(global::System.IntPtr);
             global::System.IntPtr* __params = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_TutorialManifest_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**) __params, ref __exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_TutorialManifest_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**) __params, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -173,7 +173,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var __exception = default(global::System.IntPtr);
             global::System.IntPtr* __params = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_TutorialManifest_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**) __params, ref __exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_TutorialManifest_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**) __params, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -183,7 +183,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var __exception = default(global::System.IntPtr);
             global::System.IntPtr* __params = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_TutorialManifest_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**) __params, ref __exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_TutorialManifest_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**) __params, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -196,7 +196,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var __exception = default(global::System.IntPtr);
             global::System.IntPtr* __params = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_TutorialStepData_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**) __params, ref __exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_TutorialStepData_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**) __params, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -206,7 +206,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var __exception = default(global::System.IntPtr);
             global::System.IntPtr* __params = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_TutorialStepData_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**) __params, ref __exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_TutorialStepData_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**) __params, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -216,7 +216,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var __exception = default(global::System.IntPtr);
             global::System.IntPtr* __params = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_TutorialStepData_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**) __params, ref __exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_TutorialStepData_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**) __params, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -229,7 +229,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var __exception = default(global::System.IntPtr);
             global::System.IntPtr* __params = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_WashableFurnitureData_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**) __params, ref __exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_WashableFurnitureData_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**) __params, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -239,7 +239,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var __exception = default(global::System.IntPtr);
             global::System.IntPtr* __params = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_WashableFurnitureData_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**) __params, ref __exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_WashableFurnitureData_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**) __params, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -249,7 +249,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var __exception = default(global::System.IntPtr);
             global::System.IntPtr* __params = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_WashableFurnitureData_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**) __params, ref __exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_WashableFurnitureData_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**) __params, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -262,7 +262,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var __exception = default(global::System.IntPtr);
             global::System.IntPtr* __params = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_ZoneData_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**) __params, ref __exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_ZoneData_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**) __params, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -272,7 +272,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var __exception = default(global::System.IntPtr);
             global::System.IntPtr* __params = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_ZoneData_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**) __params, ref __exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_ZoneData_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**) __params, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -282,7 +282,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var __exception = default(global::System.IntPtr);
             global::System.IntPtr* __params = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_ZoneData_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**) __params, ref __exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_ZoneData_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**) __params, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -295,7 +295,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var __exception = default(global::System.IntPtr);
             global::System.IntPtr* __params = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_WashableFurnitureManifest_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**) __params, ref __exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_WashableFurnitureManifest_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**) __params, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -305,7 +305,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var __exception = default(global::System.IntPtr);
             global::System.IntPtr* __params = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_WashableFurnitureManifest_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**) __params, ref __exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_WashableFurnitureManifest_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**) __params, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -315,7 +315,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var __exception = default(global::System.IntPtr);
             global::System.IntPtr* __params = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_WashableFurnitureManifest_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**) __params, ref __exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_WashableFurnitureManifest_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**) __params, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -328,7 +328,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var __exception = default(global::System.IntPtr);
             global::System.IntPtr* __params = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_WashConfiguration_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**) __params, ref __exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_WashConfiguration_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**) __params, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -338,7 +338,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var __exception = default(global::System.IntPtr);
             global::System.IntPtr* __params = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_WashConfiguration_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**) __params, ref __exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_WashConfiguration_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**) __params, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -348,7 +348,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var __exception = default(global::System.IntPtr);
             global::System.IntPtr* __params = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_WashConfiguration_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**) __params, ref __exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_WashConfiguration_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**) __params, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -362,7 +362,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var __exception = default(global::System.IntPtr);
             global::System.IntPtr* __params = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_MessagingSystem_MessageSequenceData_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**) __params, ref __exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_MessagingSystem_MessageSequenceData_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**) __params, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -372,7 +372,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var __exception = default(global::System.IntPtr);
             global::System.IntPtr* __params = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_MessagingSystem_MessageSequenceData_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**) __params, ref __exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_MessagingSystem_MessageSequenceData_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**) __params, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -382,7 +382,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var __exception = default(global::System.IntPtr);
             global::System.IntPtr* __params = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_MessagingSystem_MessageSequenceData_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**) __params, ref __exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_MessagingSystem_MessageSequenceData_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**) __params, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -396,7 +396,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var __exception = default(global::System.IntPtr);
             global::System.IntPtr* __params = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_UI_ContextButtonIconManifest_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**) __params, ref __exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_UI_ContextButtonIconManifest_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**) __params, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -406,7 +406,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var __exception = default(global::System.IntPtr);
             global::System.IntPtr* __params = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_UI_ContextButtonIconManifest_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**) __params, ref __exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_UI_ContextButtonIconManifest_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**) __params, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -416,7 +416,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var __exception = default(global::System.IntPtr);
             global::System.IntPtr* __params = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_UI_ContextButtonIconManifest_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**) __params, ref __exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_UI_ContextButtonIconManifest_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**) __params, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -430,7 +430,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var __exception = default(global::System.IntPtr);
             global::System.IntPtr* __params = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_UVMetricsExtra_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**) __params, ref __exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_UVMetricsExtra_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**) __params, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -442,7 +442,7 @@ namespace Unity.VisualScripting.Generated.Aot
             global::System.IntPtr* __params = null;
             // As in every stub, a native failure surfaces only through the check on the next line.
             // The invoke itself returns normally.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_UVMetricsExtra_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**) __params, ref __exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_UVMetricsExtra_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**) __params, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 

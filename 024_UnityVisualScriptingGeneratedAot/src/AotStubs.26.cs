@@ -22,7 +22,7 @@ public partial class AotStubs : Il2CppSystem.Object {
         // The instance pointer is zero because the target is a static method, so there is no
         // object to bind. The method info pointer must already be resolved before this call, or
         // the runtime has nothing to invoke.
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_UVMetricsExtra_op_Inequality_Public_Static_Void_0, (IntPtr) 0, (void**) obj0, ref exception);
+        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_UVMetricsExtra_op_Inequality_Public_Static_Void_0, (IntPtr) 0, (void**) obj0, out exception);
         // This must run straight after the invoke. If it is skipped, a native exception is
         // silently dropped and execution continues as if the stub succeeded.
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -41,7 +41,7 @@ public partial class AotStubs : Il2CppSystem.Object {
         var obj0 = (IntPtr*) null;
         // The call is static with no arguments, so both the instance and the argument pointers are
         // null.
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_TexturePainter_BrushPreview_op_Implicit_Public_Static_Void_0, (IntPtr) 0, (void**) obj0, ref exception);
+        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_TexturePainter_BrushPreview_op_Implicit_Public_Static_Void_0, (IntPtr) 0, (void**) obj0, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -56,7 +56,7 @@ public partial class AotStubs : Il2CppSystem.Object {
         var obj0 = (IntPtr*) null;
         // The method info pointer selects the exact native overload by name, including the static
         // void signature in its suffix.
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_TexturePainter_BrushPreview_op_Equality_Public_Static_Void_0, (IntPtr) 0, (void**) obj0, ref exception);
+        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_TexturePainter_BrushPreview_op_Equality_Public_Static_Void_0, (IntPtr) 0, (void**) obj0, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -68,7 +68,7 @@ public partial class AotStubs : Il2CppSystem.Object {
     public static unsafe void ElraTor_PW2_TexturePainter_BrushPreview_op_Inequality() {
         var exception = IntPtr.Zero;
         var obj0 = (IntPtr*) null;
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_TexturePainter_BrushPreview_op_Inequality_Public_Static_Void_0, (IntPtr) 0, (void**) obj0, ref exception);
+        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_TexturePainter_BrushPreview_op_Inequality_Public_Static_Void_0, (IntPtr) 0, (void**) obj0, out exception);
         // Rethrows a native failure on the managed side. A missing check would hide errors raised
         // inside the stub.
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -82,7 +82,7 @@ public partial class AotStubs : Il2CppSystem.Object {
     public static unsafe void ElraTor_PW2_TexturePainter_ComputeShaderTester_op_Implicit() {
         var exception = IntPtr.Zero;
         var obj0 = (IntPtr*) null;
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_TexturePainter_ComputeShaderTester_op_Implicit_Public_Static_Void_0, (IntPtr) 0, (void**) obj0, ref exception);
+        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_TexturePainter_ComputeShaderTester_op_Implicit_Public_Static_Void_0, (IntPtr) 0, (void**) obj0, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -94,7 +94,7 @@ public partial class AotStubs : Il2CppSystem.Object {
     public static unsafe void ElraTor_PW2_TexturePainter_ComputeShaderTester_op_Equality() {
         var exception = IntPtr.Zero;
         var obj0 = (IntPtr*) null;
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_TexturePainter_ComputeShaderTester_op_Equality_Public_Static_Void_0, (IntPtr) 0, (void**) obj0, ref exception);
+        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_TexturePainter_ComputeShaderTester_op_Equality_Public_Static_Void_0, (IntPtr) 0, (void**) obj0, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -106,7 +106,7 @@ public partial class AotStubs : Il2CppSystem.Object {
     public static unsafe void ElraTor_PW2_TexturePainter_ComputeShaderTester_op_Inequality() {
         var exception = IntPtr.Zero;
         var obj0 = (IntPtr*) null;
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_TexturePainter_ComputeShaderTester_op_Inequality_Public_Static_Void_0, (IntPtr) 0, (void**) obj0, ref exception);
+        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_TexturePainter_ComputeShaderTester_op_Inequality_Public_Static_Void_0, (IntPtr) 0, (void**) obj0, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -118,7 +118,7 @@ public partial class AotStubs : Il2CppSystem.Object {
     public static unsafe void ElraTor_PW2_TexturePainter_GameJobWashTargetRoot_op_Implicit() {
         var exception = IntPtr.Zero;
         var obj0 = (IntPtr*) null;
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_TexturePainter_GameJobWashTargetRoot_op_Implicit_Public_Static_Void_0, (IntPtr) 0, (void**) obj0, ref exception);
+        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_TexturePainter_GameJobWashTargetRoot_op_Implicit_Public_Static_Void_0, (IntPtr) 0, (void**) obj0, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -130,7 +130,7 @@ public partial class AotStubs : Il2CppSystem.Object {
     public static unsafe void ElraTor_PW2_TexturePainter_GameJobWashTargetRoot_op_Equality() {
         var exception = IntPtr.Zero;
         var obj0 = (IntPtr*) null;
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_TexturePainter_GameJobWashTargetRoot_op_Equality_Public_Static_Void_0, (IntPtr) 0, (void**) obj0, ref exception);
+        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_TexturePainter_GameJobWashTargetRoot_op_Equality_Public_Static_Void_0, (IntPtr) 0, (void**) obj0, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -142,7 +142,7 @@ public partial class AotStubs : Il2CppSystem.Object {
     public static unsafe void ElraTor_PW2_TexturePainter_GameJobWashTargetRoot_op_Inequality() {
         var exception = IntPtr.Zero;
         var obj0 = (IntPtr*) null;
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_TexturePainter_GameJobWashTargetRoot_op_Inequality_Public_Static_Void_0, (IntPtr) 0, (void**) obj0, ref exception);
+        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_TexturePainter_GameJobWashTargetRoot_op_Inequality_Public_Static_Void_0, (IntPtr) 0, (void**) obj0, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -154,7 +154,7 @@ public partial class AotStubs : Il2CppSystem.Object {
     public static unsafe void ElraTor_PW2_TexturePainter_WashJobTester_op_Implicit() {
         var exception = IntPtr.Zero;
         var obj0 = (IntPtr*) null;
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_TexturePainter_WashJobTester_op_Implicit_Public_Static_Void_0, (IntPtr) 0, (void**) obj0, ref exception);
+        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_TexturePainter_WashJobTester_op_Implicit_Public_Static_Void_0, (IntPtr) 0, (void**) obj0, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -166,7 +166,7 @@ public partial class AotStubs : Il2CppSystem.Object {
     public static unsafe void ElraTor_PW2_TexturePainter_WashJobTester_op_Equality() {
         var exception = IntPtr.Zero;
         var obj0 = (IntPtr*) null;
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_TexturePainter_WashJobTester_op_Equality_Public_Static_Void_0, (IntPtr) 0, (void**) obj0, ref exception);
+        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_TexturePainter_WashJobTester_op_Equality_Public_Static_Void_0, (IntPtr) 0, (void**) obj0, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -178,7 +178,7 @@ public partial class AotStubs : Il2CppSystem.Object {
     public static unsafe void ElraTor_PW2_TexturePainter_WashJobTester_op_Inequality() {
         var exception = IntPtr.Zero;
         var obj0 = (IntPtr*) null;
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_TexturePainter_WashJobTester_op_Inequality_Public_Static_Void_0, (IntPtr) 0, (void**) obj0, ref exception);
+        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_TexturePainter_WashJobTester_op_Inequality_Public_Static_Void_0, (IntPtr) 0, (void**) obj0, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -191,7 +191,7 @@ public partial class AotStubs : Il2CppSystem.Object {
     public static unsafe void ElraTor_PW2_TexturePainter_PaintOpacityConfig_op_Implicit() {
         var exception = IntPtr.Zero;
         var obj0 = (IntPtr*) null;
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_TexturePainter_PaintOpacityConfig_op_Implicit_Public_Static_Void_0, (IntPtr) 0, (void**) obj0, ref exception);
+        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_TexturePainter_PaintOpacityConfig_op_Implicit_Public_Static_Void_0, (IntPtr) 0, (void**) obj0, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -203,7 +203,7 @@ public partial class AotStubs : Il2CppSystem.Object {
     public static unsafe void ElraTor_PW2_TexturePainter_PaintOpacityConfig_op_Equality() {
         var exception = IntPtr.Zero;
         var obj0 = (IntPtr*) null;
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_TexturePainter_PaintOpacityConfig_op_Equality_Public_Static_Void_0, (IntPtr) 0, (void**) obj0, ref exception);
+        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_TexturePainter_PaintOpacityConfig_op_Equality_Public_Static_Void_0, (IntPtr) 0, (void**) obj0, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -215,7 +215,7 @@ public partial class AotStubs : Il2CppSystem.Object {
     public static unsafe void ElraTor_PW2_TexturePainter_PaintOpacityConfig_op_Inequality() {
         var exception = IntPtr.Zero;
         var obj0 = (IntPtr*) null;
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_TexturePainter_PaintOpacityConfig_op_Inequality_Public_Static_Void_0, (IntPtr) 0, (void**) obj0, ref exception);
+        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_TexturePainter_PaintOpacityConfig_op_Inequality_Public_Static_Void_0, (IntPtr) 0, (void**) obj0, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -227,7 +227,7 @@ public partial class AotStubs : Il2CppSystem.Object {
     public static unsafe void ElraTor_PW2_TexturePainter_SceneWashableData_op_Implicit() {
         var exception = IntPtr.Zero;
         var obj0 = (IntPtr*) null;
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_TexturePainter_SceneWashableData_op_Implicit_Public_Static_Void_0, (IntPtr) 0, (void**) obj0, ref exception);
+        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_TexturePainter_SceneWashableData_op_Implicit_Public_Static_Void_0, (IntPtr) 0, (void**) obj0, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -239,7 +239,7 @@ public partial class AotStubs : Il2CppSystem.Object {
     public static unsafe void ElraTor_PW2_TexturePainter_SceneWashableData_op_Equality() {
         var exception = IntPtr.Zero;
         var obj0 = (IntPtr*) null;
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_TexturePainter_SceneWashableData_op_Equality_Public_Static_Void_0, (IntPtr) 0, (void**) obj0, ref exception);
+        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_TexturePainter_SceneWashableData_op_Equality_Public_Static_Void_0, (IntPtr) 0, (void**) obj0, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -251,7 +251,7 @@ public partial class AotStubs : Il2CppSystem.Object {
     public static unsafe void ElraTor_PW2_TexturePainter_SceneWashableData_op_Inequality() {
         var exception = IntPtr.Zero;
         var obj0 = (IntPtr*) null;
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_TexturePainter_SceneWashableData_op_Inequality_Public_Static_Void_0, (IntPtr) 0, (void**) obj0, ref exception);
+        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_TexturePainter_SceneWashableData_op_Inequality_Public_Static_Void_0, (IntPtr) 0, (void**) obj0, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -263,7 +263,7 @@ public partial class AotStubs : Il2CppSystem.Object {
     public static unsafe void ElraTor_PW2_TexturePainter_TextureLayer_op_Implicit() {
         var exception = IntPtr.Zero;
         var obj0 = (IntPtr*) null;
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_TexturePainter_TextureLayer_op_Implicit_Public_Static_Void_0, (IntPtr) 0, (void**) obj0, ref exception);
+        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_TexturePainter_TextureLayer_op_Implicit_Public_Static_Void_0, (IntPtr) 0, (void**) obj0, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -275,7 +275,7 @@ public partial class AotStubs : Il2CppSystem.Object {
     public static unsafe void ElraTor_PW2_TexturePainter_TextureLayer_op_Equality() {
         var exception = IntPtr.Zero;
         var obj0 = (IntPtr*) null;
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_TexturePainter_TextureLayer_op_Equality_Public_Static_Void_0, (IntPtr) 0, (void**) obj0, ref exception);
+        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_TexturePainter_TextureLayer_op_Equality_Public_Static_Void_0, (IntPtr) 0, (void**) obj0, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -287,7 +287,7 @@ public partial class AotStubs : Il2CppSystem.Object {
     public static unsafe void ElraTor_PW2_TexturePainter_TextureLayer_op_Inequality() {
         var exception = IntPtr.Zero;
         var obj0 = (IntPtr*) null;
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_TexturePainter_TextureLayer_op_Inequality_Public_Static_Void_0, (IntPtr) 0, (void**) obj0, ref exception);
+        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_TexturePainter_TextureLayer_op_Inequality_Public_Static_Void_0, (IntPtr) 0, (void**) obj0, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -299,7 +299,7 @@ public partial class AotStubs : Il2CppSystem.Object {
     public static unsafe void ElraTor_PW2_TexturePainter_TexturePainterBrush_op_Implicit() {
         var exception = IntPtr.Zero;
         var obj0 = (IntPtr*) null;
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_TexturePainter_TexturePainterBrush_op_Implicit_Public_Static_Void_0, (IntPtr) 0, (void**) obj0, ref exception);
+        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_TexturePainter_TexturePainterBrush_op_Implicit_Public_Static_Void_0, (IntPtr) 0, (void**) obj0, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -311,7 +311,7 @@ public partial class AotStubs : Il2CppSystem.Object {
     public static unsafe void ElraTor_PW2_TexturePainter_TexturePainterBrush_op_Equality() {
         var exception = IntPtr.Zero;
         var obj0 = (IntPtr*) null;
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_TexturePainter_TexturePainterBrush_op_Equality_Public_Static_Void_0, (IntPtr) 0, (void**) obj0, ref exception);
+        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_TexturePainter_TexturePainterBrush_op_Equality_Public_Static_Void_0, (IntPtr) 0, (void**) obj0, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -323,7 +323,7 @@ public partial class AotStubs : Il2CppSystem.Object {
     public static unsafe void ElraTor_PW2_TexturePainter_TexturePainterBrush_op_Inequality() {
         var exception = IntPtr.Zero;
         var obj0 = (IntPtr*) null;
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_TexturePainter_TexturePainterBrush_op_Inequality_Public_Static_Void_0, (IntPtr) 0, (void**) obj0, ref exception);
+        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_TexturePainter_TexturePainterBrush_op_Inequality_Public_Static_Void_0, (IntPtr) 0, (void**) obj0, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -335,7 +335,7 @@ public partial class AotStubs : Il2CppSystem.Object {
     public static unsafe void ElraTor_PW2_TexturePainter_TexturePalette_op_Implicit() {
         var exception = IntPtr.Zero;
         var obj0 = (IntPtr*) null;
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_TexturePainter_TexturePalette_op_Implicit_Public_Static_Void_0, (IntPtr) 0, (void**) obj0, ref exception);
+        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_TexturePainter_TexturePalette_op_Implicit_Public_Static_Void_0, (IntPtr) 0, (void**) obj0, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -347,7 +347,7 @@ public partial class AotStubs : Il2CppSystem.Object {
     public static unsafe void ElraTor_PW2_TexturePainter_TexturePalette_op_Equality() {
         var exception = IntPtr.Zero;
         var obj0 = (IntPtr*) null;
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_TexturePainter_TexturePalette_op_Equality_Public_Static_Void_0, (IntPtr) 0, (void**) obj0, ref exception);
+        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_TexturePainter_TexturePalette_op_Equality_Public_Static_Void_0, (IntPtr) 0, (void**) obj0, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -359,7 +359,7 @@ public partial class AotStubs : Il2CppSystem.Object {
     public static unsafe void ElraTor_PW2_TexturePainter_TexturePalette_op_Inequality() {
         var exception = IntPtr.Zero;
         var obj0 = (IntPtr*) null;
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_TexturePainter_TexturePalette_op_Inequality_Public_Static_Void_0, (IntPtr) 0, (void**) obj0, ref exception);
+        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_TexturePainter_TexturePalette_op_Inequality_Public_Static_Void_0, (IntPtr) 0, (void**) obj0, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -371,7 +371,7 @@ public partial class AotStubs : Il2CppSystem.Object {
     public static unsafe void ElraTor_PW2_TexturePainter_WashTarget_op_Implicit() {
         var exception = IntPtr.Zero;
         var obj0 = (IntPtr*) null;
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_TexturePainter_WashTarget_op_Implicit_Public_Static_Void_0, (IntPtr) 0, (void**) obj0, ref exception);
+        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_TexturePainter_WashTarget_op_Implicit_Public_Static_Void_0, (IntPtr) 0, (void**) obj0, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -383,7 +383,7 @@ public partial class AotStubs : Il2CppSystem.Object {
     public static unsafe void ElraTor_PW2_TexturePainter_WashTarget_op_Equality() {
         var exception = IntPtr.Zero;
         var obj0 = (IntPtr*) null;
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_TexturePainter_WashTarget_op_Equality_Public_Static_Void_0, (IntPtr) 0, (void**) obj0, ref exception);
+        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_TexturePainter_WashTarget_op_Equality_Public_Static_Void_0, (IntPtr) 0, (void**) obj0, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -395,7 +395,7 @@ public partial class AotStubs : Il2CppSystem.Object {
     public static unsafe void ElraTor_PW2_TexturePainter_WashTarget_op_Inequality() {
         var exception = IntPtr.Zero;
         var obj0 = (IntPtr*) null;
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_TexturePainter_WashTarget_op_Inequality_Public_Static_Void_0, (IntPtr) 0, (void**) obj0, ref exception);
+        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_TexturePainter_WashTarget_op_Inequality_Public_Static_Void_0, (IntPtr) 0, (void**) obj0, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -407,7 +407,7 @@ public partial class AotStubs : Il2CppSystem.Object {
     public static unsafe void ElraTor_PW2_TexturePainter_WashTargetData_op_Implicit() {
         var exception = IntPtr.Zero;
         var obj0 = (IntPtr*) null;
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_TexturePainter_WashTargetData_op_Implicit_Public_Static_Void_0, (IntPtr) 0, (void**) obj0, ref exception);
+        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_TexturePainter_WashTargetData_op_Implicit_Public_Static_Void_0, (IntPtr) 0, (void**) obj0, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -419,7 +419,7 @@ public partial class AotStubs : Il2CppSystem.Object {
     public static unsafe void ElraTor_PW2_TexturePainter_WashTargetData_op_Equality() {
         var exception = IntPtr.Zero;
         var obj0 = (IntPtr*) null;
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_TexturePainter_WashTargetData_op_Equality_Public_Static_Void_0, (IntPtr) 0, (void**) obj0, ref exception);
+        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_TexturePainter_WashTargetData_op_Equality_Public_Static_Void_0, (IntPtr) 0, (void**) obj0, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -431,7 +431,7 @@ public partial class AotStubs : Il2CppSystem.Object {
     public static unsafe void ElraTor_PW2_TexturePainter_WashTargetData_op_Inequality() {
         var exception = IntPtr.Zero;
         var obj0 = (IntPtr*) null;
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_TexturePainter_WashTargetData_op_Inequality_Public_Static_Void_0, (IntPtr) 0, (void**) obj0, ref exception);
+        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_TexturePainter_WashTargetData_op_Inequality_Public_Static_Void_0, (IntPtr) 0, (void**) obj0, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -447,7 +447,7 @@ public partial class AotStubs : Il2CppSystem.Object {
         // Reordering the check before the invoke would never report anything.
         var exception = IntPtr.Zero;
         var obj0 = (IntPtr*) null;
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_TexturePainter_WashTargetGlassClone_op_Implicit_Public_Static_Void_0, (IntPtr) 0, (void**) obj0, ref exception);
+        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_TexturePainter_WashTargetGlassClone_op_Implicit_Public_Static_Void_0, (IntPtr) 0, (void**) obj0, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 }

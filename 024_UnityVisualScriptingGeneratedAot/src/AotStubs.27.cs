@@ -30,7 +30,7 @@ public partial class AotStubs : Il2CppSystem.Object
         // The method is static, so IntPtr.Zero stands in for the instance. The method-info pointer
         // must already be resolved when this runs. The returned pointer is ignored because the
         // method returns void.
-        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_TexturePainter_WashTargetGlassClone_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref nativeException);
+        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_TexturePainter_WashTargetGlassClone_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)args, out nativeException);
         // This must directly follow the invoke. It turns a non-zero native exception into a
         // managed throw. With a zero slot it returns without doing anything, so a failure is never
         // silently dropped.
@@ -49,7 +49,7 @@ public partial class AotStubs : Il2CppSystem.Object
         // class. A change to that sequence should be made to all of them together.
         System.IntPtr nativeException = default;
         System.IntPtr* args = null;
-        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_TexturePainter_WashTargetGlassClone_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref nativeException);
+        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_TexturePainter_WashTargetGlassClone_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)args, out nativeException);
         Il2CppException.RaiseExceptionIfNecessary(nativeException);
     }
 
@@ -63,7 +63,7 @@ public partial class AotStubs : Il2CppSystem.Object
     {
         System.IntPtr nativeException = default;
         System.IntPtr* args = null;
-        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_TexturePainter_WashTargetRoot_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref nativeException);
+        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_TexturePainter_WashTargetRoot_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)args, out nativeException);
         Il2CppException.RaiseExceptionIfNecessary(nativeException);
     }
 
@@ -77,7 +77,7 @@ public partial class AotStubs : Il2CppSystem.Object
     {
         System.IntPtr nativeException = default;
         System.IntPtr* args = null;
-        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_TexturePainter_WashTargetRoot_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref nativeException);
+        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_TexturePainter_WashTargetRoot_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)args, out nativeException);
         Il2CppException.RaiseExceptionIfNecessary(nativeException);
     }
 
@@ -90,7 +90,7 @@ public partial class AotStubs : Il2CppSystem.Object
     {
         System.IntPtr nativeException = default;
         System.IntPtr* args = null;
-        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_TexturePainter_WashTargetRoot_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref nativeException);
+        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_TexturePainter_WashTargetRoot_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)args, out nativeException);
         Il2CppException.RaiseExceptionIfNecessary(nativeException);
     }
 
@@ -104,7 +104,7 @@ public partial class AotStubs : Il2CppSystem.Object
     {
         System.IntPtr nativeException = default;
         System.IntPtr* args = null;
-        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_VisualScripting_AnimatorMessageListener_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref nativeException);
+        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_VisualScripting_AnimatorMessageListener_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)args, out nativeException);
         Il2CppException.RaiseExceptionIfNecessary(nativeException);
     }
 
@@ -118,7 +118,7 @@ public partial class AotStubs : Il2CppSystem.Object
     {
         System.IntPtr nativeException = default;
         System.IntPtr* args = null;
-        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_VisualScripting_AnimatorMessageListener_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref nativeException);
+        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_VisualScripting_AnimatorMessageListener_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)args, out nativeException);
         Il2CppException.RaiseExceptionIfNecessary(nativeException);
     }
 
@@ -131,7 +131,7 @@ public partial class AotStubs : Il2CppSystem.Object
     {
         System.IntPtr nativeException = default;
         System.IntPtr* args = null;
-        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_VisualScripting_AnimatorMessageListener_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref nativeException);
+        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_VisualScripting_AnimatorMessageListener_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)args, out nativeException);
         Il2CppException.RaiseExceptionIfNecessary(nativeException);
     }
 
@@ -144,7 +144,7 @@ public partial class AotStubs : Il2CppSystem.Object
     {
         System.IntPtr nativeException = default;
         System.IntPtr* args = null;
-        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_VisualScripting_LudiqBehaviour_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref nativeException);
+        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_VisualScripting_LudiqBehaviour_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)args, out nativeException);
         Il2CppException.RaiseExceptionIfNecessary(nativeException);
     }
 
@@ -158,7 +158,7 @@ public partial class AotStubs : Il2CppSystem.Object
     {
         System.IntPtr nativeException = default;
         System.IntPtr* args = null;
-        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_VisualScripting_LudiqBehaviour_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref nativeException);
+        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_VisualScripting_LudiqBehaviour_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)args, out nativeException);
         Il2CppException.RaiseExceptionIfNecessary(nativeException);
     }
 
@@ -172,7 +172,7 @@ public partial class AotStubs : Il2CppSystem.Object
     {
         System.IntPtr nativeException = default;
         System.IntPtr* args = null;
-        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_VisualScripting_LudiqBehaviour_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref nativeException);
+        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_VisualScripting_LudiqBehaviour_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)args, out nativeException);
         Il2CppException.RaiseExceptionIfNecessary(nativeException);
     }
 
@@ -186,7 +186,7 @@ public partial class AotStubs : Il2CppSystem.Object
     {
         System.IntPtr nativeException = default;
         System.IntPtr* args = null;
-        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_VisualScripting_LudiqScriptableObject_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref nativeException);
+        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_VisualScripting_LudiqScriptableObject_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)args, out nativeException);
         Il2CppException.RaiseExceptionIfNecessary(nativeException);
     }
 
@@ -199,7 +199,7 @@ public partial class AotStubs : Il2CppSystem.Object
     {
         System.IntPtr nativeException = default;
         System.IntPtr* args = null;
-        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_VisualScripting_LudiqScriptableObject_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref nativeException);
+        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_VisualScripting_LudiqScriptableObject_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)args, out nativeException);
         Il2CppException.RaiseExceptionIfNecessary(nativeException);
     }
 
@@ -212,7 +212,7 @@ public partial class AotStubs : Il2CppSystem.Object
     {
         System.IntPtr nativeException = default;
         System.IntPtr* args = null;
-        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_VisualScripting_LudiqScriptableObject_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref nativeException);
+        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_VisualScripting_LudiqScriptableObject_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)args, out nativeException);
         Il2CppException.RaiseExceptionIfNecessary(nativeException);
     }
 
@@ -225,7 +225,7 @@ public partial class AotStubs : Il2CppSystem.Object
     {
         System.IntPtr nativeException = default;
         System.IntPtr* args = null;
-        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_VisualScripting_MacroScriptableObject_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref nativeException);
+        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_VisualScripting_MacroScriptableObject_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)args, out nativeException);
         Il2CppException.RaiseExceptionIfNecessary(nativeException);
     }
 
@@ -238,7 +238,7 @@ public partial class AotStubs : Il2CppSystem.Object
     {
         System.IntPtr nativeException = default;
         System.IntPtr* args = null;
-        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_VisualScripting_MacroScriptableObject_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref nativeException);
+        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_VisualScripting_MacroScriptableObject_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)args, out nativeException);
         Il2CppException.RaiseExceptionIfNecessary(nativeException);
     }
 
@@ -251,7 +251,7 @@ public partial class AotStubs : Il2CppSystem.Object
     {
         System.IntPtr nativeException = default;
         System.IntPtr* args = null;
-        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_VisualScripting_MacroScriptableObject_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref nativeException);
+        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_VisualScripting_MacroScriptableObject_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)args, out nativeException);
         Il2CppException.RaiseExceptionIfNecessary(nativeException);
     }
 
@@ -264,7 +264,7 @@ public partial class AotStubs : Il2CppSystem.Object
     {
         System.IntPtr nativeException = default;
         System.IntPtr* args = null;
-        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_VisualScripting_ScriptGraphAsset_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref nativeException);
+        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_VisualScripting_ScriptGraphAsset_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)args, out nativeException);
         Il2CppException.RaiseExceptionIfNecessary(nativeException);
     }
 
@@ -277,7 +277,7 @@ public partial class AotStubs : Il2CppSystem.Object
     {
         System.IntPtr nativeException = default;
         System.IntPtr* args = null;
-        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_VisualScripting_ScriptGraphAsset_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref nativeException);
+        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_VisualScripting_ScriptGraphAsset_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)args, out nativeException);
         Il2CppException.RaiseExceptionIfNecessary(nativeException);
     }
 
@@ -290,7 +290,7 @@ public partial class AotStubs : Il2CppSystem.Object
     {
         System.IntPtr nativeException = default;
         System.IntPtr* args = null;
-        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_VisualScripting_ScriptGraphAsset_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref nativeException);
+        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_VisualScripting_ScriptGraphAsset_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)args, out nativeException);
         Il2CppException.RaiseExceptionIfNecessary(nativeException);
     }
 
@@ -303,7 +303,7 @@ public partial class AotStubs : Il2CppSystem.Object
     {
         System.IntPtr nativeException = default;
         System.IntPtr* args = null;
-        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_VisualScripting_ScriptMachine_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref nativeException);
+        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_VisualScripting_ScriptMachine_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)args, out nativeException);
         Il2CppException.RaiseExceptionIfNecessary(nativeException);
     }
 
@@ -316,7 +316,7 @@ public partial class AotStubs : Il2CppSystem.Object
     {
         System.IntPtr nativeException = default;
         System.IntPtr* args = null;
-        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_VisualScripting_ScriptMachine_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref nativeException);
+        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_VisualScripting_ScriptMachine_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)args, out nativeException);
         Il2CppException.RaiseExceptionIfNecessary(nativeException);
     }
 
@@ -329,7 +329,7 @@ public partial class AotStubs : Il2CppSystem.Object
     {
         System.IntPtr nativeException = default;
         System.IntPtr* args = null;
-        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_VisualScripting_ScriptMachine_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref nativeException);
+        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_VisualScripting_ScriptMachine_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)args, out nativeException);
         Il2CppException.RaiseExceptionIfNecessary(nativeException);
     }
 
@@ -342,7 +342,7 @@ public partial class AotStubs : Il2CppSystem.Object
     {
         System.IntPtr nativeException = default;
         System.IntPtr* args = null;
-        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_VisualScripting_StateGraphAsset_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref nativeException);
+        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_VisualScripting_StateGraphAsset_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)args, out nativeException);
         Il2CppException.RaiseExceptionIfNecessary(nativeException);
     }
 
@@ -355,7 +355,7 @@ public partial class AotStubs : Il2CppSystem.Object
     {
         System.IntPtr nativeException = default;
         System.IntPtr* args = null;
-        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_VisualScripting_StateGraphAsset_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref nativeException);
+        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_VisualScripting_StateGraphAsset_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)args, out nativeException);
         Il2CppException.RaiseExceptionIfNecessary(nativeException);
     }
 
@@ -368,7 +368,7 @@ public partial class AotStubs : Il2CppSystem.Object
     {
         System.IntPtr nativeException = default;
         System.IntPtr* args = null;
-        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_VisualScripting_StateGraphAsset_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref nativeException);
+        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_VisualScripting_StateGraphAsset_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)args, out nativeException);
         Il2CppException.RaiseExceptionIfNecessary(nativeException);
     }
 
@@ -381,7 +381,7 @@ public partial class AotStubs : Il2CppSystem.Object
     {
         System.IntPtr nativeException = default;
         System.IntPtr* args = null;
-        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_VisualScripting_StateMachine_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref nativeException);
+        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_VisualScripting_StateMachine_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)args, out nativeException);
         Il2CppException.RaiseExceptionIfNecessary(nativeException);
     }
 
@@ -394,7 +394,7 @@ public partial class AotStubs : Il2CppSystem.Object
     {
         System.IntPtr nativeException = default;
         System.IntPtr* args = null;
-        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_VisualScripting_StateMachine_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref nativeException);
+        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_VisualScripting_StateMachine_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)args, out nativeException);
         Il2CppException.RaiseExceptionIfNecessary(nativeException);
     }
 
@@ -408,7 +408,7 @@ public partial class AotStubs : Il2CppSystem.Object
     {
         System.IntPtr nativeException = default;
         System.IntPtr* args = null;
-        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_VisualScripting_StateMachine_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref nativeException);
+        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_VisualScripting_StateMachine_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)args, out nativeException);
         Il2CppException.RaiseExceptionIfNecessary(nativeException);
     }
 
@@ -422,7 +422,7 @@ public partial class AotStubs : Il2CppSystem.Object
     {
         System.IntPtr nativeException = default;
         System.IntPtr* args = null;
-        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_GameObject_SetActive_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref nativeException);
+        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_GameObject_SetActive_Public_Static_Void_0, IntPtr.Zero, (void**)args, out nativeException);
         Il2CppException.RaiseExceptionIfNecessary(nativeException);
     }
 
@@ -436,7 +436,7 @@ public partial class AotStubs : Il2CppSystem.Object
     {
         System.IntPtr nativeException = default;
         System.IntPtr* args = null;
-        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_StudioEventEmitter_Play_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref nativeException);
+        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_StudioEventEmitter_Play_Public_Static_Void_0, IntPtr.Zero, (void**)args, out nativeException);
         Il2CppException.RaiseExceptionIfNecessary(nativeException);
     }
 
@@ -450,7 +450,7 @@ public partial class AotStubs : Il2CppSystem.Object
     {
         System.IntPtr nativeException = default;
         System.IntPtr* args = null;
-        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_Transform_position_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref nativeException);
+        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_Transform_position_Public_Static_Void_0, IntPtr.Zero, (void**)args, out nativeException);
         Il2CppException.RaiseExceptionIfNecessary(nativeException);
     }
 
@@ -463,7 +463,7 @@ public partial class AotStubs : Il2CppSystem.Object
     {
         System.IntPtr nativeException = default;
         System.IntPtr* args = null;
-        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_Transform_rotation_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref nativeException);
+        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_Transform_rotation_Public_Static_Void_0, IntPtr.Zero, (void**)args, out nativeException);
         Il2CppException.RaiseExceptionIfNecessary(nativeException);
     }
 
@@ -477,7 +477,7 @@ public partial class AotStubs : Il2CppSystem.Object
     {
         System.IntPtr nativeException = default;
         System.IntPtr* args = null;
-        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_GameObject_transform_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref nativeException);
+        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_GameObject_transform_Public_Static_Void_0, IntPtr.Zero, (void**)args, out nativeException);
         Il2CppException.RaiseExceptionIfNecessary(nativeException);
     }
 
@@ -491,7 +491,7 @@ public partial class AotStubs : Il2CppSystem.Object
     {
         System.IntPtr nativeException = default;
         System.IntPtr* args = null;
-        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_StudioEventEmitter_Stop_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref nativeException);
+        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_StudioEventEmitter_Stop_Public_Static_Void_0, IntPtr.Zero, (void**)args, out nativeException);
         Il2CppException.RaiseExceptionIfNecessary(nativeException);
     }
 
@@ -506,7 +506,7 @@ public partial class AotStubs : Il2CppSystem.Object
     {
         System.IntPtr nativeException = default;
         System.IntPtr* args = null;
-        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_Mathf_PI_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref nativeException);
+        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_Mathf_PI_Public_Static_Void_0, IntPtr.Zero, (void**)args, out nativeException);
         Il2CppException.RaiseExceptionIfNecessary(nativeException);
     }
 

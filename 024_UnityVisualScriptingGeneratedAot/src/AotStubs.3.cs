@@ -28,7 +28,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // receiver. The args pointer is null because the target takes no parameters. If a
             // parameter is ever added to the native signature, args must point to an array with
             // one slot per argument, or the runtime will read invalid memory.
-            var retPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_PlatformGameCoreScarlett_op_Implicit_Public_Static_Void_0, IntPtr.Zero, args, ref ret);
+            var retPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_PlatformGameCoreScarlett_op_Implicit_Public_Static_Void_0, IntPtr.Zero, args, out ret);
             // The native call reports a failure by writing into ret rather than by throwing, so
             // this check must follow the invoke directly. If it is removed, a failure inside the
             // native operator is silently dropped and the stub returns as if it had succeeded.
@@ -47,7 +47,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             IntPtr ret = default;
             void** args = null;
-            var retPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_PlatformGameCoreScarlett_op_Equality_Public_Static_Void_0, IntPtr.Zero, args, ref ret);
+            var retPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_PlatformGameCoreScarlett_op_Equality_Public_Static_Void_0, IntPtr.Zero, args, out ret);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
         }
 
@@ -62,7 +62,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             IntPtr ret = default;
             void** args = null;
-            var retPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_PlatformGameCoreScarlett_op_Inequality_Public_Static_Void_0, IntPtr.Zero, args, ref ret);
+            var retPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_PlatformGameCoreScarlett_op_Inequality_Public_Static_Void_0, IntPtr.Zero, args, out ret);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
         }
 
@@ -78,7 +78,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             IntPtr ret = default;
             void** args = null;
-            var retPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_PlatformGameCoreXboxOne_op_Implicit_Public_Static_Void_0, IntPtr.Zero, args, ref ret);
+            var retPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_PlatformGameCoreXboxOne_op_Implicit_Public_Static_Void_0, IntPtr.Zero, args, out ret);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
         }
 
@@ -89,7 +89,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             IntPtr ret = default;
             void** args = null;
-            var retPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_PlatformGameCoreXboxOne_op_Equality_Public_Static_Void_0, IntPtr.Zero, args, ref ret);
+            var retPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_PlatformGameCoreXboxOne_op_Equality_Public_Static_Void_0, IntPtr.Zero, args, out ret);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
         }
 
@@ -100,7 +100,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             IntPtr ret = default;
             void** args = null;
-            var retPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_PlatformGameCoreXboxOne_op_Inequality_Public_Static_Void_0, IntPtr.Zero, args, ref ret);
+            var retPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_PlatformGameCoreXboxOne_op_Inequality_Public_Static_Void_0, IntPtr.Zero, args, out ret);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
         }
 
@@ -115,7 +115,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             IntPtr ret = default;
             void** args = null;
-            var retPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_PlatformWebGL_op_Implicit_Public_Static_Void_0, IntPtr.Zero, args, ref ret);
+            var retPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_PlatformWebGL_op_Implicit_Public_Static_Void_0, IntPtr.Zero, args, out ret);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
         }
 
@@ -126,7 +126,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             IntPtr ret = default;
             void** args = null;
-            var retPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_PlatformWebGL_op_Equality_Public_Static_Void_0, IntPtr.Zero, args, ref ret);
+            var retPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_PlatformWebGL_op_Equality_Public_Static_Void_0, IntPtr.Zero, args, out ret);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
         }
 
@@ -137,7 +137,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             IntPtr ret = default;
             void** args = null;
-            var retPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_PlatformWebGL_op_Inequality_Public_Static_Void_0, IntPtr.Zero, args, ref ret);
+            var retPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_PlatformWebGL_op_Inequality_Public_Static_Void_0, IntPtr.Zero, args, out ret);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
         }
 
@@ -152,7 +152,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             IntPtr ret = default;
             void** args = null;
-            var retPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_PlatformIOS_op_Implicit_Public_Static_Void_0, IntPtr.Zero, args, ref ret);
+            var retPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_PlatformIOS_op_Implicit_Public_Static_Void_0, IntPtr.Zero, args, out ret);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
         }
 
@@ -163,7 +163,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             IntPtr ret = default;
             void** args = null;
-            var retPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_PlatformIOS_op_Equality_Public_Static_Void_0, IntPtr.Zero, args, ref ret);
+            var retPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_PlatformIOS_op_Equality_Public_Static_Void_0, IntPtr.Zero, args, out ret);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
         }
 
@@ -174,7 +174,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             IntPtr ret = default;
             void** args = null;
-            var retPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_PlatformIOS_op_Inequality_Public_Static_Void_0, IntPtr.Zero, args, ref ret);
+            var retPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_PlatformIOS_op_Inequality_Public_Static_Void_0, IntPtr.Zero, args, out ret);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
         }
 
@@ -189,7 +189,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             IntPtr ret = default;
             void** args = null;
-            var retPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_PlatformLinux_op_Implicit_Public_Static_Void_0, IntPtr.Zero, args, ref ret);
+            var retPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_PlatformLinux_op_Implicit_Public_Static_Void_0, IntPtr.Zero, args, out ret);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
         }
 
@@ -200,7 +200,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             IntPtr ret = default;
             void** args = null;
-            var retPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_PlatformLinux_op_Equality_Public_Static_Void_0, IntPtr.Zero, args, ref ret);
+            var retPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_PlatformLinux_op_Equality_Public_Static_Void_0, IntPtr.Zero, args, out ret);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
         }
 
@@ -211,7 +211,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             IntPtr ret = default;
             void** args = null;
-            var retPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_PlatformLinux_op_Inequality_Public_Static_Void_0, IntPtr.Zero, args, ref ret);
+            var retPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_PlatformLinux_op_Inequality_Public_Static_Void_0, IntPtr.Zero, args, out ret);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
         }
 
@@ -226,7 +226,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             IntPtr ret = default;
             void** args = null;
-            var retPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_PlatformMac_op_Implicit_Public_Static_Void_0, IntPtr.Zero, args, ref ret);
+            var retPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_PlatformMac_op_Implicit_Public_Static_Void_0, IntPtr.Zero, args, out ret);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
         }
 
@@ -237,7 +237,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             IntPtr ret = default;
             void** args = null;
-            var retPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_PlatformMac_op_Equality_Public_Static_Void_0, IntPtr.Zero, args, ref ret);
+            var retPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_PlatformMac_op_Equality_Public_Static_Void_0, IntPtr.Zero, args, out ret);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
         }
 
@@ -248,7 +248,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             IntPtr ret = default;
             void** args = null;
-            var retPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_PlatformMac_op_Inequality_Public_Static_Void_0, IntPtr.Zero, args, ref ret);
+            var retPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_PlatformMac_op_Inequality_Public_Static_Void_0, IntPtr.Zero, args, out ret);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
         }
 
@@ -263,7 +263,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             IntPtr ret = default;
             void** args = null;
-            var retPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_PlatformPS5_op_Implicit_Public_Static_Void_0, IntPtr.Zero, args, ref ret);
+            var retPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_PlatformPS5_op_Implicit_Public_Static_Void_0, IntPtr.Zero, args, out ret);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
         }
 
@@ -274,7 +274,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             IntPtr ret = default;
             void** args = null;
-            var retPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_PlatformPS5_op_Equality_Public_Static_Void_0, IntPtr.Zero, args, ref ret);
+            var retPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_PlatformPS5_op_Equality_Public_Static_Void_0, IntPtr.Zero, args, out ret);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
         }
 
@@ -285,7 +285,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             IntPtr ret = default;
             void** args = null;
-            var retPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_PlatformPS5_op_Inequality_Public_Static_Void_0, IntPtr.Zero, args, ref ret);
+            var retPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_PlatformPS5_op_Inequality_Public_Static_Void_0, IntPtr.Zero, args, out ret);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
         }
 
@@ -300,7 +300,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             IntPtr ret = default;
             void** args = null;
-            var retPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_PlatformSwitch2_op_Implicit_Public_Static_Void_0, IntPtr.Zero, args, ref ret);
+            var retPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_PlatformSwitch2_op_Implicit_Public_Static_Void_0, IntPtr.Zero, args, out ret);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
         }
 
@@ -311,7 +311,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             IntPtr ret = default;
             void** args = null;
-            var retPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_PlatformSwitch2_op_Equality_Public_Static_Void_0, IntPtr.Zero, args, ref ret);
+            var retPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_PlatformSwitch2_op_Equality_Public_Static_Void_0, IntPtr.Zero, args, out ret);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
         }
 
@@ -322,7 +322,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             IntPtr ret = default;
             void** args = null;
-            var retPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_PlatformSwitch2_op_Inequality_Public_Static_Void_0, IntPtr.Zero, args, ref ret);
+            var retPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_PlatformSwitch2_op_Inequality_Public_Static_Void_0, IntPtr.Zero, args, out ret);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
         }
 
@@ -337,7 +337,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             IntPtr ret = default;
             void** args = null;
-            var retPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_PlatformAppleTV_op_Implicit_Public_Static_Void_0, IntPtr.Zero, args, ref ret);
+            var retPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_PlatformAppleTV_op_Implicit_Public_Static_Void_0, IntPtr.Zero, args, out ret);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
         }
 
@@ -348,7 +348,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             IntPtr ret = default;
             void** args = null;
-            var retPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_PlatformAppleTV_op_Equality_Public_Static_Void_0, IntPtr.Zero, args, ref ret);
+            var retPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_PlatformAppleTV_op_Equality_Public_Static_Void_0, IntPtr.Zero, args, out ret);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
         }
 
@@ -359,7 +359,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             IntPtr ret = default;
             void** args = null;
-            var retPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_PlatformAppleTV_op_Inequality_Public_Static_Void_0, IntPtr.Zero, args, ref ret);
+            var retPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_PlatformAppleTV_op_Inequality_Public_Static_Void_0, IntPtr.Zero, args, out ret);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
         }
 
@@ -374,7 +374,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             IntPtr ret = default;
             void** args = null;
-            var retPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_PlatformVisionOS_op_Implicit_Public_Static_Void_0, IntPtr.Zero, args, ref ret);
+            var retPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_PlatformVisionOS_op_Implicit_Public_Static_Void_0, IntPtr.Zero, args, out ret);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
         }
 
@@ -385,7 +385,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             IntPtr ret = default;
             void** args = null;
-            var retPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_PlatformVisionOS_op_Equality_Public_Static_Void_0, IntPtr.Zero, args, ref ret);
+            var retPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_PlatformVisionOS_op_Equality_Public_Static_Void_0, IntPtr.Zero, args, out ret);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
         }
 
@@ -396,7 +396,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             IntPtr ret = default;
             void** args = null;
-            var retPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_PlatformVisionOS_op_Inequality_Public_Static_Void_0, IntPtr.Zero, args, ref ret);
+            var retPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_PlatformVisionOS_op_Inequality_Public_Static_Void_0, IntPtr.Zero, args, out ret);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
         }
 
@@ -411,7 +411,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             IntPtr ret = default;
             void** args = null;
-            var retPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_PlatformWindows_op_Implicit_Public_Static_Void_0, IntPtr.Zero, args, ref ret);
+            var retPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_PlatformWindows_op_Implicit_Public_Static_Void_0, IntPtr.Zero, args, out ret);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
         }
 
@@ -422,7 +422,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             IntPtr ret = default;
             void** args = null;
-            var retPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_PlatformWindows_op_Equality_Public_Static_Void_0, IntPtr.Zero, args, ref ret);
+            var retPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_PlatformWindows_op_Equality_Public_Static_Void_0, IntPtr.Zero, args, out ret);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
         }
 
@@ -433,7 +433,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             IntPtr ret = default;
             void** args = null;
-            var retPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_PlatformWindows_op_Inequality_Public_Static_Void_0, IntPtr.Zero, args, ref ret);
+            var retPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_PlatformWindows_op_Inequality_Public_Static_Void_0, IntPtr.Zero, args, out ret);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
         }
 
@@ -448,7 +448,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             IntPtr ret = default;
             void** args = null;
-            var retPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_PlatformXboxOne_op_Implicit_Public_Static_Void_0, IntPtr.Zero, args, ref ret);
+            var retPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_PlatformXboxOne_op_Implicit_Public_Static_Void_0, IntPtr.Zero, args, out ret);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
         }
 
@@ -459,7 +459,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             IntPtr ret = default;
             void** args = null;
-            var retPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_PlatformXboxOne_op_Equality_Public_Static_Void_0, IntPtr.Zero, args, ref ret);
+            var retPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_PlatformXboxOne_op_Equality_Public_Static_Void_0, IntPtr.Zero, args, out ret);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
         }
 
@@ -470,7 +470,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             IntPtr ret = default;
             void** args = null;
-            var retPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_PlatformXboxOne_op_Inequality_Public_Static_Void_0, IntPtr.Zero, args, ref ret);
+            var retPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_PlatformXboxOne_op_Inequality_Public_Static_Void_0, IntPtr.Zero, args, out ret);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
         }
 
@@ -490,7 +490,7 @@ namespace Unity.VisualScripting.Generated.Aot
             void** args = null;
             // The result slot, retPtr, is not read. Only ret decides whether the call is treated
             // as having failed.
-            var retPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_EventHandler_op_Implicit_Public_Static_Void_0, IntPtr.Zero, args, ref ret);
+            var retPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_EventHandler_op_Implicit_Public_Static_Void_0, IntPtr.Zero, args, out ret);
             // An exception raised here comes from the native operator itself. It is passed
             // straight to the caller, and this stub does no wrapping or retrying.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);

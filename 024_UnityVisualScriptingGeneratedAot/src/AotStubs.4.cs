@@ -25,7 +25,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// The instance argument is IntPtr.Zero because the target is static, so there is no
 			// object to bind. The argument array is null because the wrapped method takes no
 			// parameters. Passing arguments here would not match the native signature.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_EventHandler_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_EventHandler_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, out exception);
 			// This check has to run right after the invoke and before anything else touches the
 			// slot. It turns a non-zero exception pointer into a managed exception, so a native
 			// failure reaches the caller as a thrown error instead of being silently dropped.
@@ -41,7 +41,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void FMODUnity_EventHandler_op_Inequality()
 		{
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_EventHandler_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_EventHandler_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -54,7 +54,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void FMODUnity_FMODEventPlayable_op_Implicit()
 		{
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_FMODEventPlayable_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_FMODEventPlayable_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -68,7 +68,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void FMODUnity_FMODEventPlayable_op_Equality()
 		{
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_FMODEventPlayable_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_FMODEventPlayable_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -81,7 +81,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void FMODUnity_FMODEventPlayable_op_Inequality()
 		{
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_FMODEventPlayable_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_FMODEventPlayable_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -94,7 +94,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void FMODUnity_FMODEventTrack_op_Implicit()
 		{
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_FMODEventTrack_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_FMODEventTrack_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -107,7 +107,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void FMODUnity_FMODEventTrack_op_Equality()
 		{
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_FMODEventTrack_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_FMODEventTrack_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -120,7 +120,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void FMODUnity_FMODEventTrack_op_Inequality()
 		{
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_FMODEventTrack_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_FMODEventTrack_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -133,7 +133,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void FMODUnity_FMODRuntimeManagerOnGUIHelper_op_Implicit()
 		{
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_FMODRuntimeManagerOnGUIHelper_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_FMODRuntimeManagerOnGUIHelper_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -146,7 +146,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void FMODUnity_FMODRuntimeManagerOnGUIHelper_op_Equality()
 		{
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_FMODRuntimeManagerOnGUIHelper_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_FMODRuntimeManagerOnGUIHelper_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -159,7 +159,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void FMODUnity_FMODRuntimeManagerOnGUIHelper_op_Inequality()
 		{
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_FMODRuntimeManagerOnGUIHelper_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_FMODRuntimeManagerOnGUIHelper_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -172,7 +172,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void FMODUnity_PlatformCallbackHandler_op_Implicit()
 		{
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_PlatformCallbackHandler_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_PlatformCallbackHandler_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -184,7 +184,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void FMODUnity_PlatformCallbackHandler_op_Equality()
 		{
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_PlatformCallbackHandler_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_PlatformCallbackHandler_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -196,7 +196,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void FMODUnity_PlatformCallbackHandler_op_Inequality()
 		{
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_PlatformCallbackHandler_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_PlatformCallbackHandler_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -209,7 +209,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void FMODUnity_Platform_op_Implicit()
 		{
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_Platform_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_Platform_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -221,7 +221,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void FMODUnity_Platform_op_Equality()
 		{
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_Platform_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_Platform_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -233,7 +233,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void FMODUnity_Platform_op_Inequality()
 		{
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_Platform_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_Platform_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -245,7 +245,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void FMODUnity_PlatformDefault_op_Implicit()
 		{
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_PlatformDefault_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_PlatformDefault_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -257,7 +257,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void FMODUnity_PlatformDefault_op_Equality()
 		{
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_PlatformDefault_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_PlatformDefault_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -269,7 +269,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void FMODUnity_PlatformDefault_op_Inequality()
 		{
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_PlatformDefault_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_PlatformDefault_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -281,7 +281,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void FMODUnity_PlatformGroup_op_Implicit()
 		{
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_PlatformGroup_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_PlatformGroup_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -293,7 +293,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void FMODUnity_PlatformGroup_op_Equality()
 		{
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_PlatformGroup_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_PlatformGroup_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -305,7 +305,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void FMODUnity_PlatformGroup_op_Inequality()
 		{
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_PlatformGroup_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_PlatformGroup_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -317,7 +317,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void FMODUnity_PlatformMobileHigh_op_Implicit()
 		{
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_PlatformMobileHigh_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_PlatformMobileHigh_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -329,7 +329,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void FMODUnity_PlatformMobileHigh_op_Equality()
 		{
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_PlatformMobileHigh_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_PlatformMobileHigh_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -341,7 +341,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void FMODUnity_PlatformMobileHigh_op_Inequality()
 		{
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_PlatformMobileHigh_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_PlatformMobileHigh_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -353,7 +353,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void FMODUnity_PlatformMobileLow_op_Implicit()
 		{
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_PlatformMobileLow_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_PlatformMobileLow_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -365,7 +365,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void FMODUnity_PlatformMobileLow_op_Equality()
 		{
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_PlatformMobileLow_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_PlatformMobileLow_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -377,7 +377,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void FMODUnity_PlatformMobileLow_op_Inequality()
 		{
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_PlatformMobileLow_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_PlatformMobileLow_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -389,7 +389,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void FMODUnity_PlatformPlayInEditor_op_Implicit()
 		{
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_PlatformPlayInEditor_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_PlatformPlayInEditor_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -401,7 +401,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void FMODUnity_PlatformPlayInEditor_op_Equality()
 		{
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_PlatformPlayInEditor_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_PlatformPlayInEditor_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -413,7 +413,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void FMODUnity_PlatformPlayInEditor_op_Inequality()
 		{
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_PlatformPlayInEditor_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_PlatformPlayInEditor_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -425,7 +425,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void FMODUnity_RuntimeManager_op_Implicit()
 		{
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_RuntimeManager_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_RuntimeManager_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -437,7 +437,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void FMODUnity_RuntimeManager_op_Equality()
 		{
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_RuntimeManager_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_RuntimeManager_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -449,7 +449,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void FMODUnity_RuntimeManager_op_Inequality()
 		{
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_RuntimeManager_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_RuntimeManager_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -461,7 +461,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void FMODUnity_Settings_op_Implicit()
 		{
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_Settings_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_Settings_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -473,7 +473,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void FMODUnity_Settings_op_Equality()
 		{
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_Settings_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_Settings_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}

@@ -29,7 +29,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// The instance argument is zero because the routine is static. The runtime writes into
 			// exc rather than throwing across the native boundary. The method returns void, so
 			// nothing in the stub reads the returned object pointer.
-			var retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_Settings_op_Inequality_Public_Static_Void_0, (IntPtr)0, (void**)___0_obj, ref exc);
+			var retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_Settings_op_Inequality_Public_Static_Void_0, (IntPtr)0, (void**)___0_obj, out exc);
 			// This check must come right after the invoke and before any other native call.
 			// Otherwise a later call could overwrite exc, and the error from this routine would be
 			// lost or blamed on the wrong call.
@@ -50,7 +50,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var ___0_obj = default(IntPtr*);
 			// The null argument array and zero instance match the parameterless static native
 			// routine this pointer names.
-			var retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_StudioBankLoader_op_Implicit_Public_Static_Void_0, (IntPtr)0, (void**)___0_obj, ref exc);
+			var retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_StudioBankLoader_op_Implicit_Public_Static_Void_0, (IntPtr)0, (void**)___0_obj, out exc);
 			// A native failure is raised here as a managed exception. Callers of any stub should
 			// expect this method to throw.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -68,7 +68,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var ___0_obj = default(IntPtr*);
 			// Nothing in this stub reads retval, so the native routine is called only for its side
 			// effects and any error it raises.
-			var retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_StudioBankLoader_op_Equality_Public_Static_Void_0, (IntPtr)0, (void**)___0_obj, ref exc);
+			var retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_StudioBankLoader_op_Equality_Public_Static_Void_0, (IntPtr)0, (void**)___0_obj, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -82,7 +82,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			var exc = default(IntPtr);
 			var ___0_obj = default(IntPtr*);
-			var retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_StudioBankLoader_op_Inequality_Public_Static_Void_0, (IntPtr)0, (void**)___0_obj, ref exc);
+			var retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_StudioBankLoader_op_Inequality_Public_Static_Void_0, (IntPtr)0, (void**)___0_obj, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -96,7 +96,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			var exc = default(IntPtr);
 			var ___0_obj = default(IntPtr*);
-			var retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_StudioEventEmitter_op_Implicit_Public_Static_Void_0, (IntPtr)0, (void**)___0_obj, ref exc);
+			var retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_StudioEventEmitter_op_Implicit_Public_Static_Void_0, (IntPtr)0, (void**)___0_obj, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -110,7 +110,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			var exc = default(IntPtr);
 			var ___0_obj = default(IntPtr*);
-			var retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_StudioEventEmitter_op_Equality_Public_Static_Void_0, (IntPtr)0, (void**)___0_obj, ref exc);
+			var retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_StudioEventEmitter_op_Equality_Public_Static_Void_0, (IntPtr)0, (void**)___0_obj, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -124,7 +124,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			var exc = default(IntPtr);
 			var ___0_obj = default(IntPtr*);
-			var retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_StudioEventEmitter_op_Inequality_Public_Static_Void_0, (IntPtr)0, (void**)___0_obj, ref exc);
+			var retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_StudioEventEmitter_op_Inequality_Public_Static_Void_0, (IntPtr)0, (void**)___0_obj, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -138,7 +138,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			var exc = default(IntPtr);
 			var ___0_obj = default(IntPtr*);
-			var retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_StudioGlobalParameterTrigger_op_Implicit_Public_Static_Void_0, (IntPtr)0, (void**)___0_obj, ref exc);
+			var retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_StudioGlobalParameterTrigger_op_Implicit_Public_Static_Void_0, (IntPtr)0, (void**)___0_obj, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -148,7 +148,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			var exc = default(IntPtr);
 			var ___0_obj = default(IntPtr*);
-			var retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_StudioGlobalParameterTrigger_op_Equality_Public_Static_Void_0, (IntPtr)0, (void**)___0_obj, ref exc);
+			var retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_StudioGlobalParameterTrigger_op_Equality_Public_Static_Void_0, (IntPtr)0, (void**)___0_obj, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -158,7 +158,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			var exc = default(IntPtr);
 			var ___0_obj = default(IntPtr*);
-			var retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_StudioGlobalParameterTrigger_op_Inequality_Public_Static_Void_0, (IntPtr)0, (void**)___0_obj, ref exc);
+			var retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_StudioGlobalParameterTrigger_op_Inequality_Public_Static_Void_0, (IntPtr)0, (void**)___0_obj, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -172,7 +172,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			var exc = default(IntPtr);
 			var ___0_obj = default(IntPtr*);
-			var retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_StudioListener_op_Implicit_Public_Static_Void_0, (IntPtr)0, (void**)___0_obj, ref exc);
+			var retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_StudioListener_op_Implicit_Public_Static_Void_0, (IntPtr)0, (void**)___0_obj, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -182,7 +182,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			var exc = default(IntPtr);
 			var ___0_obj = default(IntPtr*);
-			var retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_StudioListener_op_Equality_Public_Static_Void_0, (IntPtr)0, (void**)___0_obj, ref exc);
+			var retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_StudioListener_op_Equality_Public_Static_Void_0, (IntPtr)0, (void**)___0_obj, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -192,7 +192,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			var exc = default(IntPtr);
 			var ___0_obj = default(IntPtr*);
-			var retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_StudioListener_op_Inequality_Public_Static_Void_0, (IntPtr)0, (void**)___0_obj, ref exc);
+			var retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_StudioListener_op_Inequality_Public_Static_Void_0, (IntPtr)0, (void**)___0_obj, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -206,7 +206,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			var exc = default(IntPtr);
 			var ___0_obj = default(IntPtr*);
-			var retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_StudioParameterTrigger_op_Implicit_Public_Static_Void_0, (IntPtr)0, (void**)___0_obj, ref exc);
+			var retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_StudioParameterTrigger_op_Implicit_Public_Static_Void_0, (IntPtr)0, (void**)___0_obj, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -216,7 +216,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			var exc = default(IntPtr);
 			var ___0_obj = default(IntPtr*);
-			var retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_StudioParameterTrigger_op_Equality_Public_Static_Void_0, (IntPtr)0, (void**)___0_obj, ref exc);
+			var retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_StudioParameterTrigger_op_Equality_Public_Static_Void_0, (IntPtr)0, (void**)___0_obj, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -226,7 +226,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			var exc = default(IntPtr);
 			var ___0_obj = default(IntPtr*);
-			var retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_StudioParameterTrigger_op_Inequality_Public_Static_Void_0, (IntPtr)0, (void**)___0_obj, ref exc);
+			var retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMODUnity_StudioParameterTrigger_op_Inequality_Public_Static_Void_0, (IntPtr)0, (void**)___0_obj, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -240,7 +240,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			var exc = default(IntPtr);
 			var ___0_obj = default(IntPtr*);
-			var retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AnimatorStateFmodController_op_Implicit_Public_Static_Void_0, (IntPtr)0, (void**)___0_obj, ref exc);
+			var retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AnimatorStateFmodController_op_Implicit_Public_Static_Void_0, (IntPtr)0, (void**)___0_obj, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -250,7 +250,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			var exc = default(IntPtr);
 			var ___0_obj = default(IntPtr*);
-			var retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AnimatorStateFmodController_op_Equality_Public_Static_Void_0, (IntPtr)0, (void**)___0_obj, ref exc);
+			var retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AnimatorStateFmodController_op_Equality_Public_Static_Void_0, (IntPtr)0, (void**)___0_obj, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -260,7 +260,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			var exc = default(IntPtr);
 			var ___0_obj = default(IntPtr*);
-			var retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AnimatorStateFmodController_op_Inequality_Public_Static_Void_0, (IntPtr)0, (void**)___0_obj, ref exc);
+			var retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AnimatorStateFmodController_op_Inequality_Public_Static_Void_0, (IntPtr)0, (void**)___0_obj, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -274,7 +274,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			var exc = default(IntPtr);
 			var ___0_obj = default(IntPtr*);
-			var retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AudioManager_op_Implicit_Public_Static_Void_0, (IntPtr)0, (void**)___0_obj, ref exc);
+			var retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AudioManager_op_Implicit_Public_Static_Void_0, (IntPtr)0, (void**)___0_obj, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -284,7 +284,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			var exc = default(IntPtr);
 			var ___0_obj = default(IntPtr*);
-			var retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AudioManager_op_Equality_Public_Static_Void_0, (IntPtr)0, (void**)___0_obj, ref exc);
+			var retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AudioManager_op_Equality_Public_Static_Void_0, (IntPtr)0, (void**)___0_obj, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -294,7 +294,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			var exc = default(IntPtr);
 			var ___0_obj = default(IntPtr*);
-			var retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AudioManager_op_Inequality_Public_Static_Void_0, (IntPtr)0, (void**)___0_obj, ref exc);
+			var retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AudioManager_op_Inequality_Public_Static_Void_0, (IntPtr)0, (void**)___0_obj, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -309,7 +309,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			var exc = default(IntPtr);
 			var ___0_obj = default(IntPtr*);
-			var retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AudioManagerEditor_op_Implicit_Public_Static_Void_0, (IntPtr)0, (void**)___0_obj, ref exc);
+			var retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AudioManagerEditor_op_Implicit_Public_Static_Void_0, (IntPtr)0, (void**)___0_obj, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -319,7 +319,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			var exc = default(IntPtr);
 			var ___0_obj = default(IntPtr*);
-			var retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AudioManagerEditor_op_Equality_Public_Static_Void_0, (IntPtr)0, (void**)___0_obj, ref exc);
+			var retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AudioManagerEditor_op_Equality_Public_Static_Void_0, (IntPtr)0, (void**)___0_obj, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -329,7 +329,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			var exc = default(IntPtr);
 			var ___0_obj = default(IntPtr*);
-			var retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AudioManagerEditor_op_Inequality_Public_Static_Void_0, (IntPtr)0, (void**)___0_obj, ref exc);
+			var retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AudioManagerEditor_op_Inequality_Public_Static_Void_0, (IntPtr)0, (void**)___0_obj, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -342,7 +342,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			var exc = default(IntPtr);
 			var ___0_obj = default(IntPtr*);
-			var retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AudioMusic_op_Implicit_Public_Static_Void_0, (IntPtr)0, (void**)___0_obj, ref exc);
+			var retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AudioMusic_op_Implicit_Public_Static_Void_0, (IntPtr)0, (void**)___0_obj, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -352,7 +352,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			var exc = default(IntPtr);
 			var ___0_obj = default(IntPtr*);
-			var retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AudioMusic_op_Equality_Public_Static_Void_0, (IntPtr)0, (void**)___0_obj, ref exc);
+			var retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AudioMusic_op_Equality_Public_Static_Void_0, (IntPtr)0, (void**)___0_obj, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -362,7 +362,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			var exc = default(IntPtr);
 			var ___0_obj = default(IntPtr*);
-			var retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AudioMusic_op_Inequality_Public_Static_Void_0, (IntPtr)0, (void**)___0_obj, ref exc);
+			var retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AudioMusic_op_Inequality_Public_Static_Void_0, (IntPtr)0, (void**)___0_obj, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -375,7 +375,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			var exc = default(IntPtr);
 			var ___0_obj = default(IntPtr*);
-			var retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AudioMusicTrack_op_Implicit_Public_Static_Void_0, (IntPtr)0, (void**)___0_obj, ref exc);
+			var retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AudioMusicTrack_op_Implicit_Public_Static_Void_0, (IntPtr)0, (void**)___0_obj, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -385,7 +385,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			var exc = default(IntPtr);
 			var ___0_obj = default(IntPtr*);
-			var retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AudioMusicTrack_op_Equality_Public_Static_Void_0, (IntPtr)0, (void**)___0_obj, ref exc);
+			var retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AudioMusicTrack_op_Equality_Public_Static_Void_0, (IntPtr)0, (void**)___0_obj, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -395,7 +395,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			var exc = default(IntPtr);
 			var ___0_obj = default(IntPtr*);
-			var retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AudioMusicTrack_op_Inequality_Public_Static_Void_0, (IntPtr)0, (void**)___0_obj, ref exc);
+			var retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AudioMusicTrack_op_Inequality_Public_Static_Void_0, (IntPtr)0, (void**)___0_obj, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -408,7 +408,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			var exc = default(IntPtr);
 			var ___0_obj = default(IntPtr*);
-			var retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AudioSoundEffectList_op_Implicit_Public_Static_Void_0, (IntPtr)0, (void**)___0_obj, ref exc);
+			var retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AudioSoundEffectList_op_Implicit_Public_Static_Void_0, (IntPtr)0, (void**)___0_obj, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -418,7 +418,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			var exc = default(IntPtr);
 			var ___0_obj = default(IntPtr*);
-			var retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AudioSoundEffectList_op_Equality_Public_Static_Void_0, (IntPtr)0, (void**)___0_obj, ref exc);
+			var retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AudioSoundEffectList_op_Equality_Public_Static_Void_0, (IntPtr)0, (void**)___0_obj, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -428,7 +428,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			var exc = default(IntPtr);
 			var ___0_obj = default(IntPtr*);
-			var retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AudioSoundEffectList_op_Inequality_Public_Static_Void_0, (IntPtr)0, (void**)___0_obj, ref exc);
+			var retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AudioSoundEffectList_op_Inequality_Public_Static_Void_0, (IntPtr)0, (void**)___0_obj, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -441,7 +441,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			var exc = default(IntPtr);
 			var ___0_obj = default(IntPtr*);
-			var retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AudioSoundEffectNew_op_Implicit_Public_Static_Void_0, (IntPtr)0, (void**)___0_obj, ref exc);
+			var retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AudioSoundEffectNew_op_Implicit_Public_Static_Void_0, (IntPtr)0, (void**)___0_obj, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -451,7 +451,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			var exc = default(IntPtr);
 			var ___0_obj = default(IntPtr*);
-			var retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AudioSoundEffectNew_op_Equality_Public_Static_Void_0, (IntPtr)0, (void**)___0_obj, ref exc);
+			var retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AudioSoundEffectNew_op_Equality_Public_Static_Void_0, (IntPtr)0, (void**)___0_obj, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -461,7 +461,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			var exc = default(IntPtr);
 			var ___0_obj = default(IntPtr*);
-			var retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AudioSoundEffectNew_op_Inequality_Public_Static_Void_0, (IntPtr)0, (void**)___0_obj, ref exc);
+			var retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AudioSoundEffectNew_op_Inequality_Public_Static_Void_0, (IntPtr)0, (void**)___0_obj, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -477,7 +477,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var ___0_obj = default(IntPtr*);
 			// As in all the stubs, the zero instance and null argument array only fit a
 			// parameterless static routine.
-			var retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AsyncResourcesLoader_op_Implicit_Public_Static_Void_0, (IntPtr)0, (void**)___0_obj, ref exc);
+			var retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AsyncResourcesLoader_op_Implicit_Public_Static_Void_0, (IntPtr)0, (void**)___0_obj, out exc);
 			// Native errors are rethrown here, so a failed resource loader call reaches the
 			// managed caller as an exception.
 			Il2CppException.RaiseExceptionIfNecessary(exc);

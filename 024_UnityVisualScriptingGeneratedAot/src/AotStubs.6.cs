@@ -22,7 +22,7 @@ public unsafe partial class AotStubs : Il2CppSystem.Object
         // The instance argument is IntPtr.Zero because the target is static, and the argument
         // array is null because the native method takes no parameters; passing a non-null array
         // here would not match the method's signature.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_BeldarenProfilerSettingsLoader_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_BeldarenProfilerSettingsLoader_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, out exc);
         // This check has to run right after the invoke. The runtime reports a failure only through
         // exc, not by unwinding into managed code, so without this line a native exception would
         // be silently dropped.
@@ -37,7 +37,7 @@ public unsafe partial class AotStubs : Il2CppSystem.Object
         IntPtr exc = default;
         // Equality is invoked with no operands and a void result, so this stub only reaches the
         // operator's native body. It neither returns nor compares anything in managed code.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_BeldarenProfilerSettingsLoader_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_BeldarenProfilerSettingsLoader_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, out exc);
         // Any native exception from the equality body is rethrown here as a managed exception.
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -50,7 +50,7 @@ public unsafe partial class AotStubs : Il2CppSystem.Object
         IntPtr exc = default;
         // Inequality follows the same static, argument-free and void calling pattern as the
         // equality stub above.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_BeldarenProfilerSettingsLoader_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_BeldarenProfilerSettingsLoader_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, out exc);
         // The exception check must come after the invoke and before the method returns.
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -64,7 +64,7 @@ public unsafe partial class AotStubs : Il2CppSystem.Object
         // Static invoke of the native implicit conversion for
         // ElraTor_GameObjectCollectionDisabler. There is no instance, no arguments and no return
         // value.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_GameObjectCollectionDisabler_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_GameObjectCollectionDisabler_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, out exc);
         // A native failure is surfaced here, not later.
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -75,7 +75,7 @@ public unsafe partial class AotStubs : Il2CppSystem.Object
     public static void ElraTor_GameObjectCollectionDisabler_op_Equality()
     {
         IntPtr exc = default;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_GameObjectCollectionDisabler_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_GameObjectCollectionDisabler_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -85,7 +85,7 @@ public unsafe partial class AotStubs : Il2CppSystem.Object
     public static void ElraTor_GameObjectCollectionDisabler_op_Inequality()
     {
         IntPtr exc = default;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_GameObjectCollectionDisabler_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_GameObjectCollectionDisabler_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -97,7 +97,7 @@ public unsafe partial class AotStubs : Il2CppSystem.Object
         IntPtr exc = default;
         // Implicit conversion stub for ElraTor_GameObjectDisabler. It uses the same
         // zero-instance, null-argument call as every stub in this class.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_GameObjectDisabler_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_GameObjectDisabler_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, out exc);
         // Rethrows any exception reported through exc.
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -108,7 +108,7 @@ public unsafe partial class AotStubs : Il2CppSystem.Object
     public static void ElraTor_GameObjectDisabler_op_Equality()
     {
         IntPtr exc = default;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_GameObjectDisabler_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_GameObjectDisabler_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -118,7 +118,7 @@ public unsafe partial class AotStubs : Il2CppSystem.Object
     public static void ElraTor_GameObjectDisabler_op_Inequality()
     {
         IntPtr exc = default;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_GameObjectDisabler_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_GameObjectDisabler_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -130,7 +130,7 @@ public unsafe partial class AotStubs : Il2CppSystem.Object
         IntPtr exc = default;
         // Native invoke for ElraTor_GameObjectEventLogger's implicit operator. Because the stub
         // returns void, any conversion result stays on the native side.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_GameObjectEventLogger_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_GameObjectEventLogger_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, out exc);
         // Translates a native exception into a managed one.
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -141,7 +141,7 @@ public unsafe partial class AotStubs : Il2CppSystem.Object
     public static void ElraTor_GameObjectEventLogger_op_Equality()
     {
         IntPtr exc = default;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_GameObjectEventLogger_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_GameObjectEventLogger_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -151,7 +151,7 @@ public unsafe partial class AotStubs : Il2CppSystem.Object
     public static void ElraTor_GameObjectEventLogger_op_Inequality()
     {
         IntPtr exc = default;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_GameObjectEventLogger_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_GameObjectEventLogger_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -163,7 +163,7 @@ public unsafe partial class AotStubs : Il2CppSystem.Object
         IntPtr exc = default;
         // Static native invoke for ElraTor_GameObjectVisibilityEventDispatcher's implicit
         // operator.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_GameObjectVisibilityEventDispatcher_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_GameObjectVisibilityEventDispatcher_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, out exc);
         // Raises a managed exception if exc was set by the call.
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -174,7 +174,7 @@ public unsafe partial class AotStubs : Il2CppSystem.Object
     public static void ElraTor_GameObjectVisibilityEventDispatcher_op_Equality()
     {
         IntPtr exc = default;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_GameObjectVisibilityEventDispatcher_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_GameObjectVisibilityEventDispatcher_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -184,7 +184,7 @@ public unsafe partial class AotStubs : Il2CppSystem.Object
     public static void ElraTor_GameObjectVisibilityEventDispatcher_op_Inequality()
     {
         IntPtr exc = default;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_GameObjectVisibilityEventDispatcher_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_GameObjectVisibilityEventDispatcher_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -195,7 +195,7 @@ public unsafe partial class AotStubs : Il2CppSystem.Object
     {
         IntPtr exc = default;
         // Native invoke for ElraTor_InspectorNote's implicit operator, with no arguments passed.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_InspectorNote_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_InspectorNote_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, out exc);
         // Surfaces any native exception immediately.
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -206,7 +206,7 @@ public unsafe partial class AotStubs : Il2CppSystem.Object
     public static void ElraTor_InspectorNote_op_Equality()
     {
         IntPtr exc = default;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_InspectorNote_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_InspectorNote_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -216,7 +216,7 @@ public unsafe partial class AotStubs : Il2CppSystem.Object
     public static void ElraTor_InspectorNote_op_Inequality()
     {
         IntPtr exc = default;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_InspectorNote_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_InspectorNote_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -227,7 +227,7 @@ public unsafe partial class AotStubs : Il2CppSystem.Object
     {
         IntPtr exc = default;
         // Native invoke for ElraTor_LanguageManager's implicit operator.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_LanguageManager_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_LanguageManager_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, out exc);
         // Raises if the native call reported an exception.
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -238,7 +238,7 @@ public unsafe partial class AotStubs : Il2CppSystem.Object
     public static void ElraTor_LanguageManager_op_Equality()
     {
         IntPtr exc = default;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_LanguageManager_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_LanguageManager_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -248,7 +248,7 @@ public unsafe partial class AotStubs : Il2CppSystem.Object
     public static void ElraTor_LanguageManager_op_Inequality()
     {
         IntPtr exc = default;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_LanguageManager_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_LanguageManager_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -259,7 +259,7 @@ public unsafe partial class AotStubs : Il2CppSystem.Object
     {
         IntPtr exc = default;
         // Native invoke for ElraTor_PrefabLoader's implicit operator.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PrefabLoader_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PrefabLoader_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, out exc);
         // Raises if the native call reported an exception.
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -270,7 +270,7 @@ public unsafe partial class AotStubs : Il2CppSystem.Object
     public static void ElraTor_PrefabLoader_op_Equality()
     {
         IntPtr exc = default;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PrefabLoader_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PrefabLoader_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -280,7 +280,7 @@ public unsafe partial class AotStubs : Il2CppSystem.Object
     public static void ElraTor_PrefabLoader_op_Inequality()
     {
         IntPtr exc = default;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PrefabLoader_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PrefabLoader_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -291,7 +291,7 @@ public unsafe partial class AotStubs : Il2CppSystem.Object
     {
         IntPtr exc = default;
         // Native invoke for ElraTor_PropLoader's implicit operator.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PropLoader_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PropLoader_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, out exc);
         // Raises if the native call reported an exception.
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -302,7 +302,7 @@ public unsafe partial class AotStubs : Il2CppSystem.Object
     public static void ElraTor_PropLoader_op_Equality()
     {
         IntPtr exc = default;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PropLoader_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PropLoader_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -312,7 +312,7 @@ public unsafe partial class AotStubs : Il2CppSystem.Object
     public static void ElraTor_PropLoader_op_Inequality()
     {
         IntPtr exc = default;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PropLoader_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PropLoader_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -324,7 +324,7 @@ public unsafe partial class AotStubs : Il2CppSystem.Object
         IntPtr exc = default;
         // Native invoke for ElraTor_PropLoaderSettings's implicit operator. It is a separate stub
         // from ElraTor_PropLoader's, with its own method pointer.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PropLoaderSettings_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PropLoaderSettings_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, out exc);
         // Raises if the native call reported an exception.
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -335,7 +335,7 @@ public unsafe partial class AotStubs : Il2CppSystem.Object
     public static void ElraTor_PropLoaderSettings_op_Equality()
     {
         IntPtr exc = default;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PropLoaderSettings_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PropLoaderSettings_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -345,7 +345,7 @@ public unsafe partial class AotStubs : Il2CppSystem.Object
     public static void ElraTor_PropLoaderSettings_op_Inequality()
     {
         IntPtr exc = default;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PropLoaderSettings_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PropLoaderSettings_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -356,7 +356,7 @@ public unsafe partial class AotStubs : Il2CppSystem.Object
     {
         IntPtr exc = default;
         // Native invoke for ElraTor_RewiredInfoProvider's implicit operator.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_RewiredInfoProvider_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_RewiredInfoProvider_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, out exc);
         // Raises if the native call reported an exception.
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -367,7 +367,7 @@ public unsafe partial class AotStubs : Il2CppSystem.Object
     public static void ElraTor_RewiredInfoProvider_op_Equality()
     {
         IntPtr exc = default;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_RewiredInfoProvider_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_RewiredInfoProvider_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -377,7 +377,7 @@ public unsafe partial class AotStubs : Il2CppSystem.Object
     public static void ElraTor_RewiredInfoProvider_op_Inequality()
     {
         IntPtr exc = default;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_RewiredInfoProvider_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_RewiredInfoProvider_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -388,7 +388,7 @@ public unsafe partial class AotStubs : Il2CppSystem.Object
     {
         IntPtr exc = default;
         // Native invoke for ElraTor_HierarchyFlattenIgnore's implicit operator.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_HierarchyFlattenIgnore_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_HierarchyFlattenIgnore_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, out exc);
         // Raises if the native call reported an exception.
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -399,7 +399,7 @@ public unsafe partial class AotStubs : Il2CppSystem.Object
     public static void ElraTor_HierarchyFlattenIgnore_op_Equality()
     {
         IntPtr exc = default;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_HierarchyFlattenIgnore_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_HierarchyFlattenIgnore_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -409,7 +409,7 @@ public unsafe partial class AotStubs : Il2CppSystem.Object
     public static void ElraTor_HierarchyFlattenIgnore_op_Inequality()
     {
         IntPtr exc = default;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_HierarchyFlattenIgnore_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_HierarchyFlattenIgnore_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -421,7 +421,7 @@ public unsafe partial class AotStubs : Il2CppSystem.Object
         IntPtr exc = default;
         // ElraTor_StaticHelper gets only an implicit-operator stub here, with no equality or
         // inequality pair. It is invoked the same static, argument-free way.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_StaticHelper_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_StaticHelper_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, out exc);
         // Raises if the native call reported an exception. This is the last point where a failure
         // from this stub can be observed.
         Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -26,7 +26,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// The instance pointer is IntPtr.Zero because every stub here is static and has no
 			// receiver. The argument array is null because the stub declares no parameters.
 			// Passing a non-null pointer or array would not match the native signature.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_StaticHelper_op_Equality_Public_Static_Void_0, global::System.IntPtr.Zero, null, ref nativeException);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_StaticHelper_op_Equality_Public_Static_Void_0, global::System.IntPtr.Zero, null, out nativeException);
 			// This must run immediately after the invoke. A native exception is only reported
 			// through the out pointer, so skipping this line would drop the error silently and
 			// return as if the call had succeeded. When the pointer is zero this line does
@@ -47,7 +47,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// The method info pointer names the exact native overload: public, static, void, with
 			// a zero overload index. If it does not match a resolved method, the invoke has
 			// nothing valid to call, so the field name and the native method must stay in step.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_StaticHelper_op_Inequality_Public_Static_Void_0, global::System.IntPtr.Zero, null, ref nativeException);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_StaticHelper_op_Inequality_Public_Static_Void_0, global::System.IntPtr.Zero, null, out nativeException);
 			Il2CppException.RaiseExceptionIfNecessary(nativeException);
 		}
 
@@ -63,7 +63,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// As in every stub, the local is reset to zero per call. The value is never shared
 			// between calls, so a failure in one stub cannot surface in another.
 			global::System.IntPtr nativeException = default;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_StaticHelperConfig_op_Implicit_Public_Static_Void_0, global::System.IntPtr.Zero, null, ref nativeException);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_StaticHelperConfig_op_Implicit_Public_Static_Void_0, global::System.IntPtr.Zero, null, out nativeException);
 			Il2CppException.RaiseExceptionIfNecessary(nativeException);
 		}
 
@@ -72,7 +72,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static unsafe void ElraTor_StaticHelperConfig_op_Equality()
 		{
 			global::System.IntPtr nativeException = default;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_StaticHelperConfig_op_Equality_Public_Static_Void_0, global::System.IntPtr.Zero, null, ref nativeException);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_StaticHelperConfig_op_Equality_Public_Static_Void_0, global::System.IntPtr.Zero, null, out nativeException);
 			Il2CppException.RaiseExceptionIfNecessary(nativeException);
 		}
 
@@ -81,7 +81,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static unsafe void ElraTor_StaticHelperConfig_op_Inequality()
 		{
 			global::System.IntPtr nativeException = default;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_StaticHelperConfig_op_Inequality_Public_Static_Void_0, global::System.IntPtr.Zero, null, ref nativeException);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_StaticHelperConfig_op_Inequality_Public_Static_Void_0, global::System.IntPtr.Zero, null, out nativeException);
 			Il2CppException.RaiseExceptionIfNecessary(nativeException);
 		}
 
@@ -95,7 +95,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static unsafe void ElraTor_ScreenshotManager_op_Implicit()
 		{
 			global::System.IntPtr nativeException = default;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_ScreenshotManager_op_Implicit_Public_Static_Void_0, global::System.IntPtr.Zero, null, ref nativeException);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_ScreenshotManager_op_Implicit_Public_Static_Void_0, global::System.IntPtr.Zero, null, out nativeException);
 			Il2CppException.RaiseExceptionIfNecessary(nativeException);
 		}
 
@@ -104,7 +104,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static unsafe void ElraTor_ScreenshotManager_op_Equality()
 		{
 			global::System.IntPtr nativeException = default;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_ScreenshotManager_op_Equality_Public_Static_Void_0, global::System.IntPtr.Zero, null, ref nativeException);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_ScreenshotManager_op_Equality_Public_Static_Void_0, global::System.IntPtr.Zero, null, out nativeException);
 			Il2CppException.RaiseExceptionIfNecessary(nativeException);
 		}
 
@@ -113,7 +113,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static unsafe void ElraTor_ScreenshotManager_op_Inequality()
 		{
 			global::System.IntPtr nativeException = default;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_ScreenshotManager_op_Inequality_Public_Static_Void_0, global::System.IntPtr.Zero, null, ref nativeException);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_ScreenshotManager_op_Inequality_Public_Static_Void_0, global::System.IntPtr.Zero, null, out nativeException);
 			Il2CppException.RaiseExceptionIfNecessary(nativeException);
 		}
 
@@ -126,7 +126,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static unsafe void ElraTor_SelectionLocker_op_Implicit()
 		{
 			global::System.IntPtr nativeException = default;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_SelectionLocker_op_Implicit_Public_Static_Void_0, global::System.IntPtr.Zero, null, ref nativeException);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_SelectionLocker_op_Implicit_Public_Static_Void_0, global::System.IntPtr.Zero, null, out nativeException);
 			Il2CppException.RaiseExceptionIfNecessary(nativeException);
 		}
 
@@ -135,7 +135,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static unsafe void ElraTor_SelectionLocker_op_Equality()
 		{
 			global::System.IntPtr nativeException = default;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_SelectionLocker_op_Equality_Public_Static_Void_0, global::System.IntPtr.Zero, null, ref nativeException);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_SelectionLocker_op_Equality_Public_Static_Void_0, global::System.IntPtr.Zero, null, out nativeException);
 			Il2CppException.RaiseExceptionIfNecessary(nativeException);
 		}
 
@@ -144,7 +144,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static unsafe void ElraTor_SelectionLocker_op_Inequality()
 		{
 			global::System.IntPtr nativeException = default;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_SelectionLocker_op_Inequality_Public_Static_Void_0, global::System.IntPtr.Zero, null, ref nativeException);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_SelectionLocker_op_Inequality_Public_Static_Void_0, global::System.IntPtr.Zero, null, out nativeException);
 			Il2CppException.RaiseExceptionIfNecessary(nativeException);
 		}
 
@@ -157,7 +157,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static unsafe void ElraTor_SelfDestroy_op_Implicit()
 		{
 			global::System.IntPtr nativeException = default;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_SelfDestroy_op_Implicit_Public_Static_Void_0, global::System.IntPtr.Zero, null, ref nativeException);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_SelfDestroy_op_Implicit_Public_Static_Void_0, global::System.IntPtr.Zero, null, out nativeException);
 			Il2CppException.RaiseExceptionIfNecessary(nativeException);
 		}
 
@@ -166,7 +166,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static unsafe void ElraTor_SelfDestroy_op_Equality()
 		{
 			global::System.IntPtr nativeException = default;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_SelfDestroy_op_Equality_Public_Static_Void_0, global::System.IntPtr.Zero, null, ref nativeException);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_SelfDestroy_op_Equality_Public_Static_Void_0, global::System.IntPtr.Zero, null, out nativeException);
 			Il2CppException.RaiseExceptionIfNecessary(nativeException);
 		}
 
@@ -175,7 +175,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static unsafe void ElraTor_SelfDestroy_op_Inequality()
 		{
 			global::System.IntPtr nativeException = default;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_SelfDestroy_op_Inequality_Public_Static_Void_0, global::System.IntPtr.Zero, null, ref nativeException);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_SelfDestroy_op_Inequality_Public_Static_Void_0, global::System.IntPtr.Zero, null, out nativeException);
 			Il2CppException.RaiseExceptionIfNecessary(nativeException);
 		}
 
@@ -184,7 +184,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static unsafe void ElraTor_SelfDisable_op_Implicit()
 		{
 			global::System.IntPtr nativeException = default;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_SelfDisable_op_Implicit_Public_Static_Void_0, global::System.IntPtr.Zero, null, ref nativeException);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_SelfDisable_op_Implicit_Public_Static_Void_0, global::System.IntPtr.Zero, null, out nativeException);
 			Il2CppException.RaiseExceptionIfNecessary(nativeException);
 		}
 
@@ -193,7 +193,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static unsafe void ElraTor_SelfDisable_op_Equality()
 		{
 			global::System.IntPtr nativeException = default;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_SelfDisable_op_Equality_Public_Static_Void_0, global::System.IntPtr.Zero, null, ref nativeException);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_SelfDisable_op_Equality_Public_Static_Void_0, global::System.IntPtr.Zero, null, out nativeException);
 			Il2CppException.RaiseExceptionIfNecessary(nativeException);
 		}
 
@@ -202,7 +202,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static unsafe void ElraTor_SelfDisable_op_Inequality()
 		{
 			global::System.IntPtr nativeException = default;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_SelfDisable_op_Inequality_Public_Static_Void_0, global::System.IntPtr.Zero, null, ref nativeException);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_SelfDisable_op_Inequality_Public_Static_Void_0, global::System.IntPtr.Zero, null, out nativeException);
 			Il2CppException.RaiseExceptionIfNecessary(nativeException);
 		}
 
@@ -215,7 +215,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static unsafe void ElraTor_ShakePosition_op_Implicit()
 		{
 			global::System.IntPtr nativeException = default;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_ShakePosition_op_Implicit_Public_Static_Void_0, global::System.IntPtr.Zero, null, ref nativeException);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_ShakePosition_op_Implicit_Public_Static_Void_0, global::System.IntPtr.Zero, null, out nativeException);
 			Il2CppException.RaiseExceptionIfNecessary(nativeException);
 		}
 
@@ -224,7 +224,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static unsafe void ElraTor_ShakePosition_op_Equality()
 		{
 			global::System.IntPtr nativeException = default;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_ShakePosition_op_Equality_Public_Static_Void_0, global::System.IntPtr.Zero, null, ref nativeException);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_ShakePosition_op_Equality_Public_Static_Void_0, global::System.IntPtr.Zero, null, out nativeException);
 			Il2CppException.RaiseExceptionIfNecessary(nativeException);
 		}
 
@@ -233,7 +233,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static unsafe void ElraTor_ShakePosition_op_Inequality()
 		{
 			global::System.IntPtr nativeException = default;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_ShakePosition_op_Inequality_Public_Static_Void_0, global::System.IntPtr.Zero, null, ref nativeException);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_ShakePosition_op_Inequality_Public_Static_Void_0, global::System.IntPtr.Zero, null, out nativeException);
 			Il2CppException.RaiseExceptionIfNecessary(nativeException);
 		}
 
@@ -242,7 +242,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static unsafe void ElraTor_ShakePositionSettings_op_Implicit()
 		{
 			global::System.IntPtr nativeException = default;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_ShakePositionSettings_op_Implicit_Public_Static_Void_0, global::System.IntPtr.Zero, null, ref nativeException);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_ShakePositionSettings_op_Implicit_Public_Static_Void_0, global::System.IntPtr.Zero, null, out nativeException);
 			Il2CppException.RaiseExceptionIfNecessary(nativeException);
 		}
 
@@ -251,7 +251,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static unsafe void ElraTor_ShakePositionSettings_op_Equality()
 		{
 			global::System.IntPtr nativeException = default;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_ShakePositionSettings_op_Equality_Public_Static_Void_0, global::System.IntPtr.Zero, null, ref nativeException);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_ShakePositionSettings_op_Equality_Public_Static_Void_0, global::System.IntPtr.Zero, null, out nativeException);
 			Il2CppException.RaiseExceptionIfNecessary(nativeException);
 		}
 
@@ -260,7 +260,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static unsafe void ElraTor_ShakePositionSettings_op_Inequality()
 		{
 			global::System.IntPtr nativeException = default;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_ShakePositionSettings_op_Inequality_Public_Static_Void_0, global::System.IntPtr.Zero, null, ref nativeException);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_ShakePositionSettings_op_Inequality_Public_Static_Void_0, global::System.IntPtr.Zero, null, out nativeException);
 			Il2CppException.RaiseExceptionIfNecessary(nativeException);
 		}
 
@@ -273,7 +273,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static unsafe void ElraTor_SingletonMonoBehaviourBase_op_Implicit()
 		{
 			global::System.IntPtr nativeException = default;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_SingletonMonoBehaviourBase_op_Implicit_Public_Static_Void_0, global::System.IntPtr.Zero, null, ref nativeException);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_SingletonMonoBehaviourBase_op_Implicit_Public_Static_Void_0, global::System.IntPtr.Zero, null, out nativeException);
 			Il2CppException.RaiseExceptionIfNecessary(nativeException);
 		}
 
@@ -282,7 +282,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static unsafe void ElraTor_SingletonMonoBehaviourBase_op_Equality()
 		{
 			global::System.IntPtr nativeException = default;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_SingletonMonoBehaviourBase_op_Equality_Public_Static_Void_0, global::System.IntPtr.Zero, null, ref nativeException);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_SingletonMonoBehaviourBase_op_Equality_Public_Static_Void_0, global::System.IntPtr.Zero, null, out nativeException);
 			Il2CppException.RaiseExceptionIfNecessary(nativeException);
 		}
 
@@ -291,7 +291,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static unsafe void ElraTor_SingletonMonoBehaviourBase_op_Inequality()
 		{
 			global::System.IntPtr nativeException = default;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_SingletonMonoBehaviourBase_op_Inequality_Public_Static_Void_0, global::System.IntPtr.Zero, null, ref nativeException);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_SingletonMonoBehaviourBase_op_Inequality_Public_Static_Void_0, global::System.IntPtr.Zero, null, out nativeException);
 			Il2CppException.RaiseExceptionIfNecessary(nativeException);
 		}
 
@@ -302,7 +302,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// The invoke is synchronous, so the check on the next line sees the final exception
 			// state of the call.
 			global::System.IntPtr nativeException = default;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_TransformDistanceChecker_op_Implicit_Public_Static_Void_0, global::System.IntPtr.Zero, null, ref nativeException);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_TransformDistanceChecker_op_Implicit_Public_Static_Void_0, global::System.IntPtr.Zero, null, out nativeException);
 			Il2CppException.RaiseExceptionIfNecessary(nativeException);
 		}
 
@@ -311,7 +311,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static unsafe void ElraTor_TransformDistanceChecker_op_Equality()
 		{
 			global::System.IntPtr nativeException = default;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_TransformDistanceChecker_op_Equality_Public_Static_Void_0, global::System.IntPtr.Zero, null, ref nativeException);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_TransformDistanceChecker_op_Equality_Public_Static_Void_0, global::System.IntPtr.Zero, null, out nativeException);
 			Il2CppException.RaiseExceptionIfNecessary(nativeException);
 		}
 
@@ -320,7 +320,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static unsafe void ElraTor_TransformDistanceChecker_op_Inequality()
 		{
 			global::System.IntPtr nativeException = default;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_TransformDistanceChecker_op_Inequality_Public_Static_Void_0, global::System.IntPtr.Zero, null, ref nativeException);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_TransformDistanceChecker_op_Inequality_Public_Static_Void_0, global::System.IntPtr.Zero, null, out nativeException);
 			Il2CppException.RaiseExceptionIfNecessary(nativeException);
 		}
 
@@ -329,7 +329,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static unsafe void ElraTor_TriggerEventDispatcher_op_Implicit()
 		{
 			global::System.IntPtr nativeException = default;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_TriggerEventDispatcher_op_Implicit_Public_Static_Void_0, global::System.IntPtr.Zero, null, ref nativeException);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_TriggerEventDispatcher_op_Implicit_Public_Static_Void_0, global::System.IntPtr.Zero, null, out nativeException);
 			Il2CppException.RaiseExceptionIfNecessary(nativeException);
 		}
 
@@ -338,7 +338,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static unsafe void ElraTor_TriggerEventDispatcher_op_Equality()
 		{
 			global::System.IntPtr nativeException = default;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_TriggerEventDispatcher_op_Equality_Public_Static_Void_0, global::System.IntPtr.Zero, null, ref nativeException);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_TriggerEventDispatcher_op_Equality_Public_Static_Void_0, global::System.IntPtr.Zero, null, out nativeException);
 			Il2CppException.RaiseExceptionIfNecessary(nativeException);
 		}
 
@@ -347,7 +347,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static unsafe void ElraTor_TriggerEventDispatcher_op_Inequality()
 		{
 			global::System.IntPtr nativeException = default;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_TriggerEventDispatcher_op_Inequality_Public_Static_Void_0, global::System.IntPtr.Zero, null, ref nativeException);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_TriggerEventDispatcher_op_Inequality_Public_Static_Void_0, global::System.IntPtr.Zero, null, out nativeException);
 			Il2CppException.RaiseExceptionIfNecessary(nativeException);
 		}
 
@@ -356,7 +356,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static unsafe void ElraTor_UISelectionDebugViewer_op_Implicit()
 		{
 			global::System.IntPtr nativeException = default;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_UISelectionDebugViewer_op_Implicit_Public_Static_Void_0, global::System.IntPtr.Zero, null, ref nativeException);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_UISelectionDebugViewer_op_Implicit_Public_Static_Void_0, global::System.IntPtr.Zero, null, out nativeException);
 			Il2CppException.RaiseExceptionIfNecessary(nativeException);
 		}
 
@@ -365,7 +365,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static unsafe void ElraTor_UISelectionDebugViewer_op_Equality()
 		{
 			global::System.IntPtr nativeException = default;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_UISelectionDebugViewer_op_Equality_Public_Static_Void_0, global::System.IntPtr.Zero, null, ref nativeException);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_UISelectionDebugViewer_op_Equality_Public_Static_Void_0, global::System.IntPtr.Zero, null, out nativeException);
 			Il2CppException.RaiseExceptionIfNecessary(nativeException);
 		}
 
@@ -374,7 +374,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static unsafe void ElraTor_UISelectionDebugViewer_op_Inequality()
 		{
 			global::System.IntPtr nativeException = default;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_UISelectionDebugViewer_op_Inequality_Public_Static_Void_0, global::System.IntPtr.Zero, null, ref nativeException);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_UISelectionDebugViewer_op_Inequality_Public_Static_Void_0, global::System.IntPtr.Zero, null, out nativeException);
 			Il2CppException.RaiseExceptionIfNecessary(nativeException);
 		}
 
@@ -388,7 +388,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static unsafe void ElraTor_UniqueId_op_Implicit()
 		{
 			global::System.IntPtr nativeException = default;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_UniqueId_op_Implicit_Public_Static_Void_0, global::System.IntPtr.Zero, null, ref nativeException);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_UniqueId_op_Implicit_Public_Static_Void_0, global::System.IntPtr.Zero, null, out nativeException);
 			Il2CppException.RaiseExceptionIfNecessary(nativeException);
 		}
 
@@ -399,7 +399,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// This is the last stub, and its range ends at 1023453. A stub added after it would
 			// continue from that value to keep the ranges contiguous.
 			global::System.IntPtr nativeException = default;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_UniqueId_op_Equality_Public_Static_Void_0, global::System.IntPtr.Zero, null, ref nativeException);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_UniqueId_op_Equality_Public_Static_Void_0, global::System.IntPtr.Zero, null, out nativeException);
 			Il2CppException.RaiseExceptionIfNecessary(nativeException);
 		}
 

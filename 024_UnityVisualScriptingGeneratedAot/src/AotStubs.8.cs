@@ -22,7 +22,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // operator method. ptr is the out slot for a thrown native exception, and it stays
             // zero when the call returns normally. The method-info field must already point at the
             // resolved native method, because the runtime dereferences it without any check here.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_UniqueId_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)arg, ref ptr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_UniqueId_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)arg, out ptr);
             // This must run straight after the invoke and before anything else reads ptr. A native
             // exception is otherwise never seen on the managed side, and the caller would carry on
             // as if the operator had succeeded.
@@ -39,7 +39,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // parameters. The converted value is not passed back either, since the wrapper returns
             // void.
             IntPtr* arg = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_UniqueName_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)arg, ref ptr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_UniqueName_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)arg, out ptr);
             // A failure inside the native conversion comes back only through ptr, so this is the
             // one place it turns into a managed exception.
             Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -54,7 +54,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // No operands are marshalled, so the comparison result is never seen here. The call
             // exists so the native operator stays reachable, not to compare two values.
             IntPtr* arg = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_UniqueName_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)arg, ref ptr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_UniqueName_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)arg, out ptr);
             // An exception raised inside the native comparison is rethrown here rather than being
             // read as an unequal result.
             Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -69,7 +69,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // Same empty argument layout as the equality stub above, so the two calls differ only
             // in the method-info field they invoke.
             IntPtr* arg = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_UniqueName_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)arg, ref ptr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_UniqueName_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)arg, out ptr);
             // Rethrows a native failure from the inequality operator. When ptr is zero, this
             // returns without doing anything.
             Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -84,7 +84,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // Null argument array, because the native implicit conversion for UIDebugger takes
             // nothing through this path.
             IntPtr* arg = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_UIDebugger_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)arg, ref ptr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_UIDebugger_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)arg, out ptr);
             // A thrown native exception surfaces here as a managed exception, so callers should
             // expect this stub to throw.
             Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -99,7 +99,7 @@ namespace Unity.VisualScripting.Generated.Aot
             IntPtr* arg = null;
             // IntPtr.Zero again marks a static target. Passing an object pointer here would not
             // match the static native operator.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_UIDebugger_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)arg, ref ptr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_UIDebugger_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)arg, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 
@@ -112,7 +112,7 @@ namespace Unity.VisualScripting.Generated.Aot
             IntPtr* arg = null;
             // No boolean result is read back from the inequality call, because ptr carries only
             // the exception and never the return value.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_UIDebugger_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)arg, ref ptr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_UIDebugger_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)arg, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 
@@ -125,7 +125,7 @@ namespace Unity.VisualScripting.Generated.Aot
             IntPtr* arg = null;
             // The DLCIDMapping conversion is invoked with no instance and no arguments, the same
             // layout as every other stub in this class.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_DLCIDMapping_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)arg, ref ptr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_DLCIDMapping_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)arg, out ptr);
             // Keep this check next to the invoke. Moving other native calls between them would
             // allow a later call to overwrite ptr before it is examined.
             Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -140,7 +140,7 @@ namespace Unity.VisualScripting.Generated.Aot
             IntPtr* arg = null;
             // A null argument pointer is only valid while the native signature stays
             // parameterless.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_DLCIDMapping_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)arg, ref ptr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_DLCIDMapping_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)arg, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 
@@ -153,7 +153,7 @@ namespace Unity.VisualScripting.Generated.Aot
             IntPtr* arg = null;
             // ptr starts as default, which is zero, so a stale value can never be mistaken for a
             // new exception.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_DLCIDMapping_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)arg, ref ptr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_DLCIDMapping_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)arg, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 
@@ -166,7 +166,7 @@ namespace Unity.VisualScripting.Generated.Aot
             IntPtr* arg = null;
             // This forwards to the native DLCProviderManager conversion. No managed state is
             // touched before or after the call.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_DLCProviderManager_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)arg, ref ptr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_DLCProviderManager_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)arg, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 
@@ -179,7 +179,7 @@ namespace Unity.VisualScripting.Generated.Aot
             IntPtr* arg = null;
             // The equality call returns nothing to the caller, so the stub only proves that the
             // operator can be invoked.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_DLCProviderManager_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)arg, ref ptr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_DLCProviderManager_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)arg, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 
@@ -192,7 +192,7 @@ namespace Unity.VisualScripting.Generated.Aot
             IntPtr* arg = null;
             // Any native exception from the inequality operator is rethrown on the line below, not
             // swallowed.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_DLCProviderManager_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)arg, ref ptr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_DLCProviderManager_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)arg, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 
@@ -204,7 +204,7 @@ namespace Unity.VisualScripting.Generated.Aot
             IntPtr ptr = default;
             IntPtr* arg = null;
             // The BeldarenPlayerPrefs conversion is called as static, with no receiver object.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_BeldarenPlayerPrefs_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)arg, ref ptr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_BeldarenPlayerPrefs_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)arg, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 
@@ -217,7 +217,7 @@ namespace Unity.VisualScripting.Generated.Aot
             IntPtr* arg = null;
             // With a null argument array the runtime passes no operands, so no object is ever
             // compared through this stub.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_BeldarenPlayerPrefs_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)arg, ref ptr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_BeldarenPlayerPrefs_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)arg, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 
@@ -229,7 +229,7 @@ namespace Unity.VisualScripting.Generated.Aot
             IntPtr ptr = default;
             IntPtr* arg = null;
             // ptr must be passed by ref because the runtime writes the exception pointer into it.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_BeldarenPlayerPrefs_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)arg, ref ptr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_BeldarenPlayerPrefs_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)arg, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 
@@ -242,7 +242,7 @@ namespace Unity.VisualScripting.Generated.Aot
             IntPtr* arg = null;
             // FTPFileTransferManager conversion, using the same static call with no arguments as
             // the entries above.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_FTPFileTransferManager_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)arg, ref ptr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_FTPFileTransferManager_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)arg, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 
@@ -255,7 +255,7 @@ namespace Unity.VisualScripting.Generated.Aot
             IntPtr* arg = null;
             // An empty argument list means no managed references are pinned or kept alive for this
             // call.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_FTPFileTransferManager_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)arg, ref ptr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_FTPFileTransferManager_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)arg, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 
@@ -268,7 +268,7 @@ namespace Unity.VisualScripting.Generated.Aot
             IntPtr* arg = null;
             // A failure in the native inequality comes back only through ptr and is checked on the
             // next line.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_FTPFileTransferManager_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)arg, ref ptr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_FTPFileTransferManager_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)arg, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 
@@ -281,7 +281,7 @@ namespace Unity.VisualScripting.Generated.Aot
             IntPtr* arg = null;
             // FTPFileTransferManagerConfig conversion. The method-info field must refer to this
             // type's operator, not to the FTPFileTransferManager one above it.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_FTPFileTransferManagerConfig_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)arg, ref ptr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_FTPFileTransferManagerConfig_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)arg, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 
@@ -294,7 +294,7 @@ namespace Unity.VisualScripting.Generated.Aot
             IntPtr* arg = null;
             // The argument layout matches the conversion stub, so only the method-info field tells
             // the two calls apart.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_FTPFileTransferManagerConfig_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)arg, ref ptr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_FTPFileTransferManagerConfig_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)arg, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 
@@ -307,7 +307,7 @@ namespace Unity.VisualScripting.Generated.Aot
             IntPtr* arg = null;
             // The result of the inequality is discarded, and only a thrown exception is observable
             // here.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_FTPFileTransferManagerConfig_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)arg, ref ptr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_FTPFileTransferManagerConfig_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)arg, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 
@@ -319,7 +319,7 @@ namespace Unity.VisualScripting.Generated.Aot
             IntPtr ptr = default;
             IntPtr* arg = null;
             // BeldarenTouchInput conversion, invoked as static with a null argument array.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_BeldarenTouchInput_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)arg, ref ptr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_BeldarenTouchInput_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)arg, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 
@@ -332,7 +332,7 @@ namespace Unity.VisualScripting.Generated.Aot
             IntPtr* arg = null;
             // No operands are passed to the native equality, so it runs without values supplied
             // from the managed side.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_BeldarenTouchInput_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)arg, ref ptr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_BeldarenTouchInput_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)arg, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 
@@ -345,7 +345,7 @@ namespace Unity.VisualScripting.Generated.Aot
             IntPtr* arg = null;
             // ptr stays zero when the call succeeds, which lets the check below return without
             // throwing.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_BeldarenTouchInput_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)arg, ref ptr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_BeldarenTouchInput_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)arg, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 
@@ -357,7 +357,7 @@ namespace Unity.VisualScripting.Generated.Aot
             IntPtr ptr = default;
             IntPtr* arg = null;
             // TouchInputModule conversion, using the same static call with no arguments.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_TouchInputModule_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)arg, ref ptr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_TouchInputModule_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)arg, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 
@@ -370,7 +370,7 @@ namespace Unity.VisualScripting.Generated.Aot
             IntPtr* arg = null;
             // A native exception from this equality call turns into a managed one on the next
             // line.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_TouchInputModule_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)arg, ref ptr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_TouchInputModule_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)arg, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 
@@ -383,7 +383,7 @@ namespace Unity.VisualScripting.Generated.Aot
             IntPtr* arg = null;
             // No return value is read, so a caller never receives a comparison outcome from this
             // stub.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_TouchInputModule_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)arg, ref ptr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_TouchInputModule_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)arg, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 
@@ -395,7 +395,7 @@ namespace Unity.VisualScripting.Generated.Aot
             IntPtr ptr = default;
             IntPtr* arg = null;
             // LandingPage conversion, invoked as static with no receiver.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_LandingPage_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)arg, ref ptr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_LandingPage_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)arg, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 
@@ -408,7 +408,7 @@ namespace Unity.VisualScripting.Generated.Aot
             IntPtr* arg = null;
             // The argument pointer is null because no operands are forwarded to the native
             // equality.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_LandingPage_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)arg, ref ptr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_LandingPage_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)arg, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 
@@ -420,7 +420,7 @@ namespace Unity.VisualScripting.Generated.Aot
             IntPtr ptr = default;
             IntPtr* arg = null;
             // Only the exception slot is read back after the inequality call.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_LandingPage_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)arg, ref ptr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_LandingPage_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)arg, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 
@@ -433,7 +433,7 @@ namespace Unity.VisualScripting.Generated.Aot
             IntPtr* arg = null;
             // SingletonNetworkBehaviourBase conversion, using the same static call with no
             // arguments as its siblings.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_SingletonNetworkBehaviourBase_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)arg, ref ptr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_SingletonNetworkBehaviourBase_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)arg, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 
@@ -445,7 +445,7 @@ namespace Unity.VisualScripting.Generated.Aot
             IntPtr ptr = default;
             IntPtr* arg = null;
             // The equality call forwards no operands. Any failure comes back through ptr.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_SingletonNetworkBehaviourBase_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)arg, ref ptr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_SingletonNetworkBehaviourBase_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)arg, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 
@@ -457,7 +457,7 @@ namespace Unity.VisualScripting.Generated.Aot
             IntPtr ptr = default;
             IntPtr* arg = null;
             // ptr must be checked before the method returns, or a native failure would go unseen.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_SingletonNetworkBehaviourBase_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)arg, ref ptr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_SingletonNetworkBehaviourBase_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)arg, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 
@@ -469,7 +469,7 @@ namespace Unity.VisualScripting.Generated.Aot
             IntPtr ptr = default;
             IntPtr* arg = null;
             // BaseOptionSettings conversion, invoked as static with a null argument array.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_BaseOptionSettings_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)arg, ref ptr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_BaseOptionSettings_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)arg, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 
@@ -481,7 +481,7 @@ namespace Unity.VisualScripting.Generated.Aot
             IntPtr ptr = default;
             IntPtr* arg = null;
             // No operands are passed, so the native equality runs without values from the caller.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_BaseOptionSettings_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)arg, ref ptr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_BaseOptionSettings_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)arg, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 
@@ -494,7 +494,7 @@ namespace Unity.VisualScripting.Generated.Aot
             IntPtr* arg = null;
             // The result of this last inequality stub is discarded, and only a thrown exception
             // reaches the caller.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_BaseOptionSettings_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)arg, ref ptr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_BaseOptionSettings_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)arg, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
     }

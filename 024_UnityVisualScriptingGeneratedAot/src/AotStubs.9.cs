@@ -26,7 +26,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // pointer is enough because these stubs take no parameters and return void. If a
             // parameter is ever added, args must point to an array with one slot per argument, in
             // declaration order.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PS5PlatformInitializerSettings_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PS5PlatformInitializerSettings_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exc);
             // This check must follow the invoke directly. il2cpp_runtime_invoke does not throw on
             // its own; it only writes a non-zero handle into exc when the native side raised.
             // Dropping this line would let such an error pass without notice.
@@ -44,7 +44,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // This uses the same pattern as the equality stub. Each stub must use its own
             // method-info pointer; swapping two pointers would call the wrong operator without any
             // error.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PS5PlatformInitializerSettings_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PS5PlatformInitializerSettings_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exc);
             // This rethrows the native exception as a managed one. Without it, callers could not
             // tell success from failure.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -61,7 +61,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // The method info for op_Implicit is looked up by name and signature. A conversion
             // operator whose return type differs would need its own pointer, so this call does not
             // cover other overloads.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_SteamPlatformInitializerSettings_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_SteamPlatformInitializerSettings_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exc);
             // This raises only when exc is non-zero. A clean call returns normally, because the
             // void stub has no result to hand back.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -75,7 +75,7 @@ namespace Unity.VisualScripting.Generated.Aot
             nint exc = default;
             nint** args = null;
             // The call is static, so there is no instance and no argument array.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_SteamPlatformInitializerSettings_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_SteamPlatformInitializerSettings_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exc);
             // This surfaces any error raised inside the native equality operator.
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -87,7 +87,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             nint exc = default;
             nint** args = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_SteamPlatformInitializerSettings_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_SteamPlatformInitializerSettings_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -100,7 +100,7 @@ namespace Unity.VisualScripting.Generated.Aot
             nint** args = null;
             // The null instance pointer is valid only because op_Implicit is static. Passing an
             // object here would not select an instance overload.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_SwitchPlatformInitializerSettings_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_SwitchPlatformInitializerSettings_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exc);
             // Errors from the native conversion reach managed code only through this line.
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -112,7 +112,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             nint exc = default;
             nint** args = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_SwitchPlatformInitializerSettings_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_SwitchPlatformInitializerSettings_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -125,7 +125,7 @@ namespace Unity.VisualScripting.Generated.Aot
             nint** args = null;
             // The argument pointer is cast to void** to match the runtime's signature. A null
             // value means an empty argument list.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_SwitchPlatformInitializerSettings_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_SwitchPlatformInitializerSettings_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -137,7 +137,7 @@ namespace Unity.VisualScripting.Generated.Aot
             nint exc = default;
             nint** args = null;
             // The Xbox settings stubs follow the same order: invoke first, then check.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_XboxGameCorePlatformInitializerSettings_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_XboxGameCorePlatformInitializerSettings_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -148,7 +148,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             nint exc = default;
             nint** args = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_XboxGameCorePlatformInitializerSettings_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_XboxGameCorePlatformInitializerSettings_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -159,7 +159,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             nint exc = default;
             nint** args = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_XboxGameCorePlatformInitializerSettings_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_XboxGameCorePlatformInitializerSettings_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -172,7 +172,7 @@ namespace Unity.VisualScripting.Generated.Aot
             nint** args = null;
             // The method-info pointer must be resolved before the first call. A null pointer here
             // would make the runtime fail instead of invoking the operator.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PS4InitialEventCatcher_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PS4InitialEventCatcher_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exc);
             // A native failure in this operator becomes a managed exception here.
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -184,7 +184,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             nint exc = default;
             nint** args = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PS4InitialEventCatcher_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PS4InitialEventCatcher_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -195,7 +195,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             nint exc = default;
             nint** args = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PS4InitialEventCatcher_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PS4InitialEventCatcher_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -209,7 +209,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // Each operator on this type gets its own method-info pointer. Sharing one between
             // op_Implicit, op_Equality and op_Inequality would route every call to a single
             // operator.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PS5ActivitiesManager_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PS5ActivitiesManager_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -220,7 +220,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             nint exc = default;
             nint** args = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PS5ActivitiesManager_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PS5ActivitiesManager_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -231,7 +231,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             nint exc = default;
             nint** args = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PS5ActivitiesManager_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PS5ActivitiesManager_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -244,7 +244,7 @@ namespace Unity.VisualScripting.Generated.Aot
             nint** args = null;
             // The call takes no instance and no arguments, matching the void, parameterless
             // signature in the pointer's name.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PS5InitialEventCatcher_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PS5InitialEventCatcher_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exc);
             // Callers see native errors only after this check runs. Code placed between the invoke
             // and this line would run even when the native call failed.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -257,7 +257,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             nint exc = default;
             nint** args = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PS5InitialEventCatcher_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PS5InitialEventCatcher_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -268,7 +268,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             nint exc = default;
             nint** args = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PS5InitialEventCatcher_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PS5InitialEventCatcher_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -281,7 +281,7 @@ namespace Unity.VisualScripting.Generated.Aot
             nint** args = null;
             // This is the FrameRateLimiter conversion. As with the others, nothing is returned, so
             // the only observable outcome is whether this call throws.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_FrameRateLimiter_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_FrameRateLimiter_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -292,7 +292,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             nint exc = default;
             nint** args = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_FrameRateLimiter_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_FrameRateLimiter_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exc);
             // This keeps the invoke-then-raise order. Reordering these lines would check exc
             // before the runtime has written it.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -305,7 +305,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             nint exc = default;
             nint** args = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_FrameRateLimiter_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_FrameRateLimiter_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -318,7 +318,7 @@ namespace Unity.VisualScripting.Generated.Aot
             nint** args = null;
             // GraphicsInfoProvider follows the same rules: static call, empty argument list,
             // errors reported through exc.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_GraphicsInfoProvider_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_GraphicsInfoProvider_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -329,7 +329,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             nint exc = default;
             nint** args = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_GraphicsInfoProvider_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_GraphicsInfoProvider_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -340,7 +340,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             nint exc = default;
             nint** args = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_GraphicsInfoProvider_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_GraphicsInfoProvider_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -352,7 +352,7 @@ namespace Unity.VisualScripting.Generated.Aot
             nint exc = default;
             nint** args = null;
             // The SceneOverlayConfig conversion follows the same stub shape.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_SceneOverlayConfig_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_SceneOverlayConfig_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -363,7 +363,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             nint exc = default;
             nint** args = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_SceneOverlayConfig_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_SceneOverlayConfig_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -374,7 +374,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             nint exc = default;
             nint** args = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_SceneOverlayConfig_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_SceneOverlayConfig_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -386,7 +386,7 @@ namespace Unity.VisualScripting.Generated.Aot
             nint exc = default;
             nint** args = null;
             // A null instance is required, since the renderer feature operators are static.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_SceneOverlayRendererFeature_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_SceneOverlayRendererFeature_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -397,7 +397,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             nint exc = default;
             nint** args = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_SceneOverlayRendererFeature_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_SceneOverlayRendererFeature_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -408,7 +408,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             nint exc = default;
             nint** args = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_SceneOverlayRendererFeature_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_SceneOverlayRendererFeature_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -420,7 +420,7 @@ namespace Unity.VisualScripting.Generated.Aot
             nint exc = default;
             nint** args = null;
             // The SceneOverlayWindow conversion is invoked with an empty argument list.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_SceneOverlayWindow_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_SceneOverlayWindow_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -431,7 +431,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             nint exc = default;
             nint** args = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_SceneOverlayWindow_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_SceneOverlayWindow_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -442,7 +442,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             nint exc = default;
             nint** args = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_SceneOverlayWindow_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_SceneOverlayWindow_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exc);
             // This throws when the native inequality operator reported an error, and returns
             // quietly otherwise.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -457,7 +457,7 @@ namespace Unity.VisualScripting.Generated.Aot
             nint** args = null;
             // SRPBatcherInfoProvider has only a conversion stub in this set. Its call follows the
             // same static, no-argument pattern.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_SRPBatcherInfoProvider_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_SRPBatcherInfoProvider_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exc);
             // This check is the last step, so any native error ends the call with an exception
             // instead of a silent return.
             Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -34,7 +34,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // is null because the method has no parameters, so a non-null array would not match
             // its signature. The returned pointer is kept but not read, since the method returns
             // void.
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_string_op_Equality_Public_Static_Void_0, default, null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_string_op_Equality_Public_Static_Void_0, default, null, out exc);
             // This must run straight after the invoke and before any other native call. Otherwise
             // the captured exception pointer could be overwritten, or the error would surface at
             // an unrelated site.
@@ -54,7 +54,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public unsafe static void string_op_Inequality()
         {
             IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_string_op_Inequality_Public_Static_Void_0, default, null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_string_op_Inequality_Public_Static_Void_0, default, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -73,7 +73,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // Same invoke pattern as the string stubs. Float comparisons carry no arguments
             // through this path, so no boxing of values happens here.
             IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_float_op_Equality_Public_Static_Void_0, default, null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_float_op_Equality_Public_Static_Void_0, default, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -86,7 +86,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public unsafe static void float_op_Inequality()
         {
             IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_float_op_Inequality_Public_Static_Void_0, default, null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_float_op_Inequality_Public_Static_Void_0, default, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -103,7 +103,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public unsafe static void float_op_LessThan()
         {
             IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_float_op_LessThan_Public_Static_Void_0, default, null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_float_op_LessThan_Public_Static_Void_0, default, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -116,7 +116,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public unsafe static void float_op_GreaterThan()
         {
             IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_float_op_GreaterThan_Public_Static_Void_0, default, null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_float_op_GreaterThan_Public_Static_Void_0, default, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -129,7 +129,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public unsafe static void float_op_LessThanOrEqual()
         {
             IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_float_op_LessThanOrEqual_Public_Static_Void_0, default, null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_float_op_LessThanOrEqual_Public_Static_Void_0, default, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -142,7 +142,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public unsafe static void float_op_GreaterThanOrEqual()
         {
             IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_float_op_GreaterThanOrEqual_Public_Static_Void_0, default, null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_float_op_GreaterThanOrEqual_Public_Static_Void_0, default, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -163,7 +163,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // no argument array, no object reference is passed across, so no null or destroyed
             // object check happens in this call.
             IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_SpriteRenderer_op_Implicit_Public_Static_Void_0, default, null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_SpriteRenderer_op_Implicit_Public_Static_Void_0, default, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -178,7 +178,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // Equality and Inequality for one type are separate native methods with their own
             // method info pointer. Invoking one never runs the other.
             IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_SpriteRenderer_op_Equality_Public_Static_Void_0, default, null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_SpriteRenderer_op_Equality_Public_Static_Void_0, default, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -191,7 +191,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public unsafe static void UnityEngine_SpriteRenderer_op_Inequality()
         {
             IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_SpriteRenderer_op_Inequality_Public_Static_Void_0, default, null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_SpriteRenderer_op_Inequality_Public_Static_Void_0, default, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -204,7 +204,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public unsafe static void UnityEngine_Sprite_op_Implicit()
         {
             IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_Sprite_op_Implicit_Public_Static_Void_0, default, null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_Sprite_op_Implicit_Public_Static_Void_0, default, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -217,7 +217,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public unsafe static void UnityEngine_Sprite_op_Equality()
         {
             IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_Sprite_op_Equality_Public_Static_Void_0, default, null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_Sprite_op_Equality_Public_Static_Void_0, default, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -230,7 +230,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public unsafe static void UnityEngine_Sprite_op_Inequality()
         {
             IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_Sprite_op_Inequality_Public_Static_Void_0, default, null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_Sprite_op_Inequality_Public_Static_Void_0, default, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -243,7 +243,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public unsafe static void UnityEngine_Camera_op_Implicit()
         {
             IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_Camera_op_Implicit_Public_Static_Void_0, default, null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_Camera_op_Implicit_Public_Static_Void_0, default, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -256,7 +256,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public unsafe static void UnityEngine_Camera_op_Equality()
         {
             IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_Camera_op_Equality_Public_Static_Void_0, default, null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_Camera_op_Equality_Public_Static_Void_0, default, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -269,7 +269,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public unsafe static void UnityEngine_Camera_op_Inequality()
         {
             IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_Camera_op_Inequality_Public_Static_Void_0, default, null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_Camera_op_Inequality_Public_Static_Void_0, default, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -282,7 +282,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public unsafe static void UnityEngine_FlareLayer_op_Implicit()
         {
             IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_FlareLayer_op_Implicit_Public_Static_Void_0, default, null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_FlareLayer_op_Implicit_Public_Static_Void_0, default, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -295,7 +295,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public unsafe static void UnityEngine_FlareLayer_op_Equality()
         {
             IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_FlareLayer_op_Equality_Public_Static_Void_0, default, null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_FlareLayer_op_Equality_Public_Static_Void_0, default, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -308,7 +308,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public unsafe static void UnityEngine_FlareLayer_op_Inequality()
         {
             IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_FlareLayer_op_Inequality_Public_Static_Void_0, default, null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_FlareLayer_op_Inequality_Public_Static_Void_0, default, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -321,7 +321,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public unsafe static void UnityEngine_ReflectionProbe_op_Implicit()
         {
             IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_ReflectionProbe_op_Implicit_Public_Static_Void_0, default, null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_ReflectionProbe_op_Implicit_Public_Static_Void_0, default, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -334,7 +334,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public unsafe static void UnityEngine_ReflectionProbe_op_Equality()
         {
             IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_ReflectionProbe_op_Equality_Public_Static_Void_0, default, null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_ReflectionProbe_op_Equality_Public_Static_Void_0, default, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -347,7 +347,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public unsafe static void UnityEngine_ReflectionProbe_op_Inequality()
         {
             IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_ReflectionProbe_op_Inequality_Public_Static_Void_0, default, null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_ReflectionProbe_op_Inequality_Public_Static_Void_0, default, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -364,7 +364,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public unsafe static void UnityEngine_Bounds_op_Equality()
         {
             IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_Bounds_op_Equality_Public_Static_Void_0, default, null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_Bounds_op_Equality_Public_Static_Void_0, default, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -377,7 +377,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public unsafe static void UnityEngine_Bounds_op_Inequality()
         {
             IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_Bounds_op_Inequality_Public_Static_Void_0, default, null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_Bounds_op_Inequality_Public_Static_Void_0, default, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -398,7 +398,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // exception. Callers should expect native errors to come back as exceptions, never as
             // a return value.
             IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_Rect_op_Inequality_Public_Static_Void_0, default, null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_Rect_op_Inequality_Public_Static_Void_0, default, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -411,7 +411,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public unsafe static void UnityEngine_Rect_op_Equality()
         {
             IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_Rect_op_Equality_Public_Static_Void_0, default, null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_Rect_op_Equality_Public_Static_Void_0, default, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -428,7 +428,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public unsafe static void UnityEngine_LightingSettings_op_Implicit()
         {
             IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_LightingSettings_op_Implicit_Public_Static_Void_0, default, null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_LightingSettings_op_Implicit_Public_Static_Void_0, default, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -441,7 +441,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public unsafe static void UnityEngine_LightingSettings_op_Equality()
         {
             IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_LightingSettings_op_Equality_Public_Static_Void_0, default, null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_LightingSettings_op_Equality_Public_Static_Void_0, default, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -454,7 +454,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public unsafe static void UnityEngine_LightingSettings_op_Inequality()
         {
             IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_LightingSettings_op_Inequality_Public_Static_Void_0, default, null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_LightingSettings_op_Inequality_Public_Static_Void_0, default, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -467,7 +467,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public unsafe static void UnityEngine_BillboardAsset_op_Implicit()
         {
             IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_BillboardAsset_op_Implicit_Public_Static_Void_0, default, null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_BillboardAsset_op_Implicit_Public_Static_Void_0, default, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -480,7 +480,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public unsafe static void UnityEngine_BillboardAsset_op_Equality()
         {
             IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_BillboardAsset_op_Equality_Public_Static_Void_0, default, null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_BillboardAsset_op_Equality_Public_Static_Void_0, default, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -493,7 +493,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public unsafe static void UnityEngine_BillboardAsset_op_Inequality()
         {
             IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_BillboardAsset_op_Inequality_Public_Static_Void_0, default, null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_BillboardAsset_op_Inequality_Public_Static_Void_0, default, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -506,7 +506,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public unsafe static void UnityEngine_BillboardRenderer_op_Implicit()
         {
             IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_BillboardRenderer_op_Implicit_Public_Static_Void_0, default, null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_BillboardRenderer_op_Implicit_Public_Static_Void_0, default, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -519,7 +519,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public unsafe static void UnityEngine_BillboardRenderer_op_Equality()
         {
             IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_BillboardRenderer_op_Equality_Public_Static_Void_0, default, null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_BillboardRenderer_op_Equality_Public_Static_Void_0, default, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -532,7 +532,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public unsafe static void UnityEngine_BillboardRenderer_op_Inequality()
         {
             IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_BillboardRenderer_op_Inequality_Public_Static_Void_0, default, null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_BillboardRenderer_op_Inequality_Public_Static_Void_0, default, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -549,7 +549,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public unsafe static void UnityEngine_LightmapSettings_op_Implicit()
         {
             IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_LightmapSettings_op_Implicit_Public_Static_Void_0, default, null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_LightmapSettings_op_Implicit_Public_Static_Void_0, default, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -569,7 +569,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // The exc variable is local to each stub. Concurrent calls therefore do not share an
             // exception slot, though the native method itself may still touch shared state.
             IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_LightmapSettings_op_Equality_Public_Static_Void_0, default, null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_LightmapSettings_op_Equality_Public_Static_Void_0, default, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }

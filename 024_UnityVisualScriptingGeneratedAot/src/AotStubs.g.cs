@@ -9,7 +9,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public unsafe static void AsyncResourcesLoader_op_Equality()
         {
             IntPtr exc = IntPtr.Zero;
-            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AsyncResourcesLoader_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AsyncResourcesLoader_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, out exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -18,7 +18,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public unsafe static void AsyncResourcesLoader_op_Inequality()
         {
             IntPtr exc = IntPtr.Zero;
-            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AsyncResourcesLoader_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AsyncResourcesLoader_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, out exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -27,7 +27,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public unsafe static void CameraMouseFollow_op_Implicit()
         {
             IntPtr exc = IntPtr.Zero;
-            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CameraMouseFollow_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CameraMouseFollow_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, out exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -36,7 +36,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public unsafe static void CameraMouseFollow_op_Equality()
         {
             IntPtr exc = IntPtr.Zero;
-            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CameraMouseFollow_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CameraMouseFollow_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, out exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -45,7 +45,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public unsafe static void CameraMouseFollow_op_Inequality()
         {
             IntPtr exc = IntPtr.Zero;
-            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CameraMouseFollow_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CameraMouseFollow_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, out exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -54,7 +54,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public unsafe static void EditLocker_op_Implicit()
         {
             IntPtr exc = IntPtr.Zero;
-            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EditLocker_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EditLocker_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, out exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -63,7 +63,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public unsafe static void EditLocker_op_Equality()
         {
             IntPtr exc = IntPtr.Zero;
-            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EditLocker_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EditLocker_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, out exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -72,7 +72,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public unsafe static void EditLocker_op_Inequality()
         {
             IntPtr exc = IntPtr.Zero;
-            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EditLocker_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EditLocker_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, out exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -81,7 +81,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public unsafe static void KeepWorldRotation_op_Implicit()
         {
             IntPtr exc = IntPtr.Zero;
-            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_KeepWorldRotation_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_KeepWorldRotation_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, out exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -90,7 +90,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public unsafe static void KeepWorldRotation_op_Equality()
         {
             IntPtr exc = IntPtr.Zero;
-            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_KeepWorldRotation_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_KeepWorldRotation_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, out exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -99,7 +99,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public unsafe static void KeepWorldRotation_op_Inequality()
         {
             IntPtr exc = IntPtr.Zero;
-            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_KeepWorldRotation_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_KeepWorldRotation_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, out exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -108,7 +108,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public unsafe static void LifecycleEvents_op_Implicit()
         {
             IntPtr exc = IntPtr.Zero;
-            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LifecycleEvents_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LifecycleEvents_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, out exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -117,7 +117,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public unsafe static void LifecycleEvents_op_Equality()
         {
             IntPtr exc = IntPtr.Zero;
-            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LifecycleEvents_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LifecycleEvents_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, out exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -126,7 +126,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public unsafe static void LifecycleEvents_op_Inequality()
         {
             IntPtr exc = IntPtr.Zero;
-            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LifecycleEvents_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LifecycleEvents_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, out exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -135,7 +135,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public unsafe static void LogoCoverContainer_op_Implicit()
         {
             IntPtr exc = IntPtr.Zero;
-            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LogoCoverContainer_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LogoCoverContainer_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, out exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -144,7 +144,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public unsafe static void LogoCoverContainer_op_Equality()
         {
             IntPtr exc = IntPtr.Zero;
-            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LogoCoverContainer_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LogoCoverContainer_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, out exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -153,7 +153,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public unsafe static void LogoCoverContainer_op_Inequality()
         {
             IntPtr exc = IntPtr.Zero;
-            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LogoCoverContainer_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LogoCoverContainer_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, out exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -162,7 +162,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public unsafe static void ParticleSpawnRotationSetter_op_Implicit()
         {
             IntPtr exc = IntPtr.Zero;
-            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ParticleSpawnRotationSetter_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ParticleSpawnRotationSetter_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, out exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -171,7 +171,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public unsafe static void ParticleSpawnRotationSetter_op_Equality()
         {
             IntPtr exc = IntPtr.Zero;
-            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ParticleSpawnRotationSetter_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ParticleSpawnRotationSetter_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, out exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -180,7 +180,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public unsafe static void ParticleSpawnRotationSetter_op_Inequality()
         {
             IntPtr exc = IntPtr.Zero;
-            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ParticleSpawnRotationSetter_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ParticleSpawnRotationSetter_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, out exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -189,7 +189,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public unsafe static void RandomRotate_op_Implicit()
         {
             IntPtr exc = IntPtr.Zero;
-            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RandomRotate_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RandomRotate_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, out exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -198,7 +198,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public unsafe static void RandomRotate_op_Equality()
         {
             IntPtr exc = IntPtr.Zero;
-            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RandomRotate_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RandomRotate_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, out exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -207,7 +207,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public unsafe static void RandomRotate_op_Inequality()
         {
             IntPtr exc = IntPtr.Zero;
-            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RandomRotate_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RandomRotate_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, out exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -216,7 +216,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public unsafe static void ShaderSwap_op_Implicit()
         {
             IntPtr exc = IntPtr.Zero;
-            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShaderSwap_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShaderSwap_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, out exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -225,7 +225,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public unsafe static void ShaderSwap_op_Equality()
         {
             IntPtr exc = IntPtr.Zero;
-            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShaderSwap_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShaderSwap_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, out exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -234,7 +234,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public unsafe static void ShaderSwap_op_Inequality()
         {
             IntPtr exc = IntPtr.Zero;
-            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShaderSwap_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShaderSwap_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, out exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -243,7 +243,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public unsafe static void OptionsManager_op_Implicit()
         {
             IntPtr exc = IntPtr.Zero;
-            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OptionsManager_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OptionsManager_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, out exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -252,7 +252,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public unsafe static void OptionsManager_op_Equality()
         {
             IntPtr exc = IntPtr.Zero;
-            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OptionsManager_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OptionsManager_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, out exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -261,7 +261,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public unsafe static void OptionsManager_op_Inequality()
         {
             IntPtr exc = IntPtr.Zero;
-            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OptionsManager_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OptionsManager_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, out exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -270,7 +270,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public unsafe static void UnityEngine_Experimental_Rendering_SRPBatcherProfiler_op_Implicit()
         {
             IntPtr exc = IntPtr.Zero;
-            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_Experimental_Rendering_SRPBatcherProfiler_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_Experimental_Rendering_SRPBatcherProfiler_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, out exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -279,7 +279,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public unsafe static void UnityEngine_Experimental_Rendering_SRPBatcherProfiler_op_Equality()
         {
             IntPtr exc = IntPtr.Zero;
-            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_Experimental_Rendering_SRPBatcherProfiler_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_Experimental_Rendering_SRPBatcherProfiler_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, out exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -288,7 +288,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public unsafe static void UnityEngine_Experimental_Rendering_SRPBatcherProfiler_op_Inequality()
         {
             IntPtr exc = IntPtr.Zero;
-            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_Experimental_Rendering_SRPBatcherProfiler_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_Experimental_Rendering_SRPBatcherProfiler_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, out exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -297,7 +297,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public unsafe static void Rewired_HardwareControllerTemplateMap_op_Implicit()
         {
             IntPtr exc = IntPtr.Zero;
-            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Rewired_HardwareControllerTemplateMap_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Rewired_HardwareControllerTemplateMap_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, out exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -306,7 +306,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public unsafe static void Rewired_HardwareControllerTemplateMap_op_Equality()
         {
             IntPtr exc = IntPtr.Zero;
-            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Rewired_HardwareControllerTemplateMap_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Rewired_HardwareControllerTemplateMap_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, out exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -315,7 +315,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public unsafe static void Rewired_HardwareControllerTemplateMap_op_Inequality()
         {
             IntPtr exc = IntPtr.Zero;
-            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Rewired_HardwareControllerTemplateMap_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Rewired_HardwareControllerTemplateMap_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, out exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -324,7 +324,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public unsafe static void Rewired_HardwareJoystickMap_op_Implicit()
         {
             IntPtr exc = IntPtr.Zero;
-            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Rewired_HardwareJoystickMap_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Rewired_HardwareJoystickMap_op_Implicit_Public_Static_Void_0, IntPtr.Zero, null, out exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -333,7 +333,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public unsafe static void Rewired_HardwareJoystickMap_op_Equality()
         {
             IntPtr exc = IntPtr.Zero;
-            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Rewired_HardwareJoystickMap_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Rewired_HardwareJoystickMap_op_Equality_Public_Static_Void_0, IntPtr.Zero, null, out exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -342,7 +342,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public unsafe static void Rewired_HardwareJoystickMap_op_Inequality()
         {
             IntPtr exc = IntPtr.Zero;
-            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Rewired_HardwareJoystickMap_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Rewired_HardwareJoystickMap_op_Inequality_Public_Static_Void_0, IntPtr.Zero, null, out exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }

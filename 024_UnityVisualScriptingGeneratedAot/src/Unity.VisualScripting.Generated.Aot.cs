@@ -27,7 +27,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // The method is static, so the instance pointer is 0. The argument array is null
             // because the stub takes no parameters. Any native exception object is written into
             // num through the ref.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_Vector3_op_Division_Public_Static_Void_0, 0, null, ref num);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_Vector3_op_Division_Public_Static_Void_0, 0, null, out num);
 			// This check must run right after the invoke, while num still holds that call's
 			// result. If it were dropped, a native error would be ignored and execution would go
 			// on as if the call had worked.
@@ -44,7 +44,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static unsafe void UnityEngine_Vector3_op_Equality()
         {
             nint num = 0;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_Vector3_op_Equality_Public_Static_Void_0, 0, null, ref num);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_Vector3_op_Equality_Public_Static_Void_0, 0, null, out num);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -53,7 +53,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static unsafe void UnityEngine_Vector3_op_Inequality()
         {
             nint num = 0;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_Vector3_op_Inequality_Public_Static_Void_0, 0, null, ref num);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_Vector3_op_Inequality_Public_Static_Void_0, 0, null, out num);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -67,7 +67,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static unsafe void UnityEngine_Quaternion_op_Multiply()
         {
             nint num = 0;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_Quaternion_op_Multiply_Public_Static_Void_0, 0, null, ref num);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_Quaternion_op_Multiply_Public_Static_Void_0, 0, null, out num);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -80,7 +80,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static unsafe void UnityEngine_Quaternion_op_Multiply_0()
         {
             nint num = 0;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_Quaternion_op_Multiply_0_Public_Static_Void_0, 0, null, ref num);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_Quaternion_op_Multiply_0_Public_Static_Void_0, 0, null, out num);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -89,7 +89,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static unsafe void UnityEngine_Quaternion_op_Equality()
         {
             nint num = 0;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_Quaternion_op_Equality_Public_Static_Void_0, 0, null, ref num);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_Quaternion_op_Equality_Public_Static_Void_0, 0, null, out num);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -98,7 +98,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static unsafe void UnityEngine_Quaternion_op_Inequality()
         {
             nint num = 0;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_Quaternion_op_Inequality_Public_Static_Void_0, 0, null, ref num);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_Quaternion_op_Inequality_Public_Static_Void_0, 0, null, out num);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -107,7 +107,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static unsafe void UnityEngine_Vector2_op_Addition()
         {
             nint num = 0;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_Vector2_op_Addition_Public_Static_Void_0, 0, null, ref num);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_Vector2_op_Addition_Public_Static_Void_0, 0, null, out num);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -116,7 +116,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static unsafe void UnityEngine_Vector2_op_Subtraction()
         {
             nint num = 0;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_Vector2_op_Subtraction_Public_Static_Void_0, 0, null, ref num);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_Vector2_op_Subtraction_Public_Static_Void_0, 0, null, out num);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -125,7 +125,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static unsafe void UnityEngine_Vector2_op_Multiply()
         {
             nint num = 0;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_Vector2_op_Multiply_Public_Static_Void_0, 0, null, ref num);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_Vector2_op_Multiply_Public_Static_Void_0, 0, null, out num);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -134,7 +134,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static unsafe void UnityEngine_Vector2_op_Division()
         {
             nint num = 0;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_Vector2_op_Division_Public_Static_Void_0, 0, null, ref num);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_Vector2_op_Division_Public_Static_Void_0, 0, null, out num);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -147,7 +147,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static unsafe void UnityEngine_Vector2_op_UnaryNegation()
         {
             nint num = 0;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_Vector2_op_UnaryNegation_Public_Static_Void_0, 0, null, ref num);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_Vector2_op_UnaryNegation_Public_Static_Void_0, 0, null, out num);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -160,7 +160,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static unsafe void UnityEngine_Vector2_op_Multiply_0()
         {
             nint num = 0;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_Vector2_op_Multiply_0_Public_Static_Void_0, 0, null, ref num);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_Vector2_op_Multiply_0_Public_Static_Void_0, 0, null, out num);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -169,7 +169,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static unsafe void UnityEngine_Vector2_op_Multiply_1()
         {
             nint num = 0;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_Vector2_op_Multiply_1_Public_Static_Void_0, 0, null, ref num);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_Vector2_op_Multiply_1_Public_Static_Void_0, 0, null, out num);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -182,7 +182,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static unsafe void UnityEngine_Vector2_op_Division_0()
         {
             nint num = 0;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_Vector2_op_Division_0_Public_Static_Void_0, 0, null, ref num);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_Vector2_op_Division_0_Public_Static_Void_0, 0, null, out num);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -191,7 +191,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static unsafe void UnityEngine_Vector2_op_Equality()
         {
             nint num = 0;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_Vector2_op_Equality_Public_Static_Void_0, 0, null, ref num);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_Vector2_op_Equality_Public_Static_Void_0, 0, null, out num);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -200,7 +200,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static unsafe void UnityEngine_Vector2_op_Inequality()
         {
             nint num = 0;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_Vector2_op_Inequality_Public_Static_Void_0, 0, null, ref num);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_Vector2_op_Inequality_Public_Static_Void_0, 0, null, out num);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -213,7 +213,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static unsafe void UnityEngine_Vector2_op_Implicit()
         {
             nint num = 0;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_Vector2_op_Implicit_Public_Static_Void_0, 0, null, ref num);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_Vector2_op_Implicit_Public_Static_Void_0, 0, null, out num);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -222,7 +222,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static unsafe void UnityEngine_Vector2_op_Implicit_0()
         {
             nint num = 0;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_Vector2_op_Implicit_0_Public_Static_Void_0, 0, null, ref num);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_Vector2_op_Implicit_0_Public_Static_Void_0, 0, null, out num);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -235,7 +235,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static unsafe void UnityEngine_Vector4_op_Addition()
         {
             nint num = 0;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_Vector4_op_Addition_Public_Static_Void_0, 0, null, ref num);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_Vector4_op_Addition_Public_Static_Void_0, 0, null, out num);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -244,7 +244,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static unsafe void UnityEngine_Vector4_op_Subtraction()
         {
             nint num = 0;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_Vector4_op_Subtraction_Public_Static_Void_0, 0, null, ref num);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_Vector4_op_Subtraction_Public_Static_Void_0, 0, null, out num);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -253,7 +253,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static unsafe void UnityEngine_Vector4_op_UnaryNegation()
         {
             nint num = 0;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_Vector4_op_UnaryNegation_Public_Static_Void_0, 0, null, ref num);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_Vector4_op_UnaryNegation_Public_Static_Void_0, 0, null, out num);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -262,7 +262,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static unsafe void UnityEngine_Vector4_op_Multiply()
         {
             nint num = 0;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_Vector4_op_Multiply_Public_Static_Void_0, 0, null, ref num);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_Vector4_op_Multiply_Public_Static_Void_0, 0, null, out num);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -271,7 +271,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static unsafe void UnityEngine_Vector4_op_Multiply_0()
         {
             nint num = 0;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_Vector4_op_Multiply_0_Public_Static_Void_0, 0, null, ref num);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_Vector4_op_Multiply_0_Public_Static_Void_0, 0, null, out num);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -280,7 +280,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static unsafe void UnityEngine_Vector4_op_Division()
         {
             nint num = 0;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_Vector4_op_Division_Public_Static_Void_0, 0, null, ref num);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_Vector4_op_Division_Public_Static_Void_0, 0, null, out num);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -289,7 +289,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static unsafe void UnityEngine_Vector4_op_Equality()
         {
             nint num = 0;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_Vector4_op_Equality_Public_Static_Void_0, 0, null, ref num);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_Vector4_op_Equality_Public_Static_Void_0, 0, null, out num);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -298,7 +298,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static unsafe void UnityEngine_Vector4_op_Inequality()
         {
             nint num = 0;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_Vector4_op_Inequality_Public_Static_Void_0, 0, null, ref num);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_Vector4_op_Inequality_Public_Static_Void_0, 0, null, out num);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -307,7 +307,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static unsafe void UnityEngine_Vector4_op_Implicit()
         {
             nint num = 0;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_Vector4_op_Implicit_Public_Static_Void_0, 0, null, ref num);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_Vector4_op_Implicit_Public_Static_Void_0, 0, null, out num);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -316,7 +316,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static unsafe void UnityEngine_Vector4_op_Implicit_0()
         {
             nint num = 0;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_Vector4_op_Implicit_0_Public_Static_Void_0, 0, null, ref num);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_Vector4_op_Implicit_0_Public_Static_Void_0, 0, null, out num);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -329,7 +329,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static unsafe void UnityEngine_Vector4_op_Implicit_1()
         {
             nint num = 0;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_Vector4_op_Implicit_1_Public_Static_Void_0, 0, null, ref num);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_Vector4_op_Implicit_1_Public_Static_Void_0, 0, null, out num);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -343,7 +343,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static unsafe void UnityEngine_Behaviour_op_Implicit()
         {
             nint num = 0;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_Behaviour_op_Implicit_Public_Static_Void_0, 0, null, ref num);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_Behaviour_op_Implicit_Public_Static_Void_0, 0, null, out num);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -356,7 +356,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static unsafe void UnityEngine_Behaviour_op_Equality()
         {
             nint num = 0;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_Behaviour_op_Equality_Public_Static_Void_0, 0, null, ref num);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_Behaviour_op_Equality_Public_Static_Void_0, 0, null, out num);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -365,7 +365,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static unsafe void UnityEngine_Behaviour_op_Inequality()
         {
             nint num = 0;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_Behaviour_op_Inequality_Public_Static_Void_0, 0, null, ref num);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_Behaviour_op_Inequality_Public_Static_Void_0, 0, null, out num);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -378,7 +378,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static unsafe void UnityEngine_Component_op_Implicit()
         {
             nint num = 0;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_Component_op_Implicit_Public_Static_Void_0, 0, null, ref num);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_Component_op_Implicit_Public_Static_Void_0, 0, null, out num);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -387,7 +387,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static unsafe void UnityEngine_Component_op_Equality()
         {
             nint num = 0;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_Component_op_Equality_Public_Static_Void_0, 0, null, ref num);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_Component_op_Equality_Public_Static_Void_0, 0, null, out num);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -396,7 +396,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static unsafe void UnityEngine_Component_op_Inequality()
         {
             nint num = 0;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_Component_op_Inequality_Public_Static_Void_0, 0, null, ref num);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_Component_op_Inequality_Public_Static_Void_0, 0, null, out num);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -409,7 +409,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static unsafe void UnityEngine_GameObject_op_Implicit()
         {
             nint num = 0;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_GameObject_op_Implicit_Public_Static_Void_0, 0, null, ref num);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_GameObject_op_Implicit_Public_Static_Void_0, 0, null, out num);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -418,7 +418,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static unsafe void UnityEngine_GameObject_op_Equality()
         {
             nint num = 0;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_GameObject_op_Equality_Public_Static_Void_0, 0, null, ref num);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_GameObject_op_Equality_Public_Static_Void_0, 0, null, out num);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
         }
     }

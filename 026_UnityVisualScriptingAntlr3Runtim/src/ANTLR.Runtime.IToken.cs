@@ -66,7 +66,7 @@ namespace Unity.VisualScripting.Antlr3.Runtime
                 // Resolves the override for this object's runtime type, since the stored handle
                 // names the abstract member.
                 System.IntPtr intPtr1 = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Unity.VisualScripting.Antlr3.Runtime.IToken.NativeMethodInfoPtr_get_Type_Public_Abstract_Virtual_New_get_Int32_0);
-                System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(intPtr1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) returnValueNativeSizePtr, ref returnValueNativeSize);
+                System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(intPtr1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) returnValueNativeSizePtr, out returnValueNativeSize);
                 // Converts a native exception reported through the out slot into a managed throw;
                 // it must run before the result is read, because the result is not valid after a
                 // failure.
@@ -86,7 +86,7 @@ namespace Unity.VisualScripting.Antlr3.Runtime
                 IntPtr returnValueNativeSize = System.IntPtr.Zero;
                 IntPtr* returnValueNativeSizePtr = null;
                 System.IntPtr intPtr1 = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Unity.VisualScripting.Antlr3.Runtime.IToken.NativeMethodInfoPtr_get_Line_Public_Abstract_Virtual_New_get_Int32_0);
-                System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(intPtr1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) returnValueNativeSizePtr, ref returnValueNativeSize);
+                System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(intPtr1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) returnValueNativeSizePtr, out returnValueNativeSize);
                 Il2CppException.RaiseExceptionIfNecessary(returnValueNativeSize);
                 return *(int*) IL2CPP.il2cpp_object_unbox(intPtr2);
             }
@@ -101,7 +101,7 @@ namespace Unity.VisualScripting.Antlr3.Runtime
                 IntPtr returnValueNativeSize = System.IntPtr.Zero;
                 IntPtr* returnValueNativeSizePtr = null;
                 System.IntPtr intPtr1 = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Unity.VisualScripting.Antlr3.Runtime.IToken.NativeMethodInfoPtr_get_CharPositionInLine_Public_Abstract_Virtual_New_get_Int32_0);
-                System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(intPtr1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) returnValueNativeSizePtr, ref returnValueNativeSize);
+                System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(intPtr1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) returnValueNativeSizePtr, out returnValueNativeSize);
                 Il2CppException.RaiseExceptionIfNecessary(returnValueNativeSize);
                 return *(int*) IL2CPP.il2cpp_object_unbox(intPtr2);
             }
@@ -116,7 +116,7 @@ namespace Unity.VisualScripting.Antlr3.Runtime
                 IntPtr returnValueNativeSize = System.IntPtr.Zero;
                 IntPtr* returnValueNativeSizePtr = null;
                 System.IntPtr intPtr1 = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Unity.VisualScripting.Antlr3.Runtime.IToken.NativeMethodInfoPtr_get_Channel_Public_Abstract_Virtual_New_get_Int32_0);
-                System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(intPtr1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) returnValueNativeSizePtr, ref returnValueNativeSize);
+                System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(intPtr1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) returnValueNativeSizePtr, out returnValueNativeSize);
                 Il2CppException.RaiseExceptionIfNecessary(returnValueNativeSize);
                 return *(int*) IL2CPP.il2cpp_object_unbox(intPtr2);
             }
@@ -131,7 +131,7 @@ namespace Unity.VisualScripting.Antlr3.Runtime
                 IntPtr returnValueNativeSize = System.IntPtr.Zero;
                 IntPtr* returnValueNativeSizePtr = null;
                 System.IntPtr intPtr1 = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Unity.VisualScripting.Antlr3.Runtime.IToken.NativeMethodInfoPtr_get_TokenIndex_Public_Abstract_Virtual_New_get_Int32_0);
-                System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(intPtr1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) returnValueNativeSizePtr, ref returnValueNativeSize);
+                System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(intPtr1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) returnValueNativeSizePtr, out returnValueNativeSize);
                 Il2CppException.RaiseExceptionIfNecessary(returnValueNativeSize);
                 return *(int*) IL2CPP.il2cpp_object_unbox(intPtr2);
             }
@@ -146,7 +146,7 @@ namespace Unity.VisualScripting.Antlr3.Runtime
                 IntPtr returnValueNativeSize = System.IntPtr.Zero;
                 IntPtr* returnValueNativeSizePtr = null;
                 System.IntPtr intPtr1 = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Unity.VisualScripting.Antlr3.Runtime.IToken.NativeMethodInfoPtr_get_Text_Public_Abstract_Virtual_New_get_String_0);
-                System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(intPtr1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) returnValueNativeSizePtr, ref returnValueNativeSize);
+                System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(intPtr1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) returnValueNativeSizePtr, out returnValueNativeSize);
                 Il2CppException.RaiseExceptionIfNecessary(returnValueNativeSize);
                 // The native string is copied into a managed string here.
                 return IL2CPP.Il2CppStringToManaged(intPtr2);
@@ -160,7 +160,7 @@ namespace Unity.VisualScripting.Antlr3.Runtime
                 IntPtr* objPtr = stackalloc IntPtr[1];
                 *objPtr = IL2CPP.ManagedStringToIl2Cpp(value);
                 System.IntPtr intPtr1 = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Unity.VisualScripting.Antlr3.Runtime.IToken.NativeMethodInfoPtr_set_Text_Public_Abstract_Virtual_New_set_Void_String_0);
-                System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(intPtr1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) objPtr, ref returnValueNativeSize);
+                System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(intPtr1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) objPtr, out returnValueNativeSize);
                 // The setter returns nothing, so the only result checked is whether the native
                 // call threw.
                 Il2CppException.RaiseExceptionIfNecessary(returnValueNativeSize);

@@ -171,7 +171,7 @@ namespace Unity.VisualScripting.Antlr3.Runtime
             IntPtr exc = IntPtr.Zero;
             // The base call has already allocated an empty native object. This invokes the native
             // constructor on it, so fields are set only after the call returns.
-            IL2CPP.il2cpp_runtime_invoke(ANTLRStringStream.NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(ANTLRStringStream.NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exc);
             // A native exception is reported through exc rather than unwound. It is rethrown here,
             // so a failed constructor surfaces as a managed exception.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -190,7 +190,7 @@ namespace Unity.VisualScripting.Antlr3.Runtime
                 IntPtr exc = IntPtr.Zero;
                 // The method is resolved against the object's runtime class. An override in a
                 // native subclass therefore runs instead of the base getter.
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ANTLRStringStream.NativeMethodInfoPtr_get_Line_Public_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
+                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ANTLRStringStream.NativeMethodInfoPtr_get_Line_Public_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The runtime hands back value results boxed. Unboxing yields a pointer to the int
                 // payload, which is read as is.
@@ -207,7 +207,7 @@ namespace Unity.VisualScripting.Antlr3.Runtime
                 IntPtr* args = null;
                 IntPtr exc = IntPtr.Zero;
                 // Same dispatch and unboxing pattern as Line.
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ANTLRStringStream.NativeMethodInfoPtr_get_CharPositionInLine_Public_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
+                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ANTLRStringStream.NativeMethodInfoPtr_get_CharPositionInLine_Public_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(int*) IL2CPP.il2cpp_object_unbox(obj);
             }
@@ -221,7 +221,7 @@ namespace Unity.VisualScripting.Antlr3.Runtime
             IntPtr exc = IntPtr.Zero;
             // Advances the native stream. Line and position are then whatever the native code
             // leaves, so read them again afterward rather than caching them.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ANTLRStringStream.NativeMethodInfoPtr_Consume_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ANTLRStringStream.NativeMethodInfoPtr_Consume_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -233,7 +233,7 @@ namespace Unity.VisualScripting.Antlr3.Runtime
             IntPtr exc = IntPtr.Zero;
             // The position comes from native code, so it reflects only native state at the time of
             // the call.
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ANTLRStringStream.NativeMethodInfoPtr_Index_Public_Virtual_New_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ANTLRStringStream.NativeMethodInfoPtr_Index_Public_Virtual_New_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(int*) IL2CPP.il2cpp_object_unbox(obj);
         }
@@ -249,7 +249,7 @@ namespace Unity.VisualScripting.Antlr3.Runtime
                 IntPtr exc = IntPtr.Zero;
                 // Virtual dispatch means a subclass may report a count that differs from the n
                 // field.
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ANTLRStringStream.NativeMethodInfoPtr_get_Count_Public_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
+                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ANTLRStringStream.NativeMethodInfoPtr_get_Count_Public_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(int*) IL2CPP.il2cpp_object_unbox(obj);
             }
@@ -264,7 +264,7 @@ namespace Unity.VisualScripting.Antlr3.Runtime
             IntPtr exc = IntPtr.Zero;
             // Returns a native marker id. The state behind that id lives in the native markers
             // list, not in this wrapper.
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ANTLRStringStream.NativeMethodInfoPtr_Mark_Public_Virtual_New_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ANTLRStringStream.NativeMethodInfoPtr_Mark_Public_Virtual_New_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(int*) IL2CPP.il2cpp_object_unbox(obj);
         }

@@ -53,7 +53,7 @@ namespace Unity.VisualScripting.Antlr3.Runtime
 		public unsafe BitSet() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BitSet>.NativeClassPtr))
 		{
 			var ex = default(IntPtr);
-			var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ex);
+			var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ex);
 			// A native exception is rethrown here as a managed exception, so a failed constructor
 			// does not return normally.
 			Il2CppException.RaiseExceptionIfNecessary(ex);
@@ -66,7 +66,7 @@ namespace Unity.VisualScripting.Antlr3.Runtime
 			// Arguments go to the native call as an array of pointers, one slot per parameter.
 			var voidPtr = stackalloc IntPtr[1];
 			*voidPtr = IL2CPP.Il2CppObjectBaseToPtr(bits_);
-			var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Il2CppStructArray_1_UInt64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)voidPtr, ref ex);
+			var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Il2CppStructArray_1_UInt64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)voidPtr, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
 
@@ -81,7 +81,7 @@ namespace Unity.VisualScripting.Antlr3.Runtime
 			*voidPtr = IL2CPP.Il2CppObjectBaseToPtr(a);
 			// The method is looked up on the object's runtime class so that an override in a
 			// native subclass is the one invoked.
-			var ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Or_Public_Virtual_New_BitSet_BitSet_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)voidPtr, ref ex);
+			var ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Or_Public_Virtual_New_BitSet_BitSet_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)voidPtr, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			var pointer = ptr;
 			// A native null result comes back as null rather than as a wrapper over a zero
@@ -96,7 +96,7 @@ namespace Unity.VisualScripting.Antlr3.Runtime
 			var ex = default(IntPtr);
 			var voidPtr = stackalloc IntPtr[1];
 			*voidPtr = IL2CPP.Il2CppObjectBaseToPtr(a);
-			var ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OrInPlace_Public_Virtual_New_Void_BitSet_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)voidPtr, ref ex);
+			var ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OrInPlace_Public_Virtual_New_Void_BitSet_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)voidPtr, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
 
@@ -105,7 +105,7 @@ namespace Unity.VisualScripting.Antlr3.Runtime
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			var ex = default(IntPtr);
-			var ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Clone_Public_Virtual_New_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ex);
+			var ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Clone_Public_Virtual_New_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			var pointer = ptr;
 			return ptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(pointer);
@@ -116,7 +116,7 @@ namespace Unity.VisualScripting.Antlr3.Runtime
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			var ex = default(IntPtr);
-			var ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ex);
+			var ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			// The native string is converted to a managed string.
 			return IL2CPP.Il2CppStringToManaged(ptr);
@@ -129,7 +129,7 @@ namespace Unity.VisualScripting.Antlr3.Runtime
 			var ex = default(IntPtr);
 			var voidPtr = stackalloc IntPtr[1];
 			*voidPtr = IL2CPP.Il2CppObjectBaseToPtr(tokenNames);
-			var ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_New_String_Il2CppStringArray_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)voidPtr, ref ex);
+			var ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_New_String_Il2CppStringArray_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)voidPtr, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			return IL2CPP.Il2CppStringToManaged(ptr);
 		}
@@ -141,7 +141,7 @@ namespace Unity.VisualScripting.Antlr3.Runtime
 			var ex = default(IntPtr);
 			var voidPtr = stackalloc IntPtr[1];
 			*voidPtr = IL2CPP.Il2CppObjectBaseToPtr(other);
-			var ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)voidPtr, ref ex);
+			var ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)voidPtr, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			// The boolean result comes back boxed and is read by unboxing it; a native exception
 			// is raised before this line, so the unbox only runs after a normal return.
@@ -153,7 +153,7 @@ namespace Unity.VisualScripting.Antlr3.Runtime
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			var ex = default(IntPtr);
-			var ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ex);
+			var ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			// The hash comes back as a boxed int and is unboxed the same way as in Equals.
 			return *(int*)IL2CPP.il2cpp_object_unbox(ptr);

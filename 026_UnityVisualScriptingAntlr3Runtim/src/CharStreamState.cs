@@ -65,7 +65,7 @@ namespace Unity.VisualScripting.Antlr3.Runtime
         {
             IntPtr* args = null;
             IntPtr exc = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(CharStreamState.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(CharStreamState.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exc);
             // A native constructor failure arrives via exc and is rethrown here as a managed
             // exception.
             Il2CppException.RaiseExceptionIfNecessary(exc);

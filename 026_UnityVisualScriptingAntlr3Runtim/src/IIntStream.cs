@@ -31,7 +31,7 @@ namespace Unity.VisualScripting.Antlr3.Runtime
             IntPtr IL2CPPException = IntPtr.Zero;
             // The method is resolved per call against the object's own class, so an override in
             // the native subclass is the one invoked, not the interface slot itself.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Consume_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref IL2CPPException);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Consume_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IL2CPPException);
             // A native exception comes back through the out pointer rather than unwinding, and is
             // rethrown here as a managed exception before any result is used.
             Il2CppException.RaiseExceptionIfNecessary(IL2CPPException);
@@ -49,7 +49,7 @@ namespace Unity.VisualScripting.Antlr3.Runtime
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr IL2CPPException = IntPtr.Zero;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Mark_Public_Abstract_Virtual_New_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref IL2CPPException);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Mark_Public_Abstract_Virtual_New_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IL2CPPException);
             Il2CppException.RaiseExceptionIfNecessary(IL2CPPException);
             // The native runtime returns the int boxed; reading it as a raw int assumes the native
             // method really returns a 32-bit value.
@@ -62,7 +62,7 @@ namespace Unity.VisualScripting.Antlr3.Runtime
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr IL2CPPException = IntPtr.Zero;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Index_Public_Abstract_Virtual_New_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref IL2CPPException);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Index_Public_Abstract_Virtual_New_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IL2CPPException);
             Il2CppException.RaiseExceptionIfNecessary(IL2CPPException);
             return *(int*)IL2CPP.il2cpp_object_unbox(result);
         }
@@ -80,7 +80,7 @@ namespace Unity.VisualScripting.Antlr3.Runtime
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr IL2CPPException = IntPtr.Zero;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Count_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref IL2CPPException);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Count_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IL2CPPException);
                 Il2CppException.RaiseExceptionIfNecessary(IL2CPPException);
                 return *(int*)IL2CPP.il2cpp_object_unbox(result);
             }

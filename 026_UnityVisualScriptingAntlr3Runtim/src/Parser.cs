@@ -44,7 +44,7 @@ namespace Unity.VisualScripting.Antlr3.Runtime
             args[0] = IL2CPP.Il2CppObjectBaseToPtr( input );
             args[1] = IL2CPP.Il2CppObjectBaseToPtr( state );
             nint exception = 0;
-            IL2CPP.il2cpp_runtime_invoke( constructorMethod, IL2CPP.Il2CppObjectBaseToPtrNotNull( this ), (void**)args, ref exception );
+            IL2CPP.il2cpp_runtime_invoke( constructorMethod, IL2CPP.Il2CppObjectBaseToPtrNotNull( this ), (void**)args, out exception );
             Il2CppException.RaiseExceptionIfNecessary( exception );
         }
 
@@ -107,7 +107,7 @@ namespace Unity.VisualScripting.Antlr3.Runtime
             nint exception = 0;
             // Virtual dispatch runs native overrides; a native exception is rethrown before the
             // result is returned.
-            nint result = IL2CPP.il2cpp_runtime_invoke( IL2CPP.il2cpp_object_get_virtual_method( self, method ), self, args, ref exception );
+            nint result = IL2CPP.il2cpp_runtime_invoke( IL2CPP.il2cpp_object_get_virtual_method( self, method ), self, args, out exception );
             Il2CppException.RaiseExceptionIfNecessary( exception );
             return result;
         }

@@ -44,7 +44,7 @@ namespace Unity.VisualScripting.Antlr3.Runtime
             : this( IL2CPP.il2cpp_object_new( Il2CppClassPointerStore<RuleReturnScope>.NativeClassPtr ) )
         {
             nint exception = 0;
-            IL2CPP.il2cpp_runtime_invoke( constructorMethod, IL2CPP.Il2CppObjectBaseToPtrNotNull( this ), null, ref exception );
+            IL2CPP.il2cpp_runtime_invoke( constructorMethod, IL2CPP.Il2CppObjectBaseToPtrNotNull( this ), null, out exception );
             Il2CppException.RaiseExceptionIfNecessary( exception );
         }
 
@@ -91,7 +91,7 @@ namespace Unity.VisualScripting.Antlr3.Runtime
             nint exception = 0;
             // The method is resolved against the object's runtime class, so an override in a
             // native subclass is the one called.
-            nint result = IL2CPP.il2cpp_runtime_invoke( IL2CPP.il2cpp_object_get_virtual_method( self, method ), self, args, ref exception );
+            nint result = IL2CPP.il2cpp_runtime_invoke( IL2CPP.il2cpp_object_get_virtual_method( self, method ), self, args, out exception );
             // A native exception is rethrown before the result is used, so callers never see a
             // result from a failed call.
             Il2CppException.RaiseExceptionIfNecessary( exception );

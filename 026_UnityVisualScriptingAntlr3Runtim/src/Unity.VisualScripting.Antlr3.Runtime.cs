@@ -29,7 +29,7 @@ public unsafe class MismatchedTokenException : Unity.VisualScripting.Antlr3.Runt
             void** param = null;
             // The getter is not virtual, so this class's own method pointer is invoked directly.
             // The int comes back boxed and is unboxed on the return.
-            System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Expecting_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref ptr);
+            System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Expecting_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out ptr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
             return *(int*)IL2CPP.il2cpp_object_unbox(ret);
         }
@@ -44,7 +44,7 @@ public unsafe class MismatchedTokenException : Unity.VisualScripting.Antlr3.Runt
         // to run here to initialise the object.
         System.IntPtr ptr = default;
         void** param = null;
-        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref ptr);
+        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out ptr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -82,7 +82,7 @@ public unsafe class MismatchedTokenException : Unity.VisualScripting.Antlr3.Runt
         // Dispatches on the native object's actual type. An object that is really a
         // MissingTokenException therefore gives that class's text, even when reached through this
         // wrapper.
-        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref ptr);
+        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out ptr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
         return IL2CPP.Il2CppStringToManaged(ret);
     }
@@ -141,7 +141,7 @@ public unsafe class MissingTokenException : Unity.VisualScripting.Antlr3.Runtime
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr ptr = default;
             void** param = null;
-            System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MissingType_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref ptr);
+            System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MissingType_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out ptr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
             // Same boxed-int return as Expecting.
             return *(int*)IL2CPP.il2cpp_object_unbox(ret);
@@ -156,7 +156,7 @@ public unsafe class MissingTokenException : Unity.VisualScripting.Antlr3.Runtime
         System.IntPtr ptr = default;
         void** param = null;
         // Runs this class's native constructor on the freshly allocated object.
-        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref ptr);
+        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out ptr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -168,7 +168,7 @@ public unsafe class MissingTokenException : Unity.VisualScripting.Antlr3.Runtime
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr ptr = default;
         void** param = null;
-        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref ptr);
+        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out ptr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
         return IL2CPP.Il2CppStringToManaged(ret);
     }
@@ -216,7 +216,7 @@ public unsafe class MismatchedTreeNodeException : Unity.VisualScripting.Antlr3.R
     {
         System.IntPtr ptr = default;
         void** param = null;
-        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref ptr);
+        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out ptr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -228,7 +228,7 @@ public unsafe class MismatchedTreeNodeException : Unity.VisualScripting.Antlr3.R
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr ptr = default;
         void** param = null;
-        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref ptr);
+        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out ptr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
         return IL2CPP.Il2CppStringToManaged(ret);
     }

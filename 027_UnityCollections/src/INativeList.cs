@@ -34,7 +34,7 @@ namespace Unity.Collections
                 IntPtr ___exc = default;
                 // Dispatch goes through the object's virtual method table, because the stored
                 // method belongs to the interface and only the concrete list type implements it.
-                var __retval = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Capacity_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref ___exc);
+                var __retval = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Capacity_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out ___exc);
                 // A native exception is rethrown here before the unbox, so a failed call never
                 // reads a result it did not get.
                 Il2CppException.RaiseExceptionIfNecessary(___exc);

@@ -82,7 +82,7 @@ public sealed partial class ParticleSystem : Component
                 // MainModule is a value type, so the instance argument is the unboxed payload
                 // pointer, not the boxed object; passing the box itself would hand the native
                 // method the wrong address.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_duration_Public_get_Single_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)param, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_duration_Public_get_Single_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)param, out intPtr);
                 // The exception slot must be checked before touching the result, because after a
                 // native exception the returned pointer is not a valid boxed value and unboxing it
                 // would read bad memory.
@@ -102,7 +102,7 @@ public sealed partial class ParticleSystem : Component
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
                 IntPtr intPtr = default(IntPtr);
                 IntPtr* param = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_loop_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)param, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_loop_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)param, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // The result is read as a managed bool from the unboxed payload, which assumes the
                 // native value uses one byte with zero meaning false.
@@ -123,7 +123,7 @@ public sealed partial class ParticleSystem : Component
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
                 IntPtr intPtr = default(IntPtr);
                 IntPtr* param = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_startDelayMultiplier_Public_get_Single_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)param, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_startDelayMultiplier_Public_get_Single_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)param, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }
@@ -143,7 +143,7 @@ public sealed partial class ParticleSystem : Component
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
                 IntPtr intPtr = default(IntPtr);
                 IntPtr* param = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_startLifetime_Public_get_MinMaxCurve_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)param, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_startLifetime_Public_get_MinMaxCurve_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)param, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // A MinMaxCurve getter wraps the returned boxed object pointer in a new managed
                 // wrapper instead of copying raw bytes, so each read yields a separate wrapper
@@ -166,7 +166,7 @@ public sealed partial class ParticleSystem : Component
                 // The setter passes exactly one argument: a one-slot stack array holding a pointer
                 // to the unboxed MinMaxCurve data, which the runtime reads as a by-value struct
                 // argument.
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_startLifetime_Public_set_Void_MinMaxCurve_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)ptr, ref intPtr);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_startLifetime_Public_set_Void_MinMaxCurve_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
         }
@@ -184,7 +184,7 @@ public sealed partial class ParticleSystem : Component
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
                 IntPtr intPtr = default(IntPtr);
                 IntPtr* param = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_startLifetimeBlittable_Private_get_MinMaxCurveBlittable_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)param, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_startLifetimeBlittable_Private_get_MinMaxCurveBlittable_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)param, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // The Blittable getter copies the struct bytes straight out of the unboxed result,
                 // so the MinMaxCurveBlittable layout on the managed side must match the native
@@ -206,7 +206,7 @@ public sealed partial class ParticleSystem : Component
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
                 IntPtr intPtr = default(IntPtr);
                 IntPtr* param = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_startLifetimeMultiplier_Public_get_Single_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)param, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_startLifetimeMultiplier_Public_get_Single_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)param, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }
@@ -221,7 +221,7 @@ public sealed partial class ParticleSystem : Component
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
                 IntPtr intPtr = default(IntPtr);
                 IntPtr* param = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_startSpeed_Public_get_MinMaxCurve_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)param, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_startSpeed_Public_get_MinMaxCurve_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)param, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return new MinMaxCurve(intPtr2);
             }
@@ -233,7 +233,7 @@ public sealed partial class ParticleSystem : Component
                 IntPtr intPtr = default(IntPtr);
                 IntPtr* ptr = stackalloc IntPtr[1];
                 *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)value));
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_startSpeed_Public_set_Void_MinMaxCurve_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)ptr, ref intPtr);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_startSpeed_Public_set_Void_MinMaxCurve_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
         }
@@ -248,7 +248,7 @@ public sealed partial class ParticleSystem : Component
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
                 IntPtr intPtr = default(IntPtr);
                 IntPtr* param = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_startSpeedBlittable_Private_get_MinMaxCurveBlittable_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)param, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_startSpeedBlittable_Private_get_MinMaxCurveBlittable_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)param, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return *(MinMaxCurveBlittable*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }
@@ -263,7 +263,7 @@ public sealed partial class ParticleSystem : Component
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
                 IntPtr intPtr = default(IntPtr);
                 IntPtr* param = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_startSpeedMultiplier_Public_get_Single_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)param, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_startSpeedMultiplier_Public_get_Single_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)param, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }
@@ -278,7 +278,7 @@ public sealed partial class ParticleSystem : Component
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
                 IntPtr intPtr = default(IntPtr);
                 IntPtr* param = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_startSize_Public_get_MinMaxCurve_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)param, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_startSize_Public_get_MinMaxCurve_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)param, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return new MinMaxCurve(intPtr2);
             }
@@ -290,7 +290,7 @@ public sealed partial class ParticleSystem : Component
                 IntPtr intPtr = default(IntPtr);
                 IntPtr* ptr = stackalloc IntPtr[1];
                 *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)value));
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_startSize_Public_set_Void_MinMaxCurve_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)ptr, ref intPtr);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_startSize_Public_set_Void_MinMaxCurve_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
         }
@@ -304,7 +304,7 @@ public sealed partial class ParticleSystem : Component
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
                 IntPtr intPtr = default(IntPtr);
                 IntPtr* param = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_startSizeBlittable_Private_get_MinMaxCurveBlittable_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)param, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_startSizeBlittable_Private_get_MinMaxCurveBlittable_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)param, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return *(MinMaxCurveBlittable*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }
@@ -319,7 +319,7 @@ public sealed partial class ParticleSystem : Component
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
                 IntPtr intPtr = default(IntPtr);
                 IntPtr* param = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_startSizeMultiplier_Public_get_Single_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)param, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_startSizeMultiplier_Public_get_Single_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)param, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }
@@ -334,7 +334,7 @@ public sealed partial class ParticleSystem : Component
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
                 IntPtr intPtr = default(IntPtr);
                 IntPtr* param = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_startRotation_Public_get_MinMaxCurve_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)param, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_startRotation_Public_get_MinMaxCurve_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)param, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return new MinMaxCurve(intPtr2);
             }
@@ -346,7 +346,7 @@ public sealed partial class ParticleSystem : Component
                 IntPtr intPtr = default(IntPtr);
                 IntPtr* ptr = stackalloc IntPtr[1];
                 *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)value));
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_startRotation_Public_set_Void_MinMaxCurve_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)ptr, ref intPtr);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_startRotation_Public_set_Void_MinMaxCurve_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
         }
@@ -360,7 +360,7 @@ public sealed partial class ParticleSystem : Component
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
                 IntPtr intPtr = default(IntPtr);
                 IntPtr* param = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_startRotationBlittable_Private_get_MinMaxCurveBlittable_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)param, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_startRotationBlittable_Private_get_MinMaxCurveBlittable_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)param, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return *(MinMaxCurveBlittable*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }
@@ -375,7 +375,7 @@ public sealed partial class ParticleSystem : Component
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
                 IntPtr intPtr = default(IntPtr);
                 IntPtr* param = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_startRotationMultiplier_Public_get_Single_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)param, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_startRotationMultiplier_Public_get_Single_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)param, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }
@@ -395,7 +395,7 @@ public sealed partial class ParticleSystem : Component
                 IntPtr intPtr = default(IntPtr);
                 IntPtr* ptr = stackalloc IntPtr[1];
                 *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)value));
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_startRotationX_Public_set_Void_MinMaxCurve_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)ptr, ref intPtr);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_startRotationX_Public_set_Void_MinMaxCurve_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
         }
@@ -413,7 +413,7 @@ public sealed partial class ParticleSystem : Component
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
                 IntPtr intPtr = default(IntPtr);
                 IntPtr* param = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_startRotationXMultiplier_Public_get_Single_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)param, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_startRotationXMultiplier_Public_get_Single_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)param, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }

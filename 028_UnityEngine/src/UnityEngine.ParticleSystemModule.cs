@@ -25,7 +25,7 @@ public sealed partial class ParticleSystem : Component
             // The getter takes no arguments, so the argument array is null. A module result comes
             // back boxed, so num2 points to a runtime object rather than to the module's raw
             // fields.
-            nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_limitVelocityOverLifetime_Public_get_LimitVelocityOverLifetimeModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+            nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_limitVelocityOverLifetime_Public_get_LimitVelocityOverLifetimeModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
             // Must run before num2 is used. If the native call threw, num2 is not a valid result
             // and the native exception is rethrown here as a managed one.
             Il2CppException.RaiseExceptionIfNecessary(num);
@@ -47,7 +47,7 @@ public sealed partial class ParticleSystem : Component
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint num = default(nint);
-            nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_inheritVelocity_Public_get_InheritVelocityModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+            nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_inheritVelocity_Public_get_InheritVelocityModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
             // Skipping this check would wrap a result that may be invalid after a native
             // exception.
             Il2CppException.RaiseExceptionIfNecessary(num);
@@ -67,7 +67,7 @@ public sealed partial class ParticleSystem : Component
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint num = default(nint);
-            nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_lifetimeByEmitterSpeed_Public_get_LifetimeByEmitterSpeedModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+            nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_lifetimeByEmitterSpeed_Public_get_LifetimeByEmitterSpeedModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             return new LifetimeByEmitterSpeedModule(num2);
         }
@@ -84,7 +84,7 @@ public sealed partial class ParticleSystem : Component
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint num = default(nint);
-            nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_forceOverLifetime_Public_get_ForceOverLifetimeModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+            nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_forceOverLifetime_Public_get_ForceOverLifetimeModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             return new ForceOverLifetimeModule(num2);
         }
@@ -101,7 +101,7 @@ public sealed partial class ParticleSystem : Component
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint num = default(nint);
-            nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_colorOverLifetime_Public_get_ColorOverLifetimeModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+            nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_colorOverLifetime_Public_get_ColorOverLifetimeModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             return new ColorOverLifetimeModule(num2);
         }
@@ -118,7 +118,7 @@ public sealed partial class ParticleSystem : Component
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint num = default(nint);
-            nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_colorBySpeed_Public_get_ColorBySpeedModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+            nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_colorBySpeed_Public_get_ColorBySpeedModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             return new ColorBySpeedModule(num2);
         }
@@ -135,7 +135,7 @@ public sealed partial class ParticleSystem : Component
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint num = default(nint);
-            nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_sizeOverLifetime_Public_get_SizeOverLifetimeModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+            nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_sizeOverLifetime_Public_get_SizeOverLifetimeModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             return new SizeOverLifetimeModule(num2);
         }
@@ -152,7 +152,7 @@ public sealed partial class ParticleSystem : Component
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint num = default(nint);
-            nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_sizeBySpeed_Public_get_SizeBySpeedModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+            nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_sizeBySpeed_Public_get_SizeBySpeedModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             return new SizeBySpeedModule(num2);
         }
@@ -169,7 +169,7 @@ public sealed partial class ParticleSystem : Component
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint num = default(nint);
-            nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_rotationOverLifetime_Public_get_RotationOverLifetimeModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+            nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_rotationOverLifetime_Public_get_RotationOverLifetimeModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             return new RotationOverLifetimeModule(num2);
         }
@@ -186,7 +186,7 @@ public sealed partial class ParticleSystem : Component
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint num = default(nint);
-            nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_rotationBySpeed_Public_get_RotationBySpeedModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+            nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_rotationBySpeed_Public_get_RotationBySpeedModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             return new RotationBySpeedModule(num2);
         }
@@ -203,7 +203,7 @@ public sealed partial class ParticleSystem : Component
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint num = default(nint);
-            nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_externalForces_Public_get_ExternalForcesModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+            nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_externalForces_Public_get_ExternalForcesModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             return new ExternalForcesModule(num2);
         }
@@ -220,7 +220,7 @@ public sealed partial class ParticleSystem : Component
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint num = default(nint);
-            nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_noise_Public_get_NoiseModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+            nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_noise_Public_get_NoiseModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             return new NoiseModule(num2);
         }
@@ -237,7 +237,7 @@ public sealed partial class ParticleSystem : Component
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint num = default(nint);
-            nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_collision_Public_get_CollisionModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+            nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_collision_Public_get_CollisionModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             return new CollisionModule(num2);
         }
@@ -254,7 +254,7 @@ public sealed partial class ParticleSystem : Component
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint num = default(nint);
-            nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_trigger_Public_get_TriggerModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+            nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_trigger_Public_get_TriggerModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             return new TriggerModule(num2);
         }
@@ -271,7 +271,7 @@ public sealed partial class ParticleSystem : Component
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint num = default(nint);
-            nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_subEmitters_Public_get_SubEmittersModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+            nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_subEmitters_Public_get_SubEmittersModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             return new SubEmittersModule(num2);
         }
@@ -288,7 +288,7 @@ public sealed partial class ParticleSystem : Component
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint num = default(nint);
-            nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_textureSheetAnimation_Public_get_TextureSheetAnimationModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+            nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_textureSheetAnimation_Public_get_TextureSheetAnimationModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             return new TextureSheetAnimationModule(num2);
         }
@@ -305,7 +305,7 @@ public sealed partial class ParticleSystem : Component
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint num = default(nint);
-            nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_lights_Public_get_LightsModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+            nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_lights_Public_get_LightsModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             return new LightsModule(num2);
         }
@@ -322,7 +322,7 @@ public sealed partial class ParticleSystem : Component
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint num = default(nint);
-            nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_trails_Public_get_TrailModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+            nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_trails_Public_get_TrailModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             return new TrailModule(num2);
         }
@@ -339,7 +339,7 @@ public sealed partial class ParticleSystem : Component
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint num = default(nint);
-            nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_customData_Public_get_CustomDataModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+            nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_customData_Public_get_CustomDataModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             return new CustomDataModule(num2);
         }
@@ -356,7 +356,7 @@ public sealed partial class ParticleSystem : Component
     {
         // The native constructor returns nothing useful, so only the exception slot matters.
         nint num = default(nint);
-        nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+        nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
         // If the native constructor throws, the exception is rethrown here. The allocated native
         // object is then left without a completed construction.
         Il2CppException.RaiseExceptionIfNecessary(num);

@@ -21,7 +21,7 @@ public class GetStateGraph : GetGraph<StateGraph, StateGraphAsset, StateMachine>
 	{
 		nint intPtr = default(nint);
 		void** intPtr2 = null;
-		IL2CPP.il2cpp_runtime_invoke(GetStateGraph.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(GetStateGraph.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

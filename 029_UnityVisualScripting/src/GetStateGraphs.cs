@@ -18,7 +18,7 @@ public class GetStateGraphs : GetGraphs<StateGraph, StateGraphAsset, StateMachin
 	{
 		nint intPtr = default(nint);
 		void** intPtr2 = null;
-		IL2CPP.il2cpp_runtime_invoke(GetStateGraphs.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(GetStateGraphs.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

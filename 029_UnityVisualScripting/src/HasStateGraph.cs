@@ -13,7 +13,7 @@ public sealed class HasStateGraph : HasGraph<StateGraph, StateGraphAsset, StateM
 		get
 		{
 			nint exc = default;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_containerType_Public_get_StateGraphContainerType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, ref exc);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_containerType_Public_get_StateGraphContainerType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, out exc);
 			// Must run before unboxing, because if the native getter threw, result holds no boxed
 			// value to read.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -27,7 +27,7 @@ public sealed class HasStateGraph : HasGraph<StateGraph, StateGraphAsset, StateM
 		get
 		{
 			nint exc = default;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_isGameObject_Protected_Virtual_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, ref exc);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_isGameObject_Protected_Virtual_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -43,7 +43,7 @@ public sealed class HasStateGraph : HasGraph<StateGraph, StateGraphAsset, StateM
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<HasStateGraph>.NativeClassPtr))
 	{
 		nint exc = default;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -61,7 +61,7 @@ public class NesterState<TGraph, TMacro> : State where TGraph : class, new() whe
         nint* ptr = null;
         // The base call only allocates the native object; this invoke runs the native constructor
         // body on it.
-        IL2CPP.il2cpp_runtime_invoke(NesterState<TGraph, TMacro>.NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NesterState<TGraph, TMacro>.NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         // Turns a native exception reported through exc into a managed throw, so a failed native
         // call never returns quietly.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -78,7 +78,7 @@ public class NesterState<TGraph, TMacro> : State where TGraph : class, new() whe
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc = default;
             nint* ptr = null;
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NesterState<TGraph, TMacro>.NativeMethodInfoPtr_get_nest_Public_get_GraphNest_2_TGraph_TMacro_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NesterState<TGraph, TMacro>.NativeMethodInfoPtr_get_nest_Public_get_GraphNest_2_TGraph_TMacro_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             nint ptr2 = intPtr;
             // A zero native pointer maps to null; otherwise the pool hands back a managed wrapper
@@ -95,7 +95,7 @@ public class NesterState<TGraph, TMacro> : State where TGraph : class, new() whe
             // array of argument pointers.
             nint* ptr = stackalloc nint[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IL2CPP.il2cpp_runtime_invoke(NesterState<TGraph, TMacro>.NativeMethodInfoPtr_set_nest_Private_set_Void_GraphNest_2_TGraph_TMacro_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NesterState<TGraph, TMacro>.NativeMethodInfoPtr_set_nest_Private_set_Void_GraphNest_2_TGraph_TMacro_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
@@ -113,7 +113,7 @@ public class NesterState<TGraph, TMacro> : State where TGraph : class, new() whe
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc = default;
             nint* ptr = null;
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NesterState<TGraph, TMacro>.NativeMethodInfoPtr_Unity_VisualScripting_IGraphNester_get_nest_Private_Virtual_Final_New_get_IGraphNest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NesterState<TGraph, TMacro>.NativeMethodInfoPtr_Unity_VisualScripting_IGraphNester_get_nest_Private_Virtual_Final_New_get_IGraphNest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             nint ptr2 = intPtr;
             return (intPtr != 0) ? Il2CppObjectPool.Get<IGraphNest>(ptr2) : null;
@@ -129,7 +129,7 @@ public class NesterState<TGraph, TMacro> : State where TGraph : class, new() whe
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc = default;
             nint* ptr = null;
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NesterState<TGraph, TMacro>.NativeMethodInfoPtr_Unity_VisualScripting_IGraphParent_get_childGraph_Private_Virtual_Final_New_get_IGraph_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NesterState<TGraph, TMacro>.NativeMethodInfoPtr_Unity_VisualScripting_IGraphParent_get_childGraph_Private_Virtual_Final_New_get_IGraph_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             nint ptr2 = intPtr;
             return (intPtr != 0) ? Il2CppObjectPool.Get<IGraph>(ptr2) : null;
@@ -148,7 +148,7 @@ public class NesterState<TGraph, TMacro> : State where TGraph : class, new() whe
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc = default;
             nint* ptr = null;
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NesterState<TGraph, TMacro>.NativeMethodInfoPtr_Unity_VisualScripting_IGraphParent_get_isSerializationRoot_Private_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NesterState<TGraph, TMacro>.NativeMethodInfoPtr_Unity_VisualScripting_IGraphParent_get_isSerializationRoot_Private_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // A zero pointer from the invoke would be unboxed here without a check.
             return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -163,7 +163,7 @@ public class NesterState<TGraph, TMacro> : State where TGraph : class, new() whe
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc = default;
             nint* ptr = null;
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NesterState<TGraph, TMacro>.NativeMethodInfoPtr_Unity_VisualScripting_IGraphParent_get_serializedObject_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NesterState<TGraph, TMacro>.NativeMethodInfoPtr_Unity_VisualScripting_IGraphParent_get_serializedObject_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             nint ptr2 = intPtr;
             return (intPtr != 0) ? Il2CppObjectPool.Get<Object>(ptr2) : null;
@@ -181,7 +181,7 @@ public class NesterState<TGraph, TMacro> : State where TGraph : class, new() whe
             nint* ptr = null;
             // The slot is resolved on the object's own class first, so a native override in a
             // subclass runs instead of this class's version.
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NesterState<TGraph, TMacro>.NativeMethodInfoPtr_get_deserializationDependencies_Public_Virtual_get_IEnumerable_1_ISerializationDependency_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NesterState<TGraph, TMacro>.NativeMethodInfoPtr_get_deserializationDependencies_Public_Virtual_get_IEnumerable_1_ISerializationDependency_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             nint ptr2 = intPtr;
             return (intPtr != 0) ? Il2CppObjectPool.Get<IEnumerable<ISerializationDependency>>(ptr2) : null;
@@ -196,7 +196,7 @@ public class NesterState<TGraph, TMacro> : State where TGraph : class, new() whe
         nint exc = default;
         nint* ptr = stackalloc nint[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(source);
-        IL2CPP.il2cpp_runtime_invoke(NesterState<TGraph, TMacro>.NativeMethodInfoPtr_CopyFrom_Protected_Void_NesterState_2_TGraph_TMacro_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NesterState<TGraph, TMacro>.NativeMethodInfoPtr_CopyFrom_Protected_Void_NesterState_2_TGraph_TMacro_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -208,7 +208,7 @@ public class NesterState<TGraph, TMacro> : State where TGraph : class, new() whe
         nint exc = default;
         nint* ptr = stackalloc nint[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(visited);
-        nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NesterState<TGraph, TMacro>.NativeMethodInfoPtr_GetAotStubs_Public_Virtual_IEnumerable_1_Object_HashSet_1_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NesterState<TGraph, TMacro>.NativeMethodInfoPtr_GetAotStubs_Public_Virtual_IEnumerable_1_Object_HashSet_1_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         nint ptr2 = intPtr;
         return (intPtr != 0) ? Il2CppObjectPool.Get<IEnumerable<Il2CppSystem.Object>>(ptr2) : null;
@@ -220,7 +220,7 @@ public class NesterState<TGraph, TMacro> : State where TGraph : class, new() whe
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exc = default;
         nint* ptr = null;
-        nint value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NesterState<TGraph, TMacro>.NativeMethodInfoPtr_DefaultGraph_Public_Abstract_Virtual_New_TGraph_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        nint value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NesterState<TGraph, TMacro>.NativeMethodInfoPtr_DefaultGraph_Public_Abstract_Virtual_New_TGraph_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // TGraph may map to either a reference or value type, so the generic converter turns the
         // raw return pointer into the managed value.
@@ -233,7 +233,7 @@ public class NesterState<TGraph, TMacro> : State where TGraph : class, new() whe
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exc = default;
         nint* ptr = null;
-        nint intPtr = IL2CPP.il2cpp_runtime_invoke(NesterState<TGraph, TMacro>.NativeMethodInfoPtr_Unity_VisualScripting_IGraphParent_DefaultGraph_Private_Virtual_Final_New_IGraph_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        nint intPtr = IL2CPP.il2cpp_runtime_invoke(NesterState<TGraph, TMacro>.NativeMethodInfoPtr_Unity_VisualScripting_IGraphParent_DefaultGraph_Private_Virtual_Final_New_IGraph_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         nint ptr2 = intPtr;
         return (intPtr != 0) ? Il2CppObjectPool.Get<IGraph>(ptr2) : null;
@@ -246,7 +246,7 @@ public class NesterState<TGraph, TMacro> : State where TGraph : class, new() whe
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exc = default;
         nint* ptr = null;
-        IL2CPP.il2cpp_runtime_invoke(NesterState<TGraph, TMacro>.NativeMethodInfoPtr_Unity_VisualScripting_IGraphNester_InstantiateNest_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NesterState<TGraph, TMacro>.NativeMethodInfoPtr_Unity_VisualScripting_IGraphNester_InstantiateNest_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -257,7 +257,7 @@ public class NesterState<TGraph, TMacro> : State where TGraph : class, new() whe
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exc = default;
         nint* ptr = null;
-        IL2CPP.il2cpp_runtime_invoke(NesterState<TGraph, TMacro>.NativeMethodInfoPtr_Unity_VisualScripting_IGraphNester_UninstantiateNest_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NesterState<TGraph, TMacro>.NativeMethodInfoPtr_Unity_VisualScripting_IGraphNester_UninstantiateNest_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -268,7 +268,7 @@ public class NesterState<TGraph, TMacro> : State where TGraph : class, new() whe
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exc = default;
         nint* ptr = null;
-        nint intPtr = IL2CPP.il2cpp_runtime_invoke(NesterState<TGraph, TMacro>.NativeMethodInfoPtr_Unity_VisualScripting_IState_get_graph_Private_Virtual_Final_New_StateGraph_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        nint intPtr = IL2CPP.il2cpp_runtime_invoke(NesterState<TGraph, TMacro>.NativeMethodInfoPtr_Unity_VisualScripting_IState_get_graph_Private_Virtual_Final_New_StateGraph_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         nint ptr2 = intPtr;
         return (intPtr != 0) ? Il2CppObjectPool.Get<StateGraph>(ptr2) : null;

@@ -25,7 +25,7 @@ namespace Unity.VisualScripting {
             // The runtime reports native exceptions through this out pointer rather than throwing,
             // so it must start at zero and be checked after the call.
             IntPtr local_exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(SetStateGraph.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref local_exception);
+            IL2CPP.il2cpp_runtime_invoke(SetStateGraph.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out local_exception);
             Il2CppException.RaiseExceptionIfNecessary(local_exception);
         }
         public unsafe StateGraphContainerType containerType {
@@ -35,7 +35,7 @@ namespace Unity.VisualScripting {
                 // discarded.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
                 IntPtr local_exception = IntPtr.Zero;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(SetStateGraph.NativeMethodInfoPtr_get_containerType_Public_get_StateGraphContainerType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref local_exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(SetStateGraph.NativeMethodInfoPtr_get_containerType_Public_get_StateGraphContainerType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out local_exception);
                 Il2CppException.RaiseExceptionIfNecessary(local_exception);
                 // The runtime returns value types boxed, so the enum is read by unboxing and
                 // dereferencing the boxed payload.
@@ -49,7 +49,7 @@ namespace Unity.VisualScripting {
                 IntPtr local_exception = IntPtr.Zero;
                 // Resolved through the object's virtual table so an override in a native subclass
                 // is the one invoked.
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), SetStateGraph.NativeMethodInfoPtr_get_isGameObject_Protected_Virtual_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref local_exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), SetStateGraph.NativeMethodInfoPtr_get_isGameObject_Protected_Virtual_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out local_exception);
                 Il2CppException.RaiseExceptionIfNecessary(local_exception);
                 return *(Boolean*) IL2CPP.il2cpp_object_unbox(result);
             }

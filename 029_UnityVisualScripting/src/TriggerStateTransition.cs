@@ -31,7 +31,7 @@ public sealed class TriggerStateTransition : Unit
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint intPtr2 = default(nint);
 			void** intPtr3 = null;
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(TriggerStateTransition.NativeMethodInfoPtr_get_trigger_Public_get_ControlInput_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr3, ref intPtr2);
+			nint intPtr = IL2CPP.il2cpp_runtime_invoke(TriggerStateTransition.NativeMethodInfoPtr_get_trigger_Public_get_ControlInput_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr3, out intPtr2);
 			// The native call reports a thrown exception through this out value. It is rethrown
 			// here before the returned pointer is used.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
@@ -48,7 +48,7 @@ public sealed class TriggerStateTransition : Unit
 			nint intPtr = default(nint);
 			void** intPtr2 = stackalloc void*[1];
 			*intPtr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-			IL2CPP.il2cpp_runtime_invoke(TriggerStateTransition.NativeMethodInfoPtr_set_trigger_Private_set_Void_ControlInput_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(TriggerStateTransition.NativeMethodInfoPtr_set_trigger_Private_set_Void_ControlInput_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 	}
@@ -60,7 +60,7 @@ public sealed class TriggerStateTransition : Unit
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint intPtr = default(nint);
 		void** intPtr2 = null;
-		IL2CPP.il2cpp_runtime_invoke(TriggerStateTransition.NativeMethodInfoPtr_Definition_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(TriggerStateTransition.NativeMethodInfoPtr_Definition_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -72,7 +72,7 @@ public sealed class TriggerStateTransition : Unit
 		nint intPtr = default(nint);
 		void** intPtr2 = stackalloc void*[1];
 		*intPtr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(flow);
-		nint intPtr3 = IL2CPP.il2cpp_runtime_invoke(TriggerStateTransition.NativeMethodInfoPtr_Trigger_Private_ControlOutput_Flow_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref intPtr);
+		nint intPtr3 = IL2CPP.il2cpp_runtime_invoke(TriggerStateTransition.NativeMethodInfoPtr_Trigger_Private_ControlOutput_Flow_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		nint intPtr4 = intPtr3;
 		return (intPtr3 == 0) ? null : Il2CppObjectPool.Get<ControlOutput>(intPtr4);
@@ -89,7 +89,7 @@ public sealed class TriggerStateTransition : Unit
 	{
 		nint intPtr = default(nint);
 		void** intPtr2 = null;
-		IL2CPP.il2cpp_runtime_invoke(TriggerStateTransition.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(TriggerStateTransition.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

@@ -77,7 +77,7 @@ public sealed class ApplyCleanMapShader : Il2CppSystem.ValueType
 		*value = IL2CPP.Il2CppObjectBaseToPtr(shader);
 		// The method is invoked on the unboxed data, because the native type is a value type whose
 		// methods expect a pointer to its fields, not to the box.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ApplyCleanMapShader.NativeMethodInfoPtr__ctor_Public_Void_ComputeShader_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)value, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ApplyCleanMapShader.NativeMethodInfoPtr__ctor_Public_Void_ComputeShader_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)value, out intPtr);
 		// A native exception is returned through intPtr and rethrown here as a managed exception.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -97,7 +97,7 @@ public sealed class ApplyCleanMapShader : Il2CppSystem.ValueType
 		*(IntPtr*)((nuint)value + (nuint)checked((nuint)1u * (nuint)unchecked((uint)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(effectMap);
 		*(IntPtr*)((nuint)value + (nuint)checked((nuint)2u * (nuint)unchecked((uint)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(cleanMap);
 		*(IntPtr*)((nuint)value + (nuint)checked((nuint)3u * (nuint)unchecked((uint)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(controlMap);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ApplyCleanMapShader.NativeMethodInfoPtr_Dispatch_Public_Void_RenderTexture_RenderTexture_Texture_Texture_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)value, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ApplyCleanMapShader.NativeMethodInfoPtr_Dispatch_Public_Void_RenderTexture_RenderTexture_Texture_Texture_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)value, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

@@ -93,7 +93,7 @@ public sealed class AutoDirtRemovalShader : Il2CppSystem.ValueType
 		value[1] = IL2CPP.Il2CppObjectBaseToPtr(dirtinessCountBuffer);
 		// The constructor runs on the unboxed value, because the native constructor writes the
 		// fields directly rather than going through the box.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AutoDirtRemovalShader.NativeMethodInfoPtr__ctor_Public_Void_ComputeShader_ComputeBuffer_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)value, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AutoDirtRemovalShader.NativeMethodInfoPtr__ctor_Public_Void_ComputeShader_ComputeBuffer_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)value, out intPtr);
 		// A native failure is surfaced here as a managed exception, so a half-built object is not
 		// returned silently.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -108,7 +108,7 @@ public sealed class AutoDirtRemovalShader : Il2CppSystem.ValueType
 		IntPtr* value = null;
 		// Disposal runs natively on this instance's data. Any release of the resources it holds
 		// happens there, not in the wrapper.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AutoDirtRemovalShader.NativeMethodInfoPtr_Dispose_Public_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)value, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AutoDirtRemovalShader.NativeMethodInfoPtr_Dispose_Public_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)value, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

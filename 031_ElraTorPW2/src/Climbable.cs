@@ -213,7 +213,7 @@ namespace ElraTor.PW2
 				nint exc = 0;
 				// The getter takes no arguments, so a null argument array is passed. The native
 				// exception, if any, comes back through exc instead of being thrown.
-				nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DebugLerpValue_Private_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+				nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DebugLerpValue_Private_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 				// This check must run before the result is unboxed. When the call fails, ptr is
 				// not a boxed float and dereferencing it would read invalid memory.
 				Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -232,7 +232,7 @@ namespace ElraTor.PW2
 				// IL2CPP.Il2CppObjectBaseToPtrNotNull throws when this wrapper no longer points at
 				// a native object, so each call fails on the managed side rather than passing a
 				// zero pointer to the runtime.
-				nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AllowSnapToClimbable_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+				nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AllowSnapToClimbable_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(bool*)IL2CPP.il2cpp_object_unbox(ptr);
 			}
@@ -244,7 +244,7 @@ namespace ElraTor.PW2
 			get
 			{
 				nint exc = 0;
-				nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AllowHorizontalExit_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+				nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AllowHorizontalExit_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(bool*)IL2CPP.il2cpp_object_unbox(ptr);
 			}
@@ -256,7 +256,7 @@ namespace ElraTor.PW2
 			get
 			{
 				nint exc = 0;
-				nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ExitAngle_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+				nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ExitAngle_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(float*)IL2CPP.il2cpp_object_unbox(ptr);
 			}
@@ -269,7 +269,7 @@ namespace ElraTor.PW2
 			get
 			{
 				nint exc = 0;
-				nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PlayerCollision_Public_Virtual_Final_New_get_BoxCollider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+				nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PlayerCollision_Public_Virtual_Final_New_get_BoxCollider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// A zero pointer means the native property returned null, so null is passed on to
 				// the caller. Otherwise the pool returns a managed wrapper for that native object.
@@ -283,7 +283,7 @@ namespace ElraTor.PW2
 			get
 			{
 				nint exc = 0;
-				nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ObstructionTrigger_Public_get_InteractionObstructionTrigger_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+				nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ObstructionTrigger_Public_get_InteractionObstructionTrigger_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// A zero pointer from the runtime maps to null, so callers must handle a missing
 				// obstruction trigger.
@@ -297,7 +297,7 @@ namespace ElraTor.PW2
 			get
 			{
 				nint exc = 0;
-				nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Height_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+				nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Height_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The height comes from the native getter, not from m_height, so any logic inside
 				// that getter also applies here.
@@ -314,7 +314,7 @@ namespace ElraTor.PW2
 		public unsafe void Awake()
 		{
 			nint exc = 0;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -327,7 +327,7 @@ namespace ElraTor.PW2
 		public unsafe void Start()
 		{
 			nint exc = 0;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -337,7 +337,7 @@ namespace ElraTor.PW2
 			get
 			{
 				nint exc = 0;
-				nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ClimbableRight_Public_Virtual_Final_New_get_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+				nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ClimbableRight_Public_Virtual_Final_New_get_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The Vector3 is copied out of the box. Changing the returned struct never moves
 				// anything on the native object.
@@ -351,7 +351,7 @@ namespace ElraTor.PW2
 			get
 			{
 				nint exc = 0;
-				nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ClimbVector_Public_Virtual_Final_New_get_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+				nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ClimbVector_Public_Virtual_Final_New_get_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The getter returns whatever the native object currently holds, so the value
 				// reflects the climb line as it was last built.
@@ -365,7 +365,7 @@ namespace ElraTor.PW2
 			get
 			{
 				nint exc = 0;
-				nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ClimbableForward_Public_Virtual_Final_New_get_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+				nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ClimbableForward_Public_Virtual_Final_New_get_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(Vector3*)IL2CPP.il2cpp_object_unbox(ptr);
 			}
@@ -377,7 +377,7 @@ namespace ElraTor.PW2
 			get
 			{
 				nint exc = 0;
-				nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ClimbableBottom_Public_Virtual_Final_New_get_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+				nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ClimbableBottom_Public_Virtual_Final_New_get_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// Bottom and top are read separately. If the climb line changes between the two
 				// calls, the two values can disagree.
@@ -391,7 +391,7 @@ namespace ElraTor.PW2
 			get
 			{
 				nint exc = 0;
-				nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ClimbableTop_Public_Virtual_Final_New_get_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+				nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ClimbableTop_Public_Virtual_Final_New_get_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(Vector3*)IL2CPP.il2cpp_object_unbox(ptr);
 			}
@@ -403,7 +403,7 @@ namespace ElraTor.PW2
 			get
 			{
 				nint exc = 0;
-				nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ClimbableDown_Public_Virtual_Final_New_get_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+				nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ClimbableDown_Public_Virtual_Final_New_get_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(Vector3*)IL2CPP.il2cpp_object_unbox(ptr);
 			}
@@ -415,7 +415,7 @@ namespace ElraTor.PW2
 			get
 			{
 				nint exc = 0;
-				nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ClimbNormal_Public_Virtual_Final_New_get_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+				nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ClimbNormal_Public_Virtual_Final_New_get_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(Vector3*)IL2CPP.il2cpp_object_unbox(ptr);
 			}
@@ -429,7 +429,7 @@ namespace ElraTor.PW2
 				nint exc = 0;
 				// Returned as computed by the native getter, with no clamping here. Nothing in
 				// this wrapper ensures it is at least MinPlayerDistance.
-				nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MaxPlayerDistance_Public_Virtual_Final_New_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+				nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MaxPlayerDistance_Public_Virtual_Final_New_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(float*)IL2CPP.il2cpp_object_unbox(ptr);
 			}
@@ -441,7 +441,7 @@ namespace ElraTor.PW2
 			get
 			{
 				nint exc = 0;
-				nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AllowHorizontalMovement_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+				nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AllowHorizontalMovement_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// This reads through the native getter. The writable m_allowHorizontalMovement
 				// property further down edits the raw field instead and skips any native setter.
@@ -455,7 +455,7 @@ namespace ElraTor.PW2
 			get
 			{
 				nint exc = 0;
-				nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MinPlayerDistance_Public_Virtual_Final_New_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+				nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MinPlayerDistance_Public_Virtual_Final_New_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(float*)IL2CPP.il2cpp_object_unbox(ptr);
 			}
@@ -469,7 +469,7 @@ namespace ElraTor.PW2
 				nint exc = 0;
 				// The value is read-only here because its setter is private on the native side.
 				// The backing-field property below can still overwrite it directly.
-				nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TotalClimbDistance_Public_Virtual_Final_New_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+				nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TotalClimbDistance_Public_Virtual_Final_New_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(float*)IL2CPP.il2cpp_object_unbox(ptr);
 			}
@@ -481,7 +481,7 @@ namespace ElraTor.PW2
 			get
 			{
 				nint exc = 0;
-				nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MaxHorizontalLook_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+				nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MaxHorizontalLook_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(float*)IL2CPP.il2cpp_object_unbox(ptr);
 			}
@@ -496,7 +496,7 @@ namespace ElraTor.PW2
 				nint exc = 0;
 				// Many native paths read this getter. A null result means no settings asset is
 				// assigned, and it is returned to the caller as null.
-				nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Settings_Public_Virtual_Final_New_get_ClimbSettings_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+				nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Settings_Public_Virtual_Final_New_get_ClimbSettings_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return (ptr != 0) ? Il2CppObjectPool.Get<ClimbSettings>(ptr) : null;
 			}
@@ -508,7 +508,7 @@ namespace ElraTor.PW2
 			get
 			{
 				nint exc = 0;
-				nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ClimbTrigger_Public_Virtual_Final_New_get_IClimbableTrigger_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+				nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ClimbTrigger_Public_Virtual_Final_New_get_IClimbableTrigger_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The result is wrapped as the interface type through the pool, and a zero pointer
 				// becomes null.
@@ -522,7 +522,7 @@ namespace ElraTor.PW2
 			get
 			{
 				nint exc = 0;
-				nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UseHeadForAdditionalDistanceCheck_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+				nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UseHeadForAdditionalDistanceCheck_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(bool*)IL2CPP.il2cpp_object_unbox(ptr);
 			}
@@ -539,7 +539,7 @@ namespace ElraTor.PW2
 			nint exc = 0;
 			// There are no arguments and no result. Only the exception check tells the caller
 			// whether the rebuild failed.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConstructClimbLine_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConstructClimbLine_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -552,7 +552,7 @@ namespace ElraTor.PW2
 		public unsafe void OnDrawGizmosSelected()
 		{
 			nint exc = 0;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDrawGizmosSelected_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDrawGizmosSelected_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -567,7 +567,7 @@ namespace ElraTor.PW2
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<global::ElraTor.PW2.Climbable>.NativeClassPtr))
 		{
 			nint exc = 0;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 

@@ -185,7 +185,7 @@ public class SurfaceCleanerTelescopicShaft : MonoBehaviour
 		nint intPtr = default(nint);
 		// Invokes a method that is private on the native side; it takes no arguments, so the
 		// argument array is null.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshTelescopicShaft_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshTelescopicShaft_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		// A native exception comes back in intPtr and is rethrown here as a managed exception.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -196,7 +196,7 @@ public class SurfaceCleanerTelescopicShaft : MonoBehaviour
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SurfaceCleanerTelescopicShaft>.NativeClassPtr))
 	{
 		nint intPtr = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		// Rethrows any exception the native constructor raised.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}

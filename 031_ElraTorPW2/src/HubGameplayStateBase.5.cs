@@ -167,7 +167,7 @@ public partial class HubGameplayStateBase : GameplayStateBase
 			IntPtr exc = default(IntPtr);
 			// The state machine is a value type, so the native method gets the unboxed data
 			// pointer rather than the boxed object.
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exc);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exc);
 			// A native exception is rethrown here as a managed one.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
@@ -183,7 +183,7 @@ public partial class HubGameplayStateBase : GameplayStateBase
 			void** ptr = stackalloc void*[1];
 			// A null state machine is passed as a zero pointer in the single argument slot.
 			ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exc);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 

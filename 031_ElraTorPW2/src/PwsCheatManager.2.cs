@@ -14,7 +14,7 @@ namespace ElraTor.PW2
 			IntPtr intPtr = default(IntPtr);
 			// The native method takes no parameters, so a null argument array is passed. The
 			// native return value is discarded because the method returns void.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__InitialiseMiscCheats_b__63_27_Private_Boolean_0, ((Il2CppObjectBase)this).Pointer, (void**)null, ref intPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__InitialiseMiscCheats_b__63_27_Private_Boolean_0, ((Il2CppObjectBase)this).Pointer, (void**)null, out intPtr);
 			// This must run before the result is touched. If the native method threw, the
 			// exception slot is non-zero and the returned pointer cannot be used, so unboxing
 			// first would read from an invalid object.
@@ -27,21 +27,21 @@ namespace ElraTor.PW2
 		public unsafe void _InitialiseSavingCheats_b__68_0()
 		{
 			IntPtr intPtr = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__InitialiseSavingCheats_b__68_0_Private_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)null, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__InitialiseSavingCheats_b__68_0_Private_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
 		public unsafe void _InitialiseSavingCheats_b__68_1()
 		{
 			IntPtr intPtr = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__InitialiseSavingCheats_b__68_1_Private_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)null, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__InitialiseSavingCheats_b__68_1_Private_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
 		public unsafe bool _InitialiseSavingCheats_b__68_2()
 		{
 			IntPtr intPtr = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__InitialiseSavingCheats_b__68_2_Private_Boolean_0, ((Il2CppObjectBase)this).Pointer, (void**)null, ref intPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__InitialiseSavingCheats_b__68_2_Private_Boolean_0, ((Il2CppObjectBase)this).Pointer, (void**)null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -49,28 +49,28 @@ namespace ElraTor.PW2
 		public unsafe void _SetupFrameLimitCheats_b__158_0()
 		{
 			IntPtr intPtr = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SetupFrameLimitCheats_b__158_0_Private_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)null, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SetupFrameLimitCheats_b__158_0_Private_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
 		public unsafe void _SetupFrameLimitCheats_b__158_1()
 		{
 			IntPtr intPtr = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SetupFrameLimitCheats_b__158_1_Private_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)null, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SetupFrameLimitCheats_b__158_1_Private_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
 		public unsafe void _AddToggleWaterReflectionsButton_b__165_0()
 		{
 			IntPtr intPtr = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__AddToggleWaterReflectionsButton_b__165_0_Private_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)null, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__AddToggleWaterReflectionsButton_b__165_0_Private_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
 		public unsafe string _AddToggleWaterReflectionsButton_b__165_1()
 		{
 			IntPtr intPtr = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__AddToggleWaterReflectionsButton_b__165_1_Private_String_0, ((Il2CppObjectBase)this).Pointer, (void**)null, ref intPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__AddToggleWaterReflectionsButton_b__165_1_Private_String_0, ((Il2CppObjectBase)this).Pointer, (void**)null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The native string is converted into a managed string before returning, so callers
 			// never hold the native pointer.
@@ -80,14 +80,14 @@ namespace ElraTor.PW2
 		public unsafe void _AddGrassToggleButton_b__166_0()
 		{
 			IntPtr intPtr = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__AddGrassToggleButton_b__166_0_Private_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)null, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__AddGrassToggleButton_b__166_0_Private_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
 		public unsafe string _AddGrassToggleButton_b__166_1()
 		{
 			IntPtr intPtr = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__AddGrassToggleButton_b__166_1_Private_String_0, ((Il2CppObjectBase)this).Pointer, (void**)null, ref intPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__AddGrassToggleButton_b__166_1_Private_String_0, ((Il2CppObjectBase)this).Pointer, (void**)null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return IL2CPP.Il2CppStringToManaged(result);
 		}
@@ -95,7 +95,7 @@ namespace ElraTor.PW2
 		public unsafe string Method_Private_String_PDM_0()
 		{
 			IntPtr intPtr = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_String_PDM_0, ((Il2CppObjectBase)this).Pointer, (void**)null, ref intPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_String_PDM_0, ((Il2CppObjectBase)this).Pointer, (void**)null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return IL2CPP.Il2CppStringToManaged(result);
 		}
@@ -103,7 +103,7 @@ namespace ElraTor.PW2
 		public unsafe void _AddSSAOLevelCheat_b__167_1()
 		{
 			IntPtr intPtr = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__AddSSAOLevelCheat_b__167_1_Private_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)null, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__AddSSAOLevelCheat_b__167_1_Private_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -112,7 +112,7 @@ namespace ElraTor.PW2
 			IntPtr intPtr = default(IntPtr);
 			// This method is static, so a zero instance pointer is passed where instance methods
 			// pass this object's native pointer.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Static_Boolean_PDM_0, default(IntPtr), (void**)null, ref intPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Static_Boolean_PDM_0, default(IntPtr), (void**)null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}

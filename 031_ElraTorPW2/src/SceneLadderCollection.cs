@@ -93,7 +93,7 @@ public class SceneLadderCollection : SingletonMonoBehaviour<SceneLadderCollectio
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(placementSite);
 		// Arguments go as an array of native object pointers, and any native exception comes back
 		// through the last parameter instead of being thrown.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SceneLadderCollection.NativeMethodInfoPtr_AddPlacementSite_Internal_Void_LadderPlacementSite_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SceneLadderCollection.NativeMethodInfoPtr_AddPlacementSite_Internal_Void_LadderPlacementSite_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		// Turns a native exception reported by the invoke into a managed one, so callers see
 		// failures as ordinary exceptions.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -107,7 +107,7 @@ public class SceneLadderCollection : SingletonMonoBehaviour<SceneLadderCollectio
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(placementSite);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SceneLadderCollection.NativeMethodInfoPtr_RemovePlacementSite_Internal_Void_LadderPlacementSite_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SceneLadderCollection.NativeMethodInfoPtr_RemovePlacementSite_Internal_Void_LadderPlacementSite_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -119,7 +119,7 @@ public class SceneLadderCollection : SingletonMonoBehaviour<SceneLadderCollectio
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(ladder);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SceneLadderCollection.NativeMethodInfoPtr_AddLadder_Internal_Void_Ladder_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SceneLadderCollection.NativeMethodInfoPtr_AddLadder_Internal_Void_Ladder_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -131,7 +131,7 @@ public class SceneLadderCollection : SingletonMonoBehaviour<SceneLadderCollectio
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(ladder);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SceneLadderCollection.NativeMethodInfoPtr_RemoveLadder_Internal_Void_Ladder_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SceneLadderCollection.NativeMethodInfoPtr_RemoveLadder_Internal_Void_Ladder_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -146,7 +146,7 @@ public class SceneLadderCollection : SingletonMonoBehaviour<SceneLadderCollectio
 		IntPtr* ptr = stackalloc IntPtr[2];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(ladder);
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(placementSite);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SceneLadderCollection.NativeMethodInfoPtr_OnPlacementSiteChanged_Private_Void_Ladder_LadderPlacementSite_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SceneLadderCollection.NativeMethodInfoPtr_OnPlacementSiteChanged_Private_Void_Ladder_LadderPlacementSite_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -158,7 +158,7 @@ public class SceneLadderCollection : SingletonMonoBehaviour<SceneLadderCollectio
 		IntPtr intPtr = default(IntPtr);
 		// The native constructor takes no arguments, so no argument array is passed.
 		void** ptr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SceneLadderCollection.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SceneLadderCollection.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

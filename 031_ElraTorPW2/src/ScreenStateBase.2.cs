@@ -37,7 +37,7 @@ public class ScreenStateBase<TScreen> : ScreenStateBase where TScreen : global::
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			nint num = default(nint);
-			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Screen_Public_get_TScreen_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref num);
+			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Screen_Public_get_TScreen_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out num);
 			// A native exception is surfaced as a managed one before the result is read, so a
 			// failed call never returns a stale pointer.
 			Il2CppException.RaiseExceptionIfNecessary(num);
@@ -57,7 +57,7 @@ public class ScreenStateBase<TScreen> : ScreenStateBase where TScreen : global::
 		nint num = default(nint);
 		// Dispatches to the native override taking the base screen type, not the TScreen overload,
 		// so the native side decides how the screen is bound and stored.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Protected_Virtual_Final_Void_GameScreenBase_1_GameScreen_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, ref num);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Protected_Virtual_Final_Void_GameScreenBase_1_GameScreen_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -71,7 +71,7 @@ public class ScreenStateBase<TScreen> : ScreenStateBase where TScreen : global::
 		IntPtr* intPtr = stackalloc IntPtr[2];
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)toState);
 		intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)screen);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Stop_Protected_Virtual_Final_Void_PwsGameStateBase_GameScreenBase_1_GameScreen_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, ref num);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Stop_Protected_Virtual_Final_Void_PwsGameStateBase_GameScreenBase_1_GameScreen_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -80,7 +80,7 @@ public class ScreenStateBase<TScreen> : ScreenStateBase where TScreen : global::
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ScreenStateBase<TScreen>>.NativeClassPtr))
 	{
 		nint num = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref num);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 

@@ -23,7 +23,7 @@ namespace ElraTor.PW2
             nint exception = 0;
             // The native constructor takes no parameters, so a null argument array is passed.
             void** args = null;
-            IL2CPP.il2cpp_runtime_invoke(SwitchMultiplayerListener.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(SwitchMultiplayerListener.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
             // A nonzero exception pointer means the native constructor threw; it is rethrown here
             // so construction fails instead of leaving a half-built object.
             Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -150,7 +150,7 @@ public unsafe partial class WashMapSerializer : Il2CppSystem.Object
     /// </summary>
     private static nint Invoke(nint method, nint self, nint* args) {
         nint exception = 0;
-        var result = IL2CPP.il2cpp_runtime_invoke(method, self, (void**)args, ref exception);
+        var result = IL2CPP.il2cpp_runtime_invoke(method, self, (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return result;
     }

@@ -55,7 +55,7 @@ public sealed class AbseilingAudioStrategy : Il2CppSystem.ValueType
 
         // Instance methods on a value type take the unboxed data pointer as this, hence
         // il2cpp_object_unbox rather than the box pointer.
-        var __retVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleMovementAudio_Public_Virtual_Final_New_Void_GameplayAudioManager_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__params, ref ___exception_ptr);
+        var __retVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleMovementAudio_Public_Virtual_Final_New_Void_GameplayAudioManager_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__params, out ___exception_ptr);
 
         // Converts a non-zero native exception pointer into a managed throw; the void return value
         // is ignored.

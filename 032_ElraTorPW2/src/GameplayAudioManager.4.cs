@@ -46,7 +46,7 @@ public partial class GameplayAudioManager : SingletonMonoBehaviour<GameplayAudio
             *((IntPtr*) intPtrPtr) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) gameplayAudioManager);
             // The native object has already been allocated by the chained constructor; this call
             // runs the game's constructor on that allocation.
-            IL2CPP.il2cpp_runtime_invoke(GameplayAudioInfoProvider.NativeMethodInfoPtr__ctor_Public_Void_GameplayAudioManager_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), intPtrPtr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(GameplayAudioInfoProvider.NativeMethodInfoPtr__ctor_Public_Void_GameplayAudioManager_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), intPtrPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -60,7 +60,7 @@ public partial class GameplayAudioManager : SingletonMonoBehaviour<GameplayAudio
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
                 IntPtr exc = new IntPtr();
                 void** args = null;
-                IntPtr native = IL2CPP.il2cpp_runtime_invoke(GameplayAudioInfoProvider.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), args, ref exc);
+                IntPtr native = IL2CPP.il2cpp_runtime_invoke(GameplayAudioInfoProvider.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // A null native string comes back as a null managed string.
                 return IL2CPP.Il2CppStringToManaged(native);
@@ -75,7 +75,7 @@ public partial class GameplayAudioManager : SingletonMonoBehaviour<GameplayAudio
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
                 IntPtr exc = new IntPtr();
                 void** args = null;
-                IntPtr source = IL2CPP.il2cpp_runtime_invoke(GameplayAudioInfoProvider.NativeMethodInfoPtr_get_Enabled_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), args, ref exc);
+                IntPtr source = IL2CPP.il2cpp_runtime_invoke(GameplayAudioInfoProvider.NativeMethodInfoPtr_get_Enabled_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The native call returns the bool boxed, so it is unboxed before being read.
                 return *(bool*)(void*) IL2CPP.il2cpp_object_unbox(source);
@@ -90,7 +90,7 @@ public partial class GameplayAudioManager : SingletonMonoBehaviour<GameplayAudio
             IntPtr exc = new IntPtr();
             void** intPtrPtr = stackalloc void*[1];
             *((IntPtr*) intPtrPtr) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) stringBuilder);
-            IL2CPP.il2cpp_runtime_invoke(GameplayAudioInfoProvider.NativeMethodInfoPtr_AppendInfo_Public_Virtual_Final_New_Void_StringBuilder_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), intPtrPtr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(GameplayAudioInfoProvider.NativeMethodInfoPtr_AppendInfo_Public_Virtual_Final_New_Void_StringBuilder_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), intPtrPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -181,7 +181,7 @@ public partial class GameplayAudioManager : SingletonMonoBehaviour<GameplayAudio
             // This is a value type, so the instance pointer handed to the native method is the
             // unboxed data address, not the boxed wrapper. MoveNext then runs against the same
             // memory the wrapper exposes.
-            IL2CPP.il2cpp_runtime_invoke(GameplayAudioManager._Start_d__65.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(GameplayAudioManager._Start_d__65.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -194,7 +194,7 @@ public partial class GameplayAudioManager : SingletonMonoBehaviour<GameplayAudio
             void** intPtrPtr = stackalloc void*[1];
             *((IntPtr*) intPtrPtr) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) stateMachine);
             // Like MoveNext, this passes the unboxed address of the state machine as the instance.
-            IL2CPP.il2cpp_runtime_invoke(GameplayAudioManager._Start_d__65.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), intPtrPtr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(GameplayAudioManager._Start_d__65.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), intPtrPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

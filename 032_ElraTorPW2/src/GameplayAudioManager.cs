@@ -21,7 +21,7 @@ namespace ElraTor.PW2
 			IntPtr ptr = default;
 			// Null arguments match the native method, which takes none. An exception raised
 			// natively is written into ptr instead of unwinding through this frame.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GameplayAudioManager.NativeMethodInfoPtr_PlayTaskCompleted_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GameplayAudioManager.NativeMethodInfoPtr_PlayTaskCompleted_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 			// This check must come after the invoke. It turns a non-zero ptr into a managed
 			// exception, so without it a failed native call would return here as if it had
 			// succeeded.
@@ -34,7 +34,7 @@ namespace ElraTor.PW2
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ptr = default;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GameplayAudioManager.NativeMethodInfoPtr_PlayBonusTaskCompleted_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GameplayAudioManager.NativeMethodInfoPtr_PlayBonusTaskCompleted_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 		}
 
@@ -44,7 +44,7 @@ namespace ElraTor.PW2
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ptr = default;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GameplayAudioManager.NativeMethodInfoPtr_PlayStageCompleted_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GameplayAudioManager.NativeMethodInfoPtr_PlayStageCompleted_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 		}
 
@@ -54,7 +54,7 @@ namespace ElraTor.PW2
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ptr = default;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GameplayAudioManager.NativeMethodInfoPtr_PlayJobOfferReceived_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GameplayAudioManager.NativeMethodInfoPtr_PlayJobOfferReceived_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 		}
 
@@ -64,7 +64,7 @@ namespace ElraTor.PW2
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ptr = default;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GameplayAudioManager.NativeMethodInfoPtr_PlayJobStarted_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GameplayAudioManager.NativeMethodInfoPtr_PlayJobStarted_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 		}
 
@@ -77,7 +77,7 @@ namespace ElraTor.PW2
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ptr = default;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GameplayAudioManager.NativeMethodInfoPtr_PlayEndSong_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GameplayAudioManager.NativeMethodInfoPtr_PlayEndSong_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 		}
 
@@ -87,7 +87,7 @@ namespace ElraTor.PW2
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ptr = default;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GameplayAudioManager.NativeMethodInfoPtr_StopEndSong_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GameplayAudioManager.NativeMethodInfoPtr_StopEndSong_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 		}
 
@@ -102,7 +102,7 @@ namespace ElraTor.PW2
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ptr = default;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GameplayAudioManager.NativeMethodInfoPtr_PlayItemWashedCompletelyCont_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GameplayAudioManager.NativeMethodInfoPtr_PlayItemWashedCompletelyCont_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 		}
 
@@ -112,7 +112,7 @@ namespace ElraTor.PW2
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ptr = default;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GameplayAudioManager.NativeMethodInfoPtr_PlayFurnitureWashedCompletelyCont_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GameplayAudioManager.NativeMethodInfoPtr_PlayFurnitureWashedCompletelyCont_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 		}
 
@@ -122,7 +122,7 @@ namespace ElraTor.PW2
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ptr = default;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GameplayAudioManager.NativeMethodInfoPtr_PlayTaskCompletedEventCont_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GameplayAudioManager.NativeMethodInfoPtr_PlayTaskCompletedEventCont_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 		}
 
@@ -132,7 +132,7 @@ namespace ElraTor.PW2
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ptr = default;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GameplayAudioManager.NativeMethodInfoPtr_PlayBonusTaskCompletedCont_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GameplayAudioManager.NativeMethodInfoPtr_PlayBonusTaskCompletedCont_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 		}
 
@@ -142,7 +142,7 @@ namespace ElraTor.PW2
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ptr = default;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GameplayAudioManager.NativeMethodInfoPtr_PlayStageCompletedCont_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GameplayAudioManager.NativeMethodInfoPtr_PlayStageCompletedCont_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 		}
 
@@ -152,7 +152,7 @@ namespace ElraTor.PW2
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ptr = default;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GameplayAudioManager.NativeMethodInfoPtr_RotateNozzleCont_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GameplayAudioManager.NativeMethodInfoPtr_RotateNozzleCont_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 		}
 
@@ -162,7 +162,7 @@ namespace ElraTor.PW2
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ptr = default;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GameplayAudioManager.NativeMethodInfoPtr_NozzleChangedCont_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GameplayAudioManager.NativeMethodInfoPtr_NozzleChangedCont_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 		}
 
@@ -172,7 +172,7 @@ namespace ElraTor.PW2
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ptr = default;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GameplayAudioManager.NativeMethodInfoPtr_AttachmentChangedCont_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GameplayAudioManager.NativeMethodInfoPtr_AttachmentChangedCont_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 		}
 
@@ -186,7 +186,7 @@ namespace ElraTor.PW2
 		public unsafe GameplayAudioManager() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GameplayAudioManager>.NativeClassPtr))
 		{
 			IntPtr ptr = default;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GameplayAudioManager.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GameplayAudioManager.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 		}
 

@@ -110,7 +110,7 @@ public class PlayOccasionally : UnityEngine.MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		var exception = default(nint);
 		global::System.IntPtr* arguments = null;
-		nint result = IL2CPP.il2cpp_runtime_invoke(methodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		nint result = IL2CPP.il2cpp_runtime_invoke(methodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 		return result;
 	}
@@ -157,7 +157,7 @@ public class PlayOccasionally : UnityEngine.MonoBehaviour
 		
 		// The static constructor must already have resolved the constructor token, which is
 		// guaranteed because this type's static fields are touched here.
-		IL2CPP.il2cpp_runtime_invoke(PlayOccasionally.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(PlayOccasionally.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 	
@@ -212,7 +212,7 @@ public class PlayOccasionally : UnityEngine.MonoBehaviour
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			var exception = default(nint);
 			global::System.IntPtr* arguments = null;
-			nint result = IL2CPP.il2cpp_runtime_invoke(methodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(methodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 			return result;
 		}

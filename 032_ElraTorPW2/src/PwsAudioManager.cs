@@ -149,7 +149,7 @@ public class PwsAudioManager : SingletonMonoBehaviour<PwsAudioManager>
         {
             nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = default;
-            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Volume_Public_get_Single_0, instance, null, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Volume_Public_get_Single_0, instance, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native getter returns the float boxed, so it must be unboxed to read the value.
             // The exception check runs first, so a throwing getter never reaches the unbox.
@@ -168,7 +168,7 @@ public class PwsAudioManager : SingletonMonoBehaviour<PwsAudioManager>
         arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(job);
         // A native exception is not thrown by the invoke itself. It is returned through the
         // exception out-value and raised by the next line.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PlayJobCompleted_Public_Void_GameJob_0, instance, (void**)arguments, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PlayJobCompleted_Public_Void_GameJob_0, instance, (void**)arguments, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -179,7 +179,7 @@ public class PwsAudioManager : SingletonMonoBehaviour<PwsAudioManager>
         nint exception = default;
         nint* arguments = stackalloc nint[1];
         arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(job);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PlayJobDetailsOpened_Public_Void_GameJob_0, instance, (void**)arguments, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PlayJobDetailsOpened_Public_Void_GameJob_0, instance, (void**)arguments, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -188,7 +188,7 @@ public class PwsAudioManager : SingletonMonoBehaviour<PwsAudioManager>
     {
         nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exception = default;
-        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadBanksAsync_Public_Task_0, instance, null, ref exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadBanksAsync_Public_Task_0, instance, null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // This is the game runtime's Task type, distinct from System.Threading.Tasks.Task. A zero
         // result is returned as null.
@@ -199,7 +199,7 @@ public class PwsAudioManager : SingletonMonoBehaviour<PwsAudioManager>
     public unsafe PwsAudioManager() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PwsAudioManager>.NativeClassPtr))
     {
         nint exception = default;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -249,7 +249,7 @@ public class PwsAudioManager : SingletonMonoBehaviour<PwsAudioManager>
             // The state machine is a value type, so MoveNext must run on the unboxed data pointer,
             // not on the boxed object. Passing the box itself would shift every field read inside
             // the native method by the size of the object header.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(boxed), null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(boxed), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -262,7 +262,7 @@ public class PwsAudioManager : SingletonMonoBehaviour<PwsAudioManager>
             arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
             // The native method takes the unboxed data pointer here too, for the same reason as
             // MoveNext. The argument array holds a single pointer to the state machine object.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(boxed), (void**)arguments, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(boxed), (void**)arguments, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

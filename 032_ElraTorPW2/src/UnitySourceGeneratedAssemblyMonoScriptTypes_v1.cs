@@ -40,7 +40,7 @@ public class UnitySourceGeneratedAssemblyMonoScriptTypes_v1 : Il2CppSystem.Objec
 		IntPtr* num = null;
 		// A null argument array is passed because the native method takes no parameters; the
 		// instance is IntPtr.Zero because the method is static.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_Private_Static_MonoScriptData_0, IntPtr.Zero, (void**)num, ref exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_Private_Static_MonoScriptData_0, IntPtr.Zero, (void**)num, out exc);
 		// A non-zero exc means the native call threw; result is not meaningful in that case, so it
 		// is wrapped and rethrown before use.
 		if (exc != IntPtr.Zero)
@@ -63,7 +63,7 @@ public class UnitySourceGeneratedAssemblyMonoScriptTypes_v1 : Il2CppSystem.Objec
 	{
 		IntPtr exc = default(IntPtr);
 		IntPtr* num = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, out exc);
 		if (exc != IntPtr.Zero)
 		{
 			Il2CppException exception = new Il2CppException(exc);

@@ -48,7 +48,7 @@ public class ExtensionWashModifiers : Il2CppSystem.Object
 				void* intPtr = default(void*);
 				// The getter takes no arguments, so a null argument array is passed; the result
 				// comes back boxed.
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TurboSpeedMultiplier_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+				IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TurboSpeedMultiplier_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 				// Converts a native exception raised inside the getter into a managed exception
 				// instead of returning a garbage value.
 				Il2CppException.RaiseExceptionIfNecessary((IntPtr)exc);
@@ -65,7 +65,7 @@ public class ExtensionWashModifiers : Il2CppSystem.Object
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
 				void* intPtr = default(void*);
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TurboAngleMultiplier_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+				IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TurboAngleMultiplier_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary((IntPtr)exc);
 				return *(float*)(void*)IL2CPP.il2cpp_object_unbox((IntPtr)value);
 			}
@@ -81,7 +81,7 @@ public class ExtensionWashModifiers : Il2CppSystem.Object
 		{
 			IntPtr exc = default(IntPtr);
 			void* intPtr = default(void*);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary((IntPtr)exc);
 		}
 
@@ -186,7 +186,7 @@ public class ExtensionWashModifiers : Il2CppSystem.Object
 			IntPtr exc = default(IntPtr);
 			void* intPtr = default(void*);
 			// Calls the native getter on this instance and unboxes the float it returns.
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HorizontalAngleModifier_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HorizontalAngleModifier_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary((IntPtr)exc);
 			return *(float*)(void*)IL2CPP.il2cpp_object_unbox((IntPtr)value);
 		}
@@ -200,7 +200,7 @@ public class ExtensionWashModifiers : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void* intPtr = default(void*);
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_VerticalAngleModifier_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_VerticalAngleModifier_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary((IntPtr)exc);
 			return *(float*)(void*)IL2CPP.il2cpp_object_unbox((IntPtr)value);
 		}
@@ -214,7 +214,7 @@ public class ExtensionWashModifiers : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void* intPtr = default(void*);
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RangeModifier_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RangeModifier_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary((IntPtr)exc);
 			return *(float*)(void*)IL2CPP.il2cpp_object_unbox((IntPtr)value);
 		}
@@ -228,7 +228,7 @@ public class ExtensionWashModifiers : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void* intPtr = default(void*);
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PowerModifier_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PowerModifier_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary((IntPtr)exc);
 			return *(float*)(void*)IL2CPP.il2cpp_object_unbox((IntPtr)value);
 		}
@@ -244,7 +244,7 @@ public class ExtensionWashModifiers : Il2CppSystem.Object
 	{
 		IntPtr exc = default(IntPtr);
 		void* intPtr = default(void*);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary((IntPtr)exc);
 	}
 

@@ -152,7 +152,7 @@ public partial class GameJob : GameContent
 			IntPtr intPtr = default(IntPtr);
 			// Instance getter with no arguments, so the argument array is null. intPtr receives
 			// any exception the native side throws instead of it unwinding through managed frames.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CampaignID_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CampaignID_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out intPtr);
 			// Converts a native exception reported through intPtr into a managed one; it must run
 			// before the result is touched, because a failed invoke leaves the returned pointer
 			// unusable.

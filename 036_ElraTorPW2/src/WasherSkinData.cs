@@ -40,7 +40,7 @@ public class WasherSkinData : BaseCosmeticData
             nint exc = default(nint);
             nint* ptr = null;
             // The getter takes no arguments, so a null argument array is passed.
-            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SkinTheme_Public_get_SkinThemeTypeData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SkinTheme_Public_get_SkinThemeTypeData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             // An exception thrown on the native side is raised here as a managed exception, so the
             // result is only used when the call succeeded.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -60,7 +60,7 @@ public class WasherSkinData : BaseCosmeticData
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
             // The setter is protected on the native side but is reached here through its method
             // pointer. The boxed return of a void call is ignored.
-            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SkinTheme_Protected_set_Void_SkinThemeTypeData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SkinTheme_Protected_set_Void_SkinThemeTypeData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
@@ -74,7 +74,7 @@ public class WasherSkinData : BaseCosmeticData
             nint* ptr = null;
             // The override is looked up on the object's actual native class, so a subclass
             // override of PreviewImage runs instead of this class's own method.
-            nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_PreviewImage_Public_Virtual_get_AssetReferenceSprite_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_PreviewImage_Public_Virtual_get_AssetReferenceSprite_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             nint x = num;
             return (x != (nint)0) ? Il2CppObjectPool.Get<AssetReferenceSprite>(x) : null;
@@ -89,7 +89,7 @@ public class WasherSkinData : BaseCosmeticData
             nint exc = default(nint);
             nint* ptr = null;
             // Dispatched virtually, the same way as PreviewImage.
-            nint ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_CosmeticType_Public_Virtual_get_CosmeticType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            nint ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_CosmeticType_Public_Virtual_get_CosmeticType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // CosmeticType comes back boxed. It is unboxed and the value copied out, which means
             // the boxed result must never be zero here.
@@ -106,7 +106,7 @@ public class WasherSkinData : BaseCosmeticData
             nint exc = default(nint);
             nint* ptr = null;
             // Dispatched virtually, the same way as PreviewImage.
-            nint ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_CategoryNameLocalizationKey_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            nint ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_CategoryNameLocalizationKey_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return IL2CPP.Il2CppStringToManaged(ptr2);
         }
@@ -122,7 +122,7 @@ public class WasherSkinData : BaseCosmeticData
             nint* ptr = null;
             // Non-virtual call: always runs this class's own getter, whatever the native object's
             // class.
-            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CompatiblePressureGun_Public_get_PowerWasherData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CompatiblePressureGun_Public_get_PowerWasherData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             nint x = num;
             return (x != (nint)0) ? Il2CppObjectPool.Get<PowerWasherData>(x) : null;
@@ -138,7 +138,7 @@ public class WasherSkinData : BaseCosmeticData
             nint exc = default(nint);
             nint* ptr = null;
             // Non-virtual call, like CompatiblePressureGun.
-            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GunMaterial_Public_get_AssetReferenceMaterial_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GunMaterial_Public_get_AssetReferenceMaterial_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             nint x = num;
             return (x != (nint)0) ? Il2CppObjectPool.Get<AssetReferenceMaterial>(x) : null;
@@ -154,7 +154,7 @@ public class WasherSkinData : BaseCosmeticData
             nint exc = default(nint);
             nint* ptr = null;
             // Non-virtual call, like CompatiblePressureGun.
-            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EnlargedPreviewImage_Public_get_AssetReferenceSprite_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EnlargedPreviewImage_Public_get_AssetReferenceSprite_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             nint x = num;
             return (x != (nint)0) ? Il2CppObjectPool.Get<AssetReferenceSprite>(x) : null;
@@ -168,7 +168,7 @@ public class WasherSkinData : BaseCosmeticData
         nint exc = default(nint);
         nint* ptr = null;
         // Non-virtual call. A native exception is raised before the result is wrapped.
-        nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnumerateExtensionSkins_Public_IEnumerable_1_ExtensionSkinData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnumerateExtensionSkins_Public_IEnumerable_1_ExtensionSkinData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         nint x = num;
         // Returns the native enumerable. Iterating it goes through the native enumerator
@@ -182,7 +182,7 @@ public class WasherSkinData : BaseCosmeticData
     {
         nint exc = default(nint);
         nint* ptr = null;
-        nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     /// <summary>
@@ -352,7 +352,7 @@ public class WasherSkinData : BaseCosmeticData
             nint* ptr = null;
             // Lets the native iterator release whatever it is walking. Call it when leaving an
             // iteration early.
-            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         [CallerCount(0)]
@@ -364,7 +364,7 @@ public class WasherSkinData : BaseCosmeticData
             nint* ptr = null;
             // Advances the native iterator. A false result means the sequence is finished, and
             // Current should not be read after that.
-            nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native bool comes back boxed and is copied out after unboxing.
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr2);
@@ -378,7 +378,7 @@ public class WasherSkinData : BaseCosmeticData
             nint* ptr = null;
             // Runs the iterator's finally-block code on the native side. A native exception thrown
             // there is raised here.
-            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___m__Finally1_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___m__Finally1_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         public unsafe ExtensionSkinData System_Collections_Generic_IEnumerator_ElraTor_PW2_ExtensionSkinData__Current
@@ -392,7 +392,7 @@ public class WasherSkinData : BaseCosmeticData
                 nint* ptr = null;
                 // Returns the element from the last successful MoveNext. A zero pointer maps to
                 // null.
-                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_ElraTor_PW2_ExtensionSkinData__get_Current_Private_Virtual_Final_New_get_ExtensionSkinData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_ElraTor_PW2_ExtensionSkinData__get_Current_Private_Virtual_Final_New_get_ExtensionSkinData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 nint x = num;
                 return (x != (nint)0) ? Il2CppObjectPool.Get<ExtensionSkinData>(x) : null;
@@ -406,7 +406,7 @@ public class WasherSkinData : BaseCosmeticData
             nint exc = default(nint);
             nint* ptr = null;
             // Invokes the native Reset. Whatever the native side throws is raised here.
-            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         public unsafe Il2CppSystem.Object System_Collections_IEnumerator_Current
@@ -418,7 +418,7 @@ public class WasherSkinData : BaseCosmeticData
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exc = default(nint);
                 nint* ptr = null;
-                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 nint x = num;
                 return (x != (nint)0) ? Il2CppObjectPool.Get<Il2CppSystem.Object>(x) : null;
@@ -432,7 +432,7 @@ public class WasherSkinData : BaseCosmeticData
             nint exc = default(nint);
             nint* ptr = null;
             // Returns a native enumerator for this iterator object.
-            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_ElraTor_PW2_ExtensionSkinData__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ExtensionSkinData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_ElraTor_PW2_ExtensionSkinData__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ExtensionSkinData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             nint x = num;
             return (x != (nint)0) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<ExtensionSkinData>>(x) : null;
@@ -445,7 +445,7 @@ public class WasherSkinData : BaseCosmeticData
             nint exc = default(nint);
             nint* ptr = null;
             // Non-generic form of the enumerator above, returning the same sequence untyped.
-            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             nint x = num;
             return (x != (nint)0) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(x) : null;

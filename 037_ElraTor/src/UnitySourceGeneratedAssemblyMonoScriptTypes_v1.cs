@@ -157,7 +157,7 @@ public unsafe class UnitySourceGeneratedAssemblyMonoScriptTypes_v1 : Il2CppSyste
     {
         nint __exception__ = default;
         // A static method, so a zero instance pointer is passed, with no arguments.
-        var __retval = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_Private_Static_MonoScriptData_0, System.IntPtr.Zero, null, ref __exception__);
+        var __retval = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_Private_Static_MonoScriptData_0, System.IntPtr.Zero, null, out __exception__);
         // Turns any native exception into a managed one before the return value is used.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception__);
         // The result is wrapped directly. The null check used by the reference getters is not
@@ -169,7 +169,7 @@ public unsafe class UnitySourceGeneratedAssemblyMonoScriptTypes_v1 : Il2CppSyste
     public UnitySourceGeneratedAssemblyMonoScriptTypes_v1() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UnitySourceGeneratedAssemblyMonoScriptTypes_v1>.NativeClassPtr))
     {
         nint __exception__ = default;
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, ref __exception__);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out __exception__);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception__);
     }
 

@@ -102,7 +102,7 @@ public class LinkedTerrainData : ScriptableObject
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LinkedTerrainDataInternal>.NativeClassPtr))
 		{
 			nint num = default(nint);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref num);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 
@@ -142,7 +142,7 @@ public class LinkedTerrainData : ScriptableObject
 		{
 			nint num = default(nint);
 			// num receives a native exception pointer, or zero if the call returned normally.
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(LinkedTerrainData.NativeMethodInfoPtr_get_SceneName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref num);
+			nint intPtr = IL2CPP.il2cpp_runtime_invoke(LinkedTerrainData.NativeMethodInfoPtr_get_SceneName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out num);
 			// This must be checked before the result is used, since the result is not meaningful
 			// after a native throw.
 			Il2CppException.RaiseExceptionIfNecessary(num);
@@ -161,7 +161,7 @@ public class LinkedTerrainData : ScriptableObject
 		*value = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)terrain);
 		// this must be bound, or the call throws. A null terrain is passed as a zero pointer and
 		// left for the native method to handle.
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(LinkedTerrainData.NativeMethodInfoPtr_MatchTerrainData_Public_TerrainData_Terrain_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)value, ref num);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(LinkedTerrainData.NativeMethodInfoPtr_MatchTerrainData_Public_TerrainData_Terrain_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)value, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		// A null native result comes back as null, so callers must handle a missing match.
 		return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<TerrainData>(intPtr);
@@ -174,7 +174,7 @@ public class LinkedTerrainData : ScriptableObject
 		nint num = default(nint);
 		nint* value = stackalloc nint[1];
 		*value = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)terrain);
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(LinkedTerrainData.NativeMethodInfoPtr_MatchLinkedTerrainData_Public_LinkedTerrainDataInternal_Terrain_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)value, ref num);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(LinkedTerrainData.NativeMethodInfoPtr_MatchLinkedTerrainData_Public_LinkedTerrainDataInternal_Terrain_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)value, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		// Il2CppObjectPool hands back a wrapper of the nested type for the returned pointer.
 		return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<LinkedTerrainDataInternal>(intPtr);
@@ -185,7 +185,7 @@ public class LinkedTerrainData : ScriptableObject
 	public unsafe Il2CppSystem.Collections.Generic.IEnumerable<LinkedTerrainDataInternal> GetAllInternalLinkedData()
 	{
 		nint num = default(nint);
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(LinkedTerrainData.NativeMethodInfoPtr_GetAllInternalLinkedData_Private_IEnumerable_1_LinkedTerrainDataInternal_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref num);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(LinkedTerrainData.NativeMethodInfoPtr_GetAllInternalLinkedData_Private_IEnumerable_1_LinkedTerrainDataInternal_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		// The result is a native enumerable, not a managed IEnumerable, so it is walked through
 		// the Il2Cpp collection API.
@@ -198,7 +198,7 @@ public class LinkedTerrainData : ScriptableObject
 	{
 		nint num = default(nint);
 		// Static call: the instance pointer is zero and there are no arguments.
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(LinkedTerrainData.NativeMethodInfoPtr_GetTerrainDataForActiveScene_Public_Static_LinkedTerrainData_0, IntPtr.Zero, null, ref num);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(LinkedTerrainData.NativeMethodInfoPtr_GetTerrainDataForActiveScene_Public_Static_LinkedTerrainData_0, IntPtr.Zero, null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		// Null when the native method returns no asset for the active scene.
 		return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<LinkedTerrainData>(intPtr);
@@ -210,7 +210,7 @@ public class LinkedTerrainData : ScriptableObject
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LinkedTerrainData>.NativeClassPtr))
 	{
 		nint num = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(LinkedTerrainData.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref num);
+		IL2CPP.il2cpp_runtime_invoke(LinkedTerrainData.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 

@@ -53,7 +53,7 @@ public class GraphicsSettingsConfiguration : UnityEngine.ScriptableObject
             // call repeated below to supply the instance argument.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc = default(nint);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SharedAASettings_Public_get_AASettings_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SharedAASettings_Public_get_AASettings_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             // Turns a native exception reported through exc into a managed throw, so the result is
             // never used after a failed call.
             Il2CppException.RaiseExceptionIfNecessary((IntPtr)exc);
@@ -86,7 +86,7 @@ public class GraphicsSettingsConfiguration : UnityEngine.ScriptableObject
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc = default(nint);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PlatformSpecificSettings_Public_get_Il2CppReferenceArray_1_GraphicsSettingsProfile_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PlatformSpecificSettings_Public_get_Il2CppReferenceArray_1_GraphicsSettingsProfile_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary((IntPtr)exc);
             IntPtr intPtr2 = intPtr;
             Il2CppReferenceArray<GraphicsSettingsProfile> obj;
@@ -117,7 +117,7 @@ public class GraphicsSettingsConfiguration : UnityEngine.ScriptableObject
         // invoke.
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.ManagedStringToIl2Cpp(settingsName);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSettingsByName_Public_GraphicsSettingsProfile_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSettingsByName_Public_GraphicsSettingsProfile_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary((IntPtr)exc);
         IntPtr intPtr2 = intPtr;
         GraphicsSettingsProfile obj;
@@ -141,7 +141,7 @@ public class GraphicsSettingsConfiguration : UnityEngine.ScriptableObject
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GraphicsSettingsConfiguration>.NativeClassPtr))
     {
         nint exc = default(nint);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary((IntPtr)exc);
     }
 
@@ -261,7 +261,7 @@ public class GraphicsSettingsConfiguration : UnityEngine.ScriptableObject
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AASettings>.NativeClassPtr))
         {
             nint exc = default(nint);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary((IntPtr)exc);
         }
 

@@ -26,7 +26,7 @@ public class LevelTelemetryKey : Il2CppSystem.Object
 			// Fails instead of passing a null instance when this wrapper holds no native object.
 			nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception = 0;
-			nint result = IL2CPP.il2cpp_runtime_invoke(LevelTelemetryKey.NativeMethodInfoPtr_get_JobUniqueName_Public_get_String_0, pointer, (void**)null, ref exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(LevelTelemetryKey.NativeMethodInfoPtr_get_JobUniqueName_Public_get_String_0, pointer, (void**)null, out exception);
 			// Must run before the result is used, because the result is not a valid string when
 			// the call threw.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -41,7 +41,7 @@ public class LevelTelemetryKey : Il2CppSystem.Object
 			// managed string.
 			nint* args = stackalloc nint[1];
 			*args = IL2CPP.ManagedStringToIl2Cpp(value);
-			IL2CPP.il2cpp_runtime_invoke(LevelTelemetryKey.NativeMethodInfoPtr_set_JobUniqueName_Public_set_Void_String_0, pointer, (void**)args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(LevelTelemetryKey.NativeMethodInfoPtr_set_JobUniqueName_Public_set_Void_String_0, pointer, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
@@ -53,7 +53,7 @@ public class LevelTelemetryKey : Il2CppSystem.Object
 		{
 			nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception = 0;
-			nint result = IL2CPP.il2cpp_runtime_invoke(LevelTelemetryKey.NativeMethodInfoPtr_get_LocationUniqueName_Public_get_String_0, pointer, (void**)null, ref exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(LevelTelemetryKey.NativeMethodInfoPtr_get_LocationUniqueName_Public_get_String_0, pointer, (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return IL2CPP.Il2CppStringToManaged(result);
 		}
@@ -64,7 +64,7 @@ public class LevelTelemetryKey : Il2CppSystem.Object
 			nint exception = 0;
 			nint* args = stackalloc nint[1];
 			*args = IL2CPP.ManagedStringToIl2Cpp(value);
-			IL2CPP.il2cpp_runtime_invoke(LevelTelemetryKey.NativeMethodInfoPtr_set_LocationUniqueName_Public_set_Void_String_0, pointer, (void**)args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(LevelTelemetryKey.NativeMethodInfoPtr_set_LocationUniqueName_Public_set_Void_String_0, pointer, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
@@ -76,7 +76,7 @@ public class LevelTelemetryKey : Il2CppSystem.Object
 		{
 			nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception = 0;
-			nint result = IL2CPP.il2cpp_runtime_invoke(LevelTelemetryKey.NativeMethodInfoPtr_get_SaveSlot_Public_get_Int32_0, pointer, (void**)null, ref exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(LevelTelemetryKey.NativeMethodInfoPtr_get_SaveSlot_Public_get_Int32_0, pointer, (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A value-type return comes back boxed as a runtime object, so it must be unboxed
 			// before the int can be read.
@@ -91,7 +91,7 @@ public class LevelTelemetryKey : Il2CppSystem.Object
 		{
 			nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception = 0;
-			nint result = IL2CPP.il2cpp_runtime_invoke(LevelTelemetryKey.NativeMethodInfoPtr_get_GameMode_Public_get_GameMode_0, pointer, (void**)null, ref exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(LevelTelemetryKey.NativeMethodInfoPtr_get_GameMode_Public_get_GameMode_0, pointer, (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The unboxed bytes are reinterpreted as GameMode, so the managed enum must keep the
 			// same underlying size as the runtime's.

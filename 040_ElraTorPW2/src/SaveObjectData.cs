@@ -25,7 +25,7 @@ public class SaveObjectData : Il2CppSystem.Object
 			IntPtr exc = default(IntPtr);
 			// Calls the native getter instead of reading the backing field, so any logic in the
 			// getter runs. A native exception comes back in exc, not as a managed throw.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PrefabId_Public_get_Guid_0, ptr, null, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PrefabId_Public_get_Guid_0, ptr, null, out exc);
 			// Must run before the unbox below. If the getter threw, result is not a valid boxed
 			// Guid and unboxing it would read garbage.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -42,7 +42,7 @@ public class SaveObjectData : Il2CppSystem.Object
 		{
 			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ObjectId_Public_get_Guid_0, ptr, null, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ObjectId_Public_get_Guid_0, ptr, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(Il2CppSystem.Guid*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -56,7 +56,7 @@ public class SaveObjectData : Il2CppSystem.Object
 		{
 			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Data_Public_get_Il2CppStructArray_1_Byte_0, ptr, null, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Data_Public_get_Il2CppStructArray_1_Byte_0, ptr, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A zero pointer becomes null, not a wrapper. Callers must handle a record that has no
 			// byte array.
@@ -71,7 +71,7 @@ public class SaveObjectData : Il2CppSystem.Object
 		{
 			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Deleted_Public_get_Boolean_0, ptr, null, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Deleted_Public_get_Boolean_0, ptr, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The bool is unboxed the same way as the Guid getters above, after the exception
 			// check.

@@ -24,7 +24,7 @@ public class SaveObjectPrefabReference : Il2CppSystem.Object
 		{
 			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Id_Public_get_Guid_0, ptr, null, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Id_Public_get_Guid_0, ptr, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Copies the Guid out of the boxed result, only after the exception check has passed.
 			return *(Il2CppSystem.Guid*)(void*)IL2CPP.il2cpp_object_unbox(result);
@@ -39,7 +39,7 @@ public class SaveObjectPrefabReference : Il2CppSystem.Object
 		{
 			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PrefabAsset_Public_get_PrefabAssetReference_1_SaveObject_0, ptr, null, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PrefabAsset_Public_get_PrefabAssetReference_1_SaveObject_0, ptr, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Returns null when the native getter yields no asset reference.
 			return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<PrefabAssetReference<SaveObject>>(result);
@@ -52,7 +52,7 @@ public class SaveObjectPrefabReference : Il2CppSystem.Object
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SaveObjectPrefabReference>.NativeClassPtr))
 	{
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		// A throwing native constructor surfaces here, after the managed wrapper already exists.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}

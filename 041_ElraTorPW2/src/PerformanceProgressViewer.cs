@@ -40,7 +40,7 @@ public class PerformanceProgressViewer : UnityEngine.MonoBehaviour
         IntPtr exc = default;
         // Invokes the native Update on this object with no arguments. Any native exception is
         // rethrown on the next line.
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Protected_Void_0, base.Pointer, (void**)null, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Protected_Void_0, base.Pointer, (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -49,7 +49,7 @@ public class PerformanceProgressViewer : UnityEngine.MonoBehaviour
     public unsafe PerformanceProgressViewer() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PerformanceProgressViewer>.NativeClassPtr))
     {
         IntPtr exc = default;
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, base.Pointer, (void**)null, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, base.Pointer, (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

@@ -269,7 +269,7 @@ namespace ElraTor.PW2
         {
             IntPtr exception = IntPtr.Zero;
             // Static method: the target pointer is zero, and no arguments are passed.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAllProfilerSettings_Private_Static_List_1_ValueDropdownItem_0, IntPtr.Zero, null, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAllProfilerSettings_Private_Static_List_1_ValueDropdownItem_0, IntPtr.Zero, null, out exception);
             // Any exception raised on the native side comes back in exception and is rethrown here
             // as a managed exception, so the result below is only read on success.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -282,7 +282,7 @@ namespace ElraTor.PW2
         {
             IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExportAllToCSV_Public_Void_0, thisPtr, null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExportAllToCSV_Public_Void_0, thisPtr, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -296,7 +296,7 @@ namespace ElraTor.PW2
             // The file name becomes a native string; a null fileName is converted as the runtime's
             // ManagedStringToIl2Cpp decides.
             arguments[0] = IL2CPP.ManagedStringToIl2Cpp(fileName);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExportAllToCSV_Public_Boolean_String_0, thisPtr, (void**)arguments, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExportAllToCSV_Public_Boolean_String_0, thisPtr, (void**)arguments, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The boolean result comes back boxed and is unboxed here. This line runs only after
             // any native exception has already been rethrown.
@@ -311,7 +311,7 @@ namespace ElraTor.PW2
             IntPtr exception = IntPtr.Zero;
             // The Setup, Start, Stop, Reset and Dispose wrappers below all follow the same
             // invoke-then-rethrow pattern and pass no arguments.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetupRecorders_Private_Void_0, thisPtr, null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetupRecorders_Private_Void_0, thisPtr, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -321,7 +321,7 @@ namespace ElraTor.PW2
         {
             IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartRecorders_Private_Void_0, thisPtr, null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartRecorders_Private_Void_0, thisPtr, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -331,7 +331,7 @@ namespace ElraTor.PW2
         {
             IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StopRecorders_Private_Void_0, thisPtr, null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StopRecorders_Private_Void_0, thisPtr, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -341,7 +341,7 @@ namespace ElraTor.PW2
         {
             IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetRecorders_Private_Void_0, thisPtr, null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetRecorders_Private_Void_0, thisPtr, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -351,7 +351,7 @@ namespace ElraTor.PW2
         {
             IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DisposeRecorders_Private_Void_0, thisPtr, null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DisposeRecorders_Private_Void_0, thisPtr, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -361,7 +361,7 @@ namespace ElraTor.PW2
         {
             IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadRecorders_Public_String_0, thisPtr, null, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadRecorders_Public_String_0, thisPtr, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return IL2CPP.Il2CppStringToManaged(result);
         }
@@ -372,7 +372,7 @@ namespace ElraTor.PW2
         {
             IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateCustomProviders_Private_Void_0, thisPtr, null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateCustomProviders_Private_Void_0, thisPtr, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -394,7 +394,7 @@ namespace ElraTor.PW2
             IntPtr exception = IntPtr.Zero;
             // The native constructor runs only after the wrapper is bound, so any native exception
             // it raises is rethrown while the managed wrapper already exists.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, thisPtr, null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, thisPtr, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }

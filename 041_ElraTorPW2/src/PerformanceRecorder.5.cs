@@ -131,7 +131,7 @@ public partial class PerformanceRecorder : SingletonMonoBehaviour<PerformanceRec
             IntPtr exception = IntPtr.Zero;
             // Arguments are null because the callee takes none; any native exception is written to
             // the out pointer and rethrown as a managed exception on the next line.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, instance, null, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, instance, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return result;
         }
@@ -145,7 +145,7 @@ public partial class PerformanceRecorder : SingletonMonoBehaviour<PerformanceRec
             // instance itself must be non-null.
             arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(sb);
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(method, instance, (void**)arguments, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(method, instance, (void**)arguments, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

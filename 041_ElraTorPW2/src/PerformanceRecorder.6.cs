@@ -38,7 +38,7 @@ namespace ElraTor.PW2
 					// The native constructor takes no arguments, so a null argument array is
 					// passed. Any native exception comes back through intPtr rather than being
 					// thrown, so it must be checked on the next line.
-					System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ScenePerformanceEntry.NativeMethodInfoPtr__ctor_Public_Void_0, (System.IntPtr)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_intPtr, ref intPtr);
+					System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ScenePerformanceEntry.NativeMethodInfoPtr__ctor_Public_Void_0, (System.IntPtr)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_intPtr, out intPtr);
 					// This turns a native exception reported by the invoke into a managed
 					// exception. Without it, a failed native constructor would leave a half-built
 					// object unnoticed.
@@ -265,7 +265,7 @@ namespace ElraTor.PW2
 					System.IntPtr* param_intPtr = null;
 					// This works the same way as the scene entry constructor: no arguments, with
 					// any native exception checked right after.
-					System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ContinuousPerformanceEntry.NativeMethodInfoPtr__ctor_Public_Void_0, (System.IntPtr)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_intPtr, ref intPtr);
+					System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ContinuousPerformanceEntry.NativeMethodInfoPtr__ctor_Public_Void_0, (System.IntPtr)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_intPtr, out intPtr);
 					Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				}
 			}

@@ -41,7 +41,7 @@ public class PerformanceProgressViewer_Indicators : PerformanceProgressViewer
     {
         var __thisIl2CppObject = (IntPtr)base.Pointer;
         IntPtr exc = default;
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Protected_Void_0, base.Pointer, (void**)null, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Protected_Void_0, base.Pointer, (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -50,7 +50,7 @@ public class PerformanceProgressViewer_Indicators : PerformanceProgressViewer
     public unsafe PerformanceProgressViewer_Indicators() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PerformanceProgressViewer_Indicators>.NativeClassPtr))
     {
         IntPtr exc = default;
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, base.Pointer, (void**)null, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, base.Pointer, (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

@@ -209,7 +209,7 @@ namespace ElraTor.PW2
 			// The runtime writes a non-zero pointer here only if the native method threw; it must
 			// start at zero so a clean call is not mistaken for a failure.
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(method, instance, (void**)args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(method, instance, (void**)args, out exception);
 			// Rethrows a native exception as a managed one, so callers see failures as ordinary
 			// exceptions instead of having them silently dropped.
 			Il2CppException.RaiseExceptionIfNecessary(exception);

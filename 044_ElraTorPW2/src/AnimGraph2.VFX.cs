@@ -29,7 +29,7 @@ namespace ElraTor.PW2
             IntPtr exception = IntPtr.Zero;
             // Awake is virtual, so the override is resolved on the actual native object. That lets
             // a native subclass's Awake run rather than this class's base slot.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(self, VfxSettings.NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), self, null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(self, VfxSettings.NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), self, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -39,7 +39,7 @@ namespace ElraTor.PW2
             IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
             // OnDestroy is resolved virtually, in the same way as Awake.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(self, VfxSettings.NativeMethodInfoPtr_OnDestroy_Protected_Virtual_Void_0), self, null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(self, VfxSettings.NativeMethodInfoPtr_OnDestroy_Protected_Virtual_Void_0), self, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -50,7 +50,7 @@ namespace ElraTor.PW2
             // This is a private non-virtual native method, so it is called directly without a
             // virtual lookup. It is async void, so it returns once the load is started, not when
             // it has finished.
-            IL2CPP.il2cpp_runtime_invoke(VfxSettings.NativeMethodInfoPtr_LoadSceneSettingsProfileAsync_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(VfxSettings.NativeMethodInfoPtr_LoadSceneSettingsProfileAsync_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -64,7 +64,7 @@ namespace ElraTor.PW2
             // unboxed data rather than to the boxed wrapper object. Passing the box pointer here
             // would make the native side read the object header as token fields.
             args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(VfxSettings.NativeMethodInfoPtr_LoadSprayVfxProfile_Private_Task_CancellationToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(VfxSettings.NativeMethodInfoPtr_LoadSprayVfxProfile_Private_Task_CancellationToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // A zero return means the native method produced no Task, and callers then get null
             // instead of a wrapper. A native exception is rethrown before this point, so a faulted
@@ -76,7 +76,7 @@ namespace ElraTor.PW2
         public unsafe VfxSettingsProfile GetVfxSettingProfile()
         {
             IntPtr exception = IntPtr.Zero;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(VfxSettings.NativeMethodInfoPtr_GetVfxSettingProfile_Public_VfxSettingsProfile_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(VfxSettings.NativeMethodInfoPtr_GetVfxSettingProfile_Public_VfxSettingsProfile_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // Returns null when the native component has no profile to give, for example before
             // the asynchronous load has finished or after OnDestroy. Callers must check for null.
@@ -87,7 +87,7 @@ namespace ElraTor.PW2
         public unsafe VfxSettings() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<VfxSettings>.NativeClassPtr))
         {
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(VfxSettings.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(VfxSettings.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -187,7 +187,7 @@ namespace ElraTor.PW2
                 // The state machine is a value type, so MoveNext runs against the unboxed data
                 // inside this wrapper's box. Any state changes land in that box and are seen by
                 // later reads through the same wrapper.
-                IL2CPP.il2cpp_runtime_invoke(VfxSettings._LoadSceneSettingsProfileAsync_d__4.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(VfxSettings._LoadSceneSettingsProfileAsync_d__4.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
@@ -201,7 +201,7 @@ namespace ElraTor.PW2
                 // The receiver is the unboxed struct data, while the argument stays a reference
                 // pointer because IAsyncStateMachine is an interface. A null stateMachine is
                 // passed through as a zero pointer and not rejected here.
-                IL2CPP.il2cpp_runtime_invoke(VfxSettings._LoadSceneSettingsProfileAsync_d__4.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(VfxSettings._LoadSceneSettingsProfileAsync_d__4.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
@@ -302,7 +302,7 @@ namespace ElraTor.PW2
             public unsafe void MoveNext()
             {
                 IntPtr exception = IntPtr.Zero;
-                IL2CPP.il2cpp_runtime_invoke(VfxSettings._LoadSprayVfxProfile_d__5.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(VfxSettings._LoadSprayVfxProfile_d__5.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
@@ -315,7 +315,7 @@ namespace ElraTor.PW2
                 args[0] = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
                 // As with the scene loader, the receiver is the unboxed struct, and a null
                 // stateMachine becomes a zero pointer that the native method receives unchanged.
-                IL2CPP.il2cpp_runtime_invoke(VfxSettings._LoadSprayVfxProfile_d__5.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(VfxSettings._LoadSprayVfxProfile_d__5.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 

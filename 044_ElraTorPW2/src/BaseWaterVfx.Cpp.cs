@@ -31,7 +31,7 @@ public class BaseWaterVfx : MonoBehaviour
     {
         var ___arg2 = default(IntPtr);
         void** ___args = null;
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, ref ___arg2);
+        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out ___arg2);
         Il2CppException.RaiseExceptionIfNecessary(___arg2);
     }
 

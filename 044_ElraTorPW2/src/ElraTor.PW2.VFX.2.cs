@@ -105,7 +105,7 @@ public class VfxSplashStartSpeedHitDistance : BaseWaterVfx
 		IntPtr exc = default(IntPtr);
 		// Runs the native validation on this object. Call it after changing the tuning fields from
 		// mod code so the native side reapplies them.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnValidate_Private_Void_0, arg, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnValidate_Private_Void_0, arg, null, out exc);
 		// A managed exception thrown natively comes back in exc and is rethrown here as a managed
 		// exception; a zero exc means the call succeeded.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -117,7 +117,7 @@ public class VfxSplashStartSpeedHitDistance : BaseWaterVfx
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<VfxSplashStartSpeedHitDistance>.NativeClassPtr))
 	{
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -252,7 +252,7 @@ public class VfxBeamEndParticlesHitDistance : BaseWaterVfx
 		IntPtr exc = default(IntPtr);
 		// Same validation pattern as the splash component: invoke natively, then rethrow any
 		// native exception.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnValidate_Private_Void_0, arg, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnValidate_Private_Void_0, arg, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -263,7 +263,7 @@ public class VfxBeamEndParticlesHitDistance : BaseWaterVfx
 	{
 		IntPtr exc = default(IntPtr);
 		// Runs the native constructor after allocation so the native defaults are applied.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

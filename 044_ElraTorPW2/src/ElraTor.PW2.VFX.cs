@@ -53,7 +53,7 @@ public class VfxBeamParticlesEnabled : BaseWaterVfx
 		IntPtr exception = default;
 		// The method takes no arguments, so the argument array is null; any managed exception
 		// thrown natively comes back through the exception slot instead of unwinding.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnValidate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnValidate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		// Rethrows the native exception as a managed one; skipping this would silently swallow
 		// failures inside the native method.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -82,7 +82,7 @@ public class VfxBeamParticlesEnabled : BaseWaterVfx
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<VfxBeamParticlesEnabled>.NativeClassPtr))
 	{
 		IntPtr exception = default;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -206,7 +206,7 @@ public class VfxSplashAlphaReflection : BaseWaterVfx
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnValidate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnValidate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -235,7 +235,7 @@ public class VfxSplashAlphaReflection : BaseWaterVfx
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<VfxSplashAlphaReflection>.NativeClassPtr))
 	{
 		IntPtr exception = default;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

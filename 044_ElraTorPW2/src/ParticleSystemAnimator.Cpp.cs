@@ -51,7 +51,7 @@ public class ParticleSystemAnimator : MonoBehaviour
         void** ___args = null;
         // No arguments are passed, so the argument array stays null; a native exception comes back
         // in the out slot rather than being thrown.
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, ref ___arg2);
+        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out ___arg2);
         // Turns a non-zero native exception pointer into a managed exception; dropping this line
         // would let native failures pass silently.
         Il2CppException.RaiseExceptionIfNecessary(___arg2);
@@ -64,7 +64,7 @@ public class ParticleSystemAnimator : MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var ___arg2 = default(IntPtr);
         void** ___args = null;
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Play_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, ref ___arg2);
+        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Play_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out ___arg2);
         Il2CppException.RaiseExceptionIfNecessary(___arg2);
     }
 
@@ -75,7 +75,7 @@ public class ParticleSystemAnimator : MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var ___arg2 = default(IntPtr);
         void** ___args = null;
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PlayAll_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, ref ___arg2);
+        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PlayAll_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out ___arg2);
         Il2CppException.RaiseExceptionIfNecessary(___arg2);
     }
 
@@ -86,7 +86,7 @@ public class ParticleSystemAnimator : MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var ___arg2 = default(IntPtr);
         void** ___args = null;
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Stop_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, ref ___arg2);
+        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Stop_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out ___arg2);
         Il2CppException.RaiseExceptionIfNecessary(___arg2);
     }
 
@@ -97,7 +97,7 @@ public class ParticleSystemAnimator : MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var ___arg2 = default(IntPtr);
         void** ___args = null;
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ForceStop_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, ref ___arg2);
+        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ForceStop_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out ___arg2);
         Il2CppException.RaiseExceptionIfNecessary(___arg2);
     }
 
@@ -108,7 +108,7 @@ public class ParticleSystemAnimator : MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var ___arg2 = default(IntPtr);
         void** ___args = null;
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StopAll_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, ref ___arg2);
+        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StopAll_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out ___arg2);
         Il2CppException.RaiseExceptionIfNecessary(___arg2);
     }
 
@@ -119,7 +119,7 @@ public class ParticleSystemAnimator : MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var ___arg2 = default(IntPtr);
         void** ___args = null;
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ForceStopAll_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, ref ___arg2);
+        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ForceStopAll_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out ___arg2);
         Il2CppException.RaiseExceptionIfNecessary(___arg2);
     }
 
@@ -130,7 +130,7 @@ public class ParticleSystemAnimator : MonoBehaviour
     {
         var ___arg2 = default(IntPtr);
         void** ___args = null;
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, ref ___arg2);
+        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out ___arg2);
         Il2CppException.RaiseExceptionIfNecessary(___arg2);
     }
 

@@ -140,7 +140,7 @@ namespace ElraTor.PW2
 				IntPtr ex = IntPtr.Zero;
 				// A static getter has no instance, so IntPtr.Zero is passed as the target and no
 				// arguments follow.
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(SprayVfx.NativeMethodInfoPtr_get_AlphaMultiplier_Public_Static_get_Single_0, IntPtr.Zero, null, ref ex);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(SprayVfx.NativeMethodInfoPtr_get_AlphaMultiplier_Public_Static_get_Single_0, IntPtr.Zero, null, out ex);
 				// This must come before the unbox below. If the native call threw, ex is set and
 				// result cannot be relied on, so unboxing first would read through a bad pointer.
 				Il2CppException.RaiseExceptionIfNecessary(ex);
@@ -159,7 +159,7 @@ namespace ElraTor.PW2
 			// method here.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ex = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(SprayVfx.NativeMethodInfoPtr_InitCheats_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+			IL2CPP.il2cpp_runtime_invoke(SprayVfx.NativeMethodInfoPtr_InitCheats_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
 
@@ -170,7 +170,7 @@ namespace ElraTor.PW2
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr ex = IntPtr.Zero;
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(SprayVfx.NativeMethodInfoPtr_get_IsActive_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(SprayVfx.NativeMethodInfoPtr_get_IsActive_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
 				Il2CppException.RaiseExceptionIfNecessary(ex);
 				// The native bool comes back boxed and is read here as one byte from inside the
 				// box.
@@ -186,7 +186,7 @@ namespace ElraTor.PW2
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr ex = IntPtr.Zero;
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(SprayVfx.NativeMethodInfoPtr_get_ContactSamples_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(SprayVfx.NativeMethodInfoPtr_get_ContactSamples_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
 				Il2CppException.RaiseExceptionIfNecessary(ex);
 				// The native int comes back boxed and is read here as four bytes from inside the
 				// box.
@@ -201,7 +201,7 @@ namespace ElraTor.PW2
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr ex = IntPtr.Zero;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SprayVfx.NativeMethodInfoPtr_get_VfxRoot_Public_get_SprayVfxRoot_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SprayVfx.NativeMethodInfoPtr_get_VfxRoot_Public_get_SprayVfxRoot_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
 				Il2CppException.RaiseExceptionIfNecessary(ex);
 				// A zero pointer means no root is set and maps to null. Otherwise the pool
 				// supplies the wrapper for that native object.
@@ -220,7 +220,7 @@ namespace ElraTor.PW2
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 				// Any exception from the native setter surfaces on the next line, not inside the
 				// invoke.
-				IL2CPP.il2cpp_runtime_invoke(SprayVfx.NativeMethodInfoPtr_set_VfxRoot_Private_set_Void_SprayVfxRoot_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
+				IL2CPP.il2cpp_runtime_invoke(SprayVfx.NativeMethodInfoPtr_set_VfxRoot_Private_set_Void_SprayVfxRoot_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
 				Il2CppException.RaiseExceptionIfNecessary(ex);
 			}
 		}
@@ -233,7 +233,7 @@ namespace ElraTor.PW2
 			IntPtr ex = IntPtr.Zero;
 			// Calling this wrapper runs the native Awake directly, on top of any call the engine
 			// itself makes to the component.
-			IL2CPP.il2cpp_runtime_invoke(SprayVfx.NativeMethodInfoPtr_Awake_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+			IL2CPP.il2cpp_runtime_invoke(SprayVfx.NativeMethodInfoPtr_Awake_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
 
@@ -242,7 +242,7 @@ namespace ElraTor.PW2
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ex = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(SprayVfx.NativeMethodInfoPtr_Start_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+			IL2CPP.il2cpp_runtime_invoke(SprayVfx.NativeMethodInfoPtr_Start_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
 
@@ -252,7 +252,7 @@ namespace ElraTor.PW2
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ex = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(SprayVfx.NativeMethodInfoPtr_OnValidate_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+			IL2CPP.il2cpp_runtime_invoke(SprayVfx.NativeMethodInfoPtr_OnValidate_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
 
@@ -262,7 +262,7 @@ namespace ElraTor.PW2
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ex = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(SprayVfx.NativeMethodInfoPtr_OnDestroy_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+			IL2CPP.il2cpp_runtime_invoke(SprayVfx.NativeMethodInfoPtr_OnDestroy_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
 
@@ -272,7 +272,7 @@ namespace ElraTor.PW2
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ex = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(SprayVfx.NativeMethodInfoPtr_InitializeVfx_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+			IL2CPP.il2cpp_runtime_invoke(SprayVfx.NativeMethodInfoPtr_InitializeVfx_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
 
@@ -282,7 +282,7 @@ namespace ElraTor.PW2
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ex = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(SprayVfx.NativeMethodInfoPtr_SetActiveVfx_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+			IL2CPP.il2cpp_runtime_invoke(SprayVfx.NativeMethodInfoPtr_SetActiveVfx_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
 
@@ -292,7 +292,7 @@ namespace ElraTor.PW2
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ex = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(SprayVfx.NativeMethodInfoPtr_UpdateVfxNotWashing_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+			IL2CPP.il2cpp_runtime_invoke(SprayVfx.NativeMethodInfoPtr_UpdateVfxNotWashing_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
 
@@ -302,7 +302,7 @@ namespace ElraTor.PW2
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ex = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(SprayVfx.NativeMethodInfoPtr_Initialise_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+			IL2CPP.il2cpp_runtime_invoke(SprayVfx.NativeMethodInfoPtr_Initialise_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
 
@@ -312,7 +312,7 @@ namespace ElraTor.PW2
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ex = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(SprayVfx.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+			IL2CPP.il2cpp_runtime_invoke(SprayVfx.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
 
@@ -322,7 +322,7 @@ namespace ElraTor.PW2
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ex = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(SprayVfx.NativeMethodInfoPtr_IsolatedTestingUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+			IL2CPP.il2cpp_runtime_invoke(SprayVfx.NativeMethodInfoPtr_IsolatedTestingUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
 
@@ -332,7 +332,7 @@ namespace ElraTor.PW2
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ex = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(SprayVfx.NativeMethodInfoPtr_FireTestRaycasts_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+			IL2CPP.il2cpp_runtime_invoke(SprayVfx.NativeMethodInfoPtr_FireTestRaycasts_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
 
@@ -346,7 +346,7 @@ namespace ElraTor.PW2
 			IntPtr ex = IntPtr.Zero;
 			// A native exception thrown by the constructor is rethrown here, after the native
 			// object has already been allocated.
-			IL2CPP.il2cpp_runtime_invoke(SprayVfx.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+			IL2CPP.il2cpp_runtime_invoke(SprayVfx.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
 

@@ -137,7 +137,7 @@ public class VfxBeamScaleDuration : BaseWaterVfx
 		IntPtr exc = default(IntPtr);
 		// A native exception comes back through exc instead of unwinding through this frame. The
 		// next line rethrows it as a managed exception.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnValidate_Private_Void_0, intPtr, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnValidate_Private_Void_0, intPtr, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -148,7 +148,7 @@ public class VfxBeamScaleDuration : BaseWaterVfx
 	{
 		IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, intPtr, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, intPtr, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -149,7 +149,7 @@ public class VfxBeamShaderLengthHitDistance : BaseWaterVfx
 		IntPtr exc = default(IntPtr);
 		// Native exceptions are returned in exc and rethrown on the next line instead of unwinding
 		// through this frame.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDrawGizmosSelected_Private_Void_0, intPtr, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDrawGizmosSelected_Private_Void_0, intPtr, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -160,7 +160,7 @@ public class VfxBeamShaderLengthHitDistance : BaseWaterVfx
 	{
 		IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, intPtr, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, intPtr, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

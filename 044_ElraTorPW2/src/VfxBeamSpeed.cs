@@ -62,7 +62,7 @@ namespace ElraTor.PW2 {
             // Runs the native constructor on the object allocated in the chained call; a native
             // exception comes back through the out pointer and is rethrown as a managed exception
             // on the next line.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Ctor, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Ctor, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         /// <summary>

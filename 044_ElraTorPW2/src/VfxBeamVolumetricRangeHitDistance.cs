@@ -140,7 +140,7 @@ namespace ElraTor.PW2
             IntPtr exception = IntPtr.Zero;
             // Passes no arguments, so it only fits parameterless methods. A native exception is
             // captured and then raised as a managed one.
-            IL2CPP.il2cpp_runtime_invoke(methodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(methodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }

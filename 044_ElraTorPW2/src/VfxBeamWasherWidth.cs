@@ -165,7 +165,7 @@ namespace ElraTor.PW2
             IntPtr exception = IntPtr.Zero;
             // No argument array is passed, so only parameterless methods may go through here.
             // Native exceptions come back as managed ones.
-            IL2CPP.il2cpp_runtime_invoke(methodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(methodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }

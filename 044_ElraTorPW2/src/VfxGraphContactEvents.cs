@@ -40,7 +40,7 @@ public class VfxGraphContactEvents : BaseWaterVfx
         nint num = default(nint);
         IntPtr* ptr = null;
         // The native constructor takes no arguments, so a null argument array is passed.
-        nint value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+        nint value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
         // Turns a native exception reported through num into a managed throw; without it a failed
         // constructor would pass silently.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);

@@ -199,7 +199,7 @@ namespace ElraTor.PW2
             IntPtr ptr = IntPtr.Zero;
             // Runs the native constructor on the freshly allocated object; if it throws, the
             // native exception is rethrown as a managed one on the next line.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(VfxGraphReflection.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(VfxGraphReflection.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
         /// <summary>

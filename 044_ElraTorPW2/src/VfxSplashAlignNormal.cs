@@ -49,7 +49,7 @@ namespace ElraTor.PW2
             IntPtr ptr = IntPtr.Zero;
             // The native method takes no arguments; any native exception is returned through ptr
             // and rethrown on the next line.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(VfxSplashAlignNormal.NativeMethodInfoPtr_OnValidate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(VfxSplashAlignNormal.NativeMethodInfoPtr_OnValidate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 
@@ -58,7 +58,7 @@ namespace ElraTor.PW2
         public unsafe VfxSplashAlignNormal() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<VfxSplashAlignNormal>.NativeClassPtr))
         {
             IntPtr ptr = IntPtr.Zero;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(VfxSplashAlignNormal.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(VfxSplashAlignNormal.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
         public VfxSplashAlignNormal(IntPtr pointer) : base(pointer)

@@ -49,7 +49,7 @@ namespace ElraTor.PW2
             IntPtr ptr = IntPtr.Zero;
             // Any native exception comes back through ptr and is rethrown as a managed exception
             // on the next line.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(VfxSplashAlignReflection.NativeMethodInfoPtr_OnValidate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(VfxSplashAlignReflection.NativeMethodInfoPtr_OnValidate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 
@@ -58,7 +58,7 @@ namespace ElraTor.PW2
         public unsafe VfxSplashAlignReflection() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<VfxSplashAlignReflection>.NativeClassPtr))
         {
             IntPtr ptr = IntPtr.Zero;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(VfxSplashAlignReflection.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(VfxSplashAlignReflection.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
         public VfxSplashAlignReflection(IntPtr pointer) : base(pointer)

@@ -209,7 +209,7 @@ namespace ElraTor.PW2
 			// Receives any native exception thrown during the call; it stays zero on success.
 			IntPtr intPtr = default(IntPtr);
 			// No argument array is passed because the native method takes no parameters.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnValidate_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnValidate_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			// Rethrows a native exception as a managed one so failures are not silently dropped.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
@@ -221,7 +221,7 @@ namespace ElraTor.PW2
 			IntPtr intPtr = default(IntPtr);
 			// Calls the native Awake directly; Unity also calls it itself, so invoking it by hand
 			// runs the setup a second time.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -233,7 +233,7 @@ namespace ElraTor.PW2
 			// The native object is allocated by the chained constructor first, then the native
 			// constructor runs on it, so the pointer is valid before the call.
 			IntPtr intPtr = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 

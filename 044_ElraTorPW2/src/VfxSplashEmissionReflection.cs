@@ -155,7 +155,7 @@ public class VfxSplashEmissionReflection : BaseWaterVfx
 		IntPtr exc = default(IntPtr);
 		// Runs the native OnValidate with no arguments. Any native exception comes back through
 		// exc rather than unwinding across the boundary.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnValidate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnValidate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		// Rethrows a captured native exception as a managed one. Without this, a failed validation
 		// would pass silently.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -167,7 +167,7 @@ public class VfxSplashEmissionReflection : BaseWaterVfx
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<VfxSplashEmissionReflection>.NativeClassPtr))
 	{
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

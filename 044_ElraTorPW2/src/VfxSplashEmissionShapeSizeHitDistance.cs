@@ -113,7 +113,7 @@ public class VfxSplashEmissionShapeSizeHitDistance : BaseWaterVfx
 		IntPtr exc = default(IntPtr);
 		// Native exceptions are captured in exc and rethrown on the next line, so validation
 		// failures reach the managed caller.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnValidate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnValidate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -123,7 +123,7 @@ public class VfxSplashEmissionShapeSizeHitDistance : BaseWaterVfx
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<VfxSplashEmissionShapeSizeHitDistance>.NativeClassPtr))
 	{
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -16,7 +16,7 @@ namespace ElraTor.PW2
             System.IntPtr il2cppException = default;
             // Runs the native OnValidate on this object with no arguments. A native exception is
             // handed back through il2cppException instead of unwinding through this frame.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnValidate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref il2cppException);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnValidate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out il2cppException);
             // Rethrows any native exception as a managed one. If this line is dropped, a failure
             // in the native method would pass silently.
             Il2CppException.RaiseExceptionIfNecessary(il2cppException);
@@ -29,7 +29,7 @@ namespace ElraTor.PW2
             System.IntPtr il2cppException = default;
             // Field setups done by the native constructor happen here. An object from
             // il2cpp_object_new alone would have its fields still zeroed.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref il2cppException);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out il2cppException);
             Il2CppException.RaiseExceptionIfNecessary(il2cppException);
         }
 

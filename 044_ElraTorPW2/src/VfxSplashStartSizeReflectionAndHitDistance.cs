@@ -16,7 +16,7 @@ namespace ElraTor.PW2
             System.IntPtr il2cppException = default;
             // Invokes the native OnValidate on this object. Any exception comes back in
             // il2cppException rather than being thrown here.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnValidate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref il2cppException);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnValidate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out il2cppException);
             // Surfaces the native exception as a managed exception. Without this call, errors from
             // the native validation would be swallowed.
             Il2CppException.RaiseExceptionIfNecessary(il2cppException);
@@ -29,7 +29,7 @@ namespace ElraTor.PW2
             System.IntPtr il2cppException = default;
             // Runs the native constructor, which sets up the object's fields. Skipping it leaves
             // them at their zeroed allocation state.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref il2cppException);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out il2cppException);
             Il2CppException.RaiseExceptionIfNecessary(il2cppException);
         }
 

@@ -32,7 +32,7 @@ namespace ElraTor.PW2.WashGraphics
                 IntPtr obj = default(IntPtr); IntPtr* ptr = null;
                 // For a value-type return, the runtime gives back a boxed object, not the raw
                 // float. It has to be unboxed before it can be read.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(WashRenderProfile.NativeMethodInfoPtr_get_DirtNoiseScale_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(WashRenderProfile.NativeMethodInfoPtr_get_DirtNoiseScale_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
                 // The exception check has to come before the unbox. When the native getter throws,
                 // the returned pointer is zero, and unboxing it would fault instead of surfacing
                 // the managed exception.
@@ -47,7 +47,7 @@ namespace ElraTor.PW2.WashGraphics
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr obj = default(IntPtr); IntPtr* ptr = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(WashRenderProfile.NativeMethodInfoPtr_get_DirtNoiseAmount_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(WashRenderProfile.NativeMethodInfoPtr_get_DirtNoiseAmount_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
                 Il2CppException.RaiseExceptionIfNecessary(obj); return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
         }
@@ -59,7 +59,7 @@ namespace ElraTor.PW2.WashGraphics
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr obj = default(IntPtr); IntPtr* ptr = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(WashRenderProfile.NativeMethodInfoPtr_get_DirtParticlesAmount_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(WashRenderProfile.NativeMethodInfoPtr_get_DirtParticlesAmount_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
                 Il2CppException.RaiseExceptionIfNecessary(obj); return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
         }
@@ -71,7 +71,7 @@ namespace ElraTor.PW2.WashGraphics
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr obj = default(IntPtr); IntPtr* ptr = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(WashRenderProfile.NativeMethodInfoPtr_get_m_overrideWetnessProfile_Private_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(WashRenderProfile.NativeMethodInfoPtr_get_m_overrideWetnessProfile_Private_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
                 // The native boolean is unboxed and read as a one-byte bool. The override flag's
                 // getter is private natively but is invoked the same way as the public getters.
                 Il2CppException.RaiseExceptionIfNecessary(obj); return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -90,7 +90,7 @@ namespace ElraTor.PW2.WashGraphics
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr obj = default(IntPtr); IntPtr* ptr = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(WashRenderProfile.NativeMethodInfoPtr_get_WetnessProfile_Public_get_WashRenderWetnessProfile_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(WashRenderProfile.NativeMethodInfoPtr_get_WetnessProfile_Public_get_WashRenderWetnessProfile_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
                 // A zero result maps to null, so an unassigned profile reads as null rather than
                 // throwing. Any other pointer is wrapped through the object pool, so repeated
                 // reads of the same native object can yield the same wrapper.
@@ -107,7 +107,7 @@ namespace ElraTor.PW2.WashGraphics
                 IntPtr obj = default      (IntPtr); IntPtr* ptr = stackalloc IntPtr[1]; *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
                 // The native setter is private. The runtime invoke call ignores access, so this
                 // public wrapper can still assign the profile.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(WashRenderProfile.NativeMethodInfoPtr_set_WetnessProfile_Private_set_Void_WashRenderWetnessProfile_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(WashRenderProfile.NativeMethodInfoPtr_set_WetnessProfile_Private_set_Void_WashRenderWetnessProfile_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
                 // No return value is read here. The result pointer of a void method carries
                 // nothing, so only the exception slot matters.
                 Il2CppException.RaiseExceptionIfNecessary(obj);
@@ -126,7 +126,7 @@ namespace ElraTor.PW2.WashGraphics
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr obj = default(IntPtr); IntPtr* ptr = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(WashRenderProfile.NativeMethodInfoPtr_get_CustomWetnessProfile_Private_get_WashRenderWetnessProfile_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(WashRenderProfile.NativeMethodInfoPtr_get_CustomWetnessProfile_Private_get_WashRenderWetnessProfile_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
                 Il2CppException.RaiseExceptionIfNecessary(obj); IntPtr intPtr2 = intPtr; return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<WashRenderWetnessProfile>(intPtr2);
             }
             [CallerCount(72)]
@@ -135,7 +135,7 @@ namespace ElraTor.PW2.WashGraphics
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr obj = default      (IntPtr); IntPtr* ptr = stackalloc IntPtr[1]; *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(WashRenderProfile.NativeMethodInfoPtr_set_CustomWetnessProfile_Private_set_Void_WashRenderWetnessProfile_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(WashRenderProfile.NativeMethodInfoPtr_set_CustomWetnessProfile_Private_set_Void_WashRenderWetnessProfile_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
                 Il2CppException.RaiseExceptionIfNecessary(obj);
             }
         }
@@ -147,7 +147,7 @@ namespace ElraTor.PW2.WashGraphics
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr obj = default(IntPtr); IntPtr* ptr = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(WashRenderProfile.NativeMethodInfoPtr_get_m_overrideSoapProfile_Private_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(WashRenderProfile.NativeMethodInfoPtr_get_m_overrideSoapProfile_Private_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
                 Il2CppException.RaiseExceptionIfNecessary(obj); return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
         }
@@ -163,7 +163,7 @@ namespace ElraTor.PW2.WashGraphics
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr obj = default(IntPtr); IntPtr* ptr = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(WashRenderProfile.NativeMethodInfoPtr_get_SoapProfile_Public_get_WashRenderSoapProfile_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(WashRenderProfile.NativeMethodInfoPtr_get_SoapProfile_Public_get_WashRenderSoapProfile_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
                 Il2CppException.RaiseExceptionIfNecessary(obj); IntPtr intPtr2 = intPtr; return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<WashRenderSoapProfile>(intPtr2);
             }
             [CallerCount(40)]
@@ -172,7 +172,7 @@ namespace ElraTor.PW2.WashGraphics
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr obj = default      (IntPtr); IntPtr* ptr = stackalloc IntPtr[1]; *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(WashRenderProfile.NativeMethodInfoPtr_set_SoapProfile_Private_set_Void_WashRenderSoapProfile_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(WashRenderProfile.NativeMethodInfoPtr_set_SoapProfile_Private_set_Void_WashRenderSoapProfile_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
                 Il2CppException.RaiseExceptionIfNecessary(obj);
             }
         }
@@ -184,7 +184,7 @@ namespace ElraTor.PW2.WashGraphics
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr obj = default(IntPtr); IntPtr* ptr = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(WashRenderProfile.NativeMethodInfoPtr_get_CustomSoapProfile_Private_get_WashRenderSoapProfile_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(WashRenderProfile.NativeMethodInfoPtr_get_CustomSoapProfile_Private_get_WashRenderSoapProfile_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
                 Il2CppException.RaiseExceptionIfNecessary(obj); IntPtr intPtr2 = intPtr; return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<WashRenderSoapProfile>(intPtr2);
             }
             [CallerCount(53)]
@@ -193,7 +193,7 @@ namespace ElraTor.PW2.WashGraphics
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr obj = default      (IntPtr); IntPtr* ptr = stackalloc IntPtr[1]; *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(WashRenderProfile.NativeMethodInfoPtr_set_CustomSoapProfile_Private_set_Void_WashRenderSoapProfile_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(WashRenderProfile.NativeMethodInfoPtr_set_CustomSoapProfile_Private_set_Void_WashRenderSoapProfile_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
                 Il2CppException.RaiseExceptionIfNecessary(obj);
             }
         }
@@ -205,7 +205,7 @@ namespace ElraTor.PW2.WashGraphics
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr obj = default(IntPtr); IntPtr* ptr = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(WashRenderProfile.NativeMethodInfoPtr_get_ObjectHighlightColor_Public_get_Color_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(WashRenderProfile.NativeMethodInfoPtr_get_ObjectHighlightColor_Public_get_Color_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
                 // Color is a struct, so it comes back boxed and is copied out on return. Changing
                 // the returned value never touches the asset.
                 Il2CppException.RaiseExceptionIfNecessary(obj); return *(Color*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -219,7 +219,7 @@ namespace ElraTor.PW2.WashGraphics
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr obj = default(IntPtr); IntPtr* ptr = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(WashRenderProfile.NativeMethodInfoPtr_get_ObjectHighlightFadeAwaySpeed_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(WashRenderProfile.NativeMethodInfoPtr_get_ObjectHighlightFadeAwaySpeed_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
                 Il2CppException.RaiseExceptionIfNecessary(obj); return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
         }
@@ -231,7 +231,7 @@ namespace ElraTor.PW2.WashGraphics
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr obj = default(IntPtr); IntPtr* ptr = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(WashRenderProfile.NativeMethodInfoPtr_get_ObjectHighlightFadeInDelay_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(WashRenderProfile.NativeMethodInfoPtr_get_ObjectHighlightFadeInDelay_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
                 Il2CppException.RaiseExceptionIfNecessary(obj); return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
         }
@@ -243,7 +243,7 @@ namespace ElraTor.PW2.WashGraphics
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr obj = default(IntPtr); IntPtr* ptr = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(WashRenderProfile.NativeMethodInfoPtr_get_ObjectHighlightPulseDuration_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(WashRenderProfile.NativeMethodInfoPtr_get_ObjectHighlightPulseDuration_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
                 Il2CppException.RaiseExceptionIfNecessary(obj); return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
         }
@@ -255,7 +255,7 @@ namespace ElraTor.PW2.WashGraphics
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr obj = default(IntPtr); IntPtr* ptr = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(WashRenderProfile.NativeMethodInfoPtr_get_ObjectHighlightPulseCurve_Public_get_AnimationCurve_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(WashRenderProfile.NativeMethodInfoPtr_get_ObjectHighlightPulseCurve_Public_get_AnimationCurve_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
                 // An AnimationCurve reference is returned through the pool wrapper. Edits to that
                 // curve act on the native curve that the asset holds.
                 Il2CppException.RaiseExceptionIfNecessary(obj); IntPtr intPtr2 = intPtr; return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<AnimationCurve>(intPtr2);
@@ -266,7 +266,7 @@ namespace ElraTor.PW2.WashGraphics
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr obj = default      (IntPtr); IntPtr* ptr = stackalloc IntPtr[1]; *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(WashRenderProfile.NativeMethodInfoPtr_set_ObjectHighlightPulseCurve_Private_set_Void_AnimationCurve_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(WashRenderProfile.NativeMethodInfoPtr_set_ObjectHighlightPulseCurve_Private_set_Void_AnimationCurve_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
                 Il2CppException.RaiseExceptionIfNecessary(obj);
             }
         }
@@ -278,7 +278,7 @@ namespace ElraTor.PW2.WashGraphics
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr obj = default(IntPtr); IntPtr* ptr = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(WashRenderProfile.NativeMethodInfoPtr_get_DirtHighlightDuration_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(WashRenderProfile.NativeMethodInfoPtr_get_DirtHighlightDuration_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
                 Il2CppException.RaiseExceptionIfNecessary(obj); return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
         }
@@ -290,7 +290,7 @@ namespace ElraTor.PW2.WashGraphics
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr obj = default(IntPtr); IntPtr* ptr = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(WashRenderProfile.NativeMethodInfoPtr_get_DirtHighlightGradient_Public_get_Gradient_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(WashRenderProfile.NativeMethodInfoPtr_get_DirtHighlightGradient_Public_get_Gradient_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
                 // The gradient is returned by reference, as with the curve. A null result means
                 // the asset has no gradient assigned.
                 Il2CppException.RaiseExceptionIfNecessary(obj); IntPtr intPtr2 = intPtr; return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Gradient>(intPtr2);
@@ -301,7 +301,7 @@ namespace ElraTor.PW2.WashGraphics
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr obj = default      (IntPtr); IntPtr* ptr = stackalloc IntPtr[1]; *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(WashRenderProfile.NativeMethodInfoPtr_set_DirtHighlightGradient_Private_set_Void_Gradient_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(WashRenderProfile.NativeMethodInfoPtr_set_DirtHighlightGradient_Private_set_Void_Gradient_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
                 Il2CppException.RaiseExceptionIfNecessary(obj);
             }
         }
@@ -313,7 +313,7 @@ namespace ElraTor.PW2.WashGraphics
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr obj = default(IntPtr); IntPtr* ptr = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(WashRenderProfile.NativeMethodInfoPtr_get_FlashDuration_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(WashRenderProfile.NativeMethodInfoPtr_get_FlashDuration_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
                 Il2CppException.RaiseExceptionIfNecessary(obj); return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
         }
@@ -326,7 +326,7 @@ namespace ElraTor.PW2.WashGraphics
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr obj = default(IntPtr); IntPtr* ptr = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(WashRenderProfile.NativeMethodInfoPtr_get_FlashGradient_Public_get_Gradient_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(WashRenderProfile.NativeMethodInfoPtr_get_FlashGradient_Public_get_Gradient_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
                 Il2CppException.RaiseExceptionIfNecessary(obj); IntPtr intPtr2 = intPtr; return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Gradient>(intPtr2);
             }
             [CallerCount(7)]
@@ -335,7 +335,7 @@ namespace ElraTor.PW2.WashGraphics
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr obj = default      (IntPtr); IntPtr* ptr = stackalloc IntPtr[1]; *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(WashRenderProfile.NativeMethodInfoPtr_set_FlashGradient_Private_set_Void_Gradient_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(WashRenderProfile.NativeMethodInfoPtr_set_FlashGradient_Private_set_Void_Gradient_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
                 Il2CppException.RaiseExceptionIfNecessary(obj);
             }
         }
@@ -347,7 +347,7 @@ namespace ElraTor.PW2.WashGraphics
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr obj = default(IntPtr); IntPtr* ptr = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(WashRenderProfile.NativeMethodInfoPtr_get_GridTexture_Public_get_Texture2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(WashRenderProfile.NativeMethodInfoPtr_get_GridTexture_Public_get_Texture2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
                 // A missing texture reads as null here, so callers must check before sampling or
                 // binding.
                 Il2CppException.RaiseExceptionIfNecessary(obj); IntPtr intPtr2 = intPtr; return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Texture2D>(intPtr2);
@@ -358,7 +358,7 @@ namespace ElraTor.PW2.WashGraphics
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr obj = default      (IntPtr); IntPtr* ptr = stackalloc IntPtr[1]; *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(WashRenderProfile.NativeMethodInfoPtr_set_GridTexture_Private_set_Void_Texture2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(WashRenderProfile.NativeMethodInfoPtr_set_GridTexture_Private_set_Void_Texture2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
                 Il2CppException.RaiseExceptionIfNecessary(obj);
             }
         }
@@ -375,7 +375,7 @@ namespace ElraTor.PW2.WashGraphics
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr obj = default(IntPtr); IntPtr* ptr = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(WashRenderProfile.NativeMethodInfoPtr_get_WetnessProfAvailable_Private_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(WashRenderProfile.NativeMethodInfoPtr_get_WetnessProfAvailable_Private_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
                 // The value is computed natively on each call; no field of that name is read here.
                 // Each read is a fresh native invoke.
                 Il2CppException.RaiseExceptionIfNecessary(obj); return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -392,7 +392,7 @@ namespace ElraTor.PW2.WashGraphics
                 IntPtr obj = default(IntPtr); IntPtr* ptr = null;
                 // No matching backing field is looked up for this value. It exists only as a
                 // native getter, so the raw-field accessors below cannot stand in for it.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(WashRenderProfile.NativeMethodInfoPtr_get_WetnessDryingDuration_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(WashRenderProfile.NativeMethodInfoPtr_get_WetnessDryingDuration_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
                 Il2CppException.RaiseExceptionIfNecessary(obj); return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
         }
@@ -405,7 +405,7 @@ namespace ElraTor.PW2.WashGraphics
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr obj = default(IntPtr); IntPtr* ptr = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(WashRenderProfile.NativeMethodInfoPtr_get_WetnessLimitDryingObjects_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(WashRenderProfile.NativeMethodInfoPtr_get_WetnessLimitDryingObjects_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
                 Il2CppException.RaiseExceptionIfNecessary(obj); return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
         }
@@ -418,7 +418,7 @@ namespace ElraTor.PW2.WashGraphics
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr obj = default(IntPtr); IntPtr* ptr = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(WashRenderProfile.NativeMethodInfoPtr_get_WetnessMaxDryingObjects_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(WashRenderProfile.NativeMethodInfoPtr_get_WetnessMaxDryingObjects_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
                 // The result is a boxed 32-bit integer unboxed into an int.
                 Il2CppException.RaiseExceptionIfNecessary(obj); return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
@@ -432,7 +432,7 @@ namespace ElraTor.PW2.WashGraphics
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr obj = default(IntPtr); IntPtr* ptr = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(WashRenderProfile.NativeMethodInfoPtr_get_WetnessUseDurationMultiplier_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(WashRenderProfile.NativeMethodInfoPtr_get_WetnessUseDurationMultiplier_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
                 Il2CppException.RaiseExceptionIfNecessary(obj); return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
         }
@@ -445,7 +445,7 @@ namespace ElraTor.PW2.WashGraphics
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr obj = default(IntPtr); IntPtr* ptr = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(WashRenderProfile.NativeMethodInfoPtr_get_WetnessDryingDurationMultiplier_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(WashRenderProfile.NativeMethodInfoPtr_get_WetnessDryingDurationMultiplier_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
                 Il2CppException.RaiseExceptionIfNecessary(obj); return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
         }
@@ -458,7 +458,7 @@ namespace ElraTor.PW2.WashGraphics
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr obj = default(IntPtr); IntPtr* ptr = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(WashRenderProfile.NativeMethodInfoPtr_get_WetnessReducedDryingDuration_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(WashRenderProfile.NativeMethodInfoPtr_get_WetnessReducedDryingDuration_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
                 Il2CppException.RaiseExceptionIfNecessary(obj); return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
         }
@@ -471,7 +471,7 @@ namespace ElraTor.PW2.WashGraphics
             IntPtr obj = default(IntPtr); IntPtr* ptr = null;
             // This is a native call with no arguments and no result. Its effect happens entirely
             // on the native side, and any native exception is rethrown on the next line.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(WashRenderProfile.NativeMethodInfoPtr_SetGlobals_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(WashRenderProfile.NativeMethodInfoPtr_SetGlobals_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
         }
 
@@ -483,7 +483,7 @@ namespace ElraTor.PW2.WashGraphics
             // Passing null sends a zero pointer to the native method. What the native side does
             // with it is up to that method.
             IntPtr obj = default      (IntPtr); IntPtr* ptr = stackalloc IntPtr[1]; *ptr = IL2CPP.Il2CppObjectBaseToPtr(wetnessProfile);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(WashRenderProfile.NativeMethodInfoPtr_SetCustomRuntimeWetnessOverride_Public_Void_WashRenderWetnessProfile_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(WashRenderProfile.NativeMethodInfoPtr_SetCustomRuntimeWetnessOverride_Public_Void_WashRenderWetnessProfile_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
         }
 
@@ -495,7 +495,7 @@ namespace ElraTor.PW2.WashGraphics
             // The soap override follows the same pattern as the wetness override: one pointer
             // argument, no return value.
             IntPtr obj = default      (IntPtr); IntPtr* ptr = stackalloc IntPtr[1]; *ptr = IL2CPP.Il2CppObjectBaseToPtr(soapProfile);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(WashRenderProfile.NativeMethodInfoPtr_SetCustomRuntimeSoapOverride_Public_Void_WashRenderSoapProfile_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(WashRenderProfile.NativeMethodInfoPtr_SetCustomRuntimeSoapOverride_Public_Void_WashRenderSoapProfile_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
         }
 
@@ -510,7 +510,7 @@ namespace ElraTor.PW2.WashGraphics
             // Only the native constructor call lives here. The base pointer constructor has
             // already bound this wrapper to the new allocation.
             IntPtr obj = default(IntPtr); IntPtr* ptr = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(WashRenderProfile.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(WashRenderProfile.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
             // If the native constructor throws, the allocated object has still been bound to this
             // wrapper.
             Il2CppException.RaiseExceptionIfNecessary(obj);

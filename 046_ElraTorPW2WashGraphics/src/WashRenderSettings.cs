@@ -84,7 +84,7 @@ namespace ElraTor.PW2.WashGraphics
             // The native getters take no arguments, so the argument array is null.
             IntPtr* ptr = null;
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(methodInfo,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             // A native exception is rethrown here, before the result is touched. The returned
             // pointer is not meaningful when the call failed.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -207,7 +207,7 @@ namespace ElraTor.PW2.WashGraphics
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(washRenderProfile);
             IL2CPP.il2cpp_runtime_invoke(WashRenderSettings.NativeMethodInfoPtr_FinishInit_Private_Void_WashRenderProfile_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             // A native exception surfaces here as a managed exception. Any work done before the
             // native code threw is not undone.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -227,7 +227,7 @@ namespace ElraTor.PW2.WashGraphics
             IntPtr* ptr = null;
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(
                 WashRenderSettings.NativeMethodInfoPtr_GetDefaultRenderProfile_Private_WashRenderProfile_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             // The exception check must come before the result is wrapped, since the result is
             // invalid when the call threw.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -255,7 +255,7 @@ namespace ElraTor.PW2.WashGraphics
             IntPtr intPtr = default(IntPtr);
             IntPtr* ptr = null;
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(WashRenderSettings.NativeMethodInfoPtr__ctor_Public_Void_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             // If the native constructor throws, the allocated object is left behind without its
             // constructor having finished.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -785,7 +785,7 @@ namespace ElraTor.PW2.WashGraphics
                 IntPtr* ptr = null;
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(
                     WashRenderSettings.DefaultRenderProfiles.NativeMethodInfoPtr__ctor_Public_Void_0,
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 

@@ -2037,7 +2037,7 @@ public unsafe class WashShaderProperties : Il2CppSystem.Object
         IntPtr exc = default(IntPtr);
         // The this pointer is already set by the chained constructor, which allocated the native
         // object, so the native constructor runs on that fresh allocation.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         // Turns a native exception into a managed throw. The native object has already been
         // allocated at this point, so a throw here leaves that allocation without a completed
         // constructor.

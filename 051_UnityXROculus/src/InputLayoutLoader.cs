@@ -20,7 +20,7 @@ public abstract class InputLayoutLoader : Il2CppSystem.Object
 	{
 		IntPtr exc = default(IntPtr);
 		// The method is static with no parameters, so the instance and argument pointers are null.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterInputLayouts_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterInputLayouts_Public_Static_Void_0, IntPtr.Zero, (void**)null, out exc);
 		// Turns a native exception captured in exc into a managed throw; without this, native
 		// failures would pass unnoticed.
 		Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -27,7 +27,7 @@ namespace Unity.XR.Oculus
             nint* args = null;
             // Static method with no parameters, so the instance is zero and the argument array is
             // null.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Public_Static_Void_0, (nint)0, (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Public_Static_Void_0, (nint)0, (void**)args, out exception);
             // Turns a native exception reported through the out slot into a managed throw.
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }

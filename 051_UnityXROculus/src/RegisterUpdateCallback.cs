@@ -26,7 +26,7 @@ namespace Unity.XR.Oculus
             IntPtr intPtr = IntPtr.Zero;
             // The instance is IntPtr.Zero because the method is static, and the argument array is
             // null because it takes no parameters.
-            IL2CPP.il2cpp_runtime_invoke(RegisterUpdateCallback.NativeMethodInfoPtr_Initialize_Internal_Static_Void_0, IntPtr.Zero, null, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(RegisterUpdateCallback.NativeMethodInfoPtr_Initialize_Internal_Static_Void_0, IntPtr.Zero, null, out intPtr);
             // Turns a native exception into a managed throw. Nothing happens when the slot is
             // still zero.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -37,7 +37,7 @@ namespace Unity.XR.Oculus
         public static unsafe void Deinitialize()
         {
             IntPtr intPtr = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(RegisterUpdateCallback.NativeMethodInfoPtr_Deinitialize_Internal_Static_Void_0, IntPtr.Zero, null, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(RegisterUpdateCallback.NativeMethodInfoPtr_Deinitialize_Internal_Static_Void_0, IntPtr.Zero, null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -46,7 +46,7 @@ namespace Unity.XR.Oculus
         public static unsafe void Update()
         {
             IntPtr intPtr = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(RegisterUpdateCallback.NativeMethodInfoPtr_Update_Private_Static_Void_0, IntPtr.Zero, null, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(RegisterUpdateCallback.NativeMethodInfoPtr_Update_Private_Static_Void_0, IntPtr.Zero, null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
         /// <summary>

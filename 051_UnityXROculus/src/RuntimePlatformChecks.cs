@@ -13,7 +13,7 @@ namespace Unity.XR.Oculus
             var ___methodPointers = NativeMethodInfoPtr_IsSupportedPlatform_Internal_Static_Boolean_0;
             nint exc = default;
             // Static call, so no instance pointer and no arguments.
-            nint result = IL2CPP.il2cpp_runtime_invoke(___methodPointers, IntPtr.Zero, null, ref exc);
+            nint result = IL2CPP.il2cpp_runtime_invoke(___methodPointers, IntPtr.Zero, null, out exc);
             // Checked before unboxing, because a thrown call leaves no value in the result to
             // read.
             Il2CppException.RaiseExceptionIfNecessary(exc);

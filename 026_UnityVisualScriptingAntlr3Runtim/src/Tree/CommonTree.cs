@@ -243,7 +243,7 @@ public class CommonTree : BaseTree
 		nint exception = default;
 		// Any native exception comes back through the out pointer rather than unwinding, and is
 		// rethrown as a managed exception on the next line.
-		nint result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		nint result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return result;
 	}

@@ -37,7 +37,7 @@ public unsafe class ITreeNodeStream : Il2CppInterop.Runtime.InteropTypes.Il2CppO
             // The method is abstract, so its implementation is found on the native object's actual
             // type before invoking. A native exception comes back through ptr and is rethrown on
             // the next line.
-            System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_TreeAdaptor_Public_Abstract_Virtual_New_get_ITreeAdaptor_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref ptr);
+            System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_TreeAdaptor_Public_Abstract_Virtual_New_get_ITreeAdaptor_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out ptr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
             var _retval = ret;
             // A null native result becomes null, not an empty wrapper.
@@ -54,7 +54,7 @@ public unsafe class ITreeNodeStream : Il2CppInterop.Runtime.InteropTypes.Il2CppO
         // A null start or stop is passed as a zero pointer. The native method decides what that
         // range means.
         var __params = stackalloc void*[2] { (void*) IL2CPP.Il2CppObjectBaseToPtr(start), (void*) IL2CPP.Il2CppObjectBaseToPtr(stop) };
-        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Abstract_Virtual_New_String_Object_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __params, ref ptr);
+        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Abstract_Virtual_New_String_Object_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __params, out ptr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
         return IL2CPP.Il2CppStringToManaged(ret);
     }

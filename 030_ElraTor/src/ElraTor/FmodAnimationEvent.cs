@@ -85,7 +85,7 @@ public class FmodAnimationEvent : UnityEngine.MonoBehaviour
 			IntPtr obj = default(IntPtr);
 			// The getter takes no arguments, so the argument block is a null pointer.
 			IntPtr* args = (IntPtr*)(void*)obj;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ElraTor.FmodAnimationEvent.NativeMethodInfoPtr_get_Events_Public_get_Il2CppReferenceArray_1_FmodAnimationEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ElraTor.FmodAnimationEvent.NativeMethodInfoPtr_get_Events_Public_get_Il2CppReferenceArray_1_FmodAnimationEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, out exc);
 			// A native exception comes back through exc and is rethrown here as a managed
 			// exception. The return value is not read until after this check.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -302,7 +302,7 @@ public class FmodAnimationEvent : UnityEngine.MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		IntPtr exc = default(IntPtr);
 		IntPtr* args = null;
-		IL2CPP.il2cpp_runtime_invoke(ElraTor.FmodAnimationEvent.NativeMethodInfoPtr_Start_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(ElraTor.FmodAnimationEvent.NativeMethodInfoPtr_Start_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -313,7 +313,7 @@ public class FmodAnimationEvent : UnityEngine.MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		IntPtr exc = default(IntPtr);
 		IntPtr* args = null;
-		IL2CPP.il2cpp_runtime_invoke(ElraTor.FmodAnimationEvent.NativeMethodInfoPtr_OnDestroy_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(ElraTor.FmodAnimationEvent.NativeMethodInfoPtr_OnDestroy_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -324,7 +324,7 @@ public class FmodAnimationEvent : UnityEngine.MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		IntPtr exc = default(IntPtr);
 		IntPtr* args = null;
-		IL2CPP.il2cpp_runtime_invoke(ElraTor.FmodAnimationEvent.NativeMethodInfoPtr_CheckEmitterPositions_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(ElraTor.FmodAnimationEvent.NativeMethodInfoPtr_CheckEmitterPositions_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -335,7 +335,7 @@ public class FmodAnimationEvent : UnityEngine.MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		IntPtr exc = default(IntPtr);
 		IntPtr* args = null;
-		IL2CPP.il2cpp_runtime_invoke(ElraTor.FmodAnimationEvent.NativeMethodInfoPtr_StopEventsListener_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(ElraTor.FmodAnimationEvent.NativeMethodInfoPtr_StopEventsListener_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -346,7 +346,7 @@ public class FmodAnimationEvent : UnityEngine.MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		IntPtr exc = default(IntPtr);
 		IntPtr* args = null;
-		IL2CPP.il2cpp_runtime_invoke(ElraTor.FmodAnimationEvent.NativeMethodInfoPtr_TriggerEventsOnStart_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(ElraTor.FmodAnimationEvent.NativeMethodInfoPtr_TriggerEventsOnStart_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -357,7 +357,7 @@ public class FmodAnimationEvent : UnityEngine.MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		IntPtr exc = default(IntPtr);
 		IntPtr* args = null;
-		IL2CPP.il2cpp_runtime_invoke(ElraTor.FmodAnimationEvent.NativeMethodInfoPtr_RegenerateReferences_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(ElraTor.FmodAnimationEvent.NativeMethodInfoPtr_RegenerateReferences_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -368,7 +368,7 @@ public class FmodAnimationEvent : UnityEngine.MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		IntPtr exc = default(IntPtr);
 		IntPtr* args = null;
-		IL2CPP.il2cpp_runtime_invoke(ElraTor.FmodAnimationEvent.NativeMethodInfoPtr_RefreshEvents_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(ElraTor.FmodAnimationEvent.NativeMethodInfoPtr_RefreshEvents_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -383,7 +383,7 @@ public class FmodAnimationEvent : UnityEngine.MonoBehaviour
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)events);
 		// SetEvents returns void, so the returned pointer carries nothing and is ignored.
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ElraTor.FmodAnimationEvent.NativeMethodInfoPtr_SetEvents_Public_Void_Il2CppReferenceArray_1_FmodAnimationEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref exc);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ElraTor.FmodAnimationEvent.NativeMethodInfoPtr_SetEvents_Public_Void_Il2CppReferenceArray_1_FmodAnimationEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -394,7 +394,7 @@ public class FmodAnimationEvent : UnityEngine.MonoBehaviour
 	{
 		IntPtr exc = default(IntPtr);
 		IntPtr* args = null;
-		IL2CPP.il2cpp_runtime_invoke(ElraTor.FmodAnimationEvent.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(ElraTor.FmodAnimationEvent.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

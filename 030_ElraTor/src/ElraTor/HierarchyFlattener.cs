@@ -68,7 +68,7 @@ namespace ElraTor
         {
             IntPtr ex = default(IntPtr);
             // A static method, so the instance pointer is zero and no arguments are passed.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FlattenAllRootObjects_Public_Static_Void_0, IntPtr.Zero, null, ref ex);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FlattenAllRootObjects_Public_Static_Void_0, IntPtr.Zero, null, out ex);
             // Any exception thrown on the native side comes back through this out pointer and is
             // rethrown here as a managed exception.
             Il2CppException.RaiseExceptionIfNecessary(ex);
@@ -85,7 +85,7 @@ namespace ElraTor
             void* ptr = stackalloc IntPtr[2];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(t);
             *(IntPtr*)((byte*)ptr + (nint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(tempComponents);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShouldIgnoreChildren_Private_Static_Boolean_Transform_List_1_Component_0, IntPtr.Zero, (void**)ptr, ref ex);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShouldIgnoreChildren_Private_Static_Boolean_Transform_List_1_Component_0, IntPtr.Zero, (void**)ptr, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
             // The native call returns the bool boxed as an object, so the result is read by
             // unboxing the returned pointer; a null return here would fault, so the native method
@@ -145,7 +145,7 @@ namespace ElraTor
                 // invoke is attempted.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ex = default(IntPtr);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
             }
             
@@ -157,7 +157,7 @@ namespace ElraTor
                 IntPtr ex = default(IntPtr);
                 void* ptr = stackalloc IntPtr[1];
                 *(IntPtr*)ptr = IL2CPP.ManagedStringToIl2Cpp(parentOnly);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddParentOnly_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddParentOnly_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
             }
             
@@ -169,7 +169,7 @@ namespace ElraTor
                 IntPtr ex = default(IntPtr);
                 void* ptr = stackalloc IntPtr[1];
                 *(IntPtr*)ptr = IL2CPP.ManagedStringToIl2Cpp(ignored);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddIgnored_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddIgnored_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
             }
             
@@ -181,7 +181,7 @@ namespace ElraTor
                 IntPtr ex = default(IntPtr);
                 void* ptr = stackalloc IntPtr[1];
                 *(IntPtr*)ptr = IL2CPP.ManagedStringToIl2Cpp(destroyed);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddDestroyed_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddDestroyed_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
             }
             
@@ -191,7 +191,7 @@ namespace ElraTor
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ex = default(IntPtr);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Log_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Log_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
             }
             
@@ -202,7 +202,7 @@ namespace ElraTor
                 IntPtr ex = default(IntPtr);
                 // Without this call the native object would keep default field values, since
                 // allocation alone runs no constructor.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
             }
             

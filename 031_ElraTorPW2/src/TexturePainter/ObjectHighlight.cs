@@ -44,7 +44,7 @@ public class ObjectHighlight : Il2CppSystem.Object
 			IntPtr numcl = default(IntPtr);
 			// A native exception lands in numcl instead of throwing, so it must be checked right
 			// after the call and before the result is used.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_WashTarget_Public_get_WashTarget_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref numcl);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_WashTarget_Public_get_WashTarget_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out numcl);
 			Il2CppException.RaiseExceptionIfNecessary(numcl);
 			WashTarget obj;
 			// A zero pointer means the native property holds no target; it maps to null rather
@@ -72,7 +72,7 @@ public class ObjectHighlight : Il2CppSystem.Object
 			// one reference argument.
 			IntPtr* intPtr = stackalloc IntPtr[1];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_WashTarget_Public_set_Void_WashTarget_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref numcl);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_WashTarget_Public_set_Void_WashTarget_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out numcl);
 			Il2CppException.RaiseExceptionIfNecessary(numcl);
 		}
 	}
@@ -84,7 +84,7 @@ public class ObjectHighlight : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr numcl = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HighlightAmount_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref numcl);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HighlightAmount_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out numcl);
 			Il2CppException.RaiseExceptionIfNecessary(numcl);
 			// The float comes back boxed; unboxing yields a pointer to its data, read as four
 			// bytes.
@@ -99,7 +99,7 @@ public class ObjectHighlight : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr numcl = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TimeSinceWashed_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref numcl);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TimeSinceWashed_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out numcl);
 			Il2CppException.RaiseExceptionIfNecessary(numcl);
 			return *(float*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -110,7 +110,7 @@ public class ObjectHighlight : Il2CppSystem.Object
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ObjectHighlight>.NativeClassPtr))
 	{
 		IntPtr numcl = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref numcl);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out numcl);
 		Il2CppException.RaiseExceptionIfNecessary(numcl);
 	}
 

@@ -54,7 +54,7 @@ public class HomeState : CommonMenuScreenStateBase<HomeScreen>
 			IntPtr* ptr = null;
 			// The method is looked up on the object's actual class before the call, so an override
 			// in a derived native class runs instead of this type's own slot.
-			IntPtr obj_ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HomeState.NativeMethodInfoPtr_get_ScreenType_Public_Virtual_get_GameScreen_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr obj_ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HomeState.NativeMethodInfoPtr_get_ScreenType_Public_Virtual_get_GameScreen_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			// Any exception thrown on the native side comes back through intPtr and is rethrown
 			// here as a managed exception before the result is read.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -74,7 +74,7 @@ public class HomeState : CommonMenuScreenStateBase<HomeScreen>
 		// declaration order.
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(screen);
-		IntPtr obj_ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HomeState.NativeMethodInfoPtr_Start_Protected_Virtual_Void_HomeScreen_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr obj_ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HomeState.NativeMethodInfoPtr_Start_Protected_Virtual_Void_HomeScreen_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -88,7 +88,7 @@ public class HomeState : CommonMenuScreenStateBase<HomeScreen>
 		IntPtr* ptr = stackalloc IntPtr[2];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(toState);
 		*(ptr + sizeof(IntPtr) / sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(screen);
-		IntPtr obj_ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HomeState.NativeMethodInfoPtr_Stop_Protected_Virtual_Void_PwsGameStateBase_HomeScreen_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr obj_ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HomeState.NativeMethodInfoPtr_Stop_Protected_Virtual_Void_PwsGameStateBase_HomeScreen_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -102,7 +102,7 @@ public class HomeState : CommonMenuScreenStateBase<HomeScreen>
 		IntPtr* ptr = stackalloc IntPtr[2];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(screen);
 		*(ptr + sizeof(IntPtr) / sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(device);
-		IntPtr obj_ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HomeState.NativeMethodInfoPtr_UpdateOtherContextButtons_Protected_Virtual_Void_HomeScreen_InputDevice_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr obj_ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HomeState.NativeMethodInfoPtr_UpdateOtherContextButtons_Protected_Virtual_Void_HomeScreen_InputDevice_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -113,7 +113,7 @@ public class HomeState : CommonMenuScreenStateBase<HomeScreen>
 		IntPtr intPtr = IntPtr.Zero;
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(eventData));
-		IntPtr obj_ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HomeState.NativeMethodInfoPtr_CanNavigateBack_Public_Virtual_Boolean_Nullable_1_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr obj_ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HomeState.NativeMethodInfoPtr_CanNavigateBack_Public_Virtual_Boolean_Nullable_1_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// A boolean comes back boxed; any non-zero first byte counts as true.
 		return *(byte*)((void*)IL2CPP.il2cpp_object_unbox(obj_ptr)) != 0;
@@ -127,7 +127,7 @@ public class HomeState : CommonMenuScreenStateBase<HomeScreen>
 		IntPtr intPtr = IntPtr.Zero;
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(toScreen);
-		IntPtr obj_ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HomeState.NativeMethodInfoPtr_CanGoBack_Protected_Virtual_Boolean_ScreenStateBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr obj_ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HomeState.NativeMethodInfoPtr_CanGoBack_Protected_Virtual_Boolean_ScreenStateBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(byte*)((void*)IL2CPP.il2cpp_object_unbox(obj_ptr)) != 0;
 	}
@@ -141,7 +141,7 @@ public class HomeState : CommonMenuScreenStateBase<HomeScreen>
 		IntPtr* ptr = null;
 		// Private native methods are invoked through their stored method pointer directly, with no
 		// virtual lookup.
-		IntPtr obj_ptr = IL2CPP.il2cpp_runtime_invoke(HomeState.NativeMethodInfoPtr_OnQuickPlayClicked_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr obj_ptr = IL2CPP.il2cpp_runtime_invoke(HomeState.NativeMethodInfoPtr_OnQuickPlayClicked_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -152,7 +152,7 @@ public class HomeState : CommonMenuScreenStateBase<HomeScreen>
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = IntPtr.Zero;
 		IntPtr* ptr = null;
-		IntPtr obj_ptr = IL2CPP.il2cpp_runtime_invoke(HomeState.NativeMethodInfoPtr_OnGoToHomeBaseClicked_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr obj_ptr = IL2CPP.il2cpp_runtime_invoke(HomeState.NativeMethodInfoPtr_OnGoToHomeBaseClicked_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -163,7 +163,7 @@ public class HomeState : CommonMenuScreenStateBase<HomeScreen>
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = IntPtr.Zero;
 		IntPtr* ptr = null;
-		IntPtr obj_ptr = IL2CPP.il2cpp_runtime_invoke(HomeState.NativeMethodInfoPtr_OnQuitGameClicked_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr obj_ptr = IL2CPP.il2cpp_runtime_invoke(HomeState.NativeMethodInfoPtr_OnQuitGameClicked_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -175,7 +175,7 @@ public class HomeState : CommonMenuScreenStateBase<HomeScreen>
 		IntPtr intPtr = IntPtr.Zero;
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(newsPopup);
-		IntPtr obj_ptr = IL2CPP.il2cpp_runtime_invoke(HomeState.NativeMethodInfoPtr_OnNewsClicked_Private_Void_NewsArticlePopup_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr obj_ptr = IL2CPP.il2cpp_runtime_invoke(HomeState.NativeMethodInfoPtr_OnNewsClicked_Private_Void_NewsArticlePopup_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -186,7 +186,7 @@ public class HomeState : CommonMenuScreenStateBase<HomeScreen>
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = IntPtr.Zero;
 		IntPtr* ptr = null;
-		IntPtr obj_ptr = IL2CPP.il2cpp_runtime_invoke(HomeState.NativeMethodInfoPtr_OnCreditsClicked_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr obj_ptr = IL2CPP.il2cpp_runtime_invoke(HomeState.NativeMethodInfoPtr_OnCreditsClicked_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -318,7 +318,7 @@ public class HomeState : CommonMenuScreenStateBase<HomeScreen>
 			IntPtr* ptr = null;
 			// The state machine is a value type, so the call receives the address of the unboxed
 			// payload as its receiver instead of the boxed object.
-			IntPtr obj_ptr = IL2CPP.il2cpp_runtime_invoke(HomeState._OnGoToHomeBaseClicked_d__10.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+			IntPtr obj_ptr = IL2CPP.il2cpp_runtime_invoke(HomeState._OnGoToHomeBaseClicked_d__10.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -334,7 +334,7 @@ public class HomeState : CommonMenuScreenStateBase<HomeScreen>
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
 			// Same unboxed receiver as MoveNext; the state machine argument is passed as one
 			// pointer slot.
-			IntPtr obj_ptr = IL2CPP.il2cpp_runtime_invoke(HomeState._OnGoToHomeBaseClicked_d__10.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+			IntPtr obj_ptr = IL2CPP.il2cpp_runtime_invoke(HomeState._OnGoToHomeBaseClicked_d__10.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -395,7 +395,7 @@ public class HomeState : CommonMenuScreenStateBase<HomeScreen>
 		// native constructor on it.
 		IntPtr intPtr = IntPtr.Zero;
 		IntPtr* ptr = null;
-		IntPtr obj_ptr = IL2CPP.il2cpp_runtime_invoke(HomeState.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr obj_ptr = IL2CPP.il2cpp_runtime_invoke(HomeState.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

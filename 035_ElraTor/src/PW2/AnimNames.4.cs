@@ -17,7 +17,7 @@ public abstract partial class AnimNames : Il2CppSystem.Object
 		get
 		{
 			IntPtr ex = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(AnimNames.NativeMethodInfoPtr_get_Sprinting_Public_Static_get_Int32_0, IntPtr.Zero, (void**)null, ref ex);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(AnimNames.NativeMethodInfoPtr_get_Sprinting_Public_Static_get_Int32_0, IntPtr.Zero, (void**)null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -30,7 +30,7 @@ public abstract partial class AnimNames : Il2CppSystem.Object
 		get
 		{
 			IntPtr ex = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(AnimNames.NativeMethodInfoPtr_get_Shooting_Public_Static_get_Int32_0, IntPtr.Zero, (void**)null, ref ex);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(AnimNames.NativeMethodInfoPtr_get_Shooting_Public_Static_get_Int32_0, IntPtr.Zero, (void**)null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -43,7 +43,7 @@ public abstract partial class AnimNames : Il2CppSystem.Object
 		get
 		{
 			IntPtr ex = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(AnimNames.NativeMethodInfoPtr_get_HorizontalSpeed_Public_Static_get_Int32_0, IntPtr.Zero, (void**)null, ref ex);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(AnimNames.NativeMethodInfoPtr_get_HorizontalSpeed_Public_Static_get_Int32_0, IntPtr.Zero, (void**)null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -56,7 +56,7 @@ public abstract partial class AnimNames : Il2CppSystem.Object
 		get
 		{
 			IntPtr ex = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(AnimNames.NativeMethodInfoPtr_get_VerticalSpeed_Public_Static_get_Int32_0, IntPtr.Zero, (void**)null, ref ex);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(AnimNames.NativeMethodInfoPtr_get_VerticalSpeed_Public_Static_get_Int32_0, IntPtr.Zero, (void**)null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -69,7 +69,7 @@ public abstract partial class AnimNames : Il2CppSystem.Object
 		get
 		{
 			IntPtr ex = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(AnimNames.NativeMethodInfoPtr_get_HorizontalTurnIndex_Public_Static_get_Int32_0, IntPtr.Zero, (void**)null, ref ex);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(AnimNames.NativeMethodInfoPtr_get_HorizontalTurnIndex_Public_Static_get_Int32_0, IntPtr.Zero, (void**)null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -82,7 +82,7 @@ public abstract partial class AnimNames : Il2CppSystem.Object
 		get
 		{
 			IntPtr ex = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(AnimNames.NativeMethodInfoPtr_get_VerticalTurnIndex_Public_Static_get_Int32_0, IntPtr.Zero, (void**)null, ref ex);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(AnimNames.NativeMethodInfoPtr_get_VerticalTurnIndex_Public_Static_get_Int32_0, IntPtr.Zero, (void**)null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -95,7 +95,7 @@ public abstract partial class AnimNames : Il2CppSystem.Object
 		get
 		{
 			IntPtr ex = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(AnimNames.NativeMethodInfoPtr_get_SwapWasher_Public_Static_get_Int32_0, IntPtr.Zero, (void**)null, ref ex);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(AnimNames.NativeMethodInfoPtr_get_SwapWasher_Public_Static_get_Int32_0, IntPtr.Zero, (void**)null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -108,7 +108,7 @@ public abstract partial class AnimNames : Il2CppSystem.Object
 		get
 		{
 			IntPtr ex = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(AnimNames.NativeMethodInfoPtr_get_Highlighted_Public_Static_get_Int32_0, IntPtr.Zero, (void**)null, ref ex);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(AnimNames.NativeMethodInfoPtr_get_Highlighted_Public_Static_get_Int32_0, IntPtr.Zero, (void**)null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -121,7 +121,7 @@ public abstract partial class AnimNames : Il2CppSystem.Object
 		get
 		{
 			IntPtr ex = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(AnimNames.NativeMethodInfoPtr_get_TabActive_Public_Static_get_Int32_0, IntPtr.Zero, (void**)null, ref ex);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(AnimNames.NativeMethodInfoPtr_get_TabActive_Public_Static_get_Int32_0, IntPtr.Zero, (void**)null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -134,7 +134,7 @@ public abstract partial class AnimNames : Il2CppSystem.Object
 		get
 		{
 			IntPtr ex = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(AnimNames.NativeMethodInfoPtr_get_Pressed_Public_Static_get_Int32_0, IntPtr.Zero, (void**)null, ref ex);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(AnimNames.NativeMethodInfoPtr_get_Pressed_Public_Static_get_Int32_0, IntPtr.Zero, (void**)null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -147,7 +147,7 @@ public abstract partial class AnimNames : Il2CppSystem.Object
 		get
 		{
 			IntPtr ex = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(AnimNames.NativeMethodInfoPtr_get_Completed_Public_Static_get_Int32_0, IntPtr.Zero, (void**)null, ref ex);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(AnimNames.NativeMethodInfoPtr_get_Completed_Public_Static_get_Int32_0, IntPtr.Zero, (void**)null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -160,7 +160,7 @@ public abstract partial class AnimNames : Il2CppSystem.Object
 		get
 		{
 			IntPtr ex = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(AnimNames.NativeMethodInfoPtr_get_JustCompleted_Public_Static_get_Int32_0, IntPtr.Zero, (void**)null, ref ex);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(AnimNames.NativeMethodInfoPtr_get_JustCompleted_Public_Static_get_Int32_0, IntPtr.Zero, (void**)null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -173,7 +173,7 @@ public abstract partial class AnimNames : Il2CppSystem.Object
 		get
 		{
 			IntPtr ex = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(AnimNames.NativeMethodInfoPtr_get_SkipComplete_Public_Static_get_Int32_0, IntPtr.Zero, (void**)null, ref ex);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(AnimNames.NativeMethodInfoPtr_get_SkipComplete_Public_Static_get_Int32_0, IntPtr.Zero, (void**)null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -186,7 +186,7 @@ public abstract partial class AnimNames : Il2CppSystem.Object
 		get
 		{
 			IntPtr ex = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(AnimNames.NativeMethodInfoPtr_get_PlayTimelapse_Public_Static_get_Int32_0, IntPtr.Zero, (void**)null, ref ex);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(AnimNames.NativeMethodInfoPtr_get_PlayTimelapse_Public_Static_get_Int32_0, IntPtr.Zero, (void**)null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -199,7 +199,7 @@ public abstract partial class AnimNames : Il2CppSystem.Object
 		get
 		{
 			IntPtr ex = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(AnimNames.NativeMethodInfoPtr_get_TimelapseIsPlaying_Public_Static_get_Int32_0, IntPtr.Zero, (void**)null, ref ex);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(AnimNames.NativeMethodInfoPtr_get_TimelapseIsPlaying_Public_Static_get_Int32_0, IntPtr.Zero, (void**)null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -212,7 +212,7 @@ public abstract partial class AnimNames : Il2CppSystem.Object
 		get
 		{
 			IntPtr ex = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(AnimNames.NativeMethodInfoPtr_get_AtRest_Public_Static_get_Int32_0, IntPtr.Zero, (void**)null, ref ex);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(AnimNames.NativeMethodInfoPtr_get_AtRest_Public_Static_get_Int32_0, IntPtr.Zero, (void**)null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -225,7 +225,7 @@ public abstract partial class AnimNames : Il2CppSystem.Object
 		get
 		{
 			IntPtr ex = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(AnimNames.NativeMethodInfoPtr_get_ItemEquipped_Public_Static_get_Int32_0, IntPtr.Zero, (void**)null, ref ex);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(AnimNames.NativeMethodInfoPtr_get_ItemEquipped_Public_Static_get_Int32_0, IntPtr.Zero, (void**)null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -238,7 +238,7 @@ public abstract partial class AnimNames : Il2CppSystem.Object
 		get
 		{
 			IntPtr ex = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(AnimNames.NativeMethodInfoPtr_get_Alerted_Public_Static_get_Int32_0, IntPtr.Zero, (void**)null, ref ex);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(AnimNames.NativeMethodInfoPtr_get_Alerted_Public_Static_get_Int32_0, IntPtr.Zero, (void**)null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -251,7 +251,7 @@ public abstract partial class AnimNames : Il2CppSystem.Object
 		get
 		{
 			IntPtr ex = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(AnimNames.NativeMethodInfoPtr_get_Equipment_Public_Static_get_Int32_0, IntPtr.Zero, (void**)null, ref ex);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(AnimNames.NativeMethodInfoPtr_get_Equipment_Public_Static_get_Int32_0, IntPtr.Zero, (void**)null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -264,7 +264,7 @@ public abstract partial class AnimNames : Il2CppSystem.Object
 		get
 		{
 			IntPtr ex = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(AnimNames.NativeMethodInfoPtr_get_Active_Public_Static_get_Int32_0, IntPtr.Zero, (void**)null, ref ex);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(AnimNames.NativeMethodInfoPtr_get_Active_Public_Static_get_Int32_0, IntPtr.Zero, (void**)null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -277,7 +277,7 @@ public abstract partial class AnimNames : Il2CppSystem.Object
 		get
 		{
 			IntPtr ex = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(AnimNames.NativeMethodInfoPtr_get_WaterFail_Public_Static_get_Int32_0, IntPtr.Zero, (void**)null, ref ex);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(AnimNames.NativeMethodInfoPtr_get_WaterFail_Public_Static_get_Int32_0, IntPtr.Zero, (void**)null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -290,7 +290,7 @@ public abstract partial class AnimNames : Il2CppSystem.Object
 		get
 		{
 			IntPtr ex = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(AnimNames.NativeMethodInfoPtr_get_TimeFail_Public_Static_get_Int32_0, IntPtr.Zero, (void**)null, ref ex);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(AnimNames.NativeMethodInfoPtr_get_TimeFail_Public_Static_get_Int32_0, IntPtr.Zero, (void**)null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -303,7 +303,7 @@ public abstract partial class AnimNames : Il2CppSystem.Object
 		get
 		{
 			IntPtr ex = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(AnimNames.NativeMethodInfoPtr_get_ToDoList_Public_Static_get_Int32_0, IntPtr.Zero, (void**)null, ref ex);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(AnimNames.NativeMethodInfoPtr_get_ToDoList_Public_Static_get_Int32_0, IntPtr.Zero, (void**)null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -316,7 +316,7 @@ public abstract partial class AnimNames : Il2CppSystem.Object
 		get
 		{
 			IntPtr ex = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(AnimNames.NativeMethodInfoPtr_get_Moving_Public_Static_get_Int32_0, IntPtr.Zero, (void**)null, ref ex);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(AnimNames.NativeMethodInfoPtr_get_Moving_Public_Static_get_Int32_0, IntPtr.Zero, (void**)null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -329,7 +329,7 @@ public abstract partial class AnimNames : Il2CppSystem.Object
 		get
 		{
 			IntPtr ex = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(AnimNames.NativeMethodInfoPtr_get_RemapDialog_Public_Static_get_Int32_0, IntPtr.Zero, (void**)null, ref ex);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(AnimNames.NativeMethodInfoPtr_get_RemapDialog_Public_Static_get_Int32_0, IntPtr.Zero, (void**)null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -342,7 +342,7 @@ public abstract partial class AnimNames : Il2CppSystem.Object
 		get
 		{
 			IntPtr ex = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(AnimNames.NativeMethodInfoPtr_get_Warning_Public_Static_get_Int32_0, IntPtr.Zero, (void**)null, ref ex);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(AnimNames.NativeMethodInfoPtr_get_Warning_Public_Static_get_Int32_0, IntPtr.Zero, (void**)null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -355,7 +355,7 @@ public abstract partial class AnimNames : Il2CppSystem.Object
 		get
 		{
 			IntPtr ex = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(AnimNames.NativeMethodInfoPtr_get_Airborne_Public_Static_get_Int32_0, IntPtr.Zero, (void**)null, ref ex);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(AnimNames.NativeMethodInfoPtr_get_Airborne_Public_Static_get_Int32_0, IntPtr.Zero, (void**)null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -368,7 +368,7 @@ public abstract partial class AnimNames : Il2CppSystem.Object
 		get
 		{
 			IntPtr ex = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(AnimNames.NativeMethodInfoPtr_get_XVelocity_Public_Static_get_Int32_0, IntPtr.Zero, (void**)null, ref ex);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(AnimNames.NativeMethodInfoPtr_get_XVelocity_Public_Static_get_Int32_0, IntPtr.Zero, (void**)null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -381,7 +381,7 @@ public abstract partial class AnimNames : Il2CppSystem.Object
 		get
 		{
 			IntPtr ex = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(AnimNames.NativeMethodInfoPtr_get_YVelocity_Public_Static_get_Int32_0, IntPtr.Zero, (void**)null, ref ex);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(AnimNames.NativeMethodInfoPtr_get_YVelocity_Public_Static_get_Int32_0, IntPtr.Zero, (void**)null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -394,7 +394,7 @@ public abstract partial class AnimNames : Il2CppSystem.Object
 		get
 		{
 			IntPtr ex = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(AnimNames.NativeMethodInfoPtr_get_ZVelocity_Public_Static_get_Int32_0, IntPtr.Zero, (void**)null, ref ex);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(AnimNames.NativeMethodInfoPtr_get_ZVelocity_Public_Static_get_Int32_0, IntPtr.Zero, (void**)null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -407,7 +407,7 @@ public abstract partial class AnimNames : Il2CppSystem.Object
 		get
 		{
 			IntPtr ex = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(AnimNames.NativeMethodInfoPtr_get_XAccel_Public_Static_get_Int32_0, IntPtr.Zero, (void**)null, ref ex);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(AnimNames.NativeMethodInfoPtr_get_XAccel_Public_Static_get_Int32_0, IntPtr.Zero, (void**)null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -420,7 +420,7 @@ public abstract partial class AnimNames : Il2CppSystem.Object
 		get
 		{
 			IntPtr ex = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(AnimNames.NativeMethodInfoPtr_get_YAccel_Public_Static_get_Int32_0, IntPtr.Zero, (void**)null, ref ex);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(AnimNames.NativeMethodInfoPtr_get_YAccel_Public_Static_get_Int32_0, IntPtr.Zero, (void**)null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -433,7 +433,7 @@ public abstract partial class AnimNames : Il2CppSystem.Object
 		get
 		{
 			IntPtr ex = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(AnimNames.NativeMethodInfoPtr_get_ZAccel_Public_Static_get_Int32_0, IntPtr.Zero, (void**)null, ref ex);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(AnimNames.NativeMethodInfoPtr_get_ZAccel_Public_Static_get_Int32_0, IntPtr.Zero, (void**)null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -446,7 +446,7 @@ public abstract partial class AnimNames : Il2CppSystem.Object
 		get
 		{
 			IntPtr ex = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(AnimNames.NativeMethodInfoPtr_get_Speed_Public_Static_get_Int32_0, IntPtr.Zero, (void**)null, ref ex);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(AnimNames.NativeMethodInfoPtr_get_Speed_Public_Static_get_Int32_0, IntPtr.Zero, (void**)null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -459,7 +459,7 @@ public abstract partial class AnimNames : Il2CppSystem.Object
 		get
 		{
 			IntPtr ex = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(AnimNames.NativeMethodInfoPtr_get_Crouch_Public_Static_get_Int32_0, IntPtr.Zero, (void**)null, ref ex);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(AnimNames.NativeMethodInfoPtr_get_Crouch_Public_Static_get_Int32_0, IntPtr.Zero, (void**)null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}

@@ -163,7 +163,7 @@ public class ControllerTemplateGlyphs : ScriptableObject
         // is passed as a null pointer.
         ptr[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(controllerGuidString);
         IntPtr intPtr3 = default(IntPtr);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetTouchpadGlyph_Public_Sprite_ActionElementMap_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr3);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetTouchpadGlyph_Public_Sprite_ActionElementMap_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr3);
         // Any exception thrown inside the native method is rethrown here as a managed exception
         // before the result is used.
         Il2CppException.RaiseExceptionIfNecessary(intPtr3);
@@ -188,7 +188,7 @@ public class ControllerTemplateGlyphs : ScriptableObject
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ControllerTemplateGlyphs>.NativeClassPtr))
     {
         IntPtr intPtr = default(IntPtr);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 

@@ -56,7 +56,7 @@ public class HapticCurves : ScriptableObject
             void** param_ = null;
             IntPtr intPtr3 = default(IntPtr);
             // The getter takes no arguments, hence the null argument block.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Curves_Public_get_Il2CppReferenceArray_1_AnimationCurve_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_, ref intPtr3);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Curves_Public_get_Il2CppReferenceArray_1_AnimationCurve_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_, out intPtr3);
             Il2CppException.RaiseExceptionIfNecessary(intPtr3);
             IntPtr intPtr4 = intPtr2;
             Il2CppReferenceArray<AnimationCurve> result;
@@ -79,7 +79,7 @@ public class HapticCurves : ScriptableObject
             IntPtr intPtr = default(IntPtr);
             void** ptr = stackalloc void*[1];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Curves_Public_set_Void_Il2CppReferenceArray_1_AnimationCurve_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Curves_Public_set_Void_Il2CppReferenceArray_1_AnimationCurve_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
     }
@@ -112,7 +112,7 @@ public class HapticCurves : ScriptableObject
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnValidate_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnValidate_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -122,7 +122,7 @@ public class HapticCurves : ScriptableObject
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<HapticCurves>.NativeClassPtr))
     {
         IntPtr intPtr = default(IntPtr);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 

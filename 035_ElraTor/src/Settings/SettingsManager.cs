@@ -175,7 +175,7 @@ public class SettingsManager : Il2CppSystem.Object
 			nint* intPtr = null;
 			// The getter takes no arguments, so a null argument array is passed. If the native
 			// code throws, exc is set and the result must not be used.
-			nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SettingsManager.NativeMethodInfoPtr_get_Initialized_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, ref exc);
+			nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SettingsManager.NativeMethodInfoPtr_get_Initialized_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, out exc);
 			// Rethrows a native exception as a managed one. This has to happen before the result
 			// is unboxed, because after a failure the returned pointer is not a valid boxed value.
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -197,7 +197,7 @@ public class SettingsManager : Il2CppSystem.Object
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
 			nint exc = default(nint);
 			nint* intPtr = null;
-			nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SettingsManager.NativeMethodInfoPtr_get_Manifest_Public_get_SettingsManifest_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, ref exc);
+			nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SettingsManager.NativeMethodInfoPtr_get_Manifest_Public_get_SettingsManifest_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, out exc);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			return (num == 0) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<SettingsManifest>(num);
 		}
@@ -217,7 +217,7 @@ public class SettingsManager : Il2CppSystem.Object
 		ptr[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)settingsSaveManager);
 		ptr[2] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)settingsManifest);
 		ptr[3] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)container);
-		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SettingsManager.NativeMethodInfoPtr__ctor_Public_Void_ISaveManager_ISettingsSaveManager_SettingsManifest_IObjectResolver_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr, ref exc);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SettingsManager.NativeMethodInfoPtr__ctor_Public_Void_ISaveManager_ISettingsSaveManager_SettingsManifest_IObjectResolver_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr, out exc);
 		// If the native constructor throws, the exception is rethrown here, and the wrapper is
 		// left pointing at an object whose constructor never finished.
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -230,7 +230,7 @@ public class SettingsManager : Il2CppSystem.Object
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
 		nint exc = default(nint);
 		nint* intPtr = null;
-		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SettingsManager.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, ref exc);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SettingsManager.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -241,7 +241,7 @@ public class SettingsManager : Il2CppSystem.Object
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
 		nint exc = default(nint);
 		nint* intPtr = null;
-		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SettingsManager.NativeMethodInfoPtr_Initialize_Public_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, ref exc);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SettingsManager.NativeMethodInfoPtr_Initialize_Public_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -253,7 +253,7 @@ public class SettingsManager : Il2CppSystem.Object
 		nint exc = default(nint);
 		nint* values = stackalloc nint[1];
 		*values = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)saveData);
-		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SettingsManager.NativeMethodInfoPtr_PopulateFromSaveData_Private_Void_Dictionary_2_SettingType_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)values, ref exc);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SettingsManager.NativeMethodInfoPtr_PopulateFromSaveData_Private_Void_Dictionary_2_SettingType_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)values, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -264,7 +264,7 @@ public class SettingsManager : Il2CppSystem.Object
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
 		nint exc = default(nint);
 		nint* intPtr = null;
-		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SettingsManager.NativeMethodInfoPtr_SetAllInitialValuesToDefault_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, ref exc);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SettingsManager.NativeMethodInfoPtr_SetAllInitialValuesToDefault_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -276,7 +276,7 @@ public class SettingsManager : Il2CppSystem.Object
 		nint exc = default(nint);
 		nint* values = stackalloc nint[1];
 		*values = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)newValue));
-		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SettingsManager.NativeMethodInfoPtr_SetValue_Public_Void_UpdatedSettingValue_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)values, ref exc);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SettingsManager.NativeMethodInfoPtr_SetValue_Public_Void_UpdatedSettingValue_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)values, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -288,7 +288,7 @@ public class SettingsManager : Il2CppSystem.Object
 		nint exc = default(nint);
 		nint* values = stackalloc nint[1];
 		*values = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)subscriber));
-		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SettingsManager.NativeMethodInfoPtr_ProvideSingleSubscriberCurrentValues_Private_Void_SettingChangeSubscriber_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)values, ref exc);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SettingsManager.NativeMethodInfoPtr_ProvideSingleSubscriberCurrentValues_Private_Void_SettingChangeSubscriber_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)values, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -299,7 +299,7 @@ public class SettingsManager : Il2CppSystem.Object
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
 		nint exc = default(nint);
 		nint* intPtr = null;
-		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SettingsManager.NativeMethodInfoPtr_ProvideAllSubscribersCurrentValues_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, ref exc);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SettingsManager.NativeMethodInfoPtr_ProvideAllSubscribersCurrentValues_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -311,7 +311,7 @@ public class SettingsManager : Il2CppSystem.Object
 		nint exc = default(nint);
 		nint* values2 = stackalloc nint[1];
 		*values2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)values));
-		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SettingsManager.NativeMethodInfoPtr_ProvideSubscribersUpdatedValues_Private_Void_UpdatedSettingValues_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)values2, ref exc);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SettingsManager.NativeMethodInfoPtr_ProvideSubscribersUpdatedValues_Private_Void_UpdatedSettingValues_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)values2, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

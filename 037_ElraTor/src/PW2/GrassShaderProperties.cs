@@ -1034,7 +1034,7 @@ public class GrassShaderProperties : UnityEngine.ScriptableObject
 		// The argument array is null because the native method takes no parameters. Passing the
 		// exception slot by reference lets a native throw be captured instead of crashing the
 		// process.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		// A native exception captured in the slot is rethrown here as a managed exception. Code
 		// after the call runs only when the native method completed normally.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -1053,7 +1053,7 @@ public class GrassShaderProperties : UnityEngine.ScriptableObject
 		IntPtr exc = default(IntPtr);
 		// InitGrassObjects runs entirely in native code. Whatever it does to the grass-object list
 		// becomes visible through the list property only after this call returns without throwing.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitGrassObjects_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitGrassObjects_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -1069,7 +1069,7 @@ public class GrassShaderProperties : UnityEngine.ScriptableObject
 		IntPtr exc = default(IntPtr);
 		// Sets the geometry refresh state in native code. This is the path to use when a geometry
 		// value changes, rather than writing the flag property by hand.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetGeometryDirty_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetGeometryDirty_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -1085,7 +1085,7 @@ public class GrassShaderProperties : UnityEngine.ScriptableObject
 		IntPtr exc = default(IntPtr);
 		// Sets the property refresh state in native code, separately from geometry. A
 		// property-only change need not trigger geometry work.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPropertiesDirty_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPropertiesDirty_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -1101,7 +1101,7 @@ public class GrassShaderProperties : UnityEngine.ScriptableObject
 		IntPtr exc = default(IntPtr);
 		// The constructor result is not returned. Failure surfaces only as the exception raised on
 		// the next line.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

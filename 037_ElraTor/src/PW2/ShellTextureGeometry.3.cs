@@ -190,7 +190,7 @@ public partial class ShellTextureGeometry : MonoBehaviour
     private unsafe nint InvokeNative(nint method, void** args)
     {
         nint exception = default;
-        nint result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return result;
     }

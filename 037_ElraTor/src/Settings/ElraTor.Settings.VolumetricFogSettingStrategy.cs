@@ -159,7 +159,7 @@ public unsafe class VolumetricFogSettingStrategy : EnumSettingFunctionality<High
             nint __exception__ = default;
             // Resolves the most derived native override at run time before invoking it, so
             // subclass behaviour is kept.
-            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(__this), NativeMethodInfoPtr_get_EditorDescription_Protected_Virtual_get_String_0), __this.Pointer, (void**)__argsPtr, ref __exception__);
+            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(__this), NativeMethodInfoPtr_get_EditorDescription_Protected_Virtual_get_String_0), __this.Pointer, (void**)__argsPtr, out __exception__);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception__);
             return IL2CPP.Il2CppStringToManaged(__result);
         }
@@ -174,7 +174,7 @@ public unsafe class VolumetricFogSettingStrategy : EnumSettingFunctionality<High
         nint __exception__ = default;
         // A native call that fills m_butoRenderFeature and m_lsppFeature. Until it has run, those
         // getters may return null.
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CacheRendererFeatures_Private_Void_0, this.Pointer, (void**)__argsPtr, ref __exception__);
+        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CacheRendererFeatures_Private_Void_0, this.Pointer, (void**)__argsPtr, out __exception__);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception__);
     }
 
@@ -188,7 +188,7 @@ public unsafe class VolumetricFogSettingStrategy : EnumSettingFunctionality<High
         // zero pointer.
         var __argsPtr = stackalloc nint[1] { urpAssetPtr };
         nint __exception__ = default;
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRenderFeatures_Private_List_1_ScriptableRendererFeature_UniversalRenderPipelineAsset_0, this.Pointer, (void**)__argsPtr, ref __exception__);
+        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRenderFeatures_Private_List_1_ScriptableRendererFeature_UniversalRenderPipelineAsset_0, this.Pointer, (void**)__argsPtr, out __exception__);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception__);
         var __resultPtr = __result;
         // A null native list comes back as null, not as an empty list.
@@ -200,7 +200,7 @@ public unsafe class VolumetricFogSettingStrategy : EnumSettingFunctionality<High
     public VolumetricFogSettingStrategy() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<VolumetricFogSettingStrategy>.NativeClassPtr))
     {
         nint __exception__ = default;
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, ref __exception__);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out __exception__);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception__);
     }
 }

@@ -42,7 +42,7 @@ public class DummyTelemetryService : Il2CppSystem.Object
             IntPtr exc = default(IntPtr);
             void** args = null;
             // The getter takes no arguments, so a null argument array is passed.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LevelProgressionSenderPrefab_Public_Virtual_Final_New_get_AssetReferenceGameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LevelProgressionSenderPrefab_Public_Virtual_Final_New_get_AssetReferenceGameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             IntPtr resultPtr = result;
             // A null native result maps to null; otherwise the pool supplies a managed wrapper for
@@ -58,7 +58,7 @@ public class DummyTelemetryService : Il2CppSystem.Object
         IntPtr exc = default(IntPtr);
         void** ptr = stackalloc void*[1];
         *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(telemetryValue);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateStoredData_Public_Void_byref_TelemetryValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateStoredData_Public_Void_byref_TelemetryValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -77,7 +77,7 @@ public class DummyTelemetryService : Il2CppSystem.Object
         *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(storedData);
         // Calls the method bound by token directly, not through a virtual lookup, so native
         // overrides are bypassed.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateStoredData_Public_Virtual_Final_New_Void_Il2CppReferenceArray_1_TelemetryValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateStoredData_Public_Virtual_Final_New_Void_Il2CppReferenceArray_1_TelemetryValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -87,7 +87,7 @@ public class DummyTelemetryService : Il2CppSystem.Object
     {
         IntPtr exc = default(IntPtr);
         void** ptr = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -100,7 +100,7 @@ public class DummyTelemetryService : Il2CppSystem.Object
         *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(telemetryValue);
         // Bound directly by token, so it reaches the private interface method without virtual
         // dispatch.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_Telemetry_ITelemetryService_UpdateStoredData_Private_Virtual_Final_New_Void_byref_TelemetryValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElraTor_PW2_Telemetry_ITelemetryService_UpdateStoredData_Private_Virtual_Final_New_Void_byref_TelemetryValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

@@ -32,7 +32,7 @@ namespace ElraTor.PW2.Telemetry
             IntPtr exc = default(IntPtr);
             IntPtr* intPtr = stackalloc IntPtr[1];
             *intPtr = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(text);
-            IntPtr ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToSnakeCase_Private_Static_String_String_0, IntPtr.Zero, (void**)intPtr, ref exc);
+            IntPtr ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToSnakeCase_Private_Static_String_String_0, IntPtr.Zero, (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(ptr);
         }

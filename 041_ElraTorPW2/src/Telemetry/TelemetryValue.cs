@@ -187,7 +187,7 @@ namespace ElraTor.PW2.Telemetry
             IntPtr exc = default(IntPtr);
             // The native ToString expects the unboxed struct data, so the boxed object is unboxed
             // before the call.
-            IntPtr ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToString_Public_Virtual_String_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr), null, ref exc);
+            IntPtr ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToString_Public_Virtual_String_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr), null, out exc);
             // Rethrows any native exception as a managed one before the result pointer is read.
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(ptr);

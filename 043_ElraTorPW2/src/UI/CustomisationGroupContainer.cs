@@ -227,7 +227,7 @@ public unsafe class CustomisationGroupContainer : MonoBehaviour
 		};
 		// Runs the native method synchronously up to its first pending await. The returned native
 		// Task represents the rest of the work.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetupBoots_Public_Task_OutfitCosmeticData_IReadOnlyDictionary_2_Int32_Int32_ItemHighlightedAction_Action_1_ShopContent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetupBoots_Public_Task_OutfitCosmeticData_IReadOnlyDictionary_2_Int32_Int32_ItemHighlightedAction_Action_1_ShopContent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 		// Rethrows a native exception as a managed one. This must run before the result is used,
 		// because on failure the result pointer carries no Task.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -262,7 +262,7 @@ public unsafe class CustomisationGroupContainer : MonoBehaviour
 		};
 		// The handle resolved by metadata token in the static constructor selects the native
 		// SetupMasks.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetupMasks_Public_Task_OutfitCosmeticData_IReadOnlyDictionary_2_Int32_Int32_ItemHighlightedAction_Action_1_ShopContent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetupMasks_Public_Task_OutfitCosmeticData_IReadOnlyDictionary_2_Int32_Int32_ItemHighlightedAction_Action_1_ShopContent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 		// Native exceptions surface here as managed ones, before the result is inspected.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr2 = intPtr;
@@ -291,7 +291,7 @@ public unsafe class CustomisationGroupContainer : MonoBehaviour
 			IL2CPP.Il2CppObjectBaseToPtr(equipContent)
 		};
 		// Calls the native SetupOutfits on the native object.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetupOutfits_Public_Task_OutfitCosmeticData_IReadOnlyDictionary_2_Int32_Int32_ItemHighlightedAction_Action_1_ShopContent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetupOutfits_Public_Task_OutfitCosmeticData_IReadOnlyDictionary_2_Int32_Int32_ItemHighlightedAction_Action_1_ShopContent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 		// Converts any native exception before the result pointer is trusted.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr2 = intPtr;
@@ -320,7 +320,7 @@ public unsafe class CustomisationGroupContainer : MonoBehaviour
 			IL2CPP.Il2CppObjectBaseToPtr(equipContent)
 		};
 		// Calls the native SetupGloves.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetupGloves_Public_Task_OutfitCosmeticData_IReadOnlyDictionary_2_Int32_Int32_ItemHighlightedAction_Action_1_ShopContent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetupGloves_Public_Task_OutfitCosmeticData_IReadOnlyDictionary_2_Int32_Int32_ItemHighlightedAction_Action_1_ShopContent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 		// Converts any native exception before using the result.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr2 = intPtr;
@@ -350,7 +350,7 @@ public unsafe class CustomisationGroupContainer : MonoBehaviour
 		};
 		// The handle resolved for the van variant takes a VanCosmeticData first argument. Passing
 		// another data type through this pointer array would not be type checked.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetupVanSkins_Public_Task_VanCosmeticData_IReadOnlyDictionary_2_Int32_Int32_ItemHighlightedAction_Action_1_ShopContent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetupVanSkins_Public_Task_VanCosmeticData_IReadOnlyDictionary_2_Int32_Int32_ItemHighlightedAction_Action_1_ShopContent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 		// Converts any native exception before using the result.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr2 = intPtr;
@@ -380,7 +380,7 @@ public unsafe class CustomisationGroupContainer : MonoBehaviour
 		};
 		// Calls the native SetupWasherSkins. Its state machine holds extra washer state, including
 		// a sprite awaiter, so its Task may complete later than the list-only groups.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetupWasherSkins_Public_Task_WasherCosmeticData_IReadOnlyDictionary_2_Int32_Int32_ItemHighlightedAction_Action_1_ShopContent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetupWasherSkins_Public_Task_WasherCosmeticData_IReadOnlyDictionary_2_Int32_Int32_ItemHighlightedAction_Action_1_ShopContent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 		// Converts any native exception before using the result.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr2 = intPtr;
@@ -403,7 +403,7 @@ public unsafe class CustomisationGroupContainer : MonoBehaviour
 		IntPtr exc = default(IntPtr);
 		IntPtr* param = null;
 		// The native constructor takes no arguments, so the argument array pointer is null.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 		// A native constructor failure surfaces here. The native object was already allocated by
 		// then.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -667,7 +667,7 @@ public unsafe class CustomisationGroupContainer : MonoBehaviour
 			IntPtr* param = null;
 			// Passes the unboxed address because native instance methods on value types expect a
 			// pointer to the struct data, not to the box header.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -682,7 +682,7 @@ public unsafe class CustomisationGroupContainer : MonoBehaviour
 			IntPtr exc = default(IntPtr);
 			IntPtr* param = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(stateMachine) };
 			// Unboxed for the same reason as in MoveNext.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -913,7 +913,7 @@ public unsafe class CustomisationGroupContainer : MonoBehaviour
 			IntPtr exc = default(IntPtr);
 			IntPtr* param = null;
 			// Passes the unboxed struct address, as required for value-type instance methods.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -925,7 +925,7 @@ public unsafe class CustomisationGroupContainer : MonoBehaviour
 			IntPtr exc = default(IntPtr);
 			IntPtr* param = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(stateMachine) };
 			// Unboxed for the same reason.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -1146,7 +1146,7 @@ public unsafe class CustomisationGroupContainer : MonoBehaviour
 			IntPtr exc = default(IntPtr);
 			IntPtr* param = null;
 			// Passes the unboxed struct address.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -1158,7 +1158,7 @@ public unsafe class CustomisationGroupContainer : MonoBehaviour
 			IntPtr exc = default(IntPtr);
 			IntPtr* param = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(stateMachine) };
 			// Unboxed for the same reason.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -1379,7 +1379,7 @@ public unsafe class CustomisationGroupContainer : MonoBehaviour
 			IntPtr exc = default(IntPtr);
 			IntPtr* param = null;
 			// Passes the unboxed struct address.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -1391,7 +1391,7 @@ public unsafe class CustomisationGroupContainer : MonoBehaviour
 			IntPtr exc = default(IntPtr);
 			IntPtr* param = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(stateMachine) };
 			// Unboxed for the same reason.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -1612,7 +1612,7 @@ public unsafe class CustomisationGroupContainer : MonoBehaviour
 			IntPtr exc = default(IntPtr);
 			IntPtr* param = null;
 			// Passes the unboxed struct address.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -1624,7 +1624,7 @@ public unsafe class CustomisationGroupContainer : MonoBehaviour
 			IntPtr exc = default(IntPtr);
 			IntPtr* param = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(stateMachine) };
 			// Unboxed for the same reason.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -1940,7 +1940,7 @@ public unsafe class CustomisationGroupContainer : MonoBehaviour
 			IntPtr exc = default(IntPtr);
 			IntPtr* param = null;
 			// Passes the unboxed struct address.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -1952,7 +1952,7 @@ public unsafe class CustomisationGroupContainer : MonoBehaviour
 			IntPtr exc = default(IntPtr);
 			IntPtr* param = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(stateMachine) };
 			// Unboxed for the same reason.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 

@@ -66,7 +66,7 @@ public class ICommonContextButtonWidgetView : Il2CppObjectBase
 		// The handle refers to an abstract interface method. It must be resolved against the
 		// runtime class of this object to reach the implementing accessor; invoking the abstract
 		// handle directly would have no body to run.
-		IntPtr o = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_add_PrimaryContextButtonUpdated_Public_Abstract_Virtual_New_add_Void_Action_3_ContextButtonVisualData_ContextButtonClickableData_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IntPtr o = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_add_PrimaryContextButtonUpdated_Public_Abstract_Virtual_New_add_Void_Action_3_ContextButtonVisualData_ContextButtonClickableData_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		// A native exception is only reported through exc. Skipping this check would silently
 		// swallow failures inside the accessor.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -84,7 +84,7 @@ public class ICommonContextButtonWidgetView : Il2CppObjectBase
 		void** ptr = stackalloc void*[1];
 		nint value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
 		*ptr = IntPtr.Add(value2, 0).ToPointer();
-		IntPtr o = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_remove_PrimaryContextButtonUpdated_Public_Abstract_Virtual_New_rem_Void_Action_3_ContextButtonVisualData_ContextButtonClickableData_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IntPtr o = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_remove_PrimaryContextButtonUpdated_Public_Abstract_Virtual_New_rem_Void_Action_3_ContextButtonVisualData_ContextButtonClickableData_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -99,7 +99,7 @@ public class ICommonContextButtonWidgetView : Il2CppObjectBase
 		void** ptr = stackalloc void*[1];
 		nint value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
 		*ptr = IntPtr.Add(value2, 0).ToPointer();
-		IntPtr o = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_add_PrimaryContextButtonHidden_Public_Abstract_Virtual_New_add_Void_Action_1_Guid_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IntPtr o = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_add_PrimaryContextButtonHidden_Public_Abstract_Virtual_New_add_Void_Action_1_Guid_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -111,7 +111,7 @@ public class ICommonContextButtonWidgetView : Il2CppObjectBase
 		void** ptr = stackalloc void*[1];
 		nint value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
 		*ptr = IntPtr.Add(value2, 0).ToPointer();
-		IntPtr o = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_remove_PrimaryContextButtonHidden_Public_Abstract_Virtual_New_rem_Void_Action_1_Guid_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IntPtr o = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_remove_PrimaryContextButtonHidden_Public_Abstract_Virtual_New_rem_Void_Action_1_Guid_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -127,7 +127,7 @@ public class ICommonContextButtonWidgetView : Il2CppObjectBase
 		void** ptr = stackalloc void*[1];
 		nint value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
 		*ptr = IntPtr.Add(value2, 0).ToPointer();
-		IntPtr o = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_add_SecondaryContextButtonUpdated_Public_Abstract_Virtual_New_add_Void_Action_2_ContextButtonVisualData_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IntPtr o = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_add_SecondaryContextButtonUpdated_Public_Abstract_Virtual_New_add_Void_Action_2_ContextButtonVisualData_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -139,7 +139,7 @@ public class ICommonContextButtonWidgetView : Il2CppObjectBase
 		void** ptr = stackalloc void*[1];
 		nint value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
 		*ptr = IntPtr.Add(value2, 0).ToPointer();
-		IntPtr o = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_remove_SecondaryContextButtonUpdated_Public_Abstract_Virtual_New_rem_Void_Action_2_ContextButtonVisualData_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IntPtr o = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_remove_SecondaryContextButtonUpdated_Public_Abstract_Virtual_New_rem_Void_Action_2_ContextButtonVisualData_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -154,7 +154,7 @@ public class ICommonContextButtonWidgetView : Il2CppObjectBase
 		void** ptr = stackalloc void*[1];
 		nint value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
 		*ptr = IntPtr.Add(value2, 0).ToPointer();
-		IntPtr o = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_add_SecondaryContextButtonHidden_Public_Abstract_Virtual_New_add_Void_Action_1_Guid_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IntPtr o = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_add_SecondaryContextButtonHidden_Public_Abstract_Virtual_New_add_Void_Action_1_Guid_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -166,7 +166,7 @@ public class ICommonContextButtonWidgetView : Il2CppObjectBase
 		void** ptr = stackalloc void*[1];
 		nint value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
 		*ptr = IntPtr.Add(value2, 0).ToPointer();
-		IntPtr o = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_remove_SecondaryContextButtonHidden_Public_Abstract_Virtual_New_rem_Void_Action_1_Guid_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IntPtr o = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_remove_SecondaryContextButtonHidden_Public_Abstract_Virtual_New_rem_Void_Action_1_Guid_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -181,7 +181,7 @@ public class ICommonContextButtonWidgetView : Il2CppObjectBase
 		void** ptr = stackalloc void*[1];
 		nint value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
 		*ptr = IntPtr.Add(value2, 0).ToPointer();
-		IntPtr o = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_add_ContextButtonsCleared_Public_Abstract_Virtual_New_add_Void_Action_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IntPtr o = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_add_ContextButtonsCleared_Public_Abstract_Virtual_New_add_Void_Action_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -193,7 +193,7 @@ public class ICommonContextButtonWidgetView : Il2CppObjectBase
 		void** ptr = stackalloc void*[1];
 		nint value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
 		*ptr = IntPtr.Add(value2, 0).ToPointer();
-		IntPtr o = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_remove_ContextButtonsCleared_Public_Abstract_Virtual_New_rem_Void_Action_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IntPtr o = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_remove_ContextButtonsCleared_Public_Abstract_Virtual_New_rem_Void_Action_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

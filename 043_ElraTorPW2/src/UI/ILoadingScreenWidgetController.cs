@@ -19,7 +19,7 @@ public class ILoadingScreenWidgetController : Il2CppObjectBase
 		void** value2 = null;
 		// The method takes no parameters, so a null argument array is passed. The call still
 		// resolves on the object's runtime class.
-		nint val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_RequestCancellation_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), value2, ref value);
+		nint val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_RequestCancellation_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), value2, out value);
 		// A native exception raised by the cancellation is rethrown here as a managed one.
 		Il2CppException.RaiseExceptionIfNecessary((nint)(void*)value);
 	}

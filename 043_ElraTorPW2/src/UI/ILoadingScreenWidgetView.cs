@@ -31,7 +31,7 @@ public class ILoadingScreenWidgetView : Il2CppObjectBase
 		// The method is resolved on the object's runtime class rather than on this type, so the
 		// implementing class's accessor runs. The argument array holds one slot, the address of
 		// the handler pointer. A native exception is written into value2 instead of being thrown.
-		nint val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_add_LoadingScreenChanged_Public_Abstract_Virtual_New_add_Void_Action_1_LoadingScreenData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)(&ptr), ref value2);
+		nint val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_add_LoadingScreenChanged_Public_Abstract_Virtual_New_add_Void_Action_1_LoadingScreenData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)(&ptr), out value2);
 		// This must follow the invoke. When value2 is nonzero, the native exception is rethrown
 		// here as a managed one. Without this check, a failed subscribe would pass silently.
 		Il2CppException.RaiseExceptionIfNecessary((nint)(void*)value2);
@@ -48,7 +48,7 @@ public class ILoadingScreenWidgetView : Il2CppObjectBase
 		void* ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
 		// This uses the same pattern as the subscribe call. Only the method pointer differs, so
 		// the handler passed should be the same instance that was added.
-		nint val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_remove_LoadingScreenChanged_Public_Abstract_Virtual_New_rem_Void_Action_1_LoadingScreenData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)(&ptr), ref value2);
+		nint val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_remove_LoadingScreenChanged_Public_Abstract_Virtual_New_rem_Void_Action_1_LoadingScreenData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)(&ptr), out value2);
 		// A native failure during removal surfaces here as a managed exception.
 		Il2CppException.RaiseExceptionIfNecessary((nint)(void*)value2);
 	}
@@ -64,7 +64,7 @@ public class ILoadingScreenWidgetView : Il2CppObjectBase
 		void* ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
 		// The bool argument describes the loading screen's visibility. The marshalling matches
 		// add_LoadingScreenChanged.
-		nint val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_add_LoadingScreenVisibilityChanged_Public_Abstract_Virtual_New_add_Void_Action_1_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)(&ptr), ref value2);
+		nint val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_add_LoadingScreenVisibilityChanged_Public_Abstract_Virtual_New_add_Void_Action_1_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)(&ptr), out value2);
 		Il2CppException.RaiseExceptionIfNecessary((nint)(void*)value2);
 	}
 
@@ -77,7 +77,7 @@ public class ILoadingScreenWidgetView : Il2CppObjectBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		nint value2 = default(nint);
 		void* ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
-		nint val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_remove_LoadingScreenVisibilityChanged_Public_Abstract_Virtual_New_rem_Void_Action_1_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)(&ptr), ref value2);
+		nint val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_remove_LoadingScreenVisibilityChanged_Public_Abstract_Virtual_New_rem_Void_Action_1_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)(&ptr), out value2);
 		Il2CppException.RaiseExceptionIfNecessary((nint)(void*)value2);
 	}
 
@@ -92,7 +92,7 @@ public class ILoadingScreenWidgetView : Il2CppObjectBase
 		void* ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
 		// Listeners receive a LoadingScreenButtonKind value. Only the delegate's pointer crosses
 		// the boundary.
-		nint val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_add_ButtonVisibilityChanged_Public_Abstract_Virtual_New_add_Void_Action_1_LoadingScreenButtonKind_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)(&ptr), ref value2);
+		nint val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_add_ButtonVisibilityChanged_Public_Abstract_Virtual_New_add_Void_Action_1_LoadingScreenButtonKind_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)(&ptr), out value2);
 		Il2CppException.RaiseExceptionIfNecessary((nint)(void*)value2);
 	}
 
@@ -105,7 +105,7 @@ public class ILoadingScreenWidgetView : Il2CppObjectBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		nint value2 = default(nint);
 		void* ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
-		nint val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_remove_ButtonVisibilityChanged_Public_Abstract_Virtual_New_rem_Void_Action_1_LoadingScreenButtonKind_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)(&ptr), ref value2);
+		nint val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_remove_ButtonVisibilityChanged_Public_Abstract_Virtual_New_rem_Void_Action_1_LoadingScreenButtonKind_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)(&ptr), out value2);
 		Il2CppException.RaiseExceptionIfNecessary((nint)(void*)value2);
 	}
 
@@ -119,7 +119,7 @@ public class ILoadingScreenWidgetView : Il2CppObjectBase
 		nint value2 = default(nint);
 		void* ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
 		// Progress is delivered to listeners as a float.
-		nint val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_add_LoadingProgressChanged_Public_Abstract_Virtual_New_add_Void_Action_1_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)(&ptr), ref value2);
+		nint val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_add_LoadingProgressChanged_Public_Abstract_Virtual_New_add_Void_Action_1_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)(&ptr), out value2);
 		Il2CppException.RaiseExceptionIfNecessary((nint)(void*)value2);
 	}
 
@@ -132,7 +132,7 @@ public class ILoadingScreenWidgetView : Il2CppObjectBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		nint value2 = default(nint);
 		void* ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
-		nint val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_remove_LoadingProgressChanged_Public_Abstract_Virtual_New_rem_Void_Action_1_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)(&ptr), ref value2);
+		nint val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_remove_LoadingProgressChanged_Public_Abstract_Virtual_New_rem_Void_Action_1_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)(&ptr), out value2);
 		Il2CppException.RaiseExceptionIfNecessary((nint)(void*)value2);
 	}
 
@@ -146,7 +146,7 @@ public class ILoadingScreenWidgetView : Il2CppObjectBase
 		nint value2 = default(nint);
 		void* ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
 		// Status text is delivered to listeners as a string.
-		nint val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_add_LoadingTextChanged_Public_Abstract_Virtual_New_add_Void_Action_1_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)(&ptr), ref value2);
+		nint val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_add_LoadingTextChanged_Public_Abstract_Virtual_New_add_Void_Action_1_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)(&ptr), out value2);
 		Il2CppException.RaiseExceptionIfNecessary((nint)(void*)value2);
 	}
 
@@ -159,7 +159,7 @@ public class ILoadingScreenWidgetView : Il2CppObjectBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		nint value2 = default(nint);
 		void* ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
-		nint val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_remove_LoadingTextChanged_Public_Abstract_Virtual_New_rem_Void_Action_1_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)(&ptr), ref value2);
+		nint val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_remove_LoadingTextChanged_Public_Abstract_Virtual_New_rem_Void_Action_1_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)(&ptr), out value2);
 		Il2CppException.RaiseExceptionIfNecessary((nint)(void*)value2);
 	}
 
@@ -174,7 +174,7 @@ public class ILoadingScreenWidgetView : Il2CppObjectBase
 		void* ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
 		// This also takes a string handler, like LoadingTextChanged, but it is bound to a separate
 		// native accessor. Swapping the two method pointers would swap the events.
-		nint val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_add_ByteProgressChanged_Public_Abstract_Virtual_New_add_Void_Action_1_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)(&ptr), ref value2);
+		nint val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_add_ByteProgressChanged_Public_Abstract_Virtual_New_add_Void_Action_1_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)(&ptr), out value2);
 		Il2CppException.RaiseExceptionIfNecessary((nint)(void*)value2);
 	}
 
@@ -187,7 +187,7 @@ public class ILoadingScreenWidgetView : Il2CppObjectBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		nint value2 = default(nint);
 		void* ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
-		nint val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_remove_ByteProgressChanged_Public_Abstract_Virtual_New_rem_Void_Action_1_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)(&ptr), ref value2);
+		nint val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_remove_ByteProgressChanged_Public_Abstract_Virtual_New_rem_Void_Action_1_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)(&ptr), out value2);
 		Il2CppException.RaiseExceptionIfNecessary((nint)(void*)value2);
 	}
 

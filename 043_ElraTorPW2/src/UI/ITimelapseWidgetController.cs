@@ -23,7 +23,7 @@ namespace ElraTor.PW2.UI
             IntPtr exception = IntPtr.Zero;
             // Virtual lookup on the instance resolves the abstract interface method to the
             // concrete override before invoking.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ITimelapseWidgetController.NativeMethodInfoPtr_RequestPlayTimelapse_Public_Abstract_Virtual_New_Void_TimeLapsePlayer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ITimelapseWidgetController.NativeMethodInfoPtr_RequestPlayTimelapse_Public_Abstract_Virtual_New_Void_TimeLapsePlayer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -34,7 +34,7 @@ namespace ElraTor.PW2.UI
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(timeLapsePlayer);
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ITimelapseWidgetController.NativeMethodInfoPtr_RequestFirstTimelapseImage_Public_Abstract_Virtual_New_Void_TimeLapsePlayer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ITimelapseWidgetController.NativeMethodInfoPtr_RequestFirstTimelapseImage_Public_Abstract_Virtual_New_Void_TimeLapsePlayer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

@@ -39,7 +39,7 @@ namespace ElraTor.PW2.UI
             IntPtr exc = default(IntPtr);
             // Takes no arguments, so null is passed for the argument array; the native method does
             // the actual width and height work.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Apply_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Apply_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)null, out exc);
             // A native exception comes back in exc instead of unwinding, and is rethrown here as a
             // managed exception.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -50,7 +50,7 @@ namespace ElraTor.PW2.UI
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ResizableTextContainerOverrides>.NativeClassPtr))
         {
             IntPtr exc = default(IntPtr);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -161,7 +161,7 @@ namespace ElraTor.PW2.UI
                     IntPtr exc = default(IntPtr);
                     // The getter of a value type expects the unboxed data, so the box is unboxed
                     // before the call.
-                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Value_Public_get_Nullable_1_AxisSettings_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this)), (void**)null, ref exc);
+                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Value_Public_get_Nullable_1_AxisSettings_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this)), (void**)null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     // Wraps the returned native pointer as a Nullable; whether it holds a value is
                     // decided by native code.

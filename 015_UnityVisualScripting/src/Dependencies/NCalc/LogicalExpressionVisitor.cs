@@ -28,7 +28,7 @@ namespace Unity.VisualScripting.Dependencies.NCalc
             global::System.IntPtr exception = global::System.IntPtr.Zero;
             // The receiver is converted again here with the not-null variant, so a wrapper whose
             // native pointer is gone fails before the invoke instead of passing a zero receiver.
-            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(method, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(method, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
             // A native exception is only written into the out slot, never thrown across the
             // boundary; this call turns a nonzero slot into a managed exception, and does nothing
             // when it stays zero.
@@ -43,7 +43,7 @@ namespace Unity.VisualScripting.Dependencies.NCalc
             arguments[0] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(binary);
             global::System.IntPtr method = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::Unity.VisualScripting.Dependencies.NCalc.LogicalExpressionVisitor.NativeMethodInfoPtr_Visit_Public_Abstract_Virtual_New_Void_BinaryExpression_0);
             global::System.IntPtr exception = global::System.IntPtr.Zero;
-            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(method, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(method, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -55,7 +55,7 @@ namespace Unity.VisualScripting.Dependencies.NCalc
             arguments[0] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(unary);
             global::System.IntPtr method = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::Unity.VisualScripting.Dependencies.NCalc.LogicalExpressionVisitor.NativeMethodInfoPtr_Visit_Public_Abstract_Virtual_New_Void_UnaryExpression_0);
             global::System.IntPtr exception = global::System.IntPtr.Zero;
-            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(method, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(method, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -67,7 +67,7 @@ namespace Unity.VisualScripting.Dependencies.NCalc
             arguments[0] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
             global::System.IntPtr method = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::Unity.VisualScripting.Dependencies.NCalc.LogicalExpressionVisitor.NativeMethodInfoPtr_Visit_Public_Abstract_Virtual_New_Void_ValueExpression_0);
             global::System.IntPtr exception = global::System.IntPtr.Zero;
-            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(method, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(method, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -79,7 +79,7 @@ namespace Unity.VisualScripting.Dependencies.NCalc
             arguments[0] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(function);
             global::System.IntPtr method = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::Unity.VisualScripting.Dependencies.NCalc.LogicalExpressionVisitor.NativeMethodInfoPtr_Visit_Public_Abstract_Virtual_New_Void_FunctionExpression_0);
             global::System.IntPtr exception = global::System.IntPtr.Zero;
-            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(method, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(method, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -91,7 +91,7 @@ namespace Unity.VisualScripting.Dependencies.NCalc
             arguments[0] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(identifier);
             global::System.IntPtr method = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::Unity.VisualScripting.Dependencies.NCalc.LogicalExpressionVisitor.NativeMethodInfoPtr_Visit_Public_Abstract_Virtual_New_Void_IdentifierExpression_0);
             global::System.IntPtr exception = global::System.IntPtr.Zero;
-            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(method, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(method, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -106,7 +106,7 @@ namespace Unity.VisualScripting.Dependencies.NCalc
             global::System.IntPtr exception = global::System.IntPtr.Zero;
             // The constructor takes no parameters, so a null argument array is passed instead of
             // an empty one.
-            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Unity.VisualScripting.Dependencies.NCalc.LogicalExpressionVisitor.NativeMethodInfoPtr__ctor_Protected_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Unity.VisualScripting.Dependencies.NCalc.LogicalExpressionVisitor.NativeMethodInfoPtr__ctor_Protected_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

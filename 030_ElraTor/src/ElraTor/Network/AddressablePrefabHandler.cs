@@ -83,7 +83,7 @@ public class AddressablePrefabHandler : Il2CppSystem.Object
         *(IntPtr*)array = ((value != null) ? IL2CPP.Il2CppObjectBaseToPtr(value) : IntPtr.Zero);
         // Any exception thrown on the native side is written into exc rather than propagated, so
         // the next line must run to surface it.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_Spawned_Public_add_Void_Action_1_NetworkObject_0, (null != this) ? IL2CPP.Il2CppObjectBaseToPtrNotNull(this) : IntPtr.Zero, (void**)array, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_Spawned_Public_add_Void_Action_1_NetworkObject_0, (null != this) ? IL2CPP.Il2CppObjectBaseToPtrNotNull(this) : IntPtr.Zero, (void**)array, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -96,7 +96,7 @@ public class AddressablePrefabHandler : Il2CppSystem.Object
         IntPtr exc = default;
         void** array = stackalloc void*[1];
         *(IntPtr*)array = ((value != null) ? IL2CPP.Il2CppObjectBaseToPtr(value) : IntPtr.Zero);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_Spawned_Public_rem_Void_Action_1_NetworkObject_0, (null != this) ? IL2CPP.Il2CppObjectBaseToPtrNotNull(this) : IntPtr.Zero, (void**)array, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_Spawned_Public_rem_Void_Action_1_NetworkObject_0, (null != this) ? IL2CPP.Il2CppObjectBaseToPtrNotNull(this) : IntPtr.Zero, (void**)array, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -114,7 +114,7 @@ public class AddressablePrefabHandler : Il2CppSystem.Object
         *(IntPtr*)array = ((assetReference != null) ? IL2CPP.Il2CppObjectBaseToPtr(assetReference) : IntPtr.Zero);
         // If the native constructor throws, the allocated object is left without the constructor
         // having completed before the exception is raised here.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_AssetReferenceGameObject_0, (null != this) ? IL2CPP.Il2CppObjectBaseToPtrNotNull(this) : IntPtr.Zero, (void**)array, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_AssetReferenceGameObject_0, (null != this) ? IL2CPP.Il2CppObjectBaseToPtrNotNull(this) : IntPtr.Zero, (void**)array, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -128,7 +128,7 @@ public class AddressablePrefabHandler : Il2CppSystem.Object
         IntPtr exc = default;
         void** array = stackalloc void*[1];
         *(IntPtr*)array = ((networkObject != null) ? IL2CPP.Il2CppObjectBaseToPtr(networkObject) : IntPtr.Zero);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Destroy_Public_Virtual_Final_New_Void_NetworkObject_0, (null != this) ? IL2CPP.Il2CppObjectBaseToPtrNotNull(this) : IntPtr.Zero, (void**)array, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Destroy_Public_Virtual_Final_New_Void_NetworkObject_0, (null != this) ? IL2CPP.Il2CppObjectBaseToPtrNotNull(this) : IntPtr.Zero, (void**)array, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

@@ -22,7 +22,7 @@ public class DontDestroyOnShutdown : MonoBehaviour
     {
         IntPtr exc = default;
         void** args = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, (null != this) ? IL2CPP.Il2CppObjectBaseToPtrNotNull(this) : IntPtr.Zero, args, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, (null != this) ? IL2CPP.Il2CppObjectBaseToPtrNotNull(this) : IntPtr.Zero, args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

@@ -20,7 +20,7 @@ namespace ElraTor.PW2
             void** __args = null;
             // Null args because the native method takes no parameters. A native exception is
             // stored in exc instead of unwinding, and the next line rethrows it.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, ptr, __args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, ptr, __args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -30,7 +30,7 @@ namespace ElraTor.PW2
             var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var exc = System.IntPtr.Zero;
             void** __args = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, ptr, __args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, ptr, __args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -44,7 +44,7 @@ namespace ElraTor.PW2
             var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var exc = System.IntPtr.Zero;
             void** __args = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ptr, __args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ptr, __args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         

@@ -98,7 +98,7 @@ namespace ElraTor.PW2.GFX
             IntPtr exception = default(IntPtr);
             IntPtr* args = null;
             // Takes no arguments, so the argument array is left null.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(SSAOSceneSettings.NativeMethodInfoPtr_OnValueChanged_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(SSAOSceneSettings.NativeMethodInfoPtr_OnValueChanged_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             // A native exception is reported through the out pointer and rethrown here as a
             // managed exception.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -111,7 +111,7 @@ namespace ElraTor.PW2.GFX
         {
             IntPtr exception = default(IntPtr);
             IntPtr* args = null;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(SSAOSceneSettings.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(SSAOSceneSettings.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

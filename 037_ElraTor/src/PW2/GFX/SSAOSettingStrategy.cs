@@ -189,7 +189,7 @@ namespace ElraTor.PW2.GFX
                 System.IntPtr* args = null;
                 // Resolved through the object's virtual table, so an override on the native
                 // runtime type is the one called.
-                System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SSAOSettingStrategy.NativeMethodInfoPtr_get_EditorDescription_Protected_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+                System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SSAOSettingStrategy.NativeMethodInfoPtr_get_EditorDescription_Protected_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The native string is copied into a managed string before returning.
                 return IL2CPP.Il2CppStringToManaged(result);
@@ -207,7 +207,7 @@ namespace ElraTor.PW2.GFX
                 System.IntPtr* args = null;
                 // Calls the native getter instead of reading the field directly, so any logic in
                 // that getter still runs.
-                System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(SSAOSettingStrategy.NativeMethodInfoPtr_get_QualityLevels_Public_get_EnumMappings_2_HighMediumLowOff_SSAOQualityLevel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+                System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(SSAOSettingStrategy.NativeMethodInfoPtr_get_QualityLevels_Public_get_EnumMappings_2_HighMediumLowOff_SSAOQualityLevel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 System.IntPtr objectPtr = result;
                 // A zero pointer is returned as null; otherwise the object pool supplies the
@@ -245,7 +245,7 @@ namespace ElraTor.PW2.GFX
             System.IntPtr* args = stackalloc System.IntPtr[1];
             *args = IL2CPP.Il2CppObjectBaseToPtr(urpAsset);
             // Static method, so the instance argument is zero.
-            System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(SSAOSettingStrategy.NativeMethodInfoPtr_GetRenderFeatures_Private_Static_List_1_ScreenSpaceAmbientOcclusion_UniversalRenderPipelineAsset_0, System.IntPtr.Zero, (void**)args, ref exception);
+            System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(SSAOSettingStrategy.NativeMethodInfoPtr_GetRenderFeatures_Private_Static_List_1_ScreenSpaceAmbientOcclusion_UniversalRenderPipelineAsset_0, System.IntPtr.Zero, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             System.IntPtr objectPtr = result;
             // Returns null when the native side returns no list.
@@ -259,7 +259,7 @@ namespace ElraTor.PW2.GFX
         {
             System.IntPtr exception = default(System.IntPtr);
             System.IntPtr* args = null;
-            System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(SSAOSettingStrategy.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(SSAOSettingStrategy.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

@@ -158,7 +158,7 @@ public class FurnitureInventoryIndicatorWidget : PwsHudWidgetBase<IFurnitureInve
 		// override in a native subclass runs instead of this class's body. UpdateContextButtons
 		// and the other non-virtual wrappers invoke their method pointer directly and skip that
 		// lookup.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), FurnitureInventoryIndicatorWidget.NativeMethodInfoPtr_SubscribeScreenEvents_Protected_Virtual_Void_IFurnitureInventoryIndicatorWidgetView_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param, ref ptr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), FurnitureInventoryIndicatorWidget.NativeMethodInfoPtr_SubscribeScreenEvents_Protected_Virtual_Void_IFurnitureInventoryIndicatorWidgetView_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param, out ptr);
 		// A native exception is reported only through ptr, not thrown. Without this call a failure
 		// inside the native method would pass silently and leave the widget in a partial state.
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -178,7 +178,7 @@ public class FurnitureInventoryIndicatorWidget : PwsHudWidgetBase<IFurnitureInve
 		void* param = (void*)intPtrPtr;
 		// Like SubscribeScreenEvents, this call is dispatched virtually, so both should be
 		// overridden together or the subscribe and unsubscribe steps will not match.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), FurnitureInventoryIndicatorWidget.NativeMethodInfoPtr_UnsubscribeScreenEvents_Protected_Virtual_Void_IFurnitureInventoryIndicatorWidgetView_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param, ref ptr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), FurnitureInventoryIndicatorWidget.NativeMethodInfoPtr_UnsubscribeScreenEvents_Protected_Virtual_Void_IFurnitureInventoryIndicatorWidgetView_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -199,7 +199,7 @@ public class FurnitureInventoryIndicatorWidget : PwsHudWidgetBase<IFurnitureInve
 		void* param = (void*)intPtrPtr;
 		// The method is private on the native side and is invoked directly, with no virtual
 		// lookup.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FurnitureInventoryIndicatorWidget.NativeMethodInfoPtr_UpdateContextButtons_Private_Void_ContextButtonVisualData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param, ref ptr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FurnitureInventoryIndicatorWidget.NativeMethodInfoPtr_UpdateContextButtons_Private_Void_ContextButtonVisualData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -210,7 +210,7 @@ public class FurnitureInventoryIndicatorWidget : PwsHudWidgetBase<IFurnitureInve
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr ptr = default(IntPtr);
 		// The native method takes no arguments, so null is passed instead of an argument array.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FurnitureInventoryIndicatorWidget.NativeMethodInfoPtr_OnFlashEnterPlacementModePrompt_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref ptr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FurnitureInventoryIndicatorWidget.NativeMethodInfoPtr_OnFlashEnterPlacementModePrompt_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -222,7 +222,7 @@ public class FurnitureInventoryIndicatorWidget : PwsHudWidgetBase<IFurnitureInve
 		IntPtr ptr = default(IntPtr);
 		// Only the pointer returned by invoke is the enumerator. The exception check below must
 		// run first, because ptr may be set while intPtr is zero.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FurnitureInventoryIndicatorWidget.NativeMethodInfoPtr_FlashEnterPlacementModePrompt_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref ptr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FurnitureInventoryIndicatorWidget.NativeMethodInfoPtr_FlashEnterPlacementModePrompt_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 		// A zero return from the native method becomes null rather than an enumerator wrapper, so
 		// callers must check before starting a coroutine with it.
@@ -235,7 +235,7 @@ public class FurnitureInventoryIndicatorWidget : PwsHudWidgetBase<IFurnitureInve
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FurnitureInventoryIndicatorWidget>.NativeClassPtr))
 	{
 		IntPtr ptr = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FurnitureInventoryIndicatorWidget.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref ptr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FurnitureInventoryIndicatorWidget.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -610,7 +610,7 @@ public class FurnitureInventoryIndicatorWidget : PwsHudWidgetBase<IFurnitureInve
 			IntPtr ptr = default(IntPtr);
 			// Dispose returns nothing useful, so the invoke result is not kept. Only the exception
 			// pointer is checked.
-			IL2CPP.il2cpp_runtime_invoke(FurnitureInventoryIndicatorWidget._FlashEnterPlacementModePrompt_d__28.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref ptr);
+			IL2CPP.il2cpp_runtime_invoke(FurnitureInventoryIndicatorWidget._FlashEnterPlacementModePrompt_d__28.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 		}
 
@@ -622,7 +622,7 @@ public class FurnitureInventoryIndicatorWidget : PwsHudWidgetBase<IFurnitureInve
 			// coroutine runner moves the flash sequence forward early.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr ptr = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FurnitureInventoryIndicatorWidget._FlashEnterPlacementModePrompt_d__28.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FurnitureInventoryIndicatorWidget._FlashEnterPlacementModePrompt_d__28.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			// The native invoke returns the bool boxed, so it is unboxed and dereferenced here.
 			// This relies on the native MoveNext always returning a value; a zero pointer here
@@ -638,7 +638,7 @@ public class FurnitureInventoryIndicatorWidget : PwsHudWidgetBase<IFurnitureInve
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 				IntPtr ptr = default(IntPtr);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FurnitureInventoryIndicatorWidget._FlashEnterPlacementModePrompt_d__28.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref ptr);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FurnitureInventoryIndicatorWidget._FlashEnterPlacementModePrompt_d__28.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out ptr);
 				Il2CppException.RaiseExceptionIfNecessary(ptr);
 				// Both Current accessors return the same native current value through different
 				// interface methods. Zero maps to null here too.
@@ -654,7 +654,7 @@ public class FurnitureInventoryIndicatorWidget : PwsHudWidgetBase<IFurnitureInve
 			IntPtr ptr = default(IntPtr);
 			// Any native exception from Reset is rethrown by the next line instead of being
 			// swallowed.
-			IL2CPP.il2cpp_runtime_invoke(FurnitureInventoryIndicatorWidget._FlashEnterPlacementModePrompt_d__28.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref ptr);
+			IL2CPP.il2cpp_runtime_invoke(FurnitureInventoryIndicatorWidget._FlashEnterPlacementModePrompt_d__28.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 		}
 
@@ -666,7 +666,7 @@ public class FurnitureInventoryIndicatorWidget : PwsHudWidgetBase<IFurnitureInve
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 				IntPtr ptr = default(IntPtr);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FurnitureInventoryIndicatorWidget._FlashEnterPlacementModePrompt_d__28.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref ptr);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FurnitureInventoryIndicatorWidget._FlashEnterPlacementModePrompt_d__28.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out ptr);
 				Il2CppException.RaiseExceptionIfNecessary(ptr);
 				return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr) : null;
 			}

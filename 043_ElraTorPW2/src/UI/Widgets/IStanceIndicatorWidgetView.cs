@@ -50,7 +50,7 @@ public class IStanceIndicatorWidgetView : Il2CppObjectBase
 		// The call resolves the override on the live native object, so an implementing class
 		// receives the subscription rather than the interface slot; the single argument slot holds
 		// the handler pointer, which is zero for a null handler.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_add_PlayerStanceChanged_Public_Abstract_Virtual_New_add_Void_Action_1_CharacterStance_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref returnValue);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_add_PlayerStanceChanged_Public_Abstract_Virtual_New_add_Void_Action_1_CharacterStance_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out returnValue);
 		// A managed exception thrown by the native handler comes back through returnValue, and
 		// this rethrows it here; skipping it would make a failed subscription look successful.
 		Il2CppException.RaiseExceptionIfNecessary(returnValue);
@@ -63,7 +63,7 @@ public class IStanceIndicatorWidgetView : Il2CppObjectBase
 		nint* intPtr = stackalloc nint[1];
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
 		nint returnValue = (nint)0;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_remove_PlayerStanceChanged_Public_Abstract_Virtual_New_rem_Void_Action_1_CharacterStance_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref returnValue);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_remove_PlayerStanceChanged_Public_Abstract_Virtual_New_rem_Void_Action_1_CharacterStance_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out returnValue);
 		Il2CppException.RaiseExceptionIfNecessary(returnValue);
 	}
 
@@ -74,7 +74,7 @@ public class IStanceIndicatorWidgetView : Il2CppObjectBase
 		nint* intPtr = stackalloc nint[1];
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
 		nint returnValue = (nint)0;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_add_StanceIndicatorVisibilityChanged_Public_Abstract_Virtual_New_add_Void_Action_1_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref returnValue);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_add_StanceIndicatorVisibilityChanged_Public_Abstract_Virtual_New_add_Void_Action_1_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out returnValue);
 		Il2CppException.RaiseExceptionIfNecessary(returnValue);
 	}
 
@@ -85,7 +85,7 @@ public class IStanceIndicatorWidgetView : Il2CppObjectBase
 		nint* intPtr = stackalloc nint[1];
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
 		nint returnValue = (nint)0;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_remove_StanceIndicatorVisibilityChanged_Public_Abstract_Virtual_New_rem_Void_Action_1_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref returnValue);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_remove_StanceIndicatorVisibilityChanged_Public_Abstract_Virtual_New_rem_Void_Action_1_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out returnValue);
 		Il2CppException.RaiseExceptionIfNecessary(returnValue);
 	}
 

@@ -34,7 +34,7 @@ namespace ElraTor.PW2.UI.Widgets {
                 IntPtr ___exc = IntPtr.Zero;
                 // The getter takes no arguments, so a null argument array is passed; the NotNull
                 // conversion throws if this wrapper no longer points at a native object.
-                IntPtr ___result = IL2CPP.il2cpp_runtime_invoke(SurfaceHeadWidget.NativeMethodInfoPtr_get_IsHeadEquipped_Private_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ___exc);
+                IntPtr ___result = IL2CPP.il2cpp_runtime_invoke(SurfaceHeadWidget.NativeMethodInfoPtr_get_IsHeadEquipped_Private_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ___exc);
                 // A managed exception thrown inside the native method is only reported through
                 // this out pointer; this line rethrows it on the managed side, so skipping it
                 // would silently swallow the failure.
@@ -54,7 +54,7 @@ namespace ElraTor.PW2.UI.Widgets {
             // The method is resolved against the object's actual runtime class, so an override in
             // a native subclass runs instead of this class's own body.
             IntPtr ___method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SurfaceHeadWidget.NativeMethodInfoPtr_WidgetAwake_Protected_Virtual_Void_0);
-            IL2CPP.il2cpp_runtime_invoke(___method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ___exc);
+            IL2CPP.il2cpp_runtime_invoke(___method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ___exc);
             Il2CppException.RaiseExceptionIfNecessary(___exc);
         }
         
@@ -69,7 +69,7 @@ namespace ElraTor.PW2.UI.Widgets {
             IntPtr* ___args = stackalloc IntPtr[1];
             *___args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) screenView);
             IntPtr ___method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SurfaceHeadWidget.NativeMethodInfoPtr_SubscribeScreenEvents_Protected_Virtual_Void_ISurfaceHeadWidgetView_0);
-            IL2CPP.il2cpp_runtime_invoke(___method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, ref ___exc);
+            IL2CPP.il2cpp_runtime_invoke(___method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out ___exc);
             Il2CppException.RaiseExceptionIfNecessary(___exc);
         }
 
@@ -82,7 +82,7 @@ namespace ElraTor.PW2.UI.Widgets {
             IntPtr* ___args = stackalloc IntPtr[1];
             *___args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) screenView);
             IntPtr ___method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SurfaceHeadWidget.NativeMethodInfoPtr_UnsubscribeScreenEvents_Protected_Virtual_Void_ISurfaceHeadWidgetView_0);
-            IL2CPP.il2cpp_runtime_invoke(___method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, ref ___exc);
+            IL2CPP.il2cpp_runtime_invoke(___method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out ___exc);
             Il2CppException.RaiseExceptionIfNecessary(___exc);
         }
         
@@ -98,7 +98,7 @@ namespace ElraTor.PW2.UI.Widgets {
             *___args = IL2CPP.Il2CppObjectBaseToPtr(nozzleData);
             // This method is not virtual on the native side, so the stored handle is invoked
             // directly with no lookup on the runtime class.
-            IL2CPP.il2cpp_runtime_invoke(SurfaceHeadWidget.NativeMethodInfoPtr_UpdateSurfaceHeadVisibility_Private_Void_NozzleData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, ref ___exc);
+            IL2CPP.il2cpp_runtime_invoke(SurfaceHeadWidget.NativeMethodInfoPtr_UpdateSurfaceHeadVisibility_Private_Void_NozzleData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out ___exc);
             Il2CppException.RaiseExceptionIfNecessary(___exc);
         }
         
@@ -121,7 +121,7 @@ namespace ElraTor.PW2.UI.Widgets {
         public unsafe SurfaceHeadWidget()
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SurfaceHeadWidget>.NativeClassPtr)) {
             IntPtr ___exc = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(SurfaceHeadWidget.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ___exc);
+            IL2CPP.il2cpp_runtime_invoke(SurfaceHeadWidget.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ___exc);
             Il2CppException.RaiseExceptionIfNecessary(___exc);
         }
 

@@ -60,7 +60,7 @@ namespace ElraTor.PW2.Formatters.ElraTor.PW2
             {
                 *(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(options);
             }
-            System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(global::ElraTor.PW2.Formatters.ElraTor.PW2.EquipmentConfigurationKeyFormatter.NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_EquipmentConfigurationKey_byref_MessagePackReader_MessagePackSerializerOptions_0, intPtr, (void**)ptr, ref exc);
+            System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(global::ElraTor.PW2.Formatters.ElraTor.PW2.EquipmentConfigurationKeyFormatter.NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_EquipmentConfigurationKey_byref_MessagePackReader_MessagePackSerializerOptions_0, intPtr, (void**)ptr, out exc);
             // Rethrows any native exception as a managed one before the result is touched, so a
             // failed read never reaches the unbox.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -80,7 +80,7 @@ namespace ElraTor.PW2.Formatters.ElraTor.PW2
             System.IntPtr exc = default(System.IntPtr);
             // The native constructor takes no arguments, so the argument block is empty.
             void** ptr = stackalloc void*[0];
-            System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(global::ElraTor.PW2.Formatters.ElraTor.PW2.EquipmentConfigurationKeyFormatter.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(global::ElraTor.PW2.Formatters.ElraTor.PW2.EquipmentConfigurationKeyFormatter.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

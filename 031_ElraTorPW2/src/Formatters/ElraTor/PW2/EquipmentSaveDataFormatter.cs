@@ -56,7 +56,7 @@ namespace ElraTor.PW2.Formatters.ElraTor.PW2
             }
             // The native call returns nothing useful for a void method, so the result is
             // discarded.
-            IL2CPP.il2cpp_runtime_invoke(global::ElraTor.PW2.Formatters.ElraTor.PW2.EquipmentSaveDataFormatter.NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_EquipmentSaveData_MessagePackSerializerOptions_0, intPtr, (void**)ptr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(global::ElraTor.PW2.Formatters.ElraTor.PW2.EquipmentSaveDataFormatter.NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_EquipmentSaveData_MessagePackSerializerOptions_0, intPtr, (void**)ptr, out exc);
             // Any native failure during writing surfaces here as a managed exception. Data already
             // written to the writer stays written.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -80,7 +80,7 @@ namespace ElraTor.PW2.Formatters.ElraTor.PW2
             {
                 *(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(options);
             }
-            System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(global::ElraTor.PW2.Formatters.ElraTor.PW2.EquipmentSaveDataFormatter.NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_EquipmentSaveData_byref_MessagePackReader_MessagePackSerializerOptions_0, intPtr, (void**)ptr, ref exc);
+            System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(global::ElraTor.PW2.Formatters.ElraTor.PW2.EquipmentSaveDataFormatter.NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_EquipmentSaveData_byref_MessagePackReader_MessagePackSerializerOptions_0, intPtr, (void**)ptr, out exc);
             // The exception is checked before the result, so a partly failed read never yields a
             // wrapper.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -98,7 +98,7 @@ namespace ElraTor.PW2.Formatters.ElraTor.PW2
         {
             System.IntPtr exc = default(System.IntPtr);
             void** ptr = stackalloc void*[0];
-            System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(global::ElraTor.PW2.Formatters.ElraTor.PW2.EquipmentSaveDataFormatter.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(global::ElraTor.PW2.Formatters.ElraTor.PW2.EquipmentSaveDataFormatter.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

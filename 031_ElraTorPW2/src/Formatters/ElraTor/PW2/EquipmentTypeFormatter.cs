@@ -50,7 +50,7 @@ namespace ElraTor.PW2.Formatters.ElraTor.PW2
             {
                 *(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(options);
             }
-            System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(global::ElraTor.PW2.Formatters.ElraTor.PW2.EquipmentTypeFormatter.NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_EquipmentType_byref_MessagePackReader_MessagePackSerializerOptions_0, intPtr, (void**)ptr, ref exc);
+            System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(global::ElraTor.PW2.Formatters.ElraTor.PW2.EquipmentTypeFormatter.NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_EquipmentType_byref_MessagePackReader_MessagePackSerializerOptions_0, intPtr, (void**)ptr, out exc);
             // Raising here keeps the unbox from running on a result left by a failed call.
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // Assumes a boxed result is always present. A zero pointer would fault on dereference.
@@ -67,7 +67,7 @@ namespace ElraTor.PW2.Formatters.ElraTor.PW2
         {
             System.IntPtr exc = default(System.IntPtr);
             void** ptr = stackalloc void*[0];
-            System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(global::ElraTor.PW2.Formatters.ElraTor.PW2.EquipmentTypeFormatter.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(global::ElraTor.PW2.Formatters.ElraTor.PW2.EquipmentTypeFormatter.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

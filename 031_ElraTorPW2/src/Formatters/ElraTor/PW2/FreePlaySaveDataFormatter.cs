@@ -54,7 +54,7 @@ namespace ElraTor.PW2.Formatters.ElraTor.PW2
             {
                 *(ptr + 2) = IL2CPP.Il2CppObjectBaseToPtr(options);
             }
-            IL2CPP.il2cpp_runtime_invoke(global::ElraTor.PW2.Formatters.ElraTor.PW2.FreePlaySaveDataFormatter.NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_FreePlaySaveData_MessagePackSerializerOptions_0, intPtr, (void**)ptr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(global::ElraTor.PW2.Formatters.ElraTor.PW2.FreePlaySaveDataFormatter.NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_FreePlaySaveData_MessagePackSerializerOptions_0, intPtr, (void**)ptr, out exc);
             // Native errors during writing become managed exceptions here. There is no rollback of
             // partial output.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -77,7 +77,7 @@ namespace ElraTor.PW2.Formatters.ElraTor.PW2
             {
                 *(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(options);
             }
-            System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(global::ElraTor.PW2.Formatters.ElraTor.PW2.FreePlaySaveDataFormatter.NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_FreePlaySaveData_byref_MessagePackReader_MessagePackSerializerOptions_0, intPtr, (void**)ptr, ref exc);
+            System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(global::ElraTor.PW2.Formatters.ElraTor.PW2.FreePlaySaveDataFormatter.NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_FreePlaySaveData_byref_MessagePackReader_MessagePackSerializerOptions_0, intPtr, (void**)ptr, out exc);
             // The exception check comes first so that no wrapper is built from a failed call.
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // Zero maps to null. Otherwise the pooled managed wrapper for that native pointer is
@@ -95,7 +95,7 @@ namespace ElraTor.PW2.Formatters.ElraTor.PW2
         {
             System.IntPtr exc = default(System.IntPtr);
             void** ptr = stackalloc void*[0];
-            System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(global::ElraTor.PW2.Formatters.ElraTor.PW2.FreePlaySaveDataFormatter.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(global::ElraTor.PW2.Formatters.ElraTor.PW2.FreePlaySaveDataFormatter.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

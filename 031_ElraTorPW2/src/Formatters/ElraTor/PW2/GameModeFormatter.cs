@@ -49,7 +49,7 @@ namespace ElraTor.PW2.Formatters.ElraTor.PW2
             {
                 *(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(options);
             }
-            System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(global::ElraTor.PW2.Formatters.ElraTor.PW2.GameModeFormatter.NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_GameMode_byref_MessagePackReader_MessagePackSerializerOptions_0, intPtr, (void**)ptr, ref exc);
+            System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(global::ElraTor.PW2.Formatters.ElraTor.PW2.GameModeFormatter.NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_GameMode_byref_MessagePackReader_MessagePackSerializerOptions_0, intPtr, (void**)ptr, out exc);
             // A native exception is raised before the unbox, so a failed read never returns a
             // value.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -68,7 +68,7 @@ namespace ElraTor.PW2.Formatters.ElraTor.PW2
         {
             System.IntPtr exc = default(System.IntPtr);
             void** ptr = stackalloc void*[0];
-            System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(global::ElraTor.PW2.Formatters.ElraTor.PW2.GameModeFormatter.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(global::ElraTor.PW2.Formatters.ElraTor.PW2.GameModeFormatter.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

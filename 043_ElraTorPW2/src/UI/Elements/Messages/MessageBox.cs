@@ -25,7 +25,7 @@ public partial class MessageBox : MonoBehaviour
 			IntPtr intPtr3 = default(IntPtr);
 			void** array = null;
 			// The getter takes no arguments, so a null argument array is passed.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(MessageBox.NativeMethodInfoPtr_get_IsProcessingQueue_Private_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), array, ref intPtr3);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(MessageBox.NativeMethodInfoPtr_get_IsProcessingQueue_Private_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), array, out intPtr3);
 			// Must run before the result is touched. If the native getter threw, this rethrows it
 			// on the managed side, and the returned pointer is never unboxed.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr3);
@@ -56,7 +56,7 @@ public partial class MessageBox : MonoBehaviour
 		array[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
 		// Subscribes on the native event. The handler must be an Il2Cpp delegate, because the
 		// native side stores the native object behind it.
-		IL2CPP.il2cpp_runtime_invoke(MessageBox.NativeMethodInfoPtr_add_GroupChanged_Public_add_Void_Action_2_Sprite_LocalizedString_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref intPtr3);
+		IL2CPP.il2cpp_runtime_invoke(MessageBox.NativeMethodInfoPtr_add_GroupChanged_Public_add_Void_Action_2_Sprite_LocalizedString_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out intPtr3);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr3);
 	}
 
@@ -74,7 +74,7 @@ public partial class MessageBox : MonoBehaviour
 		// To unsubscribe, pass the same delegate object that was added. A different wrapper around
 		// an equal method may not match on the native side.
 		array[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-		IL2CPP.il2cpp_runtime_invoke(MessageBox.NativeMethodInfoPtr_remove_GroupChanged_Public_rem_Void_Action_2_Sprite_LocalizedString_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref intPtr3);
+		IL2CPP.il2cpp_runtime_invoke(MessageBox.NativeMethodInfoPtr_remove_GroupChanged_Public_rem_Void_Action_2_Sprite_LocalizedString_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out intPtr3);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr3);
 	}
 
@@ -91,7 +91,7 @@ public partial class MessageBox : MonoBehaviour
 		IntPtr* array = stackalloc IntPtr[1];
 		IntPtr intPtr3 = default(IntPtr);
 		array[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-		IL2CPP.il2cpp_runtime_invoke(MessageBox.NativeMethodInfoPtr_add_ElementAdded_Public_add_Void_Action_1_MessageItemBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref intPtr3);
+		IL2CPP.il2cpp_runtime_invoke(MessageBox.NativeMethodInfoPtr_add_ElementAdded_Public_add_Void_Action_1_MessageItemBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out intPtr3);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr3);
 	}
 
@@ -107,7 +107,7 @@ public partial class MessageBox : MonoBehaviour
 		IntPtr* array = stackalloc IntPtr[1];
 		IntPtr intPtr3 = default(IntPtr);
 		array[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-		IL2CPP.il2cpp_runtime_invoke(MessageBox.NativeMethodInfoPtr_remove_ElementAdded_Public_rem_Void_Action_1_MessageItemBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref intPtr3);
+		IL2CPP.il2cpp_runtime_invoke(MessageBox.NativeMethodInfoPtr_remove_ElementAdded_Public_rem_Void_Action_1_MessageItemBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out intPtr3);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr3);
 	}
 
@@ -123,7 +123,7 @@ public partial class MessageBox : MonoBehaviour
 		IntPtr* array = stackalloc IntPtr[1];
 		IntPtr intPtr3 = default(IntPtr);
 		array[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-		IL2CPP.il2cpp_runtime_invoke(MessageBox.NativeMethodInfoPtr_add_Cleared_Public_add_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref intPtr3);
+		IL2CPP.il2cpp_runtime_invoke(MessageBox.NativeMethodInfoPtr_add_Cleared_Public_add_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out intPtr3);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr3);
 	}
 

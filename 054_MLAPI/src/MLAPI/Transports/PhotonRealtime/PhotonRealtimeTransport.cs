@@ -20,7 +20,7 @@ namespace MLAPI.Transports.PhotonRealtime
             // rather than inside the runtime.
             IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(methodInfo, self, args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(methodInfo, self, args, out exception);
             // Must come before the result is used, since the result is not meaningful when the
             // native call threw.
             Il2CppException.RaiseExceptionIfNecessary(exception);

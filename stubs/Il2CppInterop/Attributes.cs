@@ -1,0 +1,46 @@
+// Replacement of Il2CppInterop's attributes that the wrappers carry: metadata only.
+using System;
+
+namespace Il2CppInterop.Common.Attributes
+{
+    [AttributeUsage(AttributeTargets.All, Inherited = false)]
+    public class CallerCountAttribute : Attribute
+    {
+        public CallerCountAttribute(int count)
+        {
+            Count = count;
+        }
+
+        public int Count { get; }
+    }
+
+    [AttributeUsage(AttributeTargets.All, Inherited = false)]
+    public class CachedScanResultsAttribute : Attribute
+    {
+        public int RefRangeStart;
+        public int RefRangeEnd;
+        public int XrefRangeStart;
+        public int XrefRangeEnd;
+        public long MetadataInitTokenRva;
+        public long MetadataInitFlagRva;
+    }
+
+    [AttributeUsage(AttributeTargets.All, Inherited = false)]
+    public class ObfuscatedNameAttribute : Attribute
+    {
+        public ObfuscatedNameAttribute(string obfuscatedName)
+        {
+            ObfuscatedName = obfuscatedName;
+        }
+
+        public string ObfuscatedName { get; }
+    }
+}
+
+namespace Il2CppInterop.Runtime.Attributes
+{
+    [AttributeUsage(AttributeTargets.All, Inherited = false)]
+    public class HideFromIl2CppAttribute : Attribute
+    {
+    }
+}

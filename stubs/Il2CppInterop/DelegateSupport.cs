@@ -1,0 +1,82 @@
+// Replacement of Il2CppInterop's DelegateSupport: a managed delegate handed to native code as a
+// native delegate object whose Invoke runs the managed delegate.
+using System;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.Runtime;
+
+namespace Il2CppInterop.Runtime
+{
+    public static unsafe class DelegateSupport
+    {
+        private static int count;
+
+        public static TIl2Cpp ConvertDelegate<TIl2Cpp>(Delegate @delegate) where TIl2Cpp : Il2CppObjectBase
+        {
+            if (@delegate == null)
+                return null;
+            IntPtr klass = Il2CppClassPointerStore<TIl2Cpp>.NativeClassPtr;
+            // Each converted delegate gets a class of its own, so that its Invoke can run this delegate.
+            IntPtr own = NativeRuntime.FindNestedClass(klass, "<managed delegate " + System.Threading.Interlocked.Increment(ref count) + ">");
+            MethodInfo signature = @delegate.GetType().GetMethod("Invoke");
+            NativeMethodBody body = (self, args) => InvokeManaged(@delegate, signature, args);
+            foreach (FieldInfo field in typeof(TIl2Cpp).GetFields(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static))
+                if (field.FieldType == typeof(IntPtr) && field.Name.StartsWith("NativeMethodInfoPtr_Invoke_", StringComparison.Ordinal))
+                    NativeRuntime.RegisterOverride(own, (IntPtr)field.GetValue(null), body);
+            return (TIl2Cpp)Activator.CreateInstance(typeof(TIl2Cpp), NativeRuntime.NewObject(own));
+        }
+
+        private static IntPtr InvokeManaged(Delegate target, MethodInfo signature, void** args)
+        {
+            ParameterInfo[] parameters = signature.GetParameters();
+            var values = new object[parameters.Length];
+            for (int i = 0; i < parameters.Length; i++)
+                values[i] = FromNative(parameters[i].ParameterType, (IntPtr)args[i]);
+            object result;
+            try
+            {
+                result = target.DynamicInvoke(values);
+            }
+            catch (TargetInvocationException e)
+            {
+                throw e.InnerException ?? e;
+            }
+            return ToNative(signature.ReturnType, result);
+        }
+
+        private static object FromNative(Type type, IntPtr arg)
+        {
+            if (type == typeof(string))
+                return IL2CPP.Il2CppStringToManaged(arg);
+            if (type.IsValueType)
+            {
+                object value = Activator.CreateInstance(type);
+                byte[] bytes = new byte[SizeOf(type)];
+                if (arg != IntPtr.Zero)
+                    new Span<byte>((void*)arg, bytes.Length).CopyTo(bytes);
+                fixed (byte* b = bytes)
+                    return System.Runtime.InteropServices.Marshal.PtrToStructure((IntPtr)b, type) ?? value;
+            }
+            return arg == IntPtr.Zero ? null : typeof(Il2CppObjectPool).GetMethod(nameof(Il2CppObjectPool.Get)).MakeGenericMethod(type).Invoke(null, new object[] { arg });
+        }
+
+        private static IntPtr ToNative(Type type, object value)
+        {
+            if (type == typeof(void) || value == null)
+                return IntPtr.Zero;
+            if (value is string s)
+                return IL2CPP.ManagedStringToIl2Cpp(s);
+            if (value is Il2CppObjectBase o)
+                return o.Pointer;
+            int size = SizeOf(type);
+            byte* data = stackalloc byte[size];
+            System.Runtime.InteropServices.Marshal.StructureToPtr(value, (IntPtr)data, false);
+            IntPtr klass = (IntPtr)typeof(Il2CppClassPointerStore<>).MakeGenericType(type).GetProperty("NativeClassPtr").GetValue(null);
+            return IL2CPP.il2cpp_value_box(klass, (IntPtr)data);
+        }
+
+        private static int SizeOf(Type type) =>
+            (int)typeof(Unsafe).GetMethod(nameof(Unsafe.SizeOf)).MakeGenericMethod(type).Invoke(null, null);
+    }
+}

@@ -1,0 +1,26 @@
+// Stand-in for the game's core library class System.Object (Il2CppSystem.Object): the base of
+// every wrapper class.
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+
+namespace Il2CppSystem
+{
+    public class Object : Il2CppObjectBase
+    {
+        static Object()
+        {
+            Il2CppClassPointerStore<Object>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Object");
+        }
+
+        public Object(IntPtr pointer)
+            : base(pointer)
+        {
+        }
+
+        public Object()
+            : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Object>.NativeClassPtr))
+        {
+        }
+    }
+}
