@@ -5,7 +5,7 @@ namespace DG.Tweening
     /// runtime method, and each nested class holds the captured state that one shortcut's getter
     /// and setter pair read and write.
     /// </summary>
-    public static class ShortcutExtensionsTMPText
+    public static partial class ShortcutExtensionsTMPText
     {
         private static readonly nint NativeMethodInfoPtr_DOColor_Public_Static_TweenerCore_3_Color_Color_ColorOptions_TMP_Text_Color_Single_0;
 
@@ -30,7 +30,7 @@ namespace DG.Tweening
         private static readonly nint NativeMethodInfoPtr_DOText_Public_Static_TweenerCore_3_String_String_StringOptions_TMP_Text_String_Single_Boolean_ScrambleMode_String_0;
 
         [Il2CppInterop.Common.Attributes.ObfuscatedName("DG.Tweening.ShortcutExtensionsTMPText+<>c__DisplayClass0_0")]
-        public sealed class __c__DisplayClass0_0 : Il2CppSystem.Object
+        public sealed partial class __c__DisplayClass0_0 : Il2CppSystem.Object
         {
             [Il2CppInterop.Common.Attributes.CallerCount(0)]
             public unsafe __c__DisplayClass0_0() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<ShortcutExtensionsTMPText.__c__DisplayClass0_0>.NativeClassPtr))
@@ -121,7 +121,7 @@ namespace DG.Tweening
         }
 
         [Il2CppInterop.Common.Attributes.ObfuscatedName("DG.Tweening.ShortcutExtensionsTMPText+<>c__DisplayClass10_0")]
-        public sealed class __c__DisplayClass10_0 : Il2CppSystem.Object
+        public sealed partial class __c__DisplayClass10_0 : Il2CppSystem.Object
         {
             [Il2CppInterop.Common.Attributes.CallerCount(0)]
             public unsafe __c__DisplayClass10_0() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<ShortcutExtensionsTMPText.__c__DisplayClass10_0>.NativeClassPtr))
@@ -200,7 +200,7 @@ namespace DG.Tweening
         }
 
         [Il2CppInterop.Common.Attributes.ObfuscatedName("DG.Tweening.ShortcutExtensionsTMPText+<>c__DisplayClass1_0")]
-        public sealed class __c__DisplayClass1_0 : Il2CppSystem.Object
+        public sealed partial class __c__DisplayClass1_0 : Il2CppSystem.Object
         {
             [Il2CppInterop.Common.Attributes.CallerCount(0)]
             public unsafe __c__DisplayClass1_0() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<ShortcutExtensionsTMPText.__c__DisplayClass1_0>.NativeClassPtr))
@@ -259,7 +259,7 @@ namespace DG.Tweening
         }
 
         [Il2CppInterop.Common.Attributes.ObfuscatedName("DG.Tweening.ShortcutExtensionsTMPText+<>c__DisplayClass2_0")]
-        public sealed class __c__DisplayClass2_0 : Il2CppSystem.Object
+        public sealed partial class __c__DisplayClass2_0 : Il2CppSystem.Object
         {
             [Il2CppInterop.Common.Attributes.CallerCount(0)]
             public unsafe __c__DisplayClass2_0() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<ShortcutExtensionsTMPText.__c__DisplayClass2_0>.NativeClassPtr))
@@ -318,7 +318,7 @@ namespace DG.Tweening
         }
 
         [Il2CppInterop.Common.Attributes.ObfuscatedName("DG.Tweening.ShortcutExtensionsTMPText+<>c__DisplayClass4_0")]
-        public sealed class __c__DisplayClass4_0 : Il2CppSystem.Object
+        public sealed partial class __c__DisplayClass4_0 : Il2CppSystem.Object
         {
             [Il2CppInterop.Common.Attributes.CallerCount(0)]
             public unsafe __c__DisplayClass4_0() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<ShortcutExtensionsTMPText.__c__DisplayClass4_0>.NativeClassPtr))
@@ -376,7 +376,7 @@ namespace DG.Tweening
         }
 
         [Il2CppInterop.Common.Attributes.ObfuscatedName("DG.Tweening.ShortcutExtensionsTMPText+<>c__DisplayClass5_0")]
-        public sealed class __c__DisplayClass5_0 : Il2CppSystem.Object
+        public sealed partial class __c__DisplayClass5_0 : Il2CppSystem.Object
         {
             [Il2CppInterop.Common.Attributes.CallerCount(0)]
             public unsafe __c__DisplayClass5_0() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<ShortcutExtensionsTMPText.__c__DisplayClass5_0>.NativeClassPtr))
@@ -435,7 +435,7 @@ namespace DG.Tweening
         }
 
         [Il2CppInterop.Common.Attributes.ObfuscatedName("DG.Tweening.ShortcutExtensionsTMPText+<>c__DisplayClass6_0")]
-        public sealed class __c__DisplayClass6_0 : Il2CppSystem.Object
+        public sealed partial class __c__DisplayClass6_0 : Il2CppSystem.Object
         {
             [Il2CppInterop.Common.Attributes.CallerCount(0)]
             public unsafe __c__DisplayClass6_0() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<ShortcutExtensionsTMPText.__c__DisplayClass6_0>.NativeClassPtr))
@@ -499,7 +499,7 @@ namespace DG.Tweening
         }
 
         [Il2CppInterop.Common.Attributes.ObfuscatedName("DG.Tweening.ShortcutExtensionsTMPText+<>c__DisplayClass7_0")]
-        public sealed class __c__DisplayClass7_0 : Il2CppSystem.Object
+        public sealed partial class __c__DisplayClass7_0 : Il2CppSystem.Object
         {
             [Il2CppInterop.Common.Attributes.CallerCount(0)]
             public unsafe __c__DisplayClass7_0() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<ShortcutExtensionsTMPText.__c__DisplayClass7_0>.NativeClassPtr))
@@ -630,7 +630,7 @@ namespace DG.Tweening
         }
 
         [Il2CppInterop.Common.Attributes.ObfuscatedName("DG.Tweening.ShortcutExtensionsTMPText+<>c__DisplayClass8_0")]
-        public sealed class __c__DisplayClass8_0 : Il2CppSystem.Object
+        public sealed partial class __c__DisplayClass8_0 : Il2CppSystem.Object
         {
             [Il2CppInterop.Common.Attributes.CallerCount(0)]
             public unsafe __c__DisplayClass8_0() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<ShortcutExtensionsTMPText.__c__DisplayClass8_0>.NativeClassPtr))
@@ -688,7 +688,7 @@ namespace DG.Tweening
         }
 
         [Il2CppInterop.Common.Attributes.ObfuscatedName("DG.Tweening.ShortcutExtensionsTMPText+<>c__DisplayClass9_0")]
-        public sealed class __c__DisplayClass9_0 : Il2CppSystem.Object
+        public sealed partial class __c__DisplayClass9_0 : Il2CppSystem.Object
         {
             [Il2CppInterop.Common.Attributes.CallerCount(0)]
             public unsafe __c__DisplayClass9_0() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<ShortcutExtensionsTMPText.__c__DisplayClass9_0>.NativeClassPtr))

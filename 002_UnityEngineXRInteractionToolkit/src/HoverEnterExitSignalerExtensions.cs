@@ -1,6 +1,5 @@
 using System;
 using UnityEngine.Events;
-using UnityEngine.Scripting;
 using UnityEngine.XR.Interaction.Toolkit.Interactables;
 using UnityEngine.XR.Interaction.Toolkit.Interactors;
 

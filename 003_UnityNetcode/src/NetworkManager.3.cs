@@ -214,7 +214,7 @@ namespace Unity.Netcode
                     NetworkPrefabOverrideLinksLocal.Add(sourcePrefabHash.Key, sourcePrefabHash.Value.Guid);
                 }
             }
-            if (NetworkPrefabOverrideLinks.Count == 0)
+            if (NetworkPrefabOverrideLinksLocal.Count == 0)
             {
                 return gameObject;
             }

@@ -22,6 +22,7 @@ namespace Unity.Netcode
             Client
         }
 
+#if REPEATED_COPY // left out: repeats NetworkManager.Override<T> of NetworkManager.6.cs, which is built (fuller: value, pointer ctor)
         public partial struct Override<T>
         {
             /// <summary>
@@ -29,5 +30,6 @@ namespace Unity.Netcode
             /// </summary>
             public bool Overidden { get; set; }
         }
+#endif
     }
 }

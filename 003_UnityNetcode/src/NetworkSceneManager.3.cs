@@ -23,7 +23,7 @@ public partial class NetworkSceneManager : Il2CppSystem.Object
         // One slot on the stack holds the single argument pointer the runtime invoke expects; a
         // null delegate is passed as a zero pointer.
         IntPtr* intPtr2 = stackalloc IntPtr[1];
-        *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
+        *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(DelegateSupport.ConvertDelegate<Il2CppSystem.MulticastDelegate>(value));
         IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NetworkSceneManager.NativeMethodInfoPtr_add_OnSceneEvent_Public_add_Void_SceneEventDelegate_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
         // A native exception is reported through the out pointer and rethrown here as a managed
         // exception, so the invoke result is never used.
@@ -40,7 +40,7 @@ public partial class NetworkSceneManager : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr;
         IntPtr* intPtr2 = stackalloc IntPtr[1];
-        *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
+        *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(DelegateSupport.ConvertDelegate<Il2CppSystem.MulticastDelegate>(value));
         IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NetworkSceneManager.NativeMethodInfoPtr_remove_OnSceneEvent_Public_rem_Void_SceneEventDelegate_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
@@ -53,7 +53,7 @@ public partial class NetworkSceneManager : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr;
         IntPtr* intPtr2 = stackalloc IntPtr[1];
-        *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
+        *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(DelegateSupport.ConvertDelegate<Il2CppSystem.MulticastDelegate>(value));
         IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NetworkSceneManager.NativeMethodInfoPtr_add_OnLoadComplete_Public_add_Void_OnLoadCompleteDelegateHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
@@ -66,11 +66,12 @@ public partial class NetworkSceneManager : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr;
         IntPtr* intPtr2 = stackalloc IntPtr[1];
-        *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
+        *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(DelegateSupport.ConvertDelegate<Il2CppSystem.MulticastDelegate>(value));
         IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NetworkSceneManager.NativeMethodInfoPtr_remove_OnLoadComplete_Public_rem_Void_OnLoadCompleteDelegateHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
+#if REPEATED_COPY // left out: native copy of ClientSynchronizationMode; the plain one of NetworkSceneManager.5.cs is built
     public unsafe LoadSceneMode ClientSynchronizationMode
     {
         [CallerCount(0)]
@@ -88,6 +89,7 @@ public partial class NetworkSceneManager : Il2CppSystem.Object
             return *(LoadSceneMode*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
     }
+#endif
 
     [CallerCount(1)]
     [CachedScanResults(RefRangeStart = 965982, RefRangeEnd = 965983, XrefRangeStart = 965943, XrefRangeEnd = 965982, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]

@@ -16,7 +16,9 @@ namespace Unity.Netcode
         /// </summary>
         public delegate void SceneEventDelegate(SceneEvent sceneEvent);
 
+#if REPEATED_COPY // left out: repeats OnLoadDelegateHandler of NetworkSceneManager.6.cs, which is built
         public delegate void OnLoadDelegateHandler(ulong clientId, string sceneName, LoadSceneMode loadSceneMode, SceneAsyncOperation asyncOperation);
+#endif
 
         /// <summary>
         /// Maps a scene's build index to its hash, so a build-list scene can be named to peers by a

@@ -6,6 +6,7 @@ namespace Unity.Netcode;
 
 public partial class NetworkSceneManager : Il2CppSystem.Object
 {
+#if REPEATED_COPY // left out: native copy of SceneUnloadEventHandler; the plain one of NetworkSceneManager.6.cs is built
     public partial class SceneUnloadEventHandler : Il2CppSystem.Object
     {
         static SceneUnloadEventHandler()
@@ -181,6 +182,7 @@ public partial class NetworkSceneManager : Il2CppSystem.Object
             }
         }
     }
+#endif
 
     /// <summary>
     /// Although a value type natively, this wrapper holds a boxed copy, so changes affect only that

@@ -10,7 +10,6 @@ using Il2CppSystem.Collections;
 using Il2CppSystem.IO;
 using Unity.Netcode;
 using Unity.Netcode.Components;
-using Unity.Networking.Transport;
 using UnityEngine;
 
 namespace Unity.Netcode;

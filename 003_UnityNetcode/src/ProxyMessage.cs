@@ -2,20 +2,13 @@ using System;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Runtime;
 using UnityEngine;
-using UnityEngine.Scripting;
 using UnityEngine.Rendering;
 using UnityEngine.Events;
 using UnityEngine.SceneManagement;
 using UnityEngine.ResourceManagement.AsyncOperations;
-using UnityEngine.Networking;
-using UnityEngine.Pool;
 using Object = UnityEngine.Object;
-using Unity.Networking.Transport;
-using Unity.Networking.Transport.Utilities;
 using Unity.Collections;
-using Unity.Collections.LowLevel.Unsafe;
 using UnityEngine.Profiling;
-using UnityEngine.Serialization;
 
 namespace Unity.Netcode
 {

@@ -132,29 +132,30 @@ namespace Atlas.Unity {
             var terrainData = terrain.terrainData;
             var scatterTreePrototypeIndexes = GetTreePrototypeIndexesToScatter();
 
-            // The prototype array is replaced with a copy before edits, so changes are made on a
-            // fresh array that is then written back per index below.
-            terrainData.treePrototypes = terrainData.treePrototypes.CloneOf();
+            // The terrain hands out a copy of its prototype array; the edits are made on that copy,
+            // which is written back whole below.
+            var treePrototypes = terrainData.treePrototypes.CloneOf();
 
-            for (int prototype = 0; prototype < terrainData.treePrototypes.Length; prototype++) {
-                var treePrototype = terrainData.treePrototypes[prototype];
+            for (int prototype = 0; prototype < treePrototypes.Length; prototype++) {
+                var treePrototype = treePrototypes[prototype];
                 // Prototypes not used by any tree rule keep their slot but lose their prefab, so
                 // prototype indexes stay stable for existing tree instances.
                 if (!scatterTreePrototypeIndexes.Contains(prototype)) {
                     treePrototype.prefab = null;
                 }
 
-                terrainData.treePrototypes[prototype] = treePrototype;
+                treePrototypes[prototype] = treePrototype;
             }
+            terrainData.treePrototypes = treePrototypes;
         }
         private void InitDetailPrototypes() {
             var terrainData = terrain.terrainData;
             var scatterDetailPrototypeIndexes = GetDetailPrototypeIndexesToScatter();
 
-            terrainData.detailPrototypes = terrainData.detailPrototypes.CloneOf();
+            var detailPrototypes = terrainData.detailPrototypes.CloneOf();
 
-            for (int prototype = 0; prototype < terrainData.detailPrototypes.Length; prototype++) {
-                var detailPrototype = terrainData.detailPrototypes[prototype];
+            for (int prototype = 0; prototype < detailPrototypes.Length; prototype++) {
+                var detailPrototype = detailPrototypes[prototype];
                 // Unused detail prototypes are reset to neutral values rather than removed, so the
                 // indexes used by rules and by detail layers keep pointing at the same slots.
                 if (!scatterDetailPrototypeIndexes.Contains(prototype)) {
@@ -171,8 +172,9 @@ namespace Atlas.Unity {
                     detailPrototype.renderMode = DetailRenderMode.GrassBillboard;
                 }
 
-                terrainData.detailPrototypes[prototype] = detailPrototype;
+                detailPrototypes[prototype] = detailPrototype;
             }
+            terrainData.detailPrototypes = detailPrototypes;
         }
         private void RenderScatterRuleAsset(ScatterRuleAsset scatterRuleAsset) {
             // The rule needs the stamper's stored output; if it is absent, the rule is logged as

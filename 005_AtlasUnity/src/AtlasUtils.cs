@@ -43,7 +43,7 @@ namespace Atlas.Unity
         /// <param name="resolution">Resolution size</param>
         /// <returns>Int value</returns>
         public static int SimpleResolutionToInt(SimpleResolution resolution) =>
-            ((int)resolution * 64) + 64;
+            1 << (int)resolution;
 
         /// <summary>
         /// Converts WResolution to int
@@ -62,7 +62,7 @@ namespace Atlas.Unity
             }
             else
             {
-                size = (int)resolution;
+                size = 4096 >> (int)resolution;
             }
 
             return size;
@@ -188,9 +188,7 @@ namespace Atlas.Unity
             // on the origin and scaled by td. For example, x = 0, rsX = 4, td.x = 100 gives ((0 +
             // 0.5) / 4 - 0.5) * 100 = -37.5.
             Vector3 postTdOS = new Vector3((((posI.x + (scaleI.x * 0.5f)) * recipX) - 0.5f) * td.x, (heights.x + heights.y) * 0.5f, (((posI.z + (scaleI.z * 0.5f)) * recipY) - 0.5f) * td.z);
-            // Y ends up as heights.x plus the midpoint of heights.x and heights.y, so heights.x is
-            // counted twice. With heights (10, 30), y = 20 + 10 = 30.
-            postTdOS.y += heights.x;
+            // Y is the midpoint of heights.x and heights.y. With heights (10, 30), y = 20.
             pos = postTdOS;
 
             // The size is one cell of the grid scaled by td, with height equal to the span

@@ -38,7 +38,7 @@ namespace Unity.Multiplayer.Tools.NetStats
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
             void** ptr = stackalloc void*[1];
-            *ptr = IL2CPP.Il2CppObjectBaseToPtr(observer);
+            *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(observer);
             // The interface method handle is resolved to the receiver's own override on every
             // call, so the call reaches the concrete implementation.
             System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_RegisterObserver_Public_Abstract_Virtual_New_Void_IMetricObserver_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);

@@ -27,7 +27,7 @@ namespace Unity.Multiplayer.Tools.NetStats
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
             void** ptr = stackalloc void*[1];
-            *ptr = IL2CPP.Il2CppObjectBaseToPtr(collection);
+            *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(collection);
             // Resolves the receiver's override of the interface method before invoking it.
             System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Observe_Public_Abstract_Virtual_New_Void_MetricCollection_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -72,10 +72,10 @@ namespace Unity.Multiplayer.Tools.NetStats
         public unsafe MetricCollection(Il2CppSystem.Collections.Generic.IReadOnlyDictionary<global::Unity.Multiplayer.Tools.NetStats.MetricId, global::Unity.Multiplayer.Tools.NetStats.IMetric<long>> counters, Il2CppSystem.Collections.Generic.IReadOnlyDictionary<global::Unity.Multiplayer.Tools.NetStats.MetricId, global::Unity.Multiplayer.Tools.NetStats.IMetric<double>> gauges, Il2CppSystem.Collections.Generic.IReadOnlyDictionary<global::Unity.Multiplayer.Tools.NetStats.MetricId, global::Unity.Multiplayer.Tools.NetStats.IMetric<Il2CppSystem.TimeSpan>> timers, Il2CppSystem.Collections.Generic.IReadOnlyDictionary<global::Unity.Multiplayer.Tools.NetStats.MetricId, global::Unity.Multiplayer.Tools.NetStats.IEventMetric> payloadEvents) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MetricCollection>.NativeClassPtr)) {
             IntPtr exc = default;
             void** ptr = stackalloc void*[4];
-            *ptr = IL2CPP.Il2CppObjectBaseToPtr(counters);
-            *(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(gauges);
-            *(ptr + 2) = IL2CPP.Il2CppObjectBaseToPtr(timers);
-            *(ptr + 3) = IL2CPP.Il2CppObjectBaseToPtr(payloadEvents);
+            *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(counters);
+            *(ptr + 1) = (void*)IL2CPP.Il2CppObjectBaseToPtr(gauges);
+            *(ptr + 2) = (void*)IL2CPP.Il2CppObjectBaseToPtr(timers);
+            *(ptr + 3) = (void*)IL2CPP.Il2CppObjectBaseToPtr(payloadEvents);
             System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_IReadOnlyDictionary_2_MetricId_IMetric_1_Int64_IReadOnlyDictionary_2_MetricId_IMetric_1_Double_IReadOnlyDictionary_2_MetricId_IMetric_1_TimeSpan_IReadOnlyDictionary_2_MetricId_IEventMetric_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             // Any exception thrown by the native constructor is rethrown here after allocation, so
             // the wrapper may point at a partly built object.

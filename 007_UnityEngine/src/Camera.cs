@@ -17,7 +17,7 @@ public sealed partial class Camera : Behaviour
     public unsafe int bladeCount
     {
         [CallerCount(0)]
-        [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 112307L, XrefRangeEnd = 112314L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 112307, XrefRangeEnd = 112314, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         get
         {
             // This first call is kept for its null check alone: it throws if the managed wrapper
@@ -40,7 +40,7 @@ public sealed partial class Camera : Behaviour
     public unsafe Vector2 curvature
     {
         [CallerCount(0)]
-        [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 112321L, XrefRangeEnd = 112324L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 112321, XrefRangeEnd = 112324, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -55,7 +55,7 @@ public sealed partial class Camera : Behaviour
     public unsafe float barrelClipping
     {
         [CallerCount(0)]
-        [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 112327L, XrefRangeEnd = 112334L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 112327, XrefRangeEnd = 112334, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -70,7 +70,7 @@ public sealed partial class Camera : Behaviour
     public unsafe float anamorphism
     {
         [CallerCount(0)]
-        [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 112341L, XrefRangeEnd = 112348L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 112341, XrefRangeEnd = 112348, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -85,7 +85,7 @@ public sealed partial class Camera : Behaviour
     public unsafe Vector2 sensorSize
     {
         [CallerCount(2)]
-        [CachedScanResults(RefRangeStart = 112358L, RefRangeEnd = 112360L, XrefRangeStart = 112355L, XrefRangeEnd = 112358L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [CachedScanResults(RefRangeStart = 112358, RefRangeEnd = 112360, XrefRangeStart = 112355, XrefRangeEnd = 112358, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -100,7 +100,7 @@ public sealed partial class Camera : Behaviour
     public unsafe Vector2 lensShift
     {
         [CallerCount(2)]
-        [CachedScanResults(RefRangeStart = 112366L, RefRangeEnd = 112368L, XrefRangeStart = 112363L, XrefRangeEnd = 112366L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [CachedScanResults(RefRangeStart = 112366, RefRangeEnd = 112368, XrefRangeStart = 112363, XrefRangeEnd = 112366, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -119,7 +119,7 @@ public sealed partial class Camera : Behaviour
     public unsafe GateFitMode gateFit
     {
         [CallerCount(0)]
-        [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 112371L, XrefRangeEnd = 112378L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 112371, XrefRangeEnd = 112378, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -136,7 +136,7 @@ public sealed partial class Camera : Behaviour
     /// and follows the same invoke, check and unbox order as the property getters.
     /// </summary>
     [CallerCount(0)]
-    [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 112385L, XrefRangeEnd = 112392L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 112385, XrefRangeEnd = 112392, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe float GetGateFittedFieldOfView()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -148,7 +148,7 @@ public sealed partial class Camera : Behaviour
     }
 
     [CallerCount(0)]
-    [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 112392L, XrefRangeEnd = 112395L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 112392, XrefRangeEnd = 112395, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe Vector2 GetGateFittedLensShift()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -164,7 +164,7 @@ public sealed partial class Camera : Behaviour
     /// returns the unboxed Vector3.
     /// </summary>
     [CallerCount(0)]
-    [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 112395L, XrefRangeEnd = 112398L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 112395, XrefRangeEnd = 112398, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe Vector3 GetLocalSpaceAim()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -178,7 +178,7 @@ public sealed partial class Camera : Behaviour
     public unsafe Rect rect
     {
         [CallerCount(0)]
-        [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 112398L, XrefRangeEnd = 112401L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 112398, XrefRangeEnd = 112401, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -197,7 +197,7 @@ public sealed partial class Camera : Behaviour
     public unsafe Rect pixelRect
     {
         [CallerCount(1)]
-        [CachedScanResults(RefRangeStart = 112407L, RefRangeEnd = 112408L, XrefRangeStart = 112404L, XrefRangeEnd = 112407L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [CachedScanResults(RefRangeStart = 112407, RefRangeEnd = 112408, XrefRangeStart = 112404, XrefRangeEnd = 112407, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -212,7 +212,7 @@ public sealed partial class Camera : Behaviour
     public unsafe int pixelWidth
     {
         [CallerCount(4)]
-        [CachedScanResults(RefRangeStart = 112418L, RefRangeEnd = 112422L, XrefRangeStart = 112411L, XrefRangeEnd = 112418L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [CachedScanResults(RefRangeStart = 112418, RefRangeEnd = 112422, XrefRangeStart = 112411, XrefRangeEnd = 112418, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -227,7 +227,7 @@ public sealed partial class Camera : Behaviour
     public unsafe int pixelHeight
     {
         [CallerCount(4)]
-        [CachedScanResults(RefRangeStart = 112429L, RefRangeEnd = 112433L, XrefRangeStart = 112422L, XrefRangeEnd = 112429L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [CachedScanResults(RefRangeStart = 112429, RefRangeEnd = 112433, XrefRangeStart = 112422, XrefRangeEnd = 112429, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -246,7 +246,7 @@ public sealed partial class Camera : Behaviour
     public unsafe int scaledPixelWidth
     {
         [CallerCount(0)]
-        [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 112433L, XrefRangeEnd = 112440L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 112433, XrefRangeEnd = 112440, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -261,7 +261,7 @@ public sealed partial class Camera : Behaviour
     public unsafe int scaledPixelHeight
     {
         [CallerCount(2)]
-        [CachedScanResults(RefRangeStart = 112447L, RefRangeEnd = 112449L, XrefRangeStart = 112440L, XrefRangeEnd = 112447L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [CachedScanResults(RefRangeStart = 112447, RefRangeEnd = 112449, XrefRangeStart = 112440, XrefRangeEnd = 112447, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -276,7 +276,7 @@ public sealed partial class Camera : Behaviour
     public unsafe RenderTexture targetTexture
     {
         [CallerCount(22)]
-        [CachedScanResults(RefRangeStart = 112459L, RefRangeEnd = 112481L, XrefRangeStart = 112449L, XrefRangeEnd = 112459L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [CachedScanResults(RefRangeStart = 112459, RefRangeEnd = 112481, XrefRangeStart = 112449, XrefRangeEnd = 112459, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -291,7 +291,7 @@ public sealed partial class Camera : Behaviour
             return (intPtr2 == 0) ? null : Il2CppObjectPool.Get<RenderTexture>(intPtr2);
         }
         [CallerCount(11)]
-        [CachedScanResults(RefRangeStart = 112492L, RefRangeEnd = 112503L, XrefRangeStart = 112481L, XrefRangeEnd = 112492L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [CachedScanResults(RefRangeStart = 112492, RefRangeEnd = 112503, XrefRangeStart = 112481, XrefRangeEnd = 112492, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         set
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -311,7 +311,7 @@ public sealed partial class Camera : Behaviour
     public unsafe RenderTexture activeTexture
     {
         [CallerCount(0)]
-        [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 112503L, XrefRangeEnd = 112513L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 112503, XrefRangeEnd = 112513, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -328,7 +328,7 @@ public sealed partial class Camera : Behaviour
     public unsafe int targetDisplay
     {
         [CallerCount(5)]
-        [CachedScanResults(RefRangeStart = 112520L, RefRangeEnd = 112525L, XrefRangeStart = 112513L, XrefRangeEnd = 112520L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [CachedScanResults(RefRangeStart = 112520, RefRangeEnd = 112525, XrefRangeStart = 112513, XrefRangeEnd = 112520, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -341,7 +341,7 @@ public sealed partial class Camera : Behaviour
     }
 
     [CallerCount(0)]
-    [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 112552L, XrefRangeEnd = 112559L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 112552, XrefRangeEnd = 112559, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe Il2CppStringArray GetCameraBufferWarnings()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -362,7 +362,7 @@ public sealed partial class Camera : Behaviour
     public unsafe Matrix4x4 cameraToWorldMatrix
     {
         [CallerCount(0)]
-        [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 112559L, XrefRangeEnd = 112562L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 112559, XrefRangeEnd = 112562, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -377,7 +377,7 @@ public sealed partial class Camera : Behaviour
     public unsafe Matrix4x4 worldToCameraMatrix
     {
         [CallerCount(1)]
-        [CachedScanResults(RefRangeStart = 112565L, RefRangeEnd = 112566L, XrefRangeStart = 112562L, XrefRangeEnd = 112565L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [CachedScanResults(RefRangeStart = 112565, RefRangeEnd = 112566, XrefRangeStart = 112562, XrefRangeEnd = 112565, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -392,7 +392,7 @@ public sealed partial class Camera : Behaviour
     public unsafe Matrix4x4 projectionMatrix
     {
         [CallerCount(2)]
-        [CachedScanResults(RefRangeStart = 112572L, RefRangeEnd = 112574L, XrefRangeStart = 112569L, XrefRangeEnd = 112572L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [CachedScanResults(RefRangeStart = 112572, RefRangeEnd = 112574, XrefRangeStart = 112569, XrefRangeEnd = 112572, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -411,7 +411,7 @@ public sealed partial class Camera : Behaviour
     public unsafe Matrix4x4 nonJitteredProjectionMatrix
     {
         [CallerCount(0)]
-        [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 112577L, XrefRangeEnd = 112580L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 112577, XrefRangeEnd = 112580, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

@@ -63,7 +63,7 @@ public struct Vector3BoolProperty
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 1181009L, XrefRangeEnd = 1181025L, MetadataInitTokenRva = 0uL, MetadataInitFlagRva = 0uL)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1181009, XrefRangeEnd = 1181025, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static Vector3BoolProperty Bind(Animator animator, Component component, string name)
 	{
 		IntPtr exception = default(IntPtr);
@@ -81,7 +81,7 @@ public struct Vector3BoolProperty
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 1181025L, XrefRangeEnd = 1181037L, MetadataInitTokenRva = 0uL, MetadataInitFlagRva = 0uL)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1181025, XrefRangeEnd = 1181037, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static Vector3BoolProperty BindCustom(Animator animator, string name)
 	{
 		IntPtr exception = default(IntPtr);

@@ -66,7 +66,7 @@ public struct Vector4Property
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 1181049L, XrefRangeEnd = 1181070L, MetadataInitTokenRva = 0uL, MetadataInitFlagRva = 0uL)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1181049, XrefRangeEnd = 1181070, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static Vector4Property Bind(Animator animator, Component component, string name)
 	{
 		IntPtr exception = default(IntPtr);
@@ -84,7 +84,7 @@ public struct Vector4Property
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 1181070L, XrefRangeEnd = 1181086L, MetadataInitTokenRva = 0uL, MetadataInitFlagRva = 0uL)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1181070, XrefRangeEnd = 1181086, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static Vector4Property BindCustom(Animator animator, string name)
 	{
 		IntPtr exception = default(IntPtr);

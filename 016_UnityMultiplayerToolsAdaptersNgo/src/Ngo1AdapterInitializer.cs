@@ -1,6 +1,5 @@
 using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
-using Unity.Multiplayer.Tools.Adapters.Interface;
 using Unity.Netcode;
 using UnityEngine;
 

@@ -29,7 +29,7 @@ namespace UnityEngine.Rendering.Universal
     /// Extension methods that reach the pipeline's per-light data by calling the method in the
     /// native runtime rather than running managed code.
     /// </summary>
-    public static class LightExtensions
+    public static partial class LightExtensions
     {
         [CallerCount(6)]
         [CachedScanResults(RefRangeStart = 679905, RefRangeEnd = 679911, XrefRangeStart = 679898, XrefRangeEnd = 679905, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]

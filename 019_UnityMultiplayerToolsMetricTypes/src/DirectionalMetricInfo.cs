@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
-using Unity.Collections.LowLevel.Unsafe;
 using Il2CppInterop.Runtime.InteropTypes;
 using Unity.Multiplayer.Tools.NetStats;
 namespace Unity.Multiplayer.Tools.MetricTypes;

@@ -66,7 +66,7 @@ namespace Unity.Multiplayer.Tools.MetricTypes
 
         /// <summary>This field is readonly</summary>
         [FieldOffset(0)]
-        public readonly global::Unity.Multiplayer.Tools.Common.ConnectionInfo _Connection_k__BackingField;
+        public readonly global::Unity.Multiplayer.Tools.MetricTypes.ConnectionInfo _Connection_k__BackingField;
 
         /// <summary>This field is readonly</summary>
         [FieldOffset(8)]

@@ -2,11 +2,6 @@ using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Runtime;
-using UnityEngine.InputSystem.Controls;
-using UnityEngine.InputSystem.Layouts;
-using UnityEngine.InputSystem.LowLevel;
-using UnityEngine.InputSystem.Processors;
-using UnityEngine.InputSystem.Utilities;
 namespace UnityEngine.InputSystem;
 
 public partial class FastKeyboard : Keyboard

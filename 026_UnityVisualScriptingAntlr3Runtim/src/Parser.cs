@@ -1,7 +1,6 @@
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
-using Unity.VisualScripting.Antlr3.Runtime.Collections;
 
 namespace Unity.VisualScripting.Antlr3.Runtime
 {

@@ -12,6 +12,15 @@ namespace MessagePack;
 
 public sealed partial class ExtensionResult : Il2CppSystem.ValueType
 {
+    private static readonly global::System.IntPtr NativeFieldInfoPtr__Data_k__BackingField;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr__TypeCode_k__BackingField;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_SByte_Memory_1_Byte_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_SByte_ReadOnlySequence_1_Byte_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_get_Data_Public_get_ReadOnlySequence_1_Byte_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_get_Header_Public_get_ExtensionHeader_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_get_TypeCode_Public_get_SByte_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_set_Data_Private_set_Void_ReadOnlySequence_1_Byte_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_set_TypeCode_Private_set_Void_SByte_0;
     static ExtensionResult()
     {
         // The class pointer must be resolved first, because every field and method lookup below is

@@ -12,6 +12,10 @@ namespace MessagePack;
 [global::System.Serializable]
 public partial class MessagePackSerializationException : global::Il2CppSystem.Exception
 {
+    private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Protected_Void_SerializationInfo_StreamingContext_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_String_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_String_Exception_0;
     /// <summary>
     /// Wraps an existing native object without running any native constructor; the other
     /// constructors chain here after allocating.
@@ -55,7 +59,7 @@ public partial class MessagePackSerializationException : global::Il2CppSystem.Ex
         // Arguments are passed as an array of pointers in parameter order; one slot holds the
         // converted native string.
         void** ptr = stackalloc void*[1];
-        *ptr = IL2CPP.ManagedStringToIl2Cpp(message);
+        *ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(message);
 
         var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -67,8 +71,8 @@ public partial class MessagePackSerializationException : global::Il2CppSystem.Ex
     {
         IntPtr exception;
         void** ptr = stackalloc void*[2];
-        *ptr = IL2CPP.ManagedStringToIl2Cpp(message);
-        *(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(inner);
+        *ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(message);
+        *(ptr + 1) = (void*)IL2CPP.Il2CppObjectBaseToPtr(inner);
 
         // The native constructor runs on the object just allocated by the chained pointer
         // constructor; a native exception it throws is rethrown here as a managed one, so
@@ -83,8 +87,8 @@ public partial class MessagePackSerializationException : global::Il2CppSystem.Ex
     {
         IntPtr exception;
         void** ptr = stackalloc void*[2];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr(info);
-        *(ptr + 1) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
+        *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(info);
+        *(ptr + 1) = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
 
         var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_SerializationInfo_StreamingContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -10,6 +10,14 @@ using System.Runtime.InteropServices;
 [ObfuscatedName("<PrivateImplementationDetails>")]
 public sealed unsafe partial class _PrivateImplementationDetails_ : Il2CppSystem.Object
 {
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_CBF12152824A7EE5FCA87E07C6B2F2975F5DB1209691EA03C8739A7B42A0333E;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_E8E6013856D199B70A4BCF85D8CE19A1C43799B6B21133E9FB4D0D9FFA2B8142;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr__168A802D5149EF4DCF86752E588ECEE8C3D853455914AB3446460A7E786B04E1;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr__2F8AB27C794DB6AFCC4F795F819F1D1C0D90FE357D0584CB0C38710838013AA5;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr__4604FE57A895837058497526E671C041E16CA431D8C8E37A1CF5794965941172;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr__5271CD636451FF809DBF4FEFAFDF6256A9D6DE9AAB898594763168674B72C75D;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr__7712F30D902A66E2BF63A8A5A0087D0D1060078C101ACCCD0D70FA11C00AC4D5;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr__7C352CAEC701D5E1E103B3ABB466F166F831DFBF1674FCC49F15C3649F8D92AE;
     public _PrivateImplementationDetails_(IntPtr pointer) : base(pointer)
     {
     }

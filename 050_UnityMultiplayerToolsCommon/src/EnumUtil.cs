@@ -70,7 +70,7 @@ public static class EnumUtil
         {
             // A null skip list is replaced with an empty array so the native side always receives
             // a real array and skips nothing.
-            skip ??= new Il2CppReferenceArray<T>(0);
+            skip ??= (Il2CppArrayBase<T>)System.Activator.CreateInstance(typeof(Il2CppStructArray<>).MakeGenericType(typeof(T)), 0L);
             // One slot, because the native method takes exactly one argument; the slot holds the
             // skip array's native pointer.
             var __args = stackalloc global::System.IntPtr[1];

@@ -36,6 +36,6 @@ public abstract class InputLayoutLoader : Il2CppSystem.Object
 		Il2CppClassPointerStore<InputLayoutLoader>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.XR.Oculus.dll", "Unity.XR.Oculus", "InputLayoutLoader");
 		// Uses the class pointer stored on the line above, so these two lookups must keep this
 		// order.
-		NativeMethodInfoPtr_RegisterInputLayouts_Public_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputLayoutLoader>.NativeClassPtr, 100663306u);
+		NativeMethodInfoPtr_RegisterInputLayouts_Public_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputLayoutLoader>.NativeClassPtr, 100663306);
 	}
 }

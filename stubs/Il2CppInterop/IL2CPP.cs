@@ -87,11 +87,5 @@ namespace Il2CppInterop.Runtime
         public static IntPtr il2cpp_method_get_object(IntPtr method, IntPtr refclass) => NativeRuntime.MethodObject(method);
 
         public static IntPtr il2cpp_method_get_from_reflection(IntPtr method) => NativeRuntime.MethodFromObject(method);
-
-        public static IntPtr il2cpp_array_new(IntPtr elementTypeInfo, ulong length) => NativeRuntime.NewArray(elementTypeInfo, (long)length);
-
-        public static uint il2cpp_array_length(IntPtr array) => (uint)NativeRuntime.ArrayLength(array);
-
-        public static IntPtr il2cpp_object_get_class(IntPtr obj) => NativeRuntime.ClassOfObject(obj);
     }
 }

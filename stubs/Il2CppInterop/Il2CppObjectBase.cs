@@ -17,8 +17,6 @@ namespace Il2CppInterop.Runtime.InteropTypes
 
         public IntPtr Pointer => pointer;
 
-        public bool WasCollected => false;
-
         /// <summary>This object seen as T, or null where its native class is not a T.</summary>
         public T TryCast<T>() where T : Il2CppObjectBase
         {

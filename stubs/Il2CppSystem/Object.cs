@@ -22,5 +22,8 @@ namespace Il2CppSystem
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Object>.NativeClassPtr))
         {
         }
+
+        /// <summary>As the native System.Object.Equals: the same native object.</summary>
+        public virtual bool Equals(Object obj) => obj != null && obj.Pointer == Pointer;
     }
 }

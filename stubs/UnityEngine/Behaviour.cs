@@ -15,5 +15,17 @@ namespace UnityEngine
             : base(pointer)
         {
         }
+
+        public Behaviour()
+        {
+        }
+
+        public bool enabled
+        {
+            get => State.Enabled;
+            set => State.Enabled = value;
+        }
+
+        public bool isActiveAndEnabled => State.Enabled && gameObject.activeInHierarchy;
     }
 }

@@ -8,10 +8,7 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Common;
 using UnityEngine;
 using UnityEngine.XR.Interaction.Toolkit.Inputs;
-using UnityEngine.XR.Interaction.Toolkit.Utilities.Curves;
-using UnityEngine.XR.Interaction.Toolkit.Utilities.Tweenables.Primitives;
 using UnityEngine.XR.Interaction.Toolkit.Utilities;
-using UnityEngine.XR.Interaction.Toolkit.Utilities.Tweenables;
 
 namespace UnityEngine.XR.Interaction.Toolkit.Interactables
 {

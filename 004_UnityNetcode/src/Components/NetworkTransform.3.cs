@@ -1,5 +1,4 @@
 using UnityEngine;
-using Unity.Collections;
 using System.Runtime.CompilerServices;
 using Unity.Mathematics;
 

@@ -154,7 +154,7 @@ namespace Unity.Netcode.Components
         /// </summary>
         protected override void OnSynchronize<T>(ref BufferSerializer<T> serializer)
         {
-            NetworkTransformState.SynchronizeTransformState(ref serializer);
+            m_LocalAuthoritativeNetworkState.NetworkSerialize(serializer);
         }
 
         private void UpdateInterpolation()
@@ -180,7 +180,7 @@ namespace Unity.Netcode.Components
             transformToCommit.position = LocalAuthoritativeNetworkState.Position;
             transformToCommit.rotation = LocalAuthoritativeNetworkState.Rotation;
             transformToCommit.localScale = LocalAuthoritativeNetworkState.Scale;
-            return NetworkTransformState;
+            return LocalAuthoritativeNetworkState;
         }
 
         /// <summary>
@@ -415,7 +415,7 @@ namespace Unity.Netcode.Components
                 {
                     // A pending prediction marks the rotation as changed so it is carried in the
                     // local authoritative state.
-                    m_LocalAuthoritativeNetworkState.HasRotAngleChange = true;
+                    m_LocalAuthoritativeNetworkState.HasRotAngleX = m_LocalAuthoritativeNetworkState.HasRotAngleY = m_LocalAuthoritativeNetworkState.HasRotAngleZ = true;
                     //Slerp to the predicted rotation
                     m_CurrentRotation.eulerAngles = Vector3.Slerp(
                         m_OldRot.eulerAngles,
@@ -441,9 +441,9 @@ namespace Unity.Netcode.Components
                 // rotation and scale reach the transform only through the branches above.
                 transform.position = positionToUse;
 
-                NetworkTransformState.Position = positionToUse;
-                NetworkTransformState.Rotation = rotationToUse;
-                NetworkTransformState.Scale = scaleToUse;
+                m_LocalAuthoritativeNetworkState.Position = positionToUse;
+                m_LocalAuthoritativeNetworkState.Rotation = rotationToUse;
+                m_LocalAuthoritativeNetworkState.Scale = scaleToUse;
             }
         }
 
@@ -463,9 +463,9 @@ namespace Unity.Netcode.Components
             var currentPosition = GetCachedInterpolatorPosition();
 
             // Set to current state
-            NetworkTransformState.Position = currentPosition;
-            NetworkTransformState.Rotation = PositionInterpolator.Rotation;
-            NetworkTransformState.Scale = GetScale();
+            m_LocalAuthoritativeNetworkState.Position = currentPosition;
+            m_LocalAuthoritativeNetworkState.Rotation = RotationInterpolator;
+            m_LocalAuthoritativeNetworkState.Scale = GetScale();
 
             // Skip the next position to reset the entire state
             SkippedPositionAxisUpdate = true;
@@ -484,7 +484,7 @@ namespace Unity.Netcode.Components
             // copied; all other axes keep the transform's current value.
             foreach (var axisToSynchronize in AxisToSynchronize)
             {
-                if (axisToSynchronize && currentPosition[d_AxisDeltaPositionMap[d_AxisOfInterest[axisToSynchronize]]])
+                if (axisToSynchronize && currentPosition[d_AxisDeltaPositionMap[d_AxisOfInterest[axisToSynchronize]]] != 0)
                 {
                     cachedTransformPosition[d_AxisDeltaPositionMap[d_AxisOfInterest[axisToSynchronize]]] = SkippedPositionAxisUpdate ? currentPosition[d_AxisDeltaPositionMap[d_AxisOfInterest[axisToSynchronize]]]: transform.position[d_AxisDeltaPositionMap[d_AxisOfInterest[axisToSynchronize]]];
                 }
@@ -507,7 +507,7 @@ namespace Unity.Netcode.Components
             // Reset our transform's position to not be influenced by the unused interpolated axis that was skipped above
             if (!IsServerAuthoritative() || NetworkManager.IsServer)
             {
-                NetworkTransformState.Position = transform.position;
+                m_LocalAuthoritativeNetworkState.Position = transform.position;
             }
 
             // Set the current authoritative position to our internal interpolator

@@ -2,6 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 using Il2CppSystem.Collections;
 using Il2CppInterop.Common;
+using Attributes = Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
@@ -25,7 +26,7 @@ public sealed partial class TypeDescriptor : Object
 		// The argument block holds one pointer per native parameter, in the native parameter
 		// order: component type, name, property type, attributes. Reordering these slots would
 		// pass values to the wrong parameters.
-		void** obj = stackalloc void*[4];
+		IntPtr* obj = stackalloc IntPtr[4];
 		*obj = IL2CPP.Il2CppObjectBaseToPtr(componentType);
 		// The managed name is converted to a native string here; a null name is passed on
 		// unchanged as a null pointer.
@@ -56,7 +57,7 @@ public sealed partial class TypeDescriptor : Object
 		IntPtr exc;
 		// Three slots are used: component type, the existing descriptor, and the attributes array,
 		// in that order.
-		void** obj = stackalloc void*[3];
+		IntPtr* obj = stackalloc IntPtr[3];
 		*obj = IL2CPP.Il2CppObjectBaseToPtr(componentType);
 		obj[1] = IL2CPP.Il2CppObjectBaseToPtr(oldPropertyDescriptor);
 		obj[2] = IL2CPP.Il2CppObjectBaseToPtr(attributes);
@@ -73,7 +74,7 @@ public sealed partial class TypeDescriptor : Object
 	public unsafe static void DebugValidate(Type type, AttributeCollection attributes, AttributeCollection debugAttributes)
 	{
 		IntPtr exc;
-		void** ptr = stackalloc void*[3];
+		IntPtr* ptr = stackalloc IntPtr[3];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(type);
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(attributes);
 		ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(debugAttributes);
@@ -87,7 +88,7 @@ public sealed partial class TypeDescriptor : Object
 	public unsafe static void DebugValidate(AttributeCollection attributes, AttributeCollection debugAttributes)
 	{
 		IntPtr exc;
-		void** ptr = stackalloc void*[2];
+		IntPtr* ptr = stackalloc IntPtr[2];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(attributes);
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(debugAttributes);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DebugValidate_Private_Static_Void_AttributeCollection_AttributeCollection_0, IntPtr.Zero, (void**)ptr, out exc);
@@ -98,7 +99,7 @@ public sealed partial class TypeDescriptor : Object
 	public unsafe static void DebugValidate(AttributeCollection attributes, Type type)
 	{
 		IntPtr exc;
-		void** ptr = stackalloc void*[2];
+		IntPtr* ptr = stackalloc IntPtr[2];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(attributes);
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(type);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DebugValidate_Private_Static_Void_AttributeCollection_Type_0, IntPtr.Zero, (void**)ptr, out exc);
@@ -109,7 +110,7 @@ public sealed partial class TypeDescriptor : Object
 	public unsafe static void DebugValidate(TypeConverter converter, Type type)
 	{
 		IntPtr exc;
-		void** ptr = stackalloc void*[2];
+		IntPtr* ptr = stackalloc IntPtr[2];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(converter);
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(type);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DebugValidate_Private_Static_Void_TypeConverter_Type_0, IntPtr.Zero, (void**)ptr, out exc);
@@ -124,7 +125,7 @@ public sealed partial class TypeDescriptor : Object
 	public unsafe static void DebugValidate(EventDescriptorCollection events, Type type, Il2CppReferenceArray<Attribute> attributes)
 	{
 		IntPtr exc;
-		void** ptr = stackalloc void*[3];
+		IntPtr* ptr = stackalloc IntPtr[3];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(events);
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(type);
 		ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(attributes);
@@ -136,7 +137,7 @@ public sealed partial class TypeDescriptor : Object
 	public unsafe static void DebugValidate(PropertyDescriptorCollection properties, Type type, Il2CppReferenceArray<Attribute> attributes)
 	{
 		IntPtr exc;
-		void** ptr = stackalloc void*[3];
+		IntPtr* ptr = stackalloc IntPtr[3];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(properties);
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(type);
 		ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(attributes);
@@ -153,7 +154,7 @@ public sealed partial class TypeDescriptor : Object
 	public unsafe static global::Il2CppSystem.Collections.ArrayList FilterMembers(IList members, Il2CppReferenceArray<Attribute> attributes)
 	{
 		IntPtr exc;
-		void** obj = stackalloc void*[2];
+		IntPtr* obj = stackalloc IntPtr[2];
 		*obj = IL2CPP.Il2CppObjectBaseToPtr(members);
 		obj[1] = IL2CPP.Il2CppObjectBaseToPtr(attributes);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FilterMembers_Private_Static_ArrayList_IList_Il2CppReferenceArray_1_Attribute_0, IntPtr.Zero, (void**)obj, out exc);
@@ -170,7 +171,7 @@ public sealed partial class TypeDescriptor : Object
 	{
 		// The result is a general Object wrapper; callers must cast it to the type they expect.
 		IntPtr exc;
-		void** obj = stackalloc void*[2];
+		IntPtr* obj = stackalloc IntPtr[2];
 		*obj = IL2CPP.Il2CppObjectBaseToPtr(type);
 		obj[1] = IL2CPP.Il2CppObjectBaseToPtr(primary);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAssociation_Public_Static_Object_Type_Object_0, IntPtr.Zero, (void**)obj, out exc);
@@ -183,7 +184,7 @@ public sealed partial class TypeDescriptor : Object
 	public unsafe static AttributeCollection GetAttributes(Type componentType)
 	{
 		IntPtr exc;
-		void** obj = stackalloc void*[1];
+		IntPtr* obj = stackalloc IntPtr[1];
 		*obj = IL2CPP.Il2CppObjectBaseToPtr(componentType);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAttributes_Public_Static_AttributeCollection_Type_0, IntPtr.Zero, (void**)obj, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -195,7 +196,7 @@ public sealed partial class TypeDescriptor : Object
 	public unsafe static AttributeCollection GetAttributes(Object component)
 	{
 		IntPtr exc;
-		void** obj = stackalloc void*[1];
+		IntPtr* obj = stackalloc IntPtr[1];
 		*obj = IL2CPP.Il2CppObjectBaseToPtr(component);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAttributes_Public_Static_AttributeCollection_Object_0, IntPtr.Zero, (void**)obj, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -211,7 +212,7 @@ public sealed partial class TypeDescriptor : Object
 	public unsafe static global::Il2CppSystem.Collections.IDictionary GetCache(Object instance)
 	{
 		IntPtr exc;
-		void** obj = stackalloc void*[1];
+		IntPtr* obj = stackalloc IntPtr[1];
 		*obj = IL2CPP.Il2CppObjectBaseToPtr(instance);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCache_Internal_Static_IDictionary_Object_0, IntPtr.Zero, (void**)obj, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -227,7 +228,7 @@ public sealed partial class TypeDescriptor : Object
 	public unsafe static string GetClassName(Object component)
 	{
 		IntPtr exc;
-		void** obj = stackalloc void*[1];
+		IntPtr* obj = stackalloc IntPtr[1];
 		*obj = IL2CPP.Il2CppObjectBaseToPtr(component);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetClassName_Public_Static_String_Object_0, IntPtr.Zero, (void**)obj, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -241,7 +242,7 @@ public sealed partial class TypeDescriptor : Object
 	public unsafe static string GetClassName(Type componentType)
 	{
 		IntPtr exc;
-		void** obj = stackalloc void*[1];
+		IntPtr* obj = stackalloc IntPtr[1];
 		*obj = IL2CPP.Il2CppObjectBaseToPtr(componentType);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetClassName_Public_Static_String_Type_0, IntPtr.Zero, (void**)obj, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -253,7 +254,7 @@ public sealed partial class TypeDescriptor : Object
 	public unsafe static string GetComponentName(Object component)
 	{
 		IntPtr exc;
-		void** obj = stackalloc void*[1];
+		IntPtr* obj = stackalloc IntPtr[1];
 		*obj = IL2CPP.Il2CppObjectBaseToPtr(component);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetComponentName_Public_Static_String_Object_0, IntPtr.Zero, (void**)obj, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -268,7 +269,7 @@ public sealed partial class TypeDescriptor : Object
 	public unsafe static TypeConverter GetConverter(Object component)
 	{
 		IntPtr exc;
-		void** obj = stackalloc void*[1];
+		IntPtr* obj = stackalloc IntPtr[1];
 		*obj = IL2CPP.Il2CppObjectBaseToPtr(component);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetConverter_Public_Static_TypeConverter_Object_0, IntPtr.Zero, (void**)obj, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -280,7 +281,7 @@ public sealed partial class TypeDescriptor : Object
 	public unsafe static TypeConverter GetConverter(Type type)
 	{
 		IntPtr exc;
-		void** obj = stackalloc void*[1];
+		IntPtr* obj = stackalloc IntPtr[1];
 		*obj = IL2CPP.Il2CppObjectBaseToPtr(type);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetConverter_Public_Static_TypeConverter_Type_0, IntPtr.Zero, (void**)obj, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -296,7 +297,7 @@ public sealed partial class TypeDescriptor : Object
 	public unsafe static Object ConvertFromInvariantString(Type type, string stringValue)
 	{
 		IntPtr exc;
-		void** obj = stackalloc void*[2];
+		IntPtr* obj = stackalloc IntPtr[2];
 		*obj = IL2CPP.Il2CppObjectBaseToPtr(type);
 		obj[1] = IL2CPP.ManagedStringToIl2Cpp(stringValue);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConvertFromInvariantString_Private_Static_Object_Type_String_0, IntPtr.Zero, (void**)obj, out exc);
@@ -312,7 +313,7 @@ public sealed partial class TypeDescriptor : Object
 	public unsafe static EventDescriptor GetDefaultEvent(Type componentType)
 	{
 		IntPtr exc;
-		void** obj = stackalloc void*[1];
+		IntPtr* obj = stackalloc IntPtr[1];
 		*obj = IL2CPP.Il2CppObjectBaseToPtr(componentType);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetDefaultEvent_Public_Static_EventDescriptor_Type_0, IntPtr.Zero, (void**)obj, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -324,7 +325,7 @@ public sealed partial class TypeDescriptor : Object
 	public unsafe static EventDescriptor GetDefaultEvent(Object component)
 	{
 		IntPtr exc;
-		void** obj = stackalloc void*[1];
+		IntPtr* obj = stackalloc IntPtr[1];
 		*obj = IL2CPP.Il2CppObjectBaseToPtr(component);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetDefaultEvent_Public_Static_EventDescriptor_Object_0, IntPtr.Zero, (void**)obj, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -339,7 +340,7 @@ public sealed partial class TypeDescriptor : Object
 	public unsafe static PropertyDescriptor GetDefaultProperty(Type componentType)
 	{
 		IntPtr exc;
-		void** obj = stackalloc void*[1];
+		IntPtr* obj = stackalloc IntPtr[1];
 		*obj = IL2CPP.Il2CppObjectBaseToPtr(componentType);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetDefaultProperty_Public_Static_PropertyDescriptor_Type_0, IntPtr.Zero, (void**)obj, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -13,6 +13,14 @@ namespace MessagePack.Formatters;
 /// <typeparam name="TCollection">The actual collection type to be serialized or deserialized.</typeparam>
 public partial class CollectionFormatterBase<TElement, TIntermediate, TEnumerator, TCollection> : global::Il2CppSystem.Object
 {
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_Add_Protected_Abstract_Virtual_New_Void_TIntermediate_Int32_TElement_MessagePackSerializerOptions_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_Complete_Protected_Abstract_Virtual_New_TCollection_TIntermediate_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_Create_Protected_Abstract_Virtual_New_TIntermediate_Int32_MessagePackSerializerOptions_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_TCollection_byref_MessagePackReader_MessagePackSerializerOptions_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_GetCount_Protected_Virtual_New_Nullable_1_Int32_TCollection_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_GetSourceEnumerator_Protected_Abstract_Virtual_New_TEnumerator_TCollection_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_TCollection_MessagePackSerializerOptions_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
     /// <summary>
     /// Each distinct combination of the four type arguments gets its own native closed class,
     /// resolved once per combination.
@@ -83,6 +91,8 @@ public partial class CollectionFormatterBase<TElement, TIntermediate, TEnumerato
 /// <typeparam name="TCollection">The actual collection type to be serialized or deserialized.</typeparam>
 public partial class CollectionFormatterBase<TElement, TIntermediate, TCollection> : global::MessagePack.Formatters.CollectionFormatterBase<TElement, TIntermediate, global::Il2CppSystem.Collections.Generic.IEnumerator<TElement>, TCollection>
 {
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_GetSourceEnumerator_Protected_Virtual_IEnumerator_1_TElement_TCollection_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
     /// <summary>
     /// The enumerator type argument is fixed to the native generic enumerator of TElement, so only
     /// three arguments are mapped here.
@@ -123,6 +133,8 @@ public partial class CollectionFormatterBase<TElement, TIntermediate, TCollectio
 /// <typeparam name="TCollection">The actual collection type to be serialized or deserialized.</typeparam>
 public partial class CollectionFormatterBase<TElement, TCollection> : global::MessagePack.Formatters.CollectionFormatterBase<TElement, TCollection, TCollection>
 {
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_Complete_Protected_Virtual_Final_TCollection_TCollection_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
     /// <summary>
     /// Here TCollection serves as both intermediate and final type, so the native definition takes
     /// just two arguments.

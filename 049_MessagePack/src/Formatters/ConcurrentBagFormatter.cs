@@ -12,9 +12,9 @@ namespace MessagePack.Formatters
         /// Supplies the element count so the serializer can write the array length before it
         /// enumerates the bag.
         /// </summary>
-        protected override int? GetCount(ConcurrentBag<T> sequence)
+        public override Il2CppSystem.Nullable<int> GetCount(ConcurrentBag<T> sequence)
         {
-            return sequence.Count;
+            return new Il2CppSystem.Nullable<int>(sequence.Count);
         }
     }
 }

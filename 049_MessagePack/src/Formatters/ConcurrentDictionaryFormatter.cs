@@ -6,6 +6,9 @@ namespace MessagePack.Formatters;
 
 public sealed partial class ConcurrentDictionaryFormatter<TKey, TValue> : global::MessagePack.Formatters.DictionaryFormatterBase<TKey, TValue, global::Il2CppSystem.Collections.Concurrent.ConcurrentDictionary<TKey, TValue>>
 {
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_Add_Protected_Virtual_Void_ConcurrentDictionary_2_TKey_TValue_Int32_TKey_TValue_MessagePackSerializerOptions_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_Create_Protected_Virtual_ConcurrentDictionary_2_TKey_TValue_Int32_MessagePackSerializerOptions_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     /// <summary>
     /// This formatter defines no Complete, so the ConcurrentDictionary built during reading is
     /// itself the result.

@@ -80,7 +80,7 @@ namespace MessagePack.Formatters
 			}
 			set
 			{
-				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(DateTimeOffsetFormatter.NativeFieldInfoPtr_Instance, (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(DateTimeOffsetFormatter.NativeFieldInfoPtr_Instance, (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
 			}
 		}
 

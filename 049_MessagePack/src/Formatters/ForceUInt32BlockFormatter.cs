@@ -11,6 +11,10 @@ namespace MessagePack.Formatters;
 
 public sealed partial class ForceUInt32BlockFormatter : Il2CppSystem.Object
 {
+	private static readonly global::System.IntPtr NativeFieldInfoPtr_Instance;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_UInt32_byref_MessagePackReader_MessagePackSerializerOptions_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_UInt32_MessagePackSerializerOptions_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Private_Void_0;
 	/// <summary>
 	/// Allocates the native object, then invokes its constructor on that object.
 	/// </summary>
@@ -77,7 +81,7 @@ public sealed partial class ForceUInt32BlockFormatter : Il2CppSystem.Object
 		set
 		{
 			// Assigning null stores a zero pointer.
-			IL2CPP.il2cpp_field_static_set_value(ForceUInt32BlockFormatter.NativeFieldInfoPtr_Instance, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_field_static_set_value(ForceUInt32BlockFormatter.NativeFieldInfoPtr_Instance, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 		}
 	}
 }

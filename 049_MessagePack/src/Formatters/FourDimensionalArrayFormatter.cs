@@ -15,6 +15,10 @@ namespace MessagePack.Formatters;
 
 public sealed partial class FourDimensionalArrayFormatter<T> : Il2CppSystem.Object
 {
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_ArrayLength;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_Il2CppObjectBase_byref_MessagePackReader_MessagePackSerializerOptions_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_Il2CppObjectBase_MessagePackSerializerOptions_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     /// <summary>
     /// Resolves the native generic class for this T once per closed type, then caches the field and
     /// method handles that every member below reads. Any lookup failure surfaces here, before a
@@ -71,7 +75,7 @@ public sealed partial class FourDimensionalArrayFormatter<T> : Il2CppSystem.Obje
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The native result is an array object. It is wrapped as a generic array proxy, not as a
         // plain object.
-        return Il2CppObjectBase.WrapNativeGenericArrayPointer(ret);
+        return Il2CppArrayBase<T>.WrapNativeGenericArrayPointer(ret);
     }
 
     /// <summary>

@@ -4,6 +4,10 @@ namespace MessagePack.Formatters
 {
     public sealed partial class GuidFormatter : global::Il2CppSystem.Object
     {
+        private static readonly global::System.IntPtr NativeFieldInfoPtr_Instance;
+        private static readonly global::System.IntPtr NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_Guid_byref_MessagePackReader_MessagePackSerializerOptions_0;
+        private static readonly global::System.IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_Guid_MessagePackSerializerOptions_0;
+        private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Private_Void_0;
         /// <summary>
         /// Resolves the native class, field and method handles once per process; every member below
         /// depends on these pointers being set before first use.
@@ -79,7 +83,7 @@ namespace MessagePack.Formatters
             set
             {
                 // Assigning null stores a zero pointer, which the getter then reads back as null.
-                IntPtr obj = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
+                IntPtr obj = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value);
                 global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(global::MessagePack.Formatters.GuidFormatter.NativeFieldInfoPtr_Instance, (void*)obj);
             }
         }

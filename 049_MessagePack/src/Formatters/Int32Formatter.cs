@@ -10,6 +10,10 @@ namespace MessagePack.Formatters
 {
     public sealed partial class Int32Formatter : Il2CppSystem.Object
     {
+        private static readonly global::System.IntPtr NativeFieldInfoPtr_Instance;
+        private static readonly global::System.IntPtr NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_Int32_byref_MessagePackReader_MessagePackSerializerOptions_0;
+        private static readonly global::System.IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_Int32_MessagePackSerializerOptions_0;
+        private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Private_Void_0;
         // Field
         public static unsafe Int32Formatter Instance
         {

@@ -15,6 +15,6 @@ namespace MessagePack.Formatters
         /// <summary>
         /// The array is returned directly, so completion allocates nothing.
         /// </summary>
-        protected override IReadOnlyCollection<T> Complete(T[] intermediateCollection) => intermediateCollection;
+        public override IReadOnlyCollection<T> Complete(T[] intermediateCollection) => intermediateCollection;
     }
 }

@@ -14,6 +14,6 @@ namespace MessagePack.Formatters
         /// <summary>
         /// The array is returned as is, with no copy.
         /// </summary>
-        protected override IReadOnlyList<T> Complete(T[] intermediateCollection) => intermediateCollection;
+        public override IReadOnlyList<T> Complete(T[] intermediateCollection) => intermediateCollection;
     }
 }

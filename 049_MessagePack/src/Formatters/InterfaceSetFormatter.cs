@@ -14,6 +14,6 @@ namespace MessagePack.Formatters
         /// <summary>
         /// The HashSet is returned as the ISet.
         /// </summary>
-        protected override ISet<T> Complete(HashSet<T> intermediateCollection) => intermediateCollection;
+        public override ISet<T> Complete(HashSet<T> intermediateCollection) => intermediateCollection;
     }
 }

@@ -11,6 +11,11 @@ namespace MessagePack.Formatters
 {
     public sealed partial class LinkedListFormatter<T> : CollectionFormatterBase<T, LinkedList<T>, LinkedList<T>.Enumerator, LinkedList<T>>
     {
+        private static readonly global::System.IntPtr NativeMethodInfoPtr_Add_Protected_Virtual_Void_LinkedList_1_T_Int32_T_MessagePackSerializerOptions_0;
+        private static readonly global::System.IntPtr NativeMethodInfoPtr_Complete_Protected_Virtual_LinkedList_1_T_LinkedList_1_T_0;
+        private static readonly global::System.IntPtr NativeMethodInfoPtr_Create_Protected_Virtual_LinkedList_1_T_Int32_MessagePackSerializerOptions_0;
+        private static readonly global::System.IntPtr NativeMethodInfoPtr_GetSourceEnumerator_Protected_Virtual_Enumerator_T_LinkedList_1_T_0;
+        private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         /// <summary>
         /// Forwards to the native Complete and wraps its result; a null native return gives a null
         /// managed list rather than a wrapper around a zero pointer.
@@ -43,7 +48,7 @@ namespace MessagePack.Formatters
         }
 
         [CallerCount(0)]
-        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1001054, XrefRangeEnd = 1001056, MetadataInitTokenRva = 0UL, MetadataInitFlagRva = 0UL)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1001054, XrefRangeEnd = 1001056, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe override LinkedList<T>.Enumerator GetSourceEnumerator(LinkedList<T> source)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

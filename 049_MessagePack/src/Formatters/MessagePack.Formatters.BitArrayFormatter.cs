@@ -15,6 +15,10 @@ namespace MessagePack.Formatters;
 
 public sealed partial class BitArrayFormatter : Il2CppSystem.Object
 {
+	private static readonly global::System.IntPtr NativeFieldInfoPtr_Instance;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_BitArray_byref_MessagePackReader_MessagePackSerializerOptions_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_BitArray_MessagePackSerializerOptions_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Private_Void_0;
 	/// <summary>
 	/// Resolved once per process; every member depends on these pointers being set before first
 	/// use.
@@ -94,7 +98,7 @@ public sealed partial class BitArrayFormatter : Il2CppSystem.Object
 		set
 		{
 			// Setting null clears the native static for all users in the process.
-			IL2CPP.il2cpp_field_static_set_value(BitArrayFormatter.NativeFieldInfoPtr_Instance, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_field_static_set_value(BitArrayFormatter.NativeFieldInfoPtr_Instance, (void*)IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
 		}
 	}
 }

@@ -2,7 +2,6 @@ using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppSystem.CodeDom.Compiler;
 using Il2CppSystem.Dynamic;
 
 namespace MessagePack.Formatters;
@@ -90,6 +89,6 @@ public class ExpandoObjectFormatter : Il2CppSystem.Object
             // Reads the shared native default each call; null while the native field is unset.
             return ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<IMessagePackFormatter<ExpandoObject>>(ret);
         }
-        set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Instance, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+        set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Instance, (void*)IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
     }
 }

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using MessagePack;
 using MessagePack.Formatters;
 using UnityEngine;
-using UnityEngine.SceneManagement;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
@@ -20,6 +19,10 @@ namespace MessagePack.Formatters;
 
 public sealed partial class InterfaceLookupFormatter<TKey, TElement> : global::MessagePack.Formatters.CollectionFormatterBase<global::Il2CppSystem.Linq.IGrouping<TKey, TElement>, global::Il2CppSystem.Collections.Generic.Dictionary<TKey, global::Il2CppSystem.Linq.IGrouping<TKey, TElement>>, global::Il2CppSystem.Linq.ILookup<TKey, TElement>>
 {
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_Add_Protected_Virtual_Void_Dictionary_2_TKey_IGrouping_2_TKey_TElement_Int32_IGrouping_2_TKey_TElement_MessagePackSerializerOptions_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_Complete_Protected_Virtual_ILookup_2_TKey_TElement_Dictionary_2_TKey_IGrouping_2_TKey_TElement_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_Create_Protected_Virtual_Dictionary_2_TKey_IGrouping_2_TKey_TElement_Int32_MessagePackSerializerOptions_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	/// <summary>
 	/// Forwards the collection formatter's final step to the native formatter, which turns the
 	/// filled key-to-grouping dictionary into the lookup that is returned.

@@ -7,6 +7,9 @@ namespace MessagePack.Formatters
 {
     public sealed partial class LazyFormatter<T> : Il2CppSystem.Object
     {
+        private static readonly global::System.IntPtr NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_Lazy_1_T_byref_MessagePackReader_MessagePackSerializerOptions_0;
+        private static readonly global::System.IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_Lazy_1_T_MessagePackSerializerOptions_0;
+        private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         static LazyFormatter()
         {
             // The open generic LazyFormatter`1 is closed over T on the native side, so T must
@@ -28,7 +31,7 @@ namespace MessagePack.Formatters
             // A zero-length stackalloc stands for "no arguments", the same as the null args
             // pointer used by the non-generic constructors.
             System.IntPtr* ___args = stackalloc System.IntPtr[0];
-            System.IntPtr ___ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out ___retval);
+            System.IntPtr ___ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out ___retval);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___retval);
         }
         
@@ -44,7 +47,7 @@ namespace MessagePack.Formatters
             // to the native Serialize.
             ___args[1] = (System.IntPtr)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
             ___args[2] = (System.IntPtr)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(options);
-            System.IntPtr ___ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_Lazy_1_T_MessagePackSerializerOptions_0, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out ___retval);
+            System.IntPtr ___ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_Lazy_1_T_MessagePackSerializerOptions_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out ___retval);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___retval);
         }
         
@@ -57,7 +60,7 @@ namespace MessagePack.Formatters
             System.IntPtr* ___args = stackalloc System.IntPtr[2];
             ___args[0] = (System.IntPtr)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(reader);
             ___args[1] = (System.IntPtr)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(options);
-            System.IntPtr ___ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_Lazy_1_T_byref_MessagePackReader_MessagePackSerializerOptions_0, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out ___retval);
+            System.IntPtr ___ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_Lazy_1_T_byref_MessagePackReader_MessagePackSerializerOptions_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out ___retval);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___retval);
             System.IntPtr ___encoded_retval = ___ret;
             // A null native result maps to null here; otherwise the pool supplies the wrapper for
@@ -72,6 +75,9 @@ namespace MessagePack.Formatters
         [Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("MessagePack.Formatters.LazyFormatter`1+<>c__DisplayClass1_0")]
         public sealed partial class __c__DisplayClass1_0 : Il2CppSystem.Object
         {
+            private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly global::System.IntPtr NativeFieldInfoPtr_v;
+            private static readonly global::System.IntPtr NativeMethodInfoPtr__Deserialize_b__0_Internal_T_0;
             static __c__DisplayClass1_0()
             {
                 // The nested type is found on the still-open generic definition and then closed
@@ -90,7 +96,7 @@ namespace MessagePack.Formatters
             {
                 System.IntPtr ___retval = default;
                 System.IntPtr* ___args = stackalloc System.IntPtr[0];
-                System.IntPtr ___ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out ___retval);
+                System.IntPtr ___ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out ___retval);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___retval);
             }
             
@@ -101,7 +107,7 @@ namespace MessagePack.Formatters
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr ___retval = default;
                 System.IntPtr* ___args = stackalloc System.IntPtr[0];
-                System.IntPtr ___ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Deserialize_b__0_Internal_T_0, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out ___retval);
+                System.IntPtr ___ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Deserialize_b__0_Internal_T_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out ___retval);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___retval);
                 // The flags tell the generic converter how to read the returned pointer for T;
                 // they differ from the field read in v because this pointer comes back from an

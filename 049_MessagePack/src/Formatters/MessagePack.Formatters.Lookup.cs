@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using MessagePack;
 using MessagePack.Formatters;
 using UnityEngine;
-using UnityEngine.SceneManagement;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
@@ -21,6 +20,13 @@ namespace MessagePack.Formatters;
 
 public partial class Lookup<TKey, TElement> : global::Il2CppSystem.Object
 {
+	private static readonly global::System.IntPtr NativeFieldInfoPtr_groupings;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_Contains_Public_Virtual_Final_New_Boolean_TKey_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_GetEnumerator_Public_Virtual_Final_New_IEnumerator_1_IGrouping_2_TKey_TElement_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Dictionary_2_TKey_IGrouping_2_TKey_TElement_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_get_Count_Public_Virtual_Final_New_get_Int32_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_get_Item_Public_Virtual_Final_New_get_IEnumerable_1_TElement_TKey_0;
 	/// <summary>
 	/// Backing dictionary of the native lookup. It maps each key to its grouping, and a zero field
 	/// reads as null.

@@ -12,6 +12,10 @@ namespace MessagePack.Formatters;
 
 public sealed partial class StaticNullableFormatter<T> : Il2CppSystem.Object where T : new()
 {
+	private static readonly global::System.IntPtr NativeFieldInfoPtr_underlyingFormatter;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_Nullable_1_T_byref_MessagePackReader_MessagePackSerializerOptions_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_Nullable_1_T_MessagePackSerializerOptions_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_IMessagePackFormatter_1_T_0;
 	static StaticNullableFormatter()
 	{
 		// Same closed-generic lookup as the plain formatter; T's native class pointer must be
@@ -35,7 +39,7 @@ public sealed partial class StaticNullableFormatter<T> : Il2CppSystem.Object whe
 	{
 		IntPtr exc;
 		IntPtr* intPtr = stackalloc IntPtr[1];
-		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(underlyingFormatter);
+		*intPtr = IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)underlyingFormatter);
 		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_IMessagePackFormatter_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -103,7 +107,7 @@ public sealed partial class StaticNullableFormatter<T> : Il2CppSystem.Object whe
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The store goes through the GC write barrier; writing the pointer directly could let
 			// the collector miss the new reference.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_underlyingFormatter), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_underlyingFormatter), IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
 		}
 	}
 }

@@ -15,6 +15,10 @@ namespace MessagePack.Formatters;
 
 public sealed partial class StringBuilderFormatter : Il2CppSystem.Object
 {
+	private static readonly global::System.IntPtr NativeFieldInfoPtr_Instance;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_StringBuilder_byref_MessagePackReader_MessagePackSerializerOptions_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_StringBuilder_MessagePackSerializerOptions_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Private_Void_0;
 	/// <summary>
 	/// Class and method pointers resolve once per process; a failed lookup here makes every later
 	/// member of this type unusable.
@@ -96,7 +100,7 @@ public sealed partial class StringBuilderFormatter : Il2CppSystem.Object
 		{
 			// Assigning null stores a zero pointer and clears the shared native instance for every
 			// caller in the process.
-			IL2CPP.il2cpp_field_static_set_value(StringBuilderFormatter.NativeFieldInfoPtr_Instance, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_field_static_set_value(StringBuilderFormatter.NativeFieldInfoPtr_Instance, (void*)IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
 		}
 	}
 }

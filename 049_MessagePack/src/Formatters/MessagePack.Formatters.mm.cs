@@ -2,6 +2,10 @@ namespace MessagePack.Formatters
 {
     public sealed partial class BigIntegerFormatter : global::Il2CppSystem.Object
     {
+        private static readonly global::System.IntPtr NativeFieldInfoPtr_Instance;
+        private static readonly global::System.IntPtr NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_BigInteger_byref_MessagePackReader_MessagePackSerializerOptions_0;
+        private static readonly global::System.IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_BigInteger_MessagePackSerializerOptions_0;
+        private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Private_Void_0;
         /// <summary>
         /// Resolves the native class and caches the field and method handles once per process;
         /// every member below depends on these handles, so this must finish before any call or
@@ -26,7 +30,7 @@ namespace MessagePack.Formatters
         {
             System.IntPtr ___retval = default;
             System.IntPtr* ___args = null;
-            global::System.IntPtr ___ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_0, (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out ___retval);
+            global::System.IntPtr ___ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out ___retval);
             // A native exception is returned through retval, not thrown, so this check is what
             // turns it into a managed exception.
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___retval);
@@ -48,7 +52,7 @@ namespace MessagePack.Formatters
             // Options may be null and is passed through as a zero pointer, unlike writer and
             // value, which throw when null.
             ___args[2] = (System.IntPtr)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(options);
-            global::System.IntPtr ___ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_BigInteger_MessagePackSerializerOptions_0, (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out ___retval);
+            global::System.IntPtr ___ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_BigInteger_MessagePackSerializerOptions_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out ___retval);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___retval);
         }
 
@@ -61,7 +65,7 @@ namespace MessagePack.Formatters
             System.IntPtr* ___args = stackalloc System.IntPtr[2];
             ___args[0] = (System.IntPtr)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(reader);
             ___args[1] = (System.IntPtr)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(options);
-            global::System.IntPtr ___ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_BigInteger_byref_MessagePackReader_MessagePackSerializerOptions_0, (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out ___retval);
+            global::System.IntPtr ___ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_BigInteger_byref_MessagePackReader_MessagePackSerializerOptions_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out ___retval);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___retval);
             // The returned pointer is wrapped directly rather than unboxed, unlike the Complex
             // result below, which copies the struct out of the box.
@@ -97,6 +101,10 @@ namespace MessagePack.Formatters
 
     public sealed partial class ComplexFormatter : global::Il2CppSystem.Object
     {
+        private static readonly global::System.IntPtr NativeFieldInfoPtr_Instance;
+        private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Private_Void_0;
+        private static readonly global::System.IntPtr NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_Complex_byref_MessagePackReader_MessagePackSerializerOptions_0;
+        private static readonly global::System.IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_Complex_MessagePackSerializerOptions_0;
         /// <summary>
         /// Same setup as BigIntegerFormatter above; its tokens are separate and must match this
         /// class.
@@ -116,7 +124,7 @@ namespace MessagePack.Formatters
         {
             System.IntPtr ___retval = default;
             System.IntPtr* ___args = null;
-            global::System.IntPtr ___ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_0, (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out ___retval);
+            global::System.IntPtr ___ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out ___retval);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___retval);
         }
 
@@ -129,7 +137,7 @@ namespace MessagePack.Formatters
             System.IntPtr* ___args = stackalloc System.IntPtr[2];
             ___args[0] = (System.IntPtr)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(reader);
             ___args[1] = (System.IntPtr)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(options);
-            global::System.IntPtr ___ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_Complex_byref_MessagePackReader_MessagePackSerializerOptions_0, (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out ___retval);
+            global::System.IntPtr ___ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_Complex_byref_MessagePackReader_MessagePackSerializerOptions_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out ___retval);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___retval);
             // The native result is a boxed Complex; dereferencing the unboxed pointer copies the
             // struct, so later changes to the box are not seen.

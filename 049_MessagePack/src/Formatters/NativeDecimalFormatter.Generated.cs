@@ -90,7 +90,7 @@ namespace MessagePack.Formatters
 			set
 			{
 				// A null value clears the native static field.
-				IL2CPP.il2cpp_field_static_set_value(global::MessagePack.Formatters.NativeDecimalFormatter.NativeFieldInfoPtr_Instance, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_field_static_set_value(global::MessagePack.Formatters.NativeDecimalFormatter.NativeFieldInfoPtr_Instance, (void*)IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
 			}
 		}
 	}

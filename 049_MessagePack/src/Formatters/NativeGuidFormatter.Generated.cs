@@ -89,7 +89,7 @@ namespace MessagePack.Formatters
 			{
 				// Writes straight into the native static field, so every native caller sees the
 				// new value.
-				IL2CPP.il2cpp_field_static_set_value(global::MessagePack.Formatters.NativeGuidFormatter.NativeFieldInfoPtr_Instance, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_field_static_set_value(global::MessagePack.Formatters.NativeGuidFormatter.NativeFieldInfoPtr_Instance, (void*)IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
 			}
 		}
 	}

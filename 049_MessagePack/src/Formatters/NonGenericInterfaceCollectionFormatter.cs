@@ -69,7 +69,7 @@ public sealed class NonGenericInterfaceCollectionFormatter : global::Il2CppSyste
 		{
 			// Setting null stores a zero pointer, clearing the shared instance for all native
 			// callers.
-			IL2CPP.il2cpp_field_static_set_value(global::MessagePack.Formatters.NonGenericInterfaceCollectionFormatter.NativeFieldInfoPtr_Instance, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_field_static_set_value(global::MessagePack.Formatters.NonGenericInterfaceCollectionFormatter.NativeFieldInfoPtr_Instance, (void*)IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
 		}
 	}
 

@@ -6,6 +6,10 @@ namespace MessagePack.Formatters
 {
     public sealed partial class NonGenericInterfaceDictionaryFormatter : global::Il2CppSystem.Object
     {
+        private static readonly global::System.IntPtr NativeFieldInfoPtr_Instance;
+        private static readonly global::System.IntPtr NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_IDictionary_byref_MessagePackReader_MessagePackSerializerOptions_0;
+        private static readonly global::System.IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_IDictionary_MessagePackSerializerOptions_0;
+        private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Private_Void_0;
         static NonGenericInterfaceDictionaryFormatter()
         {
             global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::MessagePack.Formatters.NonGenericInterfaceDictionaryFormatter>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("MessagePack.dll", "MessagePack.Formatters", "NonGenericInterfaceDictionaryFormatter");
@@ -94,7 +98,7 @@ namespace MessagePack.Formatters
                 global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(global::MessagePack.Formatters.NonGenericInterfaceDictionaryFormatter.NativeFieldInfoPtr_Instance, (void*)(&value));
                 return value == IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::MessagePack.Formatters.IMessagePackFormatter<global::Il2CppSystem.Collections.IDictionary>>(value);
             }
-            set => global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(global::MessagePack.Formatters.NonGenericInterfaceDictionaryFormatter.NativeFieldInfoPtr_Instance, (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            set => global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(global::MessagePack.Formatters.NonGenericInterfaceDictionaryFormatter.NativeFieldInfoPtr_Instance, (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
         }
     }
 }

@@ -64,7 +64,7 @@ public sealed class NonGenericInterfaceEnumerableFormatter : global::Il2CppSyste
 		set
 		{
 			// Assigning null writes a zero pointer into the native field.
-			IL2CPP.il2cpp_field_static_set_value(global::MessagePack.Formatters.NonGenericInterfaceEnumerableFormatter.NativeFieldInfoPtr_Instance, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_field_static_set_value(global::MessagePack.Formatters.NonGenericInterfaceEnumerableFormatter.NativeFieldInfoPtr_Instance, (void*)IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
 		}
 	}
 

@@ -9,6 +9,10 @@ namespace MessagePack.Formatters
     /// <summary>Formatter for <see cref="Il2CppSystem.Nullable{T}" /> of <see cref="Il2CppSystem.DateTime" />.</summary>
     public sealed partial class NullableDateTimeFormatter : global::Il2CppSystem.Object
     {
+        private static readonly global::System.IntPtr NativeFieldInfoPtr_Instance;
+        private static readonly global::System.IntPtr NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_Nullable_1_DateTime_byref_MessagePackReader_MessagePackSerializerOptions_0;
+        private static readonly global::System.IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_Nullable_1_DateTime_MessagePackSerializerOptions_0;
+        private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Private_Void_0;
         /// <summary>
         /// Allocates a native object of the game's class, then runs its private parameterless
         /// constructor on it, so the managed wrapper and the native instance are created together.

@@ -8,6 +8,9 @@ namespace MessagePack.Formatters
 {
     public sealed partial class ObservableCollectionFormatter<T> : CollectionFormatterBase<T, global::Il2CppSystem.Collections.ObjectModel.ObservableCollection<T>>
     {
+        private static readonly global::System.IntPtr NativeMethodInfoPtr_Add_Protected_Virtual_Void_ObservableCollection_1_T_Int32_T_MessagePackSerializerOptions_0;
+        private static readonly global::System.IntPtr NativeMethodInfoPtr_Create_Protected_Virtual_ObservableCollection_1_T_Int32_MessagePackSerializerOptions_0;
+        private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         /// <summary>
         /// The closed native generic type is built from T's registered native class. T therefore
         /// needs a class pointer before this formatter type is first touched.

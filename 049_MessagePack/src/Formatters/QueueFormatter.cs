@@ -11,12 +11,18 @@ namespace MessagePack.Formatters
 {
     public sealed partial class QueueFormatter<T> : CollectionFormatterBase<T, Queue<T>, Queue<T>.Enumerator, Queue<T>>
     {
+        private static readonly global::System.IntPtr NativeMethodInfoPtr_Add_Protected_Virtual_Void_Queue_1_T_Int32_T_MessagePackSerializerOptions_0;
+        private static readonly global::System.IntPtr NativeMethodInfoPtr_Complete_Protected_Virtual_Queue_1_T_Queue_1_T_0;
+        private static readonly global::System.IntPtr NativeMethodInfoPtr_Create_Protected_Virtual_Queue_1_T_Int32_MessagePackSerializerOptions_0;
+        private static readonly global::System.IntPtr NativeMethodInfoPtr_GetCount_Protected_Virtual_Nullable_1_Int32_Queue_1_T_0;
+        private static readonly global::System.IntPtr NativeMethodInfoPtr_GetSourceEnumerator_Protected_Virtual_Enumerator_T_Queue_1_T_0;
+        private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         /// <summary>
         /// Forwards to the native GetCount; the native Nullable&lt;int&gt; comes back boxed and is
         /// wrapped from that pointer.
         /// </summary>
         [CallerCount(0)]
-        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1001056, XrefRangeEnd = 1001057, MetadataInitTokenRva = 0UL, MetadataInitFlagRva = 0UL)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1001056, XrefRangeEnd = 1001057, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe override Il2CppSystem.Nullable<int> GetCount(Queue<T> sequence)
         {
             // Throws before any native call if this wrapper has no live native object behind it.
@@ -36,7 +42,7 @@ namespace MessagePack.Formatters
         /// Forwards to the native GetSourceEnumerator and wraps the boxed enumerator it returns.
         /// </summary>
         [CallerCount(0)]
-        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0UL, MetadataInitFlagRva = 0UL)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe override Queue<T>.Enumerator GetSourceEnumerator(Queue<T> source)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

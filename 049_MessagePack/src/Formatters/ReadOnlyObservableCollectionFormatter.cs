@@ -15,6 +15,6 @@ namespace MessagePack.Formatters
         /// <summary>
         /// The wrapper shares the intermediate collection rather than copying it.
         /// </summary>
-        protected override ReadOnlyObservableCollection<T> Complete(ObservableCollection<T> intermediateCollection) => new ReadOnlyObservableCollection<T>(intermediateCollection);
+        public override ReadOnlyObservableCollection<T> Complete(ObservableCollection<T> intermediateCollection) => new ReadOnlyObservableCollection<T>(intermediateCollection);
     }
 }

@@ -7,6 +7,11 @@ namespace MessagePack.Formatters;
 
 public sealed partial class SortedDictionaryFormatter<TKey, TValue> : global::MessagePack.Formatters.DictionaryFormatterBase<TKey, TValue, global::Il2CppSystem.Collections.Generic.SortedDictionary<TKey, TValue>, global::Il2CppSystem.Collections.Generic.SortedDictionary<TKey, TValue>.Enumerator, global::Il2CppSystem.Collections.Generic.SortedDictionary<TKey, TValue>>
 {
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_Add_Protected_Virtual_Void_SortedDictionary_2_TKey_TValue_Int32_TKey_TValue_MessagePackSerializerOptions_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_Complete_Protected_Virtual_SortedDictionary_2_TKey_TValue_SortedDictionary_2_TKey_TValue_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_Create_Protected_Virtual_SortedDictionary_2_TKey_TValue_Int32_MessagePackSerializerOptions_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_GetSourceEnumerator_Protected_Virtual_Enumerator_TKey_TValue_SortedDictionary_2_TKey_TValue_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     /// <summary>
     /// The static constructor binds this managed wrapper to the native generic class closed over
     /// TKey and TValue, then caches the native method handles that every call below dispatches

@@ -12,12 +12,18 @@ namespace MessagePack.Formatters
 {
     public sealed partial class StackFormatter<T> : CollectionFormatterBase<T, Il2CppArrayBase<T>, Stack<T>.Enumerator, Stack<T>>
     {
+        private static readonly global::System.IntPtr NativeMethodInfoPtr_Add_Protected_Virtual_Void_Il2CppArrayBase_1_T_Int32_T_MessagePackSerializerOptions_0;
+        private static readonly global::System.IntPtr NativeMethodInfoPtr_Complete_Protected_Virtual_Stack_1_T_Il2CppArrayBase_1_T_0;
+        private static readonly global::System.IntPtr NativeMethodInfoPtr_Create_Protected_Virtual_Il2CppArrayBase_1_T_Int32_MessagePackSerializerOptions_0;
+        private static readonly global::System.IntPtr NativeMethodInfoPtr_GetCount_Protected_Virtual_Nullable_1_Int32_Stack_1_T_0;
+        private static readonly global::System.IntPtr NativeMethodInfoPtr_GetSourceEnumerator_Protected_Virtual_Enumerator_T_Stack_1_T_0;
+        private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         /// <summary>
         /// Forwards to the native GetCount and wraps the boxed Nullable&lt;int&gt; it returns,
         /// without a zero check.
         /// </summary>
         [CallerCount(0)]
-        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1001061, XrefRangeEnd = 1001062, MetadataInitTokenRva = 0UL, MetadataInitFlagRva = 0UL)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1001061, XrefRangeEnd = 1001062, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe override Il2CppSystem.Nullable<int> GetCount(Stack<T> sequence)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -36,7 +42,7 @@ namespace MessagePack.Formatters
         /// returned pointer.
         /// </summary>
         [CallerCount(0)]
-        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1001068, XrefRangeEnd = 1001070, MetadataInitTokenRva = 0UL, MetadataInitFlagRva = 0UL)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1001068, XrefRangeEnd = 1001070, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe override Stack<T>.Enumerator GetSourceEnumerator(Stack<T> source)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -53,7 +59,7 @@ namespace MessagePack.Formatters
         /// arguments; Complete turns that array into the final Stack on the native side.
         /// </summary>
         [CallerCount(0)]
-        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1001070, XrefRangeEnd = 1001072, MetadataInitTokenRva = 0UL, MetadataInitFlagRva = 0UL)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1001070, XrefRangeEnd = 1001072, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe override Stack<T> Complete(Il2CppArrayBase<T> intermediateCollection)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

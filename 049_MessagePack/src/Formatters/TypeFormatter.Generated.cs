@@ -96,7 +96,7 @@ namespace MessagePack.Formatters
 			set
 			{
 				// A null value stores a zero pointer into the native static field.
-				IL2CPP.il2cpp_field_static_set_value(global::MessagePack.Formatters.TypeFormatter<T>.NativeFieldInfoPtr_Instance, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_field_static_set_value(global::MessagePack.Formatters.TypeFormatter<T>.NativeFieldInfoPtr_Instance, (void*)IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
 			}
 		}
 	}

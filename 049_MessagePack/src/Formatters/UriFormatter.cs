@@ -4,6 +4,10 @@ namespace MessagePack.Formatters
 {
     public sealed partial class UriFormatter : global::Il2CppSystem.Object
     {
+        private static readonly global::System.IntPtr NativeFieldInfoPtr_Instance;
+        private static readonly global::System.IntPtr NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_Uri_byref_MessagePackReader_MessagePackSerializerOptions_0;
+        private static readonly global::System.IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_Uri_MessagePackSerializerOptions_0;
+        private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Private_Void_0;
         /// <summary>
         /// Resolves the native class, field and method handles once; all members below use these
         /// pointers, so this must run before any call.
@@ -94,7 +98,7 @@ namespace MessagePack.Formatters
             set
             {
                 // A null value is stored as a zero pointer, which the getter reports as null.
-                IntPtr obj = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
+                IntPtr obj = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value);
                 global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(global::MessagePack.Formatters.UriFormatter.NativeFieldInfoPtr_Instance, (void*)obj);
             }
         }

@@ -10,6 +10,11 @@ namespace MessagePack.Resolvers;
 
 public sealed partial class StandardResolver : Il2CppSystem.Object
 {
+	private static readonly global::System.IntPtr NativeFieldInfoPtr_Instance;
+	private static readonly global::System.IntPtr NativeFieldInfoPtr_Options;
+	private static readonly global::System.IntPtr NativeFieldInfoPtr_Resolvers;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_GetFormatter_Public_Virtual_Final_New_IMessagePackFormatter_1_T_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Private_Void_0;
 	static StandardResolver()
 	{
 		// Class and field handles are looked up by name once per process and reused by every
@@ -101,6 +106,7 @@ public sealed partial class StandardResolver : Il2CppSystem.Object
 
 	public abstract partial class FormatterCache<T> : Il2CppSystem.Object
 	{
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_Formatter;
 		static FormatterCache()
 		{
 			// One native closed type is built per T from the open "FormatterCache`1" definition.
@@ -128,13 +134,14 @@ public sealed partial class StandardResolver : Il2CppSystem.Object
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(StandardResolver.FormatterCache<T>.NativeFieldInfoPtr_Formatter, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_field_static_set_value(StandardResolver.FormatterCache<T>.NativeFieldInfoPtr_Formatter, (void*)IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
 			}
 		}
 	}
 
 	private sealed partial class MethodInfoStoreGeneric_GetFormatter_Public_Virtual_Final_New_IMessagePackFormatter_1_T_0<T>
 	{
+		internal static global::System.IntPtr Pointer;
 		static MethodInfoStoreGeneric_GetFormatter_Public_Virtual_Final_New_IMessagePackFormatter_1_T_0()
 		{
 			// A generic native method must be instantiated for T before invoking. This runs once

@@ -16,6 +16,9 @@ namespace MessagePack.Unity
 {
     public partial class UnityResolver : Il2CppSystem.Object
     {
+        private static readonly global::System.IntPtr NativeFieldInfoPtr_Instance;
+        private static readonly global::System.IntPtr NativeMethodInfoPtr_GetFormatter_Public_Virtual_Final_New_IMessagePackFormatter_1_T_0;
+        private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Private_Void_0;
         /// <summary>
         /// Binds to the native UnityResolver class and resolves the static Instance field and the
         /// constructor and GetFormatter handles.
@@ -87,6 +90,7 @@ namespace MessagePack.Unity
 
         public abstract partial class FormatterCache<T> : Il2CppSystem.Object
         {
+            private static readonly global::System.IntPtr NativeFieldInfoPtr_Formatter;
             /// <summary>
             /// Builds the closed native FormatterCache&lt;T&gt; class at runtime, since a native
             /// class pointer exists only per concrete T.
@@ -131,6 +135,7 @@ namespace MessagePack.Unity
 
         private sealed partial class MethodInfoStoreGeneric_GetFormatter_Public_Virtual_Final_New_IMessagePackFormatter_1_T_0<T>
         {
+            internal static global::System.IntPtr Pointer;
             /// <summary>
             /// Builds the generic GetFormatter method instantiated for T through native reflection
             /// and keeps its handle in Pointer for reuse.

@@ -17,7 +17,7 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
         }
 
         public Il2CppReferenceArray(T[] managedArray)
-            : this(managedArray.Length)
+            : this((long)managedArray.Length)
         {
             for (int i = 0; i < managedArray.Length; i++)
                 this[i] = managedArray[i];

@@ -7,12 +7,6 @@ namespace Il2CppInterop.Runtime.Injection
 {
     public static class ClassInjector
     {
-        public static void RegisterTypeInIl2Cpp<T>() where T : class
-        {
-            if (Il2CppClassPointerStore<T>.NativeClassPtr == IntPtr.Zero)
-                Il2CppClassPointerStore<T>.NativeClassPtr = IL2CPP.GetIl2CppClass(typeof(T).Assembly.GetName().Name, typeof(T).Namespace ?? "", typeof(T).Name);
-        }
-
         public static IntPtr DerivedConstructorPointer<T>()
         {
             if (Il2CppClassPointerStore<T>.NativeClassPtr == IntPtr.Zero)

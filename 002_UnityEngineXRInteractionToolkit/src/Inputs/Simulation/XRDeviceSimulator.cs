@@ -2,10 +2,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine.InputSystem;
-using UnityEngine.InputSystem.LowLevel;
-using UnityEngine.InputSystem.Processors;
-using UnityEngine.InputSystem.UI;
-using UnityEngine.InputSystem.XR;
 
 namespace UnityEngine.XR.Interaction.Toolkit.Inputs.Simulation
 {

@@ -1,0 +1,29 @@
+// Stand-in for the game's core library struct System.Int16 (Il2CppSystem, mscorlib): the boxed
+// primitive, its value in the native field m_value.
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Il2CppSystem
+{
+    public sealed class Int16 : ValueType
+    {
+        private static readonly IntPtr NativeFieldInfoPtr_m_value;
+
+        static Int16()
+        {
+            Il2CppClassPointerStore<Int16>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Int16");
+            NativeFieldInfoPtr_m_value = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Int16>.NativeClassPtr, "m_value");
+        }
+
+        public Int16(IntPtr pointer)
+            : base(pointer)
+        {
+        }
+
+        public unsafe short m_value
+        {
+            get => *(short*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_value));
+            set => *(short*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_value)) = value;
+        }
+    }
+}

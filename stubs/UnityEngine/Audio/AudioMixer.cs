@@ -1,0 +1,19 @@
+// Stand-in for the engine class UnityEngine.Audio.AudioMixer (UnityEngine.AudioModule), the host's: called members only.
+using System;
+using Il2CppInterop.Runtime;
+
+namespace UnityEngine.Audio
+{
+    public class AudioMixer : Object
+    {
+        static AudioMixer()
+        {
+            Il2CppClassPointerStore<AudioMixer>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.AudioModule.dll", "UnityEngine.Audio", "AudioMixer");
+        }
+
+        public AudioMixer(IntPtr pointer)
+            : base(pointer)
+        {
+        }
+    }
+}

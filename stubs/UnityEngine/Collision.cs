@@ -1,0 +1,19 @@
+// Stand-in for the engine class UnityEngine.Collision (UnityEngine.PhysicsModule), the host's: called members only.
+using System;
+using Il2CppInterop.Runtime;
+
+namespace UnityEngine
+{
+    public class Collision : Il2CppSystem.Object
+    {
+        static Collision()
+        {
+            Il2CppClassPointerStore<Collision>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.PhysicsModule.dll", "UnityEngine", "Collision");
+        }
+
+        public Collision(IntPtr pointer)
+            : base(pointer)
+        {
+        }
+    }
+}

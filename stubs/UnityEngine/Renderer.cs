@@ -1,0 +1,19 @@
+// Stand-in for the engine class UnityEngine.Renderer (UnityEngine.CoreModule), the host's: called members only.
+using System;
+using Il2CppInterop.Runtime;
+
+namespace UnityEngine
+{
+    public class Renderer : Component
+    {
+        static Renderer()
+        {
+            Il2CppClassPointerStore<Renderer>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Renderer");
+        }
+
+        public Renderer(IntPtr pointer)
+            : base(pointer)
+        {
+        }
+    }
+}

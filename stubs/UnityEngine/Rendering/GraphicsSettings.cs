@@ -1,0 +1,14 @@
+// Stand-in for the engine class UnityEngine.Rendering.GraphicsSettings (UnityEngine.CoreModule), the host's: called members only.
+namespace UnityEngine.Rendering
+{
+    public sealed class GraphicsSettings : Object
+    {
+        public GraphicsSettings(System.IntPtr pointer)
+            : base(pointer)
+        {
+        }
+
+        /// <summary>The render pipeline asset in use; null is the built-in pipeline.</summary>
+        public static RenderPipelineAsset renderPipelineAsset { get; set; }
+    }
+}

@@ -1,0 +1,33 @@
+// Stand-in for the engine class UnityEngine.Rigidbody (UnityEngine.PhysicsModule), the host's: called members only.
+// No physics world steps it: it holds what it is given.
+using System;
+using Il2CppInterop.Runtime;
+
+namespace UnityEngine
+{
+    public class Rigidbody : Component
+    {
+        static Rigidbody()
+        {
+            Il2CppClassPointerStore<Rigidbody>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.PhysicsModule.dll", "UnityEngine", "Rigidbody");
+        }
+
+        public Rigidbody(IntPtr pointer)
+            : base(pointer)
+        {
+        }
+
+        public Rigidbody()
+        {
+        }
+
+        public Vector3 position { get => transform.position; set => transform.position = value; }
+        public Quaternion rotation { get => transform.rotation; set => transform.rotation = value; }
+        public bool isKinematic { get; set; }
+        public bool useGravity { get; set; } = true;
+        public float mass { get; set; } = 1f;
+
+        public void MovePosition(Vector3 position) => transform.position = position;
+        public void MoveRotation(Quaternion rot) => transform.rotation = rot;
+    }
+}

@@ -1,0 +1,19 @@
+// Stand-in for the engine class UnityEngine.YieldInstruction (UnityEngine.CoreModule), the host's: called members only.
+using System;
+using Il2CppInterop.Runtime;
+
+namespace UnityEngine
+{
+    public class YieldInstruction : Il2CppSystem.Object
+    {
+        static YieldInstruction()
+        {
+            Il2CppClassPointerStore<YieldInstruction>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "YieldInstruction");
+        }
+
+        public YieldInstruction(IntPtr pointer)
+            : base(pointer)
+        {
+        }
+    }
+}

@@ -1,0 +1,38 @@
+// Stand-in for Unity.Netcode.NetworkBehaviour (Unity.Netcode.Runtime): the base of networked
+// components; called members only.
+using System;
+using Il2CppInterop.Runtime;
+using UnityEngine;
+
+namespace Unity.Netcode
+{
+    public class NetworkBehaviour : MonoBehaviour
+    {
+        static NetworkBehaviour()
+        {
+            Il2CppClassPointerStore<NetworkBehaviour>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.Netcode.Runtime.dll", "Unity.Netcode", "NetworkBehaviour");
+        }
+
+        public NetworkBehaviour(IntPtr pointer)
+            : base(pointer)
+        {
+        }
+
+        /// <summary>The NetworkManager this behaviour runs under: the singleton.</summary>
+        public NetworkManager NetworkManager => NetworkManager.Singleton;
+
+        /// <summary>The hash of the behaviour's type (FNV-1a of its full name), as the code generator gives it.</summary>
+        protected internal virtual uint __getTypeHash()
+        {
+            uint hash = 2166136261;
+            foreach (char c in GetType().FullName)
+                hash = (hash ^ c) * 16777619;
+            return hash;
+        }
+
+        /// <summary>Called while the object synchronizes with a client; writes or reads extra state.</summary>
+        protected virtual void OnSynchronize<T>(ref BufferSerializer<T> serializer) where T : IReaderWriter
+        {
+        }
+    }
+}

@@ -1,0 +1,83 @@
+using System;
+using Il2CppInterop.Runtime;
+using UnityEngine;
+using Xunit;
+
+namespace Tests
+{
+    public unsafe class CameraTests
+    {
+        private static Camera NewCamera() => new Camera(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Camera>.NativeClassPtr));
+
+        private static IntPtr Box<T>(T value) where T : unmanaged => IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<T>.NativeClassPtr, (IntPtr)(&value));
+
+        [Fact]
+        public void PixelRectComesBackFromTheCamerasOwnNativeBody()
+        {
+            Camera camera = NewCamera();
+            IntPtr seenSelf = IntPtr.Zero;
+            NativeRuntime.Register(typeof(Camera), "NativeMethodInfoPtr_get_pixelRect_Public_get_Rect_0", (self, args) =>
+            {
+                seenSelf = self;
+                return Box(new Rect(10f, 20f, 640f, 480f));
+            });
+
+            Rect rect = camera.pixelRect;
+
+            Assert.Equal(camera.Pointer, seenSelf);
+            Assert.Equal(new Rect(10f, 20f, 640f, 480f), rect);
+            Assert.Equal(650f, rect.xMax);
+        }
+
+        [Fact]
+        public void ProjectionMatrixCrossesAllSixteenValues()
+        {
+            Camera camera = NewCamera();
+            Matrix4x4 sent = Matrix4x4.TRS(new Vector3(1f, 2f, 3f), Quaternion.Euler(0f, 90f, 0f), new Vector3(2f, 2f, 2f));
+            sent.m30 = 0.5f;
+            NativeRuntime.Register(typeof(Camera), "NativeMethodInfoPtr_get_projectionMatrix_Public_get_Matrix4x4_0", (self, args) => Box(sent));
+
+            Assert.Equal(sent, camera.projectionMatrix);
+        }
+
+        [Fact]
+        public void TargetTextureSetterHandsTheTextureToTheRuntimeAndTheGetterWrapsItBack()
+        {
+            Camera camera = NewCamera();
+            IntPtr stored = IntPtr.Zero;
+            NativeRuntime.Register(typeof(Camera), "NativeMethodInfoPtr_set_targetTexture_Public_set_Void_RenderTexture_0", (self, args) =>
+            {
+                stored = *(IntPtr*)args;
+                return IntPtr.Zero;
+            });
+            NativeRuntime.Register(typeof(Camera), "NativeMethodInfoPtr_get_targetTexture_Public_get_RenderTexture_0", (self, args) => stored);
+            var texture = new RenderTexture(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RenderTexture>.NativeClassPtr));
+
+            camera.targetTexture = texture;
+            Assert.Equal(texture.Pointer, stored);
+            Assert.Same(texture, camera.targetTexture);
+
+            camera.targetTexture = null;
+            Assert.Null(camera.targetTexture);
+        }
+
+        [Fact]
+        public void ANativeExceptionSurfacesAsAManagedOne()
+        {
+            Camera camera = NewCamera();
+            NativeRuntime.Register(typeof(Camera), "NativeMethodInfoPtr_GetGateFittedFieldOfView_Public_Single_0", (self, args) => throw new InvalidOperationException("no lens"));
+
+            var e = Assert.Throws<Il2CppException>(() => camera.GetGateFittedFieldOfView());
+            Assert.Contains("no lens", e.Message);
+        }
+
+        [Fact]
+        public void GateFitReadsTheEnumAtItsNativeWidth()
+        {
+            Camera camera = NewCamera();
+            NativeRuntime.Register(typeof(Camera), "NativeMethodInfoPtr_get_gateFit_Public_get_GateFitMode_0", (self, args) => Box((int)Camera.GateFitMode.Overscan));
+
+            Assert.Equal(Camera.GateFitMode.Overscan, camera.gateFit);
+        }
+    }
+}
