@@ -9,7 +9,7 @@ using UnityEngine.Animations.Rigging;
 
 namespace UnityEngine.Animations.Rigging;
 
-public sealed class ExpandChildrenAttribute : PropertyAttribute
+public sealed class ExpandChildrenAttribute : Il2CppSystem.Attribute // the native base of the engine's PropertyAttribute, whose stand-in is a plain C# attribute
 {
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	static ExpandChildrenAttribute()

@@ -29,10 +29,10 @@ public class IAnimationJobBinder : Il2CppObjectBase
 	static IAnimationJobBinder()
 	{
 		Il2CppClassPointerStore<IAnimationJobBinder>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.Animation.Rigging.dll", "UnityEngine.Animations.Rigging", "IAnimationJobBinder");
-		NativeMethodInfoPtr_Create_Public_Abstract_Virtual_New_IAnimationJob_Animator_IAnimationJobData_Component_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IAnimationJobBinder>.NativeClassPtr, 100663397L);
-		NativeMethodInfoPtr_Destroy_Public_Abstract_Virtual_New_Void_IAnimationJob_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IAnimationJobBinder>.NativeClassPtr, 100663398L);
-		NativeMethodInfoPtr_Update_Public_Abstract_Virtual_New_Void_IAnimationJob_IAnimationJobData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IAnimationJobBinder>.NativeClassPtr, 100663399L);
-		NativeMethodInfoPtr_CreatePlayable_Public_Abstract_Virtual_New_AnimationScriptPlayable_PlayableGraph_IAnimationJob_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IAnimationJobBinder>.NativeClassPtr, 100663400L);
+		NativeMethodInfoPtr_Create_Public_Abstract_Virtual_New_IAnimationJob_Animator_IAnimationJobData_Component_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IAnimationJobBinder>.NativeClassPtr, 100663397);
+		NativeMethodInfoPtr_Destroy_Public_Abstract_Virtual_New_Void_IAnimationJob_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IAnimationJobBinder>.NativeClassPtr, 100663398);
+		NativeMethodInfoPtr_Update_Public_Abstract_Virtual_New_Void_IAnimationJob_IAnimationJobData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IAnimationJobBinder>.NativeClassPtr, 100663399);
+		NativeMethodInfoPtr_CreatePlayable_Public_Abstract_Virtual_New_AnimationScriptPlayable_PlayableGraph_IAnimationJob_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IAnimationJobBinder>.NativeClassPtr, 100663400);
 	}
 
 	[CallerCount(0)]

@@ -13,7 +13,7 @@ namespace UnityEngine.Animations.Rigging
     /// Managed wrapper over the native generic binder that creates, updates and destroys rig jobs
     /// for the job type TJob and the data type TData.
     /// </summary>
-    public class AnimationJobBinder<TJob, TData> : Il2CppSystem.Object where TJob : new() where TData : new()
+    public partial class AnimationJobBinder<TJob, TData> : Il2CppSystem.Object where TJob : new() where TData : new()
     {
         private static readonly IntPtr NativeMethodInfoPtr_Create_Public_Abstract_Virtual_New_TJob_Animator_byref_TData_Component_0;
         private static readonly IntPtr NativeMethodInfoPtr_Destroy_Public_Abstract_Virtual_New_Void_TJob_0;

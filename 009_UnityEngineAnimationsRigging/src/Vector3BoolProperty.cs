@@ -56,10 +56,10 @@ public struct Vector3BoolProperty
 		NativeFieldInfoPtr_z = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Vector3BoolProperty>.NativeClassPtr, "z");
 		// Methods are looked up by metadata token; the tokens here run in sequence from Bind to
 		// Set.
-		NativeMethodInfoPtr_Bind_Public_Static_Vector3BoolProperty_Animator_Component_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Vector3BoolProperty>.NativeClassPtr, 100663389L);
-		NativeMethodInfoPtr_BindCustom_Public_Static_Vector3BoolProperty_Animator_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Vector3BoolProperty>.NativeClassPtr, 100663390L);
-		NativeMethodInfoPtr_Get_Public_Virtual_Final_New_Vector3Bool_AnimationStream_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Vector3BoolProperty>.NativeClassPtr, 100663391L);
-		NativeMethodInfoPtr_Set_Public_Virtual_Final_New_Void_AnimationStream_Vector3Bool_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Vector3BoolProperty>.NativeClassPtr, 100663392L);
+		NativeMethodInfoPtr_Bind_Public_Static_Vector3BoolProperty_Animator_Component_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Vector3BoolProperty>.NativeClassPtr, 100663389);
+		NativeMethodInfoPtr_BindCustom_Public_Static_Vector3BoolProperty_Animator_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Vector3BoolProperty>.NativeClassPtr, 100663390);
+		NativeMethodInfoPtr_Get_Public_Virtual_Final_New_Vector3Bool_AnimationStream_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Vector3BoolProperty>.NativeClassPtr, 100663391);
+		NativeMethodInfoPtr_Set_Public_Virtual_Final_New_Void_AnimationStream_Vector3Bool_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Vector3BoolProperty>.NativeClassPtr, 100663392);
 	}
 
 	[CallerCount(0)]

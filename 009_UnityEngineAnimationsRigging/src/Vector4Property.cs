@@ -59,10 +59,10 @@ public struct Vector4Property
 		NativeFieldInfoPtr_z = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Vector4Property>.NativeClassPtr, "z");
 		NativeFieldInfoPtr_w = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Vector4Property>.NativeClassPtr, "w");
 		// The method tokens continue on from those used by Vector3BoolProperty.
-		NativeMethodInfoPtr_Bind_Public_Static_Vector4Property_Animator_Component_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Vector4Property>.NativeClassPtr, 100663393L);
-		NativeMethodInfoPtr_BindCustom_Public_Static_Vector4Property_Animator_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Vector4Property>.NativeClassPtr, 100663394L);
-		NativeMethodInfoPtr_Get_Public_Virtual_Final_New_Vector4_AnimationStream_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Vector4Property>.NativeClassPtr, 100663395L);
-		NativeMethodInfoPtr_Set_Public_Virtual_Final_New_Void_AnimationStream_Vector4_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Vector4Property>.NativeClassPtr, 100663396L);
+		NativeMethodInfoPtr_Bind_Public_Static_Vector4Property_Animator_Component_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Vector4Property>.NativeClassPtr, 100663393);
+		NativeMethodInfoPtr_BindCustom_Public_Static_Vector4Property_Animator_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Vector4Property>.NativeClassPtr, 100663394);
+		NativeMethodInfoPtr_Get_Public_Virtual_Final_New_Vector4_AnimationStream_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Vector4Property>.NativeClassPtr, 100663395);
+		NativeMethodInfoPtr_Set_Public_Virtual_Final_New_Void_AnimationStream_Vector4_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Vector4Property>.NativeClassPtr, 100663396);
 	}
 
 	[CallerCount(0)]

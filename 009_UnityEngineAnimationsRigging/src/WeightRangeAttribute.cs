@@ -7,7 +7,7 @@ using UnityEngine;
 
 namespace UnityEngine.Animations.Rigging;
 
-public sealed class WeightRangeAttribute : PropertyAttribute
+public sealed class WeightRangeAttribute : Il2CppSystem.Attribute // the native base of the engine's PropertyAttribute, whose stand-in is a plain C# attribute
 {
 	private static readonly IntPtr NativeFieldInfoPtr_min;
 

@@ -21,6 +21,7 @@ public sealed partial class ExtensionResult : Il2CppSystem.ValueType
     private static readonly global::System.IntPtr NativeMethodInfoPtr_get_TypeCode_Public_get_SByte_0;
     private static readonly global::System.IntPtr NativeMethodInfoPtr_set_Data_Private_set_Void_ReadOnlySequence_1_Byte_0;
     private static readonly global::System.IntPtr NativeMethodInfoPtr_set_TypeCode_Private_set_Void_SByte_0;
+
     static ExtensionResult()
     {
         // The class pointer must be resolved first, because every field and method lookup below is

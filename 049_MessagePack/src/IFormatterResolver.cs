@@ -13,6 +13,7 @@ namespace MessagePack;
 public partial class IFormatterResolver : Il2CppObjectBase
 {
     private static readonly global::System.IntPtr NativeMethodInfoPtr_GetFormatter_Public_Abstract_Virtual_New_IMessagePackFormatter_1_T_0;
+
     static IFormatterResolver()
     {
         Il2CppClassPointerStore<IFormatterResolver>.NativeClassPtr = IL2CPP.GetIl2CppClass("MessagePack.dll", "MessagePack", "IFormatterResolver");
@@ -42,6 +43,7 @@ public partial class IFormatterResolver : Il2CppObjectBase
     private unsafe sealed partial class MethodInfoStoreGeneric_GetFormatter_Public_Abstract_Virtual_New_IMessagePackFormatter_1_T_0<T>
     {
         internal static global::System.IntPtr Pointer;
+
         static MethodInfoStoreGeneric_GetFormatter_Public_Abstract_Virtual_New_IMessagePackFormatter_1_T_0()
         {
             // Instantiated once per T through native reflection and cached in this static, so

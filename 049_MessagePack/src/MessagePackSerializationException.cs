@@ -16,6 +16,7 @@ public partial class MessagePackSerializationException : global::Il2CppSystem.Ex
     private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_String_0;
     private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_String_Exception_0;
+
     /// <summary>
     /// Wraps an existing native object without running any native constructor; the other
     /// constructors chain here after allocating.

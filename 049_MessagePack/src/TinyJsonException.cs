@@ -10,6 +10,7 @@ namespace MessagePack;
 public partial class TinyJsonException : MessagePackSerializationException
 {
     private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_String_0;
+
     static TinyJsonException()
     {
         Il2CppClassPointerStore<TinyJsonException>.NativeClassPtr = IL2CPP.GetIl2CppClass("MessagePack.dll", "MessagePack", "TinyJsonException");

@@ -18,6 +18,7 @@ public sealed unsafe partial class _PrivateImplementationDetails_ : Il2CppSystem
     private static readonly global::System.IntPtr NativeFieldInfoPtr__5271CD636451FF809DBF4FEFAFDF6256A9D6DE9AAB898594763168674B72C75D;
     private static readonly global::System.IntPtr NativeFieldInfoPtr__7712F30D902A66E2BF63A8A5A0087D0D1060078C101ACCCD0D70FA11C00AC4D5;
     private static readonly global::System.IntPtr NativeFieldInfoPtr__7C352CAEC701D5E1E103B3ABB466F166F831DFBF1674FCC49F15C3649F8D92AE;
+
     public _PrivateImplementationDetails_(IntPtr pointer) : base(pointer)
     {
     }

@@ -46,6 +46,7 @@ namespace Il2CppInterop.Runtime
             public NativeClass Owner;
             public string Name;
             public int Size;
+            public bool Reference;
             public int Offset = -1;
             public IntPtr Static;
         }
@@ -205,7 +206,9 @@ namespace Il2CppInterop.Runtime
                 if (c.Fields.TryGetValue(name, out NativeField f))
                     return f.Handle;
                 LayOut(c);
-                f = new NativeField { Handle = NewHandle(), Owner = c, Name = name, Size = FieldSize(c.Managed, name) };
+                Type type = MemberType(c.Managed, name);
+                f = new NativeField { Handle = NewHandle(), Owner = c, Name = name, Size = type == null ? IntPtr.Size : ValueSizeOf(type, true) };
+                f.Reference = type != null && !type.IsByRef && !type.IsPointer && !type.IsValueType && !DerivesFrom(type, "Il2CppSystem.ValueType");
                 int explicitOffset = ExplicitOffset(c.Managed, name);
                 if (explicitOffset >= 0)
                     f.Offset = ObjectHeaderSize + explicitOffset;
@@ -233,19 +236,19 @@ namespace Il2CppInterop.Runtime
             return fi == null ? -1 : (int)Marshal.OffsetOf(managed, name);
         }
 
-        /// <summary>The size of a field, from the type of the wrapper member of the same name; a pointer where there is none.</summary>
-        private static int FieldSize(Type managed, string name)
+        /// <summary>The type of the wrapper member named as the field, which gives the field's size; null where there is none.</summary>
+        private static Type MemberType(Type managed, string name)
         {
             for (Type t = managed; t != null; t = t.BaseType)
             {
                 PropertyInfo p = t.GetProperty(name, AllDeclared);
                 if (p != null)
-                    return ValueSizeOf(p.PropertyType, true);
+                    return p.PropertyType;
                 FieldInfo fi = t.GetField(name, AllDeclared);
                 if (fi != null && !fi.IsStatic)
-                    return ValueSizeOf(fi.FieldType, true);
+                    return fi.FieldType;
             }
-            return IntPtr.Size;
+            return null;
         }
 
         /// <summary>How many bytes a value of this managed type takes inline: references are pointers.</summary>
@@ -310,7 +313,10 @@ namespace Il2CppInterop.Runtime
             lock (Sync)
                 if (!Fields.TryGetValue(field, out f))
                     return;
-            if (value == null)
+            // A reference field takes the object pointer itself, a value field the address of the value.
+            if (f.Reference)
+                *(IntPtr*)f.Static = (IntPtr)value;
+            else if (value == null)
                 new Span<byte>((void*)f.Static, f.Size).Clear();
             else
                 Buffer.MemoryCopy(value, (void*)f.Static, f.Size, f.Size);

@@ -28,20 +28,6 @@ namespace Unity.Collections.LowLevel.Unsafe
     }
 }
 
-namespace UnityEngine.Bindings
-{
-    internal static class NamespaceMarker
-    {
-    }
-}
-
-namespace UnityEngine.Internal
-{
-    internal static class NamespaceMarker
-    {
-    }
-}
-
 namespace UnityEngine.UIElements.UIR
 {
     internal static class NamespaceMarker
@@ -57,6 +43,34 @@ namespace Unity.Properties
 }
 
 namespace UnityEngine.Serialization
+{
+    internal static class NamespaceMarker
+    {
+    }
+}
+
+namespace UnityEngine.Device
+{
+    internal static class NamespaceMarker
+    {
+    }
+}
+
+namespace UnityEngine.Internal
+{
+    internal static class NamespaceMarker
+    {
+    }
+}
+
+namespace UnityEngine.Diagnostics
+{
+    internal static class NamespaceMarker
+    {
+    }
+}
+
+namespace UnityEngine.Bindings
 {
     internal static class NamespaceMarker
     {

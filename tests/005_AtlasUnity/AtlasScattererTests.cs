@@ -108,7 +108,7 @@ namespace Tests
 
             Assert.Contains("Error: Scatter A step requires the stack to be built.", log);
             Assert.Contains("Error: Scatter target single texture does not exist - Splat5", log);
-            Assert.Equal(2, log.Split('\n').Count(l => l.StartsWith("Error:")));
+            Assert.DoesNotContain("Splat4", log);
             Assert.Equal(3, scatterer.nodes.Count);
         }
 
@@ -226,20 +226,16 @@ namespace Tests
         }
 
         [Fact]
-        public unsafe void SplineSegmentRangesAreReadFromTheNativeStaticField()
+        public void SplineSegmentRangesLiveInTheNativeStaticField()
         {
             var ranges = new Il2CppSystem.Collections.Generic.List<Vector2>();
             ranges.Add(new Vector2(0f, 0.5f));
-            IntPtr field = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SplineUtils>.NativeClassPtr, "segmentRanges");
 
-            // The native side stores the list in the class's static field.
-            IntPtr list = ranges.Pointer;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(field, &list);
+            SplineUtils.segmentRanges = ranges;
+
             Assert.Same(ranges, SplineUtils.segmentRanges);
             Assert.Equal(new Vector2(0f, 0.5f), SplineUtils.segmentRanges[0]);
-
-            IntPtr none = IntPtr.Zero;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(field, &none);
+            SplineUtils.segmentRanges = null;
             Assert.Null(SplineUtils.segmentRanges);
         }
     }

@@ -72,6 +72,26 @@ namespace Tests
         }
 
         [Fact]
+        public void MainIsTheTaggedEnabledCameraAndItsCentreRayLooksAlongItsForward()
+        {
+            var rig = new GameObject("Rig");
+            rig.transform.position = new Vector3(0f, 2f, 0f);
+            rig.transform.rotation = Quaternion.Euler(0f, 90f, 0f);
+            var holder = new GameObject("Eye");
+            holder.transform.SetParent(rig.transform, false);
+            Camera camera = holder.AddComponent<Camera>();
+            holder.tag = "MainCamera";
+
+            Assert.Same(camera, Camera.main);
+            Ray ray = camera.ViewportPointToRay(new Vector3(0.5f, 0.5f, 0f));
+            Assert.True((ray.direction - Vector3.right).magnitude < 1e-4f);
+            Assert.True((ray.origin - new Vector3(0.3f, 2f, 0f)).magnitude < 1e-4f);
+
+            camera.enabled = false;
+            Assert.Null(Camera.main);
+        }
+
+        [Fact]
         public void GateFitReadsTheEnumAtItsNativeWidth()
         {
             Camera camera = NewCamera();

@@ -18,7 +18,7 @@ namespace Tests
             // fields, and Consume advances p or fails at the end of the text.
             NativeRuntime.Register(typeof(ANTLRStringStream), "NativeMethodInfoPtr__ctor_Public_Void_String_0", (self, args) =>
             {
-                Il2CppObjectPool.Get<ANTLRStringStream>(self).n = IL2CPP.Il2CppStringToManaged(*(IntPtr*)args[0]).Length;
+                Il2CppObjectPool.Get<ANTLRStringStream>(self).n = IL2CPP.Il2CppStringToManaged((IntPtr)args[0]).Length;
                 return IntPtr.Zero;
             });
             NativeRuntime.Register(typeof(ANTLRStringStream), "NativeMethodInfoPtr_get_Count_Public_Virtual_New_get_Int32_0", (self, args) =>
@@ -73,7 +73,7 @@ namespace Tests
             IntPtr seen = IntPtr.Zero;
             NativeRuntime.RegisterOverride(Il2CppClassPointerStore<Parser>.NativeClassPtr, method, (self, args) =>
             {
-                seen = *(IntPtr*)args[0];
+                seen = (IntPtr)args[0];
                 return self;
             });
 

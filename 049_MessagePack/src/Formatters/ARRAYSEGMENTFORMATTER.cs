@@ -15,6 +15,7 @@ public sealed partial class ArraySegmentFormatter<T> : Object
 	private static readonly global::System.IntPtr NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_ArraySegment_1_T_byref_MessagePackReader_MessagePackSerializerOptions_0;
 	private static readonly global::System.IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_ArraySegment_1_T_MessagePackSerializerOptions_0;
 	private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Native Serialize does the encoding of the segment; this method only marshals the arguments.
 	/// </summary>

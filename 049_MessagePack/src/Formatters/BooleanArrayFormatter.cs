@@ -6,6 +6,7 @@ public sealed partial class BooleanArrayFormatter : global::Il2CppSystem.Object
     private static readonly global::System.IntPtr NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_Il2CppStructArray_1_Boolean_byref_MessagePackReader_MessagePackSerializerOptions_0;
     private static readonly global::System.IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_Il2CppStructArray_1_Boolean_MessagePackSerializerOptions_0;
     private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Private_Void_0;
+
     /// <summary>
     /// Binds this proxy to the native class once per domain; every member below uses the pointers
     /// filled in here, so none of them may run before this constructor has finished.

@@ -14,6 +14,7 @@ namespace MessagePack.Formatters
         private static readonly global::System.IntPtr NativeMethodInfoPtr_Create_Protected_Virtual_ConcurrentQueue_1_T_Int32_MessagePackSerializerOptions_0;
         private static readonly global::System.IntPtr NativeMethodInfoPtr_GetCount_Protected_Virtual_Nullable_1_Int32_ConcurrentQueue_1_T_0;
         private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1001603, XrefRangeEnd = 1001604, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe override Il2CppSystem.Nullable<int> GetCount(Il2CppSystem.Collections.Concurrent.ConcurrentQueue<T> sequence)
@@ -86,6 +87,7 @@ namespace MessagePack.Formatters
         private static readonly global::System.IntPtr NativeMethodInfoPtr_Complete_Protected_Virtual_ConcurrentStack_1_T_Il2CppArrayBase_1_T_0;
         private static readonly global::System.IntPtr NativeMethodInfoPtr_Create_Protected_Virtual_Il2CppArrayBase_1_T_Int32_MessagePackSerializerOptions_0;
         private static readonly global::System.IntPtr NativeMethodInfoPtr_GetCount_Protected_Virtual_Nullable_1_Int32_ConcurrentStack_1_T_0;
+
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1001604, XrefRangeEnd = 1001605, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe override Il2CppSystem.Nullable<int> GetCount(Il2CppSystem.Collections.Concurrent.ConcurrentStack<T> sequence)

@@ -12,6 +12,7 @@ namespace MessagePack.Formatters
     {
         private static readonly global::System.IntPtr NativeFieldInfoPtr_collectionCreator;
         private static readonly global::System.IntPtr NativeMethodInfoPtr_CreateHashCollection_Internal_Static_TCollection_Int32_TEqualityComparer_0;
+
         public static unsafe Il2CppSystem.Func<int, TEqualityComparer, TCollection> collectionCreator
         {
             // Reads the native static field each time, so a value set from native code is seen
@@ -72,6 +73,7 @@ namespace MessagePack.Formatters
         private static readonly global::System.IntPtr NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_DateTime_byref_MessagePackReader_MessagePackSerializerOptions_0;
         private static readonly global::System.IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_DateTime_MessagePackSerializerOptions_0;
         private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         /// <summary>
         /// Each read goes to the native static field, so a missing native instance shows up as null
         /// rather than an exception.

@@ -13,6 +13,7 @@ public sealed partial class ByteArrayFormatter : Il2CppSystem.Object
 	private static readonly global::System.IntPtr NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_Il2CppStructArray_1_Byte_byref_MessagePackReader_MessagePackSerializerOptions_0;
 	private static readonly global::System.IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_Il2CppStructArray_1_Byte_MessagePackSerializerOptions_0;
 	private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Private_Void_0;
+
 	/// <summary>
 	/// The shared instance lives in a native static field. Every get and set goes through the
 	/// native runtime, so no managed copy needs keeping in sync.

@@ -6,6 +6,7 @@ public sealed partial class ByteFormatter : global::Il2CppSystem.Object
     private static readonly global::System.IntPtr NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_Byte_byref_MessagePackReader_MessagePackSerializerOptions_0;
     private static readonly global::System.IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_Byte_MessagePackSerializerOptions_0;
     private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Private_Void_0;
+
     /// <summary>
     /// Binds this proxy to the native class once; every member below relies on the pointers set
     /// here.

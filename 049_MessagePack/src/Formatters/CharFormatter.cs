@@ -14,6 +14,7 @@ public sealed partial class CharFormatter : Il2CppSystem.Object
 	private static readonly global::System.IntPtr NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_Char_byref_MessagePackReader_MessagePackSerializerOptions_0;
 	private static readonly global::System.IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_Char_MessagePackSerializerOptions_0;
 	private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Private_Void_0;
+
 	/// <summary>
 	/// Wraps an existing native CharFormatter without running a native constructor.
 	/// </summary>

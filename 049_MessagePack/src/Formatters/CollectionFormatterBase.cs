@@ -21,6 +21,7 @@ public partial class CollectionFormatterBase<TElement, TIntermediate, TEnumerato
     private static readonly global::System.IntPtr NativeMethodInfoPtr_GetSourceEnumerator_Protected_Abstract_Virtual_New_TEnumerator_TCollection_0;
     private static readonly global::System.IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_TCollection_MessagePackSerializerOptions_0;
     private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
+
     /// <summary>
     /// Each distinct combination of the four type arguments gets its own native closed class,
     /// resolved once per combination.
@@ -93,6 +94,7 @@ public partial class CollectionFormatterBase<TElement, TIntermediate, TCollectio
 {
     private static readonly global::System.IntPtr NativeMethodInfoPtr_GetSourceEnumerator_Protected_Virtual_IEnumerator_1_TElement_TCollection_0;
     private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
+
     /// <summary>
     /// The enumerator type argument is fixed to the native generic enumerator of TElement, so only
     /// three arguments are mapped here.
@@ -135,6 +137,7 @@ public partial class CollectionFormatterBase<TElement, TCollection> : global::Me
 {
     private static readonly global::System.IntPtr NativeMethodInfoPtr_Complete_Protected_Virtual_Final_TCollection_TCollection_0;
     private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
+
     /// <summary>
     /// Here TCollection serves as both intermediate and final type, so the native definition takes
     /// just two arguments.

@@ -9,6 +9,7 @@ public sealed partial class ConcurrentDictionaryFormatter<TKey, TValue> : global
     private static readonly global::System.IntPtr NativeMethodInfoPtr_Add_Protected_Virtual_Void_ConcurrentDictionary_2_TKey_TValue_Int32_TKey_TValue_MessagePackSerializerOptions_0;
     private static readonly global::System.IntPtr NativeMethodInfoPtr_Create_Protected_Virtual_ConcurrentDictionary_2_TKey_TValue_Int32_MessagePackSerializerOptions_0;
     private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// This formatter defines no Complete, so the ConcurrentDictionary built during reading is
     /// itself the result.

@@ -16,6 +16,7 @@ namespace MessagePack.Formatters
         private static readonly global::System.IntPtr NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_Il2CppStructArray_1_DateTime_byref_MessagePackReader_MessagePackSerializerOptions_0;
         private static readonly global::System.IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_Il2CppStructArray_1_DateTime_MessagePackSerializerOptions_0;
         private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Private_Void_0;
+
         [CallerCount(0)]
         public unsafe DateTimeArrayFormatter() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DateTimeArrayFormatter>.NativeClassPtr))
         {

@@ -19,6 +19,7 @@ public partial class DictionaryFormatterBase<TKey, TValue, TIntermediate, TEnume
 	private static readonly global::System.IntPtr NativeMethodInfoPtr_GetSourceEnumerator_Protected_Abstract_Virtual_New_TEnumerator_TDictionary_0;
 	private static readonly global::System.IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_TDictionary_MessagePackSerializerOptions_0;
 	private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
+
 	/// <summary>
 	/// Forwards to the native implementation, which calls back into the abstract Create, Add and
 	/// Complete steps the subclasses provide.

@@ -14,6 +14,7 @@ public partial class DictionaryFormatterBase<TKey, TValue, TDictionary> : Messag
 {
 	private static readonly global::System.IntPtr NativeMethodInfoPtr_Complete_Protected_Virtual_TDictionary_TDictionary_0;
 	private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
+
 	/// <summary>
 	/// Allocates for this three-argument closed type so the native object uses its overrides.
 	/// </summary>

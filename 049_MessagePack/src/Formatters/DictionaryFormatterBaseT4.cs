@@ -15,6 +15,7 @@ public partial class DictionaryFormatterBase<TKey, TValue, TIntermediate, TDicti
 {
 	private static readonly global::System.IntPtr NativeMethodInfoPtr_GetSourceEnumerator_Protected_Virtual_IEnumerator_1_KeyValuePair_2_TKey_TValue_TDictionary_0;
 	private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
+
 	/// <summary>
 	/// Allocates for this four-argument closed type, not the five-argument base, so the native
 	/// object gets the subclass's method table.

@@ -6,6 +6,7 @@ public sealed partial class ForceInt32BlockFormatter : global::Il2CppSystem.Obje
     private static readonly global::System.IntPtr NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_Int32_byref_MessagePackReader_MessagePackSerializerOptions_0;
     private static readonly global::System.IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_Int32_MessagePackSerializerOptions_0;
     private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Private_Void_0;
+
     /// <summary>
     /// Wraps an existing native 32-bit formatter by pointer without calling its native constructor.
     /// </summary>

@@ -15,6 +15,7 @@ public sealed partial class ForceUInt16BlockArrayFormatter : Il2CppSystem.Object
 	private static readonly global::System.IntPtr NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_Il2CppStructArray_1_UInt16_byref_MessagePackReader_MessagePackSerializerOptions_0;
 	private static readonly global::System.IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_Il2CppStructArray_1_UInt16_MessagePackSerializerOptions_0;
 	private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Private_Void_0;
+
 	/// <summary>
 	/// The native object is allocated, then its parameterless constructor is invoked on it, in that
 	/// order.

@@ -15,6 +15,7 @@ public sealed partial class ForceUInt32BlockFormatter : Il2CppSystem.Object
 	private static readonly global::System.IntPtr NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_UInt32_byref_MessagePackReader_MessagePackSerializerOptions_0;
 	private static readonly global::System.IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_UInt32_MessagePackSerializerOptions_0;
 	private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Private_Void_0;
+
 	/// <summary>
 	/// Allocates the native object, then invokes its constructor on that object.
 	/// </summary>

@@ -19,6 +19,7 @@ public sealed partial class FourDimensionalArrayFormatter<T> : Il2CppSystem.Obje
     private static readonly global::System.IntPtr NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_Il2CppObjectBase_byref_MessagePackReader_MessagePackSerializerOptions_0;
     private static readonly global::System.IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_Il2CppObjectBase_MessagePackSerializerOptions_0;
     private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Resolves the native generic class for this T once per closed type, then caches the field and
     /// method handles that every member below reads. Any lookup failure surfaces here, before a

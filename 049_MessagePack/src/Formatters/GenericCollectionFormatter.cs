@@ -13,6 +13,7 @@ public sealed partial class GenericCollectionFormatter<TElement, TCollection> : 
     private static readonly global::System.IntPtr NativeMethodInfoPtr_Add_Protected_Virtual_Void_TCollection_Int32_TElement_MessagePackSerializerOptions_0;
     private static readonly global::System.IntPtr NativeMethodInfoPtr_Create_Protected_Virtual_TCollection_Int32_MessagePackSerializerOptions_0;
     private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// The managed new() constraint mirrors the native one; a TCollection without a parameterless
     /// constructor cannot close this type.

@@ -8,6 +8,7 @@ public sealed unsafe partial class GenericDictionaryFormatter<TKey, TValue, TDic
     private static readonly global::System.IntPtr NativeMethodInfoPtr_Add_Protected_Virtual_Void_TDictionary_Int32_TKey_TValue_MessagePackSerializerOptions_0;
     private static readonly global::System.IntPtr NativeMethodInfoPtr_Create_Protected_Virtual_TDictionary_Int32_MessagePackSerializerOptions_0;
     private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static GenericDictionaryFormatter()
     {
         // Three type arguments are closed here, so TDictionary also needs a registered native

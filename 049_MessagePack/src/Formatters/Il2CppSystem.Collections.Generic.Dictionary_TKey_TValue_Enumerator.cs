@@ -9,6 +9,7 @@ public sealed unsafe partial class DictionaryFormatter<TKey, TValue> : global::M
     private static readonly global::System.IntPtr NativeMethodInfoPtr_Create_Protected_Virtual_Dictionary_2_TKey_TValue_Int32_MessagePackSerializerOptions_0;
     private static readonly global::System.IntPtr NativeMethodInfoPtr_GetSourceEnumerator_Protected_Virtual_Enumerator_TKey_TValue_Dictionary_2_TKey_TValue_0;
     private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Resolves the native generic class closed over the native classes of TKey and TValue. Both
     /// must already have their class pointers registered, or the type lookup fails before any

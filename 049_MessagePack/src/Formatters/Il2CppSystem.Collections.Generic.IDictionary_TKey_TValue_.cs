@@ -8,6 +8,7 @@ public sealed unsafe partial class InterfaceDictionaryFormatter<TKey, TValue> : 
     private static readonly global::System.IntPtr NativeMethodInfoPtr_Complete_Protected_Virtual_IDictionary_2_TKey_TValue_Dictionary_2_TKey_TValue_0;
     private static readonly global::System.IntPtr NativeMethodInfoPtr_Create_Protected_Virtual_Dictionary_2_TKey_TValue_Int32_MessagePackSerializerOptions_0;
     private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static InterfaceDictionaryFormatter()
     {
         // Closes InterfaceDictionaryFormatter`2 over TKey and TValue. The concrete Dictionary

@@ -7,6 +7,7 @@ public sealed unsafe partial class SortedListFormatter<TKey, TValue> : global::M
     private static readonly global::System.IntPtr NativeMethodInfoPtr_Add_Protected_Virtual_Void_SortedList_2_TKey_TValue_Int32_TKey_TValue_MessagePackSerializerOptions_0;
     private static readonly global::System.IntPtr NativeMethodInfoPtr_Create_Protected_Virtual_SortedList_2_TKey_TValue_Int32_MessagePackSerializerOptions_0;
     private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static SortedListFormatter()
     {
         // Closes SortedListFormatter`2 over the native classes of TKey and TValue. Both must be

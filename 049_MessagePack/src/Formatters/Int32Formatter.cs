@@ -14,6 +14,7 @@ namespace MessagePack.Formatters
         private static readonly global::System.IntPtr NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_Int32_byref_MessagePackReader_MessagePackSerializerOptions_0;
         private static readonly global::System.IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_Int32_MessagePackSerializerOptions_0;
         private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Private_Void_0;
+
         // Field
         public static unsafe Int32Formatter Instance
         {

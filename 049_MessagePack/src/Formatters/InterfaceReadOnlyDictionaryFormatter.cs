@@ -11,6 +11,7 @@ public sealed partial class InterfaceReadOnlyDictionaryFormatter<TKey, TValue> :
     private static readonly global::System.IntPtr NativeMethodInfoPtr_Complete_Protected_Virtual_IReadOnlyDictionary_2_TKey_TValue_Dictionary_2_TKey_TValue_0;
     private static readonly global::System.IntPtr NativeMethodInfoPtr_Create_Protected_Virtual_Dictionary_2_TKey_TValue_Int32_MessagePackSerializerOptions_0;
     private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Binds this wrapper to the native InterfaceReadOnlyDictionaryFormatter closed over TKey and
     /// TValue and caches its method handles.

@@ -16,6 +16,7 @@ namespace MessagePack.Formatters
         private static readonly global::System.IntPtr NativeMethodInfoPtr_Create_Protected_Virtual_LinkedList_1_T_Int32_MessagePackSerializerOptions_0;
         private static readonly global::System.IntPtr NativeMethodInfoPtr_GetSourceEnumerator_Protected_Virtual_Enumerator_T_LinkedList_1_T_0;
         private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         /// <summary>
         /// Forwards to the native Complete and wraps its result; a null native return gives a null
         /// managed list rather than a wrapper around a zero pointer.

@@ -25,6 +25,7 @@ public partial class Grouping<TKey, TElement> : global::Il2CppSystem.Object
 	private static readonly global::System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
 	private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_TKey_IEnumerable_1_TElement_0;
 	private static readonly global::System.IntPtr NativeMethodInfoPtr_get_Key_Public_Virtual_Final_New_get_TKey_0;
+
 	/// <summary>
 	/// Goes through the native virtual getter, unlike the key field accessor below, so any native
 	/// override or logic applies.

@@ -23,6 +23,7 @@ public sealed partial class InterfaceLookupFormatter<TKey, TElement> : global::M
 	private static readonly global::System.IntPtr NativeMethodInfoPtr_Complete_Protected_Virtual_ILookup_2_TKey_TElement_Dictionary_2_TKey_IGrouping_2_TKey_TElement_0;
 	private static readonly global::System.IntPtr NativeMethodInfoPtr_Create_Protected_Virtual_Dictionary_2_TKey_IGrouping_2_TKey_TElement_Int32_MessagePackSerializerOptions_0;
 	private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Forwards the collection formatter's final step to the native formatter, which turns the
 	/// filled key-to-grouping dictionary into the lookup that is returned.

@@ -18,6 +18,7 @@ public sealed partial class KeyValuePairFormatter<TKey, TValue> : Il2CppSystem.O
 	private static readonly global::System.IntPtr NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_KeyValuePair_2_TKey_TValue_byref_MessagePackReader_MessagePackSerializerOptions_0;
 	private static readonly global::System.IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_KeyValuePair_2_TKey_TValue_MessagePackSerializerOptions_0;
 	private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Binds this managed generic to the native class built from the open generic definition closed
 	/// over the native classes of TKey and TValue, so each closed pair gets its own class pointer

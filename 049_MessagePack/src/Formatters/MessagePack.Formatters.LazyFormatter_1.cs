@@ -10,6 +10,7 @@ namespace MessagePack.Formatters
         private static readonly global::System.IntPtr NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_Lazy_1_T_byref_MessagePackReader_MessagePackSerializerOptions_0;
         private static readonly global::System.IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_Lazy_1_T_MessagePackSerializerOptions_0;
         private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         static LazyFormatter()
         {
             // The open generic LazyFormatter`1 is closed over T on the native side, so T must
@@ -78,6 +79,7 @@ namespace MessagePack.Formatters
             private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
             private static readonly global::System.IntPtr NativeFieldInfoPtr_v;
             private static readonly global::System.IntPtr NativeMethodInfoPtr__Deserialize_b__0_Internal_T_0;
+
             static __c__DisplayClass1_0()
             {
                 // The nested type is found on the still-open generic definition and then closed

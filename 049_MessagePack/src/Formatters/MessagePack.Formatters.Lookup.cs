@@ -27,6 +27,7 @@ public partial class Lookup<TKey, TElement> : global::Il2CppSystem.Object
 	private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Dictionary_2_TKey_IGrouping_2_TKey_TElement_0;
 	private static readonly global::System.IntPtr NativeMethodInfoPtr_get_Count_Public_Virtual_Final_New_get_Int32_0;
 	private static readonly global::System.IntPtr NativeMethodInfoPtr_get_Item_Public_Virtual_Final_New_get_IEnumerable_1_TElement_TKey_0;
+
 	/// <summary>
 	/// Backing dictionary of the native lookup. It maps each key to its grouping, and a zero field
 	/// reads as null.

@@ -16,6 +16,7 @@ public sealed partial class StaticNullableFormatter<T> : Il2CppSystem.Object whe
 	private static readonly global::System.IntPtr NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_Nullable_1_T_byref_MessagePackReader_MessagePackSerializerOptions_0;
 	private static readonly global::System.IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_Nullable_1_T_MessagePackSerializerOptions_0;
 	private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_IMessagePackFormatter_1_T_0;
+
 	static StaticNullableFormatter()
 	{
 		// Same closed-generic lookup as the plain formatter; T's native class pointer must be

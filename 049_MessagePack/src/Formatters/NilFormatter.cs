@@ -19,6 +19,7 @@ public partial class NilFormatter : Il2CppSystem.Object
     private static readonly global::System.IntPtr NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_Nil_byref_MessagePackReader_MessagePackSerializerOptions_0;
     private static readonly global::System.IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_Nil_MessagePackSerializerOptions_0;
     private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Private_Void_0;
+
     /// <summary>
     /// Looks up the native class, runs its static initializer, then caches handles to Instance and
     /// to the methods. The initializer runs first so Instance is set before anything reads it.

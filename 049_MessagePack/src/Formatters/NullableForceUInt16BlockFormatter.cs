@@ -15,6 +15,7 @@ public sealed partial class NullableForceUInt16BlockFormatter : Il2CppSystem.Obj
 	private static readonly global::System.IntPtr NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_Nullable_1_UInt16_byref_MessagePackReader_MessagePackSerializerOptions_0;
 	private static readonly global::System.IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_Nullable_1_UInt16_MessagePackSerializerOptions_0;
 	private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Private_Void_0;
+
 	/// <summary>
 	/// Allocates the native object first, then runs the managed-side constructor on it through the
 	/// runtime, so the wrapper is never left pointing at a half-built object.

@@ -11,6 +11,7 @@ namespace MessagePack.Formatters
         private static readonly global::System.IntPtr NativeMethodInfoPtr_Add_Protected_Virtual_Void_ObservableCollection_1_T_Int32_T_MessagePackSerializerOptions_0;
         private static readonly global::System.IntPtr NativeMethodInfoPtr_Create_Protected_Virtual_ObservableCollection_1_T_Int32_MessagePackSerializerOptions_0;
         private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         /// <summary>
         /// The closed native generic type is built from T's registered native class. T therefore
         /// needs a class pointer before this formatter type is first touched.

@@ -11,6 +11,7 @@ public sealed partial class SingleFormatter : Il2CppSystem.Object
 	private static readonly global::System.IntPtr NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_Single_byref_MessagePackReader_MessagePackSerializerOptions_0;
 	private static readonly global::System.IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_Single_MessagePackSerializerOptions_0;
 	private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Private_Void_0;
+
 	[CallerCount(0)]
 	public unsafe SingleFormatter()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SingleFormatter>.NativeClassPtr))

@@ -12,6 +12,7 @@ public sealed partial class SortedDictionaryFormatter<TKey, TValue> : global::Me
     private static readonly global::System.IntPtr NativeMethodInfoPtr_Create_Protected_Virtual_SortedDictionary_2_TKey_TValue_Int32_MessagePackSerializerOptions_0;
     private static readonly global::System.IntPtr NativeMethodInfoPtr_GetSourceEnumerator_Protected_Virtual_Enumerator_TKey_TValue_SortedDictionary_2_TKey_TValue_0;
     private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// The static constructor binds this managed wrapper to the native generic class closed over
     /// TKey and TValue, then caches the native method handles that every call below dispatches

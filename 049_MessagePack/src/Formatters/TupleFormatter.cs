@@ -12,6 +12,7 @@ namespace MessagePack.Formatters
 		private static readonly global::System.IntPtr NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_Tuple_1_T1_byref_MessagePackReader_MessagePackSerializerOptions_0;
 		private static readonly global::System.IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_Tuple_1_T1_MessagePackSerializerOptions_0;
 		private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 		[CallerCount(0)]
 		public unsafe TupleFormatter() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TupleFormatter<T1>>.NativeClassPtr))
 		{

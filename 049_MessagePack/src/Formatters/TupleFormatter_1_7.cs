@@ -13,6 +13,7 @@ public sealed partial class TupleFormatter<T1, T2, T3, T4, T5, T6, T7> : Il2CppS
     private static readonly global::System.IntPtr NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_Tuple_7_T1_T2_T3_T4_T5_T6_T7_byref_MessagePackReader_MessagePackSerializerOptions_0;
     private static readonly global::System.IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_Tuple_7_T1_T2_T3_T4_T5_T6_T7_MessagePackSerializerOptions_0;
     private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Forwards serialization of a seven-element tuple to the native formatter; output goes through
     /// the writer.

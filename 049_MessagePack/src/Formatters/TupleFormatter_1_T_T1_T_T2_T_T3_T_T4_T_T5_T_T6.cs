@@ -13,6 +13,7 @@ public sealed partial class TupleFormatter<T1, T2, T3, T4, T5, T6> : Il2CppSyste
     private static readonly global::System.IntPtr NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_Tuple_6_T1_T2_T3_T4_T5_T6_byref_MessagePackReader_MessagePackSerializerOptions_0;
     private static readonly global::System.IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_Tuple_6_T1_T2_T3_T4_T5_T6_MessagePackSerializerOptions_0;
     private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Same forwarding pattern as the five-element formatter, for six-element tuples; the native
     /// method writes through the writer.

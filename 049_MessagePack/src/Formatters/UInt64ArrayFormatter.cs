@@ -12,6 +12,7 @@ public sealed partial class UInt64ArrayFormatter : Il2CppSystem.Object
 	private static readonly global::System.IntPtr NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_Il2CppStructArray_1_UInt64_byref_MessagePackReader_MessagePackSerializerOptions_0;
 	private static readonly global::System.IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_Il2CppStructArray_1_UInt64_MessagePackSerializerOptions_0;
 	private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Private_Void_0;
+
 	[CallerCount(0)]
 	public unsafe UInt64ArrayFormatter()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UInt64ArrayFormatter>.NativeClassPtr))

@@ -21,6 +21,7 @@ namespace MessagePack.Internal {
     {
         private static readonly global::System.IntPtr NativeFieldInfoPtr_GetKeyMethod;
         private static readonly global::System.IntPtr NativeMethodInfoPtr_GetKey_Public_Static_UInt64_byref_ReadOnlySpan_1_Byte_0;
+
         public AutomataKeyGen(System.IntPtr pointer) : base(pointer) { }
 
         [global::Il2CppInterop.Common.Attributes.CallerCount(8), global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 1000040, RefRangeEnd = 1000048, XrefRangeStart = 999978, XrefRangeEnd = 1000040, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]

@@ -9,6 +9,7 @@ namespace MessagePack.Internal
     public abstract partial class NativeDateTimeResolverGetFormatterHelper : Il2CppSystem.Object
     {
         private static readonly global::System.IntPtr NativeMethodInfoPtr_GetFormatter_Internal_Static_Object_Type_0;
+
         static NativeDateTimeResolverGetFormatterHelper()
         {
             // The class is looked up by assembly, namespace and name; every native call in this
@@ -46,6 +47,7 @@ namespace MessagePack.Internal
     public abstract partial class StandardResolverHelper : Il2CppSystem.Object
     {
         private static readonly global::System.IntPtr NativeFieldInfoPtr_DefaultResolvers;
+
         static StandardResolverHelper()
         {
             Il2CppClassPointerStore<StandardResolverHelper>.NativeClassPtr = IL2CPP.GetIl2CppClass("MessagePack.dll", "MessagePack.Internal", "StandardResolverHelper");
@@ -83,6 +85,7 @@ namespace MessagePack.Formatters
         private static readonly global::System.IntPtr NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_Il2CppArrayBase_1_T_byref_MessagePackReader_MessagePackSerializerOptions_0;
         private static readonly global::System.IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_Il2CppArrayBase_1_T_MessagePackSerializerOptions_0;
         private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         static ArrayFormatter()
         {
             // The closed generic native class is built at runtime: the open ArrayFormatter`1 type
@@ -160,6 +163,7 @@ namespace MessagePack.Formatters
         private static readonly global::System.IntPtr NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_Memory_1_Byte_byref_MessagePackReader_MessagePackSerializerOptions_0;
         private static readonly global::System.IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_Memory_1_Byte_MessagePackSerializerOptions_0;
         private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Private_Void_0;
+
         static ByteMemoryFormatter()
         {
             Il2CppClassPointerStore<global::MessagePack.Formatters.ByteMemoryFormatter>.NativeClassPtr = IL2CPP.GetIl2CppClass("MessagePack.dll", "MessagePack.Formatters", "ByteMemoryFormatter");
@@ -237,6 +241,7 @@ namespace MessagePack.Formatters
         private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Private_Void_0;
         private static readonly global::System.IntPtr NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_ReadOnlyMemory_1_Byte_byref_MessagePackReader_MessagePackSerializerOptions_0;
         private static readonly global::System.IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_ReadOnlyMemory_1_Byte_MessagePackSerializerOptions_0;
+
         static ByteReadOnlyMemoryFormatter()
         {
             Il2CppClassPointerStore<global::MessagePack.Formatters.ByteReadOnlyMemoryFormatter>.NativeClassPtr = IL2CPP.GetIl2CppClass("MessagePack.dll", "MessagePack.Formatters", "ByteReadOnlyMemoryFormatter");

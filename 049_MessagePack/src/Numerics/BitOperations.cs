@@ -11,6 +11,7 @@ namespace MessagePack.Numerics
     public unsafe abstract partial class BitOperations : Il2CppSystem.Object
     {
         private static readonly global::System.IntPtr NativeMethodInfoPtr_RotateLeft_Public_Static_UInt32_UInt32_Int32_0;
+
         /// <summary>
         /// Wraps an existing native object pointer; no native allocation happens here, so the
         /// pointer must already refer to a live instance of this class.

@@ -14,6 +14,7 @@ public sealed partial class AttributeFormatterResolver : Il2CppSystem.Object
     private static readonly global::System.IntPtr NativeFieldInfoPtr_Instance;
     private static readonly global::System.IntPtr NativeMethodInfoPtr_GetFormatter_Public_Virtual_Final_New_IMessagePackFormatter_1_T_0;
     private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Private_Void_0;
+
     /// <summary>
     /// Allocates the native object first and then runs the native parameterless constructor on it,
     /// so the managed wrapper and the native instance are tied to one pointer from the start.
@@ -75,6 +76,7 @@ public sealed partial class AttributeFormatterResolver : Il2CppSystem.Object
     public abstract partial class FormatterCache<T> : Il2CppSystem.Object
     {
         private static readonly global::System.IntPtr NativeFieldInfoPtr_Formatter;
+
         static FormatterCache()
         {
             // Builds the closed native type FormatterCache<T> from the open nested type
@@ -118,6 +120,7 @@ public sealed partial class AttributeFormatterResolver : Il2CppSystem.Object
     private sealed partial class MethodInfoStoreGeneric_GetFormatter_Public_Virtual_Final_New_IMessagePackFormatter_1_T_0<T>
     {
         internal static global::System.IntPtr Pointer;
+
         static MethodInfoStoreGeneric_GetFormatter_Public_Virtual_Final_New_IMessagePackFormatter_1_T_0()
         {
             // Turns the open generic GetFormatter method into a method object, closes it over T,

@@ -14,6 +14,7 @@ public sealed partial class BuiltinResolver : Il2CppSystem.Object
     private static readonly global::System.IntPtr NativeFieldInfoPtr_Instance;
     private static readonly global::System.IntPtr NativeMethodInfoPtr_GetFormatter_Public_Virtual_Final_New_IMessagePackFormatter_1_T_0;
     private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Private_Void_0;
+
     /// <summary>
     /// Same two-step creation as the other resolver: allocate the native object, then run its
     /// native constructor on that pointer.
@@ -74,6 +75,7 @@ public sealed partial class BuiltinResolver : Il2CppSystem.Object
     public abstract partial class FormatterCache<T> : Il2CppSystem.Object
     {
         private static readonly global::System.IntPtr NativeFieldInfoPtr_Formatter;
+
         static FormatterCache()
         {
             // Closes the native nested "FormatterCache`1" over T's native type; this needs T's
@@ -116,6 +118,7 @@ public sealed partial class BuiltinResolver : Il2CppSystem.Object
     private sealed partial class MethodInfoStoreGeneric_GetFormatter_Public_Virtual_Final_New_IMessagePackFormatter_1_T_0<T>
     {
         internal static global::System.IntPtr Pointer;
+
         static MethodInfoStoreGeneric_GetFormatter_Public_Virtual_Final_New_IMessagePackFormatter_1_T_0()
         {
             // Builds a native MethodInfo for the open GetFormatter, makes it generic over T, and

@@ -118,6 +118,7 @@ public sealed partial class DynamicGenericResolver : Il2CppSystem.Object
 	private sealed partial class MethodInfoStoreGeneric_GetFormatter_Public_Virtual_Final_New_IMessagePackFormatter_1_T_0<T>
 	{
 		internal static global::System.IntPtr Pointer;
+
 		static MethodInfoStoreGeneric_GetFormatter_Public_Virtual_Final_New_IMessagePackFormatter_1_T_0()
 		{
 			// The native GetFormatter is generic, so each T needs its own instantiated method

@@ -15,6 +15,7 @@ public sealed partial class StandardResolver : Il2CppSystem.Object
 	private static readonly global::System.IntPtr NativeFieldInfoPtr_Resolvers;
 	private static readonly global::System.IntPtr NativeMethodInfoPtr_GetFormatter_Public_Virtual_Final_New_IMessagePackFormatter_1_T_0;
 	private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Private_Void_0;
+
 	static StandardResolver()
 	{
 		// Class and field handles are looked up by name once per process and reused by every
@@ -107,6 +108,7 @@ public sealed partial class StandardResolver : Il2CppSystem.Object
 	public abstract partial class FormatterCache<T> : Il2CppSystem.Object
 	{
 		private static readonly global::System.IntPtr NativeFieldInfoPtr_Formatter;
+
 		static FormatterCache()
 		{
 			// One native closed type is built per T from the open "FormatterCache`1" definition.
@@ -142,6 +144,7 @@ public sealed partial class StandardResolver : Il2CppSystem.Object
 	private sealed partial class MethodInfoStoreGeneric_GetFormatter_Public_Virtual_Final_New_IMessagePackFormatter_1_T_0<T>
 	{
 		internal static global::System.IntPtr Pointer;
+
 		static MethodInfoStoreGeneric_GetFormatter_Public_Virtual_Final_New_IMessagePackFormatter_1_T_0()
 		{
 			// A generic native method must be instantiated for T before invoking. This runs once

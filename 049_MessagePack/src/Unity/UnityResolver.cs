@@ -19,6 +19,7 @@ namespace MessagePack.Unity
         private static readonly global::System.IntPtr NativeFieldInfoPtr_Instance;
         private static readonly global::System.IntPtr NativeMethodInfoPtr_GetFormatter_Public_Virtual_Final_New_IMessagePackFormatter_1_T_0;
         private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Private_Void_0;
+
         /// <summary>
         /// Binds to the native UnityResolver class and resolves the static Instance field and the
         /// constructor and GetFormatter handles.
@@ -91,6 +92,7 @@ namespace MessagePack.Unity
         public abstract partial class FormatterCache<T> : Il2CppSystem.Object
         {
             private static readonly global::System.IntPtr NativeFieldInfoPtr_Formatter;
+
             /// <summary>
             /// Builds the closed native FormatterCache&lt;T&gt; class at runtime, since a native
             /// class pointer exists only per concrete T.
@@ -136,6 +138,7 @@ namespace MessagePack.Unity
         private sealed partial class MethodInfoStoreGeneric_GetFormatter_Public_Virtual_Final_New_IMessagePackFormatter_1_T_0<T>
         {
             internal static global::System.IntPtr Pointer;
+
             /// <summary>
             /// Builds the generic GetFormatter method instantiated for T through native reflection
             /// and keeps its handle in Pointer for reuse.

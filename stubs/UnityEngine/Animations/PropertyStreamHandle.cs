@@ -1,14 +1,15 @@
-// Stand-in for the engine struct UnityEngine.Animations.PropertyStreamHandle (UnityEngine.AnimationModule), the host's: its native layout.
+// Stand-in for the engine struct UnityEngine.Animations.PropertyStreamHandle (UnityEngine.AnimationModule), the host's: layout only.
+using System;
 using Il2CppInterop.Runtime;
 
 namespace UnityEngine.Animations
 {
     public struct PropertyStreamHandle
     {
-        internal uint m_AnimatorBindingsVersion;
-        internal int handleIndex;
-        internal int valueArrayIndex;
-        internal int bindType;
+        private uint m_AnimatorBindingsVersion;
+        private int handleIndex;
+        private int valueArrayIndex;
+        private int bindType;
 
         static PropertyStreamHandle()
         {

@@ -1,12 +1,13 @@
-// Stand-in for the engine struct UnityEngine.Animations.TransformSceneHandle (UnityEngine.AnimationModule), the host's: its native layout.
+// Stand-in for the engine struct UnityEngine.Animations.TransformSceneHandle (UnityEngine.AnimationModule), the host's: layout only.
+using System;
 using Il2CppInterop.Runtime;
 
 namespace UnityEngine.Animations
 {
     public struct TransformSceneHandle
     {
-        internal uint valid;
-        internal int transformSceneHandleDefinitionIndex;
+        private uint valid;
+        private int transformSceneHandleDefinitionIndex;
 
         static TransformSceneHandle()
         {

@@ -1,14 +1,14 @@
-// Stand-in for the engine struct UnityEngine.Animations.TransformStreamHandle (UnityEngine.AnimationModule), the host's: its native layout.
+// Stand-in for the engine struct UnityEngine.Animations.TransformStreamHandle (UnityEngine.AnimationModule), the host's: layout only.
+using System;
 using Il2CppInterop.Runtime;
 
 namespace UnityEngine.Animations
 {
     public struct TransformStreamHandle
     {
-        internal uint m_AnimatorBindingsVersion;
-        internal int handleIndex;
-        internal int skeletonIndex;
-        internal int bindType;
+        private uint m_AnimatorBindingsVersion;
+        private int handleIndex;
+        private int skeletonIndex;
 
         static TransformStreamHandle()
         {

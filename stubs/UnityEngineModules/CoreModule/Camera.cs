@@ -70,6 +70,42 @@ public sealed partial class Camera
     {
     }
 
+    /// <summary>The first enabled camera tagged MainCamera, as the engine finds it; null where there is none.</summary>
+    public static Camera main
+    {
+        get
+        {
+            foreach (Camera c in FindObjectsOfType<Camera>())
+                if (c.enabled && c.CompareTag("MainCamera"))
+                    return c;
+            return null;
+        }
+    }
+
+    // The lens values the host holds for a camera: the engine's defaults until set.
+    public float fieldOfView { get; set; } = 60f;
+
+    public float nearClipPlane { get; set; } = 0.3f;
+
+    public float farClipPlane { get; set; } = 1000f;
+
+    public bool orthographic { get; set; }
+
+    public float orthographicSize { get; set; } = 5f;
+
+    /// <summary>A ray from the near plane through the viewport point (0..1 across the screen), in world space.</summary>
+    public Ray ViewportPointToRay(Vector3 pos)
+    {
+        float tan = Mathf.Tan(fieldOfView * 0.5f * Mathf.Deg2Rad);
+        float aspect = (float)Screen.width / Screen.height;
+        Transform t = transform;
+        if (orthographic)
+            return new Ray(t.position + t.rotation * new Vector3((2f * pos.x - 1f) * orthographicSize * aspect, (2f * pos.y - 1f) * orthographicSize, nearClipPlane), t.forward);
+        var local = new Vector3((2f * pos.x - 1f) * tan * aspect, (2f * pos.y - 1f) * tan, 1f);
+        Vector3 direction = t.rotation * local;
+        return new Ray(t.position + direction * nearClipPlane, direction);
+    }
+
     public enum GateFitMode
     {
         Vertical = 1,

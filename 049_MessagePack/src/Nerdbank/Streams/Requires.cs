@@ -16,6 +16,7 @@ public abstract partial class Requires : Il2CppSystem.Object
 	private static readonly global::System.IntPtr NativeMethodInfoPtr_FailRange_Public_Static_Exception_String_String_0;
 	private static readonly global::System.IntPtr NativeMethodInfoPtr_NotNull_Public_Static_T_T_String_0;
 	private static readonly global::System.IntPtr NativeMethodInfoPtr_Range_Public_Static_Void_Boolean_String_String_0;
+
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 992242, XrefRangeEnd = 992252, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[CallerCount(0)]
 	public unsafe static Il2CppSystem.Exception FailRange(string parameterName, string message = null)
@@ -69,6 +70,7 @@ public abstract partial class Requires : Il2CppSystem.Object
 	private sealed partial class MethodInfoStoreGeneric_NotNull_Public_Static_T_T_String_0<T>
 	{
 		internal static global::System.IntPtr Pointer;
+
 		static MethodInfoStoreGeneric_NotNull_Public_Static_T_T_String_0()
 		{
 			// Builds the closed generic NotNull for T once per T and caches its native method

@@ -6,6 +6,7 @@ namespace Nerdbank.Streams;
 public abstract partial class Verify : Il2CppSystem.Object
 {
 	private static readonly global::System.IntPtr NativeMethodInfoPtr_Operation_Internal_Static_Void_Boolean_String_0;
+
 	public Verify(IntPtr pointer)
 		: base(pointer)
 	{

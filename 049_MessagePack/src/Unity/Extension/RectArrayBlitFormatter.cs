@@ -14,6 +14,7 @@ public partial class RectArrayBlitFormatter : UnsafeBlitFormatterBase<Rect>
 {
     private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     private static readonly global::System.IntPtr NativeMethodInfoPtr_get_TypeCode_Protected_Virtual_get_SByte_0;
+
     /// <summary>
     /// Reads the rect formatter's extension type code from the native object.
     /// </summary>

@@ -13,6 +13,7 @@ public partial class UnsafeBlitFormatterBase<T> : Il2CppSystem.Object where T : 
 	private static readonly global::System.IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_Il2CppArrayBase_1_T_MessagePackSerializerOptions_0;
 	private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
 	private static readonly global::System.IntPtr NativeMethodInfoPtr_get_TypeCode_Protected_Abstract_Virtual_New_get_SByte_0;
+
 	/// <summary>
 	/// Reads the type code from the native object. Dispatch is virtual, so the getter of the
 	/// object's runtime type runs, not this base one.

@@ -10,6 +10,7 @@ public partial class Vector2ArrayBlitFormatter : UnsafeBlitFormatterBase<Vector2
 {
 	private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	private static readonly global::System.IntPtr NativeMethodInfoPtr_get_TypeCode_Protected_Virtual_get_SByte_0;
+
 	/// <summary>
 	/// Resolves TypeCode on the native object's runtime class on each call, and returns the unboxed
 	/// signed byte.

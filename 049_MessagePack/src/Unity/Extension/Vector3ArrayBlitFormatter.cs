@@ -10,6 +10,7 @@ public partial class Vector3ArrayBlitFormatter : UnsafeBlitFormatterBase<Vector3
 {
 	private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	private static readonly global::System.IntPtr NativeMethodInfoPtr_get_TypeCode_Protected_Virtual_get_SByte_0;
+
 	/// <summary>
 	/// Resolves the getter on the object's runtime class, so a native override below this class
 	/// would still be the one that runs.

@@ -10,6 +10,7 @@ public partial class Vector4ArrayBlitFormatter : UnsafeBlitFormatterBase<Vector4
 {
 	private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	private static readonly global::System.IntPtr NativeMethodInfoPtr_get_TypeCode_Protected_Virtual_get_SByte_0;
+
 	/// <summary>
 	/// Resolves the getter on the object's runtime class on every call; the boxed result is read as
 	/// one signed byte.

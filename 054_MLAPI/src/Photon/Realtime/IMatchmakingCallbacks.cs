@@ -47,7 +47,7 @@ public class IMatchmakingCallbacks : Il2CppObjectBase
 		// A single argument slot holding the list's native object pointer, valid only for the
 		// duration of the invoke.
 		void** ptr = stackalloc void*[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(friendList);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(friendList);
 		// Interface slots have no body, so a virtual lookup on the object's class is needed to
 		// find the method that actually runs.
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnFriendListUpdate_Public_Abstract_Virtual_New_Void_List_1_FriendInfo_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);

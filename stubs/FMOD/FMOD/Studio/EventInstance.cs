@@ -3,6 +3,7 @@
 // instance answer as FMOD does.
 using System;
 using System.Collections.Generic;
+using Il2CppInterop.Runtime;
 
 namespace FMOD.Studio
 {
@@ -12,6 +13,11 @@ namespace FMOD.Studio
         private static long nextHandle;
 
         public IntPtr handle;
+
+        static EventInstance()
+        {
+            Il2CppClassPointerStore<EventInstance>.NativeClassPtr = IL2CPP.GetIl2CppClass("FMODUnity.dll", "FMOD.Studio", "EventInstance");
+        }
 
         public EventInstance(IntPtr ptr)
         {

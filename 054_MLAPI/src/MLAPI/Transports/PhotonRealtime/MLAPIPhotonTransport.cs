@@ -1,10 +1,8 @@
 using UnityEngine;
 using System;
-using MLAPI.Transports.Tasks;
 using Photon.Realtime;
 using ExitGames.Client.Photon;
 using MLAPI.Transports.PhotonRealtime.Photon;
-using MLAPI.Transports.Utils;
 
 namespace MLAPI.Transports.PhotonRealtime
 {

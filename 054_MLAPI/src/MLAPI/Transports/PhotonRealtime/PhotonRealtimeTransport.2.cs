@@ -326,7 +326,7 @@ namespace MLAPI.Transports.PhotonRealtime
                 // il2cpp_value_box copies the struct's bytes at the field address into a new boxed
                 // object. The JoinedRoomData you get back is a snapshot, and changing it leaves
                 // the transport's field as it was.
-                return new JoinedRoomData(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<JoinedRoomData>.NativeClassPtr, (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__RequestedMultiplayerRoomData_k__BackingField))));
+                return IL2CPP.PointerToValueGeneric<JoinedRoomData>((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__RequestedMultiplayerRoomData_k__BackingField)), true, false);
             }
         }
 

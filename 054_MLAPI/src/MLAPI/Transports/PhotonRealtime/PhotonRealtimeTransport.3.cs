@@ -48,7 +48,7 @@ namespace MLAPI.Transports.PhotonRealtime
                 // Reference fields are stored through the GC write barrier rather than a raw
                 // pointer write, so the native collector sees the new reference; a plain store
                 // could let the target be collected while still referenced.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(nativeClassPtr, (nint)((byte*)(void*)nativeClassPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JoinedRoom)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(nativeClassPtr, (nint)((byte*)(void*)nativeClassPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JoinedRoom)), IL2CPP.Il2CppObjectBaseToPtr(DelegateSupport.ConvertDelegate<Il2CppSystem.MulticastDelegate>(value)));
             }
         }
 

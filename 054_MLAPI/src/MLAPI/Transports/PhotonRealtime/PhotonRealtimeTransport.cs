@@ -49,19 +49,19 @@ namespace MLAPI.Transports.PhotonRealtime
             InvokeNative(methodInfo, (void**)args);
         }
 
-        public event Il2CppSystem.Action<string> CustomAuthenticationFailed
+        public event System.Action<string> CustomAuthenticationFailed
         {
             add
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // A null handler becomes a null pointer here instead of throwing, unlike the
                 // receiver check above.
-                InvokeWithObject(NativeMethodInfoPtr_add_CustomAuthenticationFailed_Public_add_Void_Action_1_String_0, IL2CPP.Il2CppObjectBaseToPtr(value));
+                InvokeWithObject(NativeMethodInfoPtr_add_CustomAuthenticationFailed_Public_add_Void_Action_1_String_0, IL2CPP.Il2CppObjectBaseToPtr(DelegateSupport.ConvertDelegate<Il2CppSystem.Action<string>>(value)));
             }
             remove
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                InvokeWithObject(NativeMethodInfoPtr_remove_CustomAuthenticationFailed_Public_rem_Void_Action_1_String_0, IL2CPP.Il2CppObjectBaseToPtr(value));
+                InvokeWithObject(NativeMethodInfoPtr_remove_CustomAuthenticationFailed_Public_rem_Void_Action_1_String_0, IL2CPP.Il2CppObjectBaseToPtr(DelegateSupport.ConvertDelegate<Il2CppSystem.Action<string>>(value)));
             }
         }
 
@@ -193,14 +193,14 @@ namespace MLAPI.Transports.PhotonRealtime
                 IntPtr result = InvokeNative(NativeMethodInfoPtr_get_RequestedMultiplayerRoomData_Public_get_JoinedRoomData_0, null);
                 // Wraps the returned pointer directly, without a null check, unlike Client and
                 // AuthValues.
-                return new JoinedRoomData(result);
+                return IL2CPP.PointerToValueGeneric<JoinedRoomData>(result, false, true);
             }
             set
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The native setter takes the struct by value, so the pointer passed is the
                 // unboxed data inside the object; a null value throws before the call.
-                InvokeWithObject(NativeMethodInfoPtr_set_RequestedMultiplayerRoomData_Public_set_Void_JoinedRoomData_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)));
+                InvokeWithObject(NativeMethodInfoPtr_set_RequestedMultiplayerRoomData_Public_set_Void_JoinedRoomData_0, (IntPtr)(&value));
             }
         }
 

@@ -1,5 +1,3 @@
-using MLAPI.Transports.Tasks;
-using MLAPI.Transports.Utils;
 using System;
 using System.Collections.Generic;
 
@@ -8,8 +6,12 @@ namespace MLAPI.Transports.PhotonRealtime.Photon
     /// <summary>
     /// Base code for a send buffer
     /// </summary>
-    public abstract class SendBufferBase
+    public abstract class SendBufferBase : Il2CppSystem.Object
     {
+        protected SendBufferBase(IntPtr pointer) : base(pointer)
+        {
+        }
+
         /// <summary>
         /// Batch size limit in bytes; subclasses decide when a queue reaching it is flushed.
         /// </summary>

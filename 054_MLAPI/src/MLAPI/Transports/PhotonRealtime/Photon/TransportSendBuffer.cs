@@ -14,7 +14,7 @@ namespace MLAPI.Transports.PhotonRealtime.Photon
     /// Managed view of a native send buffer. Every member forwards to the native object this
     /// wrapper points at, so the wrapper holds no state of its own.
     /// </summary>
-    public class TransportSendBuffer : MLAPI.Transports.PhotonRealtime.Photon.SendBufferBase
+    public partial class TransportSendBuffer : MLAPI.Transports.PhotonRealtime.Photon.SendBufferBase
     {
         private static readonly IntPtr NativeFieldInfoPtr_m_Transport;
         
@@ -40,7 +40,7 @@ namespace MLAPI.Transports.PhotonRealtime.Photon
             TransportSendBuffer.NativeMethodInfoPtr_RaisePhotonEvent_Protected_Virtual_Void_UInt64_Boolean_Boolean_ArraySegment_1_Byte_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<TransportSendBuffer>.NativeClassPtr, 100663980);
         }
         
-        public override unsafe bool IsConnected
+        protected override unsafe bool IsConnected
         {
             [CallerCount(0)]
             get
