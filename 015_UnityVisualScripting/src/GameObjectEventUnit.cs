@@ -47,7 +47,7 @@ public class GameObjectEventUnit<TArgs> : EventUnit<TArgs>
 		}
 
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 890049L, XrefRangeEnd = 890056L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 890049, XrefRangeEnd = 890056, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe Data()
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Data>.NativeClassPtr))
 		{
@@ -152,7 +152,7 @@ public class GameObjectEventUnit<TArgs> : EventUnit<TArgs>
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 0L, XrefRangeEnd = 0L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override IGraphElementData CreateData()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -178,7 +178,7 @@ public class GameObjectEventUnit<TArgs> : EventUnit<TArgs>
 	public unsafe ValueInput target
 	{
 		[CallerCount(1)]
-		[CachedScanResults(RefRangeStart = 4208L, RefRangeEnd = 4209L, XrefRangeStart = 4208L, XrefRangeEnd = 4209L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 4208, RefRangeEnd = 4209, XrefRangeStart = 4208, XrefRangeEnd = 4209, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -199,7 +199,7 @@ public class GameObjectEventUnit<TArgs> : EventUnit<TArgs>
 			return result;
 		}
 		[CallerCount(14)]
-		[CachedScanResults(RefRangeStart = 4209L, RefRangeEnd = 4223L, XrefRangeStart = 4209L, XrefRangeEnd = 4223L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 4209, RefRangeEnd = 4223, XrefRangeStart = 4209, XrefRangeEnd = 4223, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		set
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -214,7 +214,7 @@ public class GameObjectEventUnit<TArgs> : EventUnit<TArgs>
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 890056L, XrefRangeEnd = 890065L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 890056, XrefRangeEnd = 890065, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override void Definition()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -224,7 +224,7 @@ public class GameObjectEventUnit<TArgs> : EventUnit<TArgs>
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 890065L, XrefRangeEnd = 890068L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 890065, XrefRangeEnd = 890068, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override EventHook GetHook(GraphReference reference)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -241,7 +241,7 @@ public class GameObjectEventUnit<TArgs> : EventUnit<TArgs>
 	public unsafe virtual string hookName
 	{
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 890068L, XrefRangeEnd = 890074L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 890068, XrefRangeEnd = 890074, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -254,7 +254,7 @@ public class GameObjectEventUnit<TArgs> : EventUnit<TArgs>
 	}
 
 	[CallerCount(1)]
-	[CachedScanResults(RefRangeStart = 890096L, RefRangeEnd = 890097L, XrefRangeStart = 890074L, XrefRangeEnd = 890096L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 890096, RefRangeEnd = 890097, XrefRangeStart = 890074, XrefRangeEnd = 890096, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void UpdateTarget(GraphStack stack)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -268,7 +268,7 @@ public class GameObjectEventUnit<TArgs> : EventUnit<TArgs>
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 890119L, XrefRangeEnd = 890120L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 890119, XrefRangeEnd = 890120, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override void StartListening(GraphStack stack)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -282,7 +282,7 @@ public class GameObjectEventUnit<TArgs> : EventUnit<TArgs>
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 0L, XrefRangeEnd = 0L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe GameObjectEventUnit()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GameObjectEventUnit<TArgs>>.NativeClassPtr))
 	{
@@ -294,7 +294,7 @@ public class GameObjectEventUnit<TArgs> : EventUnit<TArgs>
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 890120L, XrefRangeEnd = 890121L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 890120, XrefRangeEnd = 890121, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe virtual FlowGraph Unity_VisualScripting_IUnit_get_graph()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

@@ -43,7 +43,7 @@ namespace Unity.VisualScripting
         }
 
         [CallerCount(0)]
-        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0UL, MetadataInitFlagRva = 0UL)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public IsSceneVariableDefined() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<IsSceneVariableDefined>.NativeClassPtr)) {
             unsafe {
                 IntPtr exc;
@@ -58,7 +58,7 @@ namespace Unity.VisualScripting
         }
 
         [CallerCount(0)]
-        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0UL, MetadataInitFlagRva = 0UL)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public IsSceneVariableDefined(string defaultName) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<IsSceneVariableDefined>.NativeClassPtr)) {
             unsafe {
                 // The managed string is copied into a native string before the call; a null name
@@ -77,7 +77,7 @@ namespace Unity.VisualScripting
         /// class's own native implementation.
         /// </summary>
         [CallerCount(0)]
-        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 895369, XrefRangeEnd = 895374, MetadataInitTokenRva = 0UL, MetadataInitFlagRva = 0UL)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 895369, XrefRangeEnd = 895374, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public override VariableDeclarations GetDeclarations(Flow flow) {
             unsafe {
                 var __arg0 = IL2CPP.Il2CppObjectBaseToPtr(flow);
@@ -97,7 +97,7 @@ namespace Unity.VisualScripting
         /// the native side and otherwise unreachable.
         /// </summary>
         [CallerCount(0)]
-        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 895374, XrefRangeEnd = 895375, MetadataInitTokenRva = 0UL, MetadataInitFlagRva = 0UL)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 895374, XrefRangeEnd = 895375, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public FlowGraph Unity_VisualScripting_IUnit_get_graph() {
             unsafe {
                 IntPtr exc;

@@ -68,7 +68,7 @@ namespace Unity.VisualScripting
         }
 
         [CallerCount(0)]
-        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0UL, MetadataInitFlagRva = 0UL)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public IsVariableDefinedUnit() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<IsVariableDefinedUnit>.NativeClassPtr)) {
             unsafe {
                 IntPtr exc;
@@ -79,7 +79,7 @@ namespace Unity.VisualScripting
         }
 
         [CallerCount(0)]
-        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0UL, MetadataInitFlagRva = 0UL)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public IsVariableDefinedUnit(string defaultName) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<IsVariableDefinedUnit>.NativeClassPtr)) {
             unsafe {
                 var __arg0 = IL2CPP.ManagedStringToIl2Cpp(defaultName);
@@ -97,7 +97,7 @@ namespace Unity.VisualScripting
         /// </summary>
         public unsafe ValueOutput isDefined {
             [CallerCount(1)]
-            [CachedScanResults(RefRangeStart = 4208, RefRangeEnd = 4209, XrefRangeStart = 4208, XrefRangeEnd = 4209, MetadataInitTokenRva = 0UL, MetadataInitFlagRva = 0UL)]
+            [CachedScanResults(RefRangeStart = 4208, RefRangeEnd = 4209, XrefRangeStart = 4208, XrefRangeEnd = 4209, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             get {
                 unsafe {
                     IntPtr exc;
@@ -111,7 +111,7 @@ namespace Unity.VisualScripting
             // The native setter is private, yet this wrapper exposes it publicly; the call still
             // runs the native accessor code.
             [CallerCount(14)]
-            [CachedScanResults(RefRangeStart = 4209, RefRangeEnd = 4223, XrefRangeStart = 4209, XrefRangeEnd = 4223, MetadataInitTokenRva = 0UL, MetadataInitFlagRva = 0UL)]
+            [CachedScanResults(RefRangeStart = 4209, RefRangeEnd = 4223, XrefRangeStart = 4209, XrefRangeEnd = 4223, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             set {
                 unsafe {
                     var __arg0 = IL2CPP.Il2CppObjectBaseToPtr(value);
@@ -129,7 +129,7 @@ namespace Unity.VisualScripting
         /// definition runs instead of this base one.
         /// </summary>
         [CallerCount(0)]
-        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 895375, XrefRangeEnd = 895386, MetadataInitTokenRva = 0UL, MetadataInitFlagRva = 0UL)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 895375, XrefRangeEnd = 895386, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public override void Definition() {
             unsafe {
                 IntPtr exc;
@@ -140,7 +140,7 @@ namespace Unity.VisualScripting
         }
 
         [CallerCount(0)]
-        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 895386, XrefRangeEnd = 895402, MetadataInitTokenRva = 0UL, MetadataInitFlagRva = 0UL)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 895386, XrefRangeEnd = 895402, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public virtual bool IsDefined(Flow flow) {
             unsafe {
                 var __arg0 = IL2CPP.Il2CppObjectBaseToPtr(flow);

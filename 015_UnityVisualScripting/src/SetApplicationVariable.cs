@@ -43,7 +43,7 @@ namespace Unity.VisualScripting
         }
 
         [CallerCount(0)]
-        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0UL, MetadataInitFlagRva = 0UL)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public SetApplicationVariable() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SetApplicationVariable>.NativeClassPtr)) {
             unsafe {
                 IntPtr exc;
@@ -56,7 +56,7 @@ namespace Unity.VisualScripting
         }
 
         [CallerCount(0)]
-        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0UL, MetadataInitFlagRva = 0UL)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public SetApplicationVariable(string defaultName) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SetApplicationVariable>.NativeClassPtr)) {
             unsafe {
                 // The default name is converted to a native string before being passed as the only
@@ -77,7 +77,7 @@ namespace Unity.VisualScripting
         /// subclass overrides it.
         /// </summary>
         [CallerCount(0)]
-        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0UL, MetadataInitFlagRva = 0UL)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public override VariableDeclarations GetDeclarations(Flow flow) {
             unsafe {
                 var __arg0 = IL2CPP.Il2CppObjectBaseToPtr(flow);
@@ -97,7 +97,7 @@ namespace Unity.VisualScripting
         /// belongs to.
         /// </summary>
         [CallerCount(0)]
-        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 895402, XrefRangeEnd = 895403, MetadataInitTokenRva = 0UL, MetadataInitFlagRva = 0UL)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 895402, XrefRangeEnd = 895403, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public FlowGraph Unity_VisualScripting_IUnit_get_graph() {
             unsafe {
                 IntPtr exc;

@@ -508,7 +508,7 @@ public class GreaterThanOrEqualHandler : BinaryOperatorHandler
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<GreaterThanOrEqualHandler>.NativeClassPtr);
 		// The constructor is found by metadata token rather than by name, so the token only stays
 		// valid while it matches the native assembly this wrapper was generated against.
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GreaterThanOrEqualHandler>.NativeClassPtr, 100665655u);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GreaterThanOrEqualHandler>.NativeClassPtr, 100665655);
 	}
 
 	/// <summary>

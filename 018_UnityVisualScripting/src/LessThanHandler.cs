@@ -515,7 +515,7 @@ public class LessThanHandler : BinaryOperatorHandler
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<LessThanHandler>.NativeClassPtr);
 		// The constructor is resolved by metadata token, not by name, so this number is only valid
 		// for the exact native build it was taken from.
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LessThanHandler>.NativeClassPtr, 100665941u);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LessThanHandler>.NativeClassPtr, 100665941);
 	}
 
 	/// <summary>

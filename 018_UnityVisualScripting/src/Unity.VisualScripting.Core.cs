@@ -26,16 +26,12 @@ public class IGraphElementCollection<T> : Il2CppObjectBase
 	{
 	}
 }
-public class IGraphElementData : Il2CppObjectBase
+// An interface, as the plain C# units (ToggleValue.Data, ...) implement it beside their base class.
+public interface IGraphElementData
 {
 	static IGraphElementData()
 	{
 		Il2CppClassPointerStore<IGraphElementData>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.VisualScripting.Core.dll", "Unity.VisualScripting", "IGraphElementData");
-	}
-
-	public IGraphElementData(IntPtr pointer)
-		: base(pointer)
-	{
 	}
 }
 public class IGraphElementDebugData : Il2CppObjectBase
@@ -90,16 +86,17 @@ public class IGraphElementDebugData : Il2CppObjectBase
 	{
 	}
 }
-public class IGraphElementWithData : Il2CppObjectBase
+// An interface, as the plain C# units (ToggleValue, ...) implement it beside their base class.
+public interface IGraphElementWithData
 {
 	private static readonly IntPtr NativeMethodInfoPtr_CreateData_Public_Abstract_Virtual_New_IGraphElementData_0;
 
 	[CallerCount(0)]
 	public unsafe virtual IGraphElementData CreateData()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		Unsafe.SkipInit(out IntPtr value2);
-		nint num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CreateData_Public_Abstract_Virtual_New_IGraphElementData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out value2);
+		nint num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_CreateData_Public_Abstract_Virtual_New_IGraphElementData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out value2);
 		Il2CppException.RaiseExceptionIfNecessary(value2);
 		IntPtr intPtr = num2;
 		// A zero pointer maps to null, as in the getter above.
@@ -110,10 +107,5 @@ public class IGraphElementWithData : Il2CppObjectBase
 	{
 		Il2CppClassPointerStore<IGraphElementWithData>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.VisualScripting.Core.dll", "Unity.VisualScripting", "IGraphElementWithData");
 		NativeMethodInfoPtr_CreateData_Public_Abstract_Virtual_New_IGraphElementData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IGraphElementWithData>.NativeClassPtr, 100664298);
-	}
-
-	public IGraphElementWithData(IntPtr pointer)
-		: base(pointer)
-	{
 	}
 }

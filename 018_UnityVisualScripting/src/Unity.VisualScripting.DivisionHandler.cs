@@ -18,7 +18,7 @@ public sealed partial class DivisionHandler : BinaryOperatorHandler
 	/// in this file.
 	/// </summary>
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 751239L, XrefRangeEnd = 753384L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 751239, XrefRangeEnd = 753384, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe DivisionHandler()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DivisionHandler>.NativeClassPtr))
 	{

@@ -460,7 +460,12 @@ namespace Il2CppInterop.Runtime
             exc = IntPtr.Zero;
             NativeMethodBody body;
             lock (Sync)
+            {
+                // A delegate's Invoke is called directly, yet runs what its own class holds.
+                if (obj != IntPtr.Zero && Classes.TryGetValue(*(IntPtr*)obj, out NativeClass c) && c.Overrides.TryGetValue(method, out IntPtr own))
+                    method = own;
                 body = Methods.TryGetValue(method, out NativeMethod m) ? m.Body : null;
+            }
             if (body == null)
                 return IntPtr.Zero;
             try

@@ -16,5 +16,10 @@ namespace Il2CppSystem
             : base(pointer)
         {
         }
+
+        /// <summary>For attribute classes whose bodies are plain C#: a new native object of its own.</summary>
+        protected Attribute()
+        {
+        }
     }
 }

@@ -29,10 +29,25 @@ namespace Cysharp.Threading.Tasks
                 UniTaskScheduler.PublishUnobservedTaskException(task.Exception);
         }
 
-        /// <summary>Completes after the given seconds; cancelling the token ends it as cancelled.</summary>
+        /// <summary>
+        /// Completes once the engine's clock has run the given seconds (game time, or unscaled time
+        /// where the time scale is ignored), as frames are stepped; cancelling the token ends it as cancelled.
+        /// </summary>
         public static UniTask WaitForSeconds(float duration, bool ignoreTimeScale = false, CancellationToken cancellationToken = default)
         {
-            return new UniTask(Task.Delay(TimeSpan.FromSeconds(Math.Max(0f, duration)), cancellationToken));
+            return new UniTask(ignoreTimeScale ? WaitUnscaled(duration, cancellationToken) : WaitScaled(duration, cancellationToken));
+        }
+
+        private static async Task WaitScaled(float duration, CancellationToken cancellationToken)
+        {
+            await UnityEngine.Awaitable.WaitForSecondsAsync(duration, cancellationToken);
+        }
+
+        private static async Task WaitUnscaled(float duration, CancellationToken cancellationToken)
+        {
+            double due = UnityEngine.Time.unscaledTimeAsDouble + duration;
+            while (UnityEngine.Time.unscaledTimeAsDouble < due)
+                await UnityEngine.Awaitable.NextFrameAsync(cancellationToken);
         }
     }
 }

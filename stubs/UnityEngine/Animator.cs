@@ -15,5 +15,18 @@ namespace UnityEngine
             : base(pointer)
         {
         }
+
+        /// <summary>The engine's id for a state or parameter name: the CRC-32 of its UTF-8 bytes.</summary>
+        public static int StringToHash(string name)
+        {
+            uint crc = 0xFFFFFFFFu;
+            foreach (byte b in System.Text.Encoding.UTF8.GetBytes(name ?? ""))
+            {
+                crc ^= b;
+                for (int k = 0; k < 8; k++)
+                    crc = (crc & 1) != 0 ? (crc >> 1) ^ 0xEDB88320u : crc >> 1;
+            }
+            return unchecked((int)~crc);
+        }
     }
 }

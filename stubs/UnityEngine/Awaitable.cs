@@ -111,6 +111,25 @@ namespace UnityEngine
 
         public static BackgroundThreadAwaitable BackgroundThreadAsync() => new BackgroundThreadAwaitable();
 
+        /// <summary>Completes once every one of the awaitables has; with the first failure where one failed.</summary>
+        public static Awaitable WhenAll(IEnumerable<Awaitable> awaitables)
+        {
+            var all = new Awaitable();
+            var pending = new List<Awaitable>(awaitables);
+            int left = pending.Count;
+            Exception first = null;
+            if (left == 0)
+                all.Complete(null);
+            foreach (Awaitable a in pending)
+                a.OnCompleted(() =>
+                {
+                    first ??= a.error;
+                    if (--left == 0)
+                        all.Complete(first);
+                });
+            return all;
+        }
+
         /// <summary>Completes the waits that are due; run by Time.Step.</summary>
         internal static void Tick()
         {

@@ -214,6 +214,9 @@ namespace UnityEngine
 
         public static T FindAnyObjectByType<T>() where T : Object => (T)FindAll(typeof(T), false).Find(_ => true);
 
+        public static T FindAnyObjectByType<T>(FindObjectsInactive findObjectsInactive) where T : Object =>
+            (T)FindAll(typeof(T), findObjectsInactive == FindObjectsInactive.Include).Find(_ => true);
+
         public static T[] FindObjectsOfType<T>() where T : Object => FindAll(typeof(T), false).ConvertAll(o => (T)o).ToArray();
 
         public static T[] FindObjectsOfType<T>(bool includeInactive) where T : Object => FindAll(typeof(T), includeInactive).ConvertAll(o => (T)o).ToArray();

@@ -28,6 +28,11 @@ namespace UnityEngine
         }
 
         /// <summary>One id for each property name, the same on every call.</summary>
+        /// <summary>Nothing renders in the stand-in: a global shader value has nowhere to go.</summary>
+        public static void SetGlobalFloat(int nameID, float value)
+        {
+        }
+
         public static int PropertyToID(string name)
         {
             lock (PropertyIds)

@@ -43,7 +43,7 @@ namespace VContainer
 
         public object Resolve(Type type)
         {
-            if (type.IsInstanceOfType(this) && !registrations.ContainsKey(type))
+            if (IsSelf(type) && !registrations.ContainsKey(type))
                 return this;
             if (!registrations.TryGetValue(type, out Registration registration))
                 throw new VContainerException(type, $"No such registration of type: {type}");
@@ -68,7 +68,7 @@ namespace VContainer
 
         public bool TryResolve(Type type, out object resolved)
         {
-            if (registrations.ContainsKey(type) || type.IsInstanceOfType(this))
+            if (CanResolve(type))
             {
                 resolved = Resolve(type);
                 return true;
@@ -147,7 +147,10 @@ namespace VContainer
             return instance;
         }
 
-        private bool CanResolve(Type type) => registrations.ContainsKey(type) || type.IsInstanceOfType(this);
+        private bool CanResolve(Type type) => registrations.ContainsKey(type) || IsSelf(type);
+
+        /// <summary>The container hands itself out as IObjectResolver.</summary>
+        private bool IsSelf(Type type) => typeof(IObjectResolver).IsAssignableFrom(type) && type.IsInstanceOfType(this);
 
         private object[] ResolveParameters(ParameterInfo[] parameters)
         {

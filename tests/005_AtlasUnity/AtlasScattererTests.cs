@@ -209,6 +209,31 @@ namespace Tests
             Assert.Equal(RenderTextureFormat.BGRA32, AtlasUtils.GetRenderTextureFormat(RenderTextureType.AtlasHole));
         }
 
+        private sealed class HDRenderPipelineAsset : UnityEngine.Rendering.RenderPipelineAsset
+        {
+            public HDRenderPipelineAsset()
+                : base(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<UnityEngine.Rendering.RenderPipelineAsset>.NativeClassPtr))
+            {
+            }
+        }
+
+        [Fact]
+        public void UnderTheHighDefinitionPipelineAtlasHolesClearToWhite()
+        {
+            UnityEngine.Rendering.GraphicsSettings.renderPipelineAsset = new HDRenderPipelineAsset();
+            try
+            {
+                Assert.True(AtlasUtils.IsHDRP());
+                Assert.False(AtlasUtils.IsURP());
+                Assert.Equal(Color.white, AtlasUtils.GetRenderTextureClearColor(RenderTextureType.AtlasHole));
+            }
+            finally
+            {
+                UnityEngine.Rendering.GraphicsSettings.renderPipelineAsset = null;
+            }
+            Assert.False(AtlasUtils.IsHDRP());
+        }
+
         [Fact]
         public void DrawStatesAndPathsFollowTheirInputs()
         {

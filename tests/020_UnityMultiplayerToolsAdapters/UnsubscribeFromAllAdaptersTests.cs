@@ -9,7 +9,7 @@ namespace Tests
     {
         // The wrapper's Invoke calls the delegate's Invoke method non-virtually, as native delegates
         // allow; the runtime stand-in runs a converted delegate only through a virtual lookup.
-        [Fact(Skip = "NativeRuntime.Invoke does not yet run a delegate object's own Invoke body when called non-virtually")]
+        [Fact]
         public void CombinedCallbacksAllRunAndARemovedOneNoMore()
         {
             var calls = new List<string>();

@@ -26,7 +26,7 @@ namespace Tests
         }
 
         [Fact]
-        public void Constructor_RaisesWhatTheNativeConstructorThrows()
+        public unsafe void Constructor_RaisesWhatTheNativeConstructorThrows()
         {
             NativeRuntime.Register(typeof(InvalidDataException), "NativeMethodInfoPtr__ctor_Public_Void_String_0", (self, args) =>
                 throw new InvalidOperationException("native failure"));

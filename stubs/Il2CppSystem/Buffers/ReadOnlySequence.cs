@@ -1,4 +1,4 @@
-// Stand-in for the game's core library struct System.Buffers.ReadOnlySequence<T> (Il2CppSystem, mscorlib).
+// Stand-in for the game's core library struct System.Buffers.ReadOnlySequence<T> (Il2CppSystem, System.Memory).
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppSystem.Internal;

@@ -1,4 +1,4 @@
-// Stand-in for the game's core library class System.Diagnostics.Stopwatch (Il2CppSystem, mscorlib).
+// Stand-in for the game's core library class System.Diagnostics.Stopwatch (Il2CppSystem, System).
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppSystem.Internal;

@@ -1,4 +1,4 @@
-// Stand-in for the game's core library struct System.Numerics.BigInteger (Il2CppSystem, mscorlib).
+// Stand-in for the game's core library struct System.Numerics.BigInteger (Il2CppSystem, System.Numerics).
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppSystem.Internal;

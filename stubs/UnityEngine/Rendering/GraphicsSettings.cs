@@ -3,6 +3,11 @@ namespace UnityEngine.Rendering
 {
     public sealed class GraphicsSettings : Object
     {
+        static GraphicsSettings()
+        {
+            Il2CppInterop.Runtime.Il2CppClassPointerStore<GraphicsSettings>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine.Rendering", "GraphicsSettings");
+        }
+
         public GraphicsSettings(System.IntPtr pointer)
             : base(pointer)
         {

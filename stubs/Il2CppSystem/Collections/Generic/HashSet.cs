@@ -1,4 +1,4 @@
-// Stand-in for the game's core library class System.Collections.Generic.HashSet<T> (Il2CppSystem, mscorlib).
+// Stand-in for the game's core library class System.Collections.Generic.HashSet<T> (Il2CppSystem, System.Core).
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppSystem.Internal;

@@ -1,0 +1,7 @@
+// Stand-in for the engine's UI interface UnityEngine.EventSystems.IPointerEnterHandler (UnityEngine.UI), the host's.
+namespace UnityEngine.EventSystems
+{
+    public interface IPointerEnterHandler : IEventSystemHandler
+    {
+    }
+}
