@@ -194,7 +194,7 @@ public class ShopService : Il2CppSystem.Object
 		}
 
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 1218694L, XrefRangeEnd = 1218774L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1218694, XrefRangeEnd = 1218774, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void MoveNext()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -207,7 +207,7 @@ public class ShopService : Il2CppSystem.Object
 		}
 
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 1218774L, XrefRangeEnd = 1218779L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1218774, XrefRangeEnd = 1218779, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void SetStateMachine(IAsyncStateMachine stateMachine)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -393,7 +393,7 @@ public class ShopService : Il2CppSystem.Object
 		}
 
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 1218779L, XrefRangeEnd = 1218855L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1218779, XrefRangeEnd = 1218855, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void MoveNext()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -403,7 +403,7 @@ public class ShopService : Il2CppSystem.Object
 		}
 
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 1218855L, XrefRangeEnd = 1218859L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1218855, XrefRangeEnd = 1218859, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void SetStateMachine(IAsyncStateMachine stateMachine)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -576,7 +576,7 @@ public class ShopService : Il2CppSystem.Object
 		}
 
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 1218859L, XrefRangeEnd = 1218977L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1218859, XrefRangeEnd = 1218977, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void MoveNext()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -586,7 +586,7 @@ public class ShopService : Il2CppSystem.Object
 		}
 
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 1218977L, XrefRangeEnd = 1218982L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1218977, XrefRangeEnd = 1218982, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void SetStateMachine(IAsyncStateMachine stateMachine)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -734,7 +734,7 @@ public class ShopService : Il2CppSystem.Object
 		}
 
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 1218982L, XrefRangeEnd = 1219012L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1218982, XrefRangeEnd = 1219012, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void MoveNext()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -744,7 +744,7 @@ public class ShopService : Il2CppSystem.Object
 		}
 
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 1219012L, XrefRangeEnd = 1219017L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1219012, XrefRangeEnd = 1219017, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void SetStateMachine(IAsyncStateMachine stateMachine)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -949,7 +949,7 @@ public class ShopService : Il2CppSystem.Object
 		}
 
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 1219017L, XrefRangeEnd = 1219101L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1219017, XrefRangeEnd = 1219101, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void MoveNext()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -959,7 +959,7 @@ public class ShopService : Il2CppSystem.Object
 		}
 
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 1219101L, XrefRangeEnd = 1219106L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1219101, XrefRangeEnd = 1219106, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void SetStateMachine(IAsyncStateMachine stateMachine)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -1092,7 +1092,7 @@ public class ShopService : Il2CppSystem.Object
 		}
 
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 1219106L, XrefRangeEnd = 1219184L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1219106, XrefRangeEnd = 1219184, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void MoveNext()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -1102,7 +1102,7 @@ public class ShopService : Il2CppSystem.Object
 		}
 
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 1219184L, XrefRangeEnd = 1219189L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1219184, XrefRangeEnd = 1219189, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void SetStateMachine(IAsyncStateMachine stateMachine)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -1278,7 +1278,7 @@ public class ShopService : Il2CppSystem.Object
 		}
 
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 1219189L, XrefRangeEnd = 1219251L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1219189, XrefRangeEnd = 1219251, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void MoveNext()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -1288,7 +1288,7 @@ public class ShopService : Il2CppSystem.Object
 		}
 
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 1219251L, XrefRangeEnd = 1219256L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1219251, XrefRangeEnd = 1219256, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void SetStateMachine(IAsyncStateMachine stateMachine)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -1450,7 +1450,7 @@ public class ShopService : Il2CppSystem.Object
 	/// Creates a native ShopService bound to the given manager, service data and PlayFab session.
 	/// </summary>
 	[CallerCount(6)]
-	[CachedScanResults(RefRangeStart = 151974L, RefRangeEnd = 151980L, XrefRangeStart = 151974L, XrefRangeEnd = 151980L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 151974, RefRangeEnd = 151980, XrefRangeStart = 151974, XrefRangeEnd = 151980, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe ShopService(LiveServiceManager liveServiceManager, Service service, PlayFabSession playFabSession)
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ShopService>.NativeClassPtr))
 	{
@@ -1473,7 +1473,7 @@ public class ShopService : Il2CppSystem.Object
 	/// it.
 	/// </summary>
 	[CallerCount(1)]
-	[CachedScanResults(RefRangeStart = 1219266L, RefRangeEnd = 1219267L, XrefRangeStart = 1219256L, XrefRangeEnd = 1219266L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 1219266, RefRangeEnd = 1219267, XrefRangeStart = 1219256, XrefRangeEnd = 1219266, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe Il2CppSystem.Threading.Tasks.Task<GetActiveStoreDataResponse> GetActiveStoreData(CancellationToken cancellationToken)
 	{
 		// This check makes the call fail on a wrapper with no native object before any argument is
@@ -1506,7 +1506,7 @@ public class ShopService : Il2CppSystem.Object
 	/// Returns a task for the active store setup read from the local cache.
 	/// </summary>
 	[CallerCount(1)]
-	[CachedScanResults(RefRangeStart = 1219277L, RefRangeEnd = 1219278L, XrefRangeStart = 1219267L, XrefRangeEnd = 1219277L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 1219277, RefRangeEnd = 1219278, XrefRangeStart = 1219267, XrefRangeEnd = 1219277, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe Il2CppSystem.Threading.Tasks.Task<GetActiveStoreDataResponse> GetActiveStoreDataFromLocalCache(CancellationToken cancellationToken)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -1530,7 +1530,7 @@ public class ShopService : Il2CppSystem.Object
 	}
 
 	[CallerCount(1)]
-	[CachedScanResults(RefRangeStart = 1219288L, RefRangeEnd = 1219289L, XrefRangeStart = 1219278L, XrefRangeEnd = 1219288L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 1219288, RefRangeEnd = 1219289, XrefRangeStart = 1219278, XrefRangeEnd = 1219288, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe Il2CppSystem.Threading.Tasks.Task<GetActiveStoreDataResponse> ParseGetActiveStoreDataResponse(GetItemResponse itemResponse, CancellationToken cancellationToken)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -1560,7 +1560,7 @@ public class ShopService : Il2CppSystem.Object
 	/// The returned task carries no value; only completion or failure can be observed.
 	/// </summary>
 	[CallerCount(2)]
-	[CachedScanResults(RefRangeStart = 1219301L, RefRangeEnd = 1219303L, XrefRangeStart = 1219289L, XrefRangeEnd = 1219301L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 1219301, RefRangeEnd = 1219303, XrefRangeStart = 1219289, XrefRangeEnd = 1219301, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe Il2CppSystem.Threading.Tasks.Task EvaluateStoreData(string body, GetActiveStoreDataResponse getActiveStoreDataResponse, CancellationToken cancellationToken)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -1587,7 +1587,7 @@ public class ShopService : Il2CppSystem.Object
 	}
 
 	[CallerCount(2)]
-	[CachedScanResults(RefRangeStart = 1219324L, RefRangeEnd = 1219326L, XrefRangeStart = 1219315L, XrefRangeEnd = 1219324L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 1219324, RefRangeEnd = 1219326, XrefRangeStart = 1219315, XrefRangeEnd = 1219324, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe GetStoreDataResponse.StoreData GetStoreDataFromLocalCache()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -1614,7 +1614,7 @@ public class ShopService : Il2CppSystem.Object
 	}
 
 	[CallerCount(1)]
-	[CachedScanResults(RefRangeStart = 1219393L, RefRangeEnd = 1219394L, XrefRangeStart = 1219326L, XrefRangeEnd = 1219393L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 1219393, RefRangeEnd = 1219394, XrefRangeStart = 1219326, XrefRangeEnd = 1219393, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe GetStoreDataResponse.StoreData ParseGetStoreDataResponse(GetItemsResponse itemsResponse)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -1642,7 +1642,7 @@ public class ShopService : Il2CppSystem.Object
 	/// unchanged.
 	/// </summary>
 	[CallerCount(1)]
-	[CachedScanResults(RefRangeStart = 1219404L, RefRangeEnd = 1219405L, XrefRangeStart = 1219394L, XrefRangeEnd = 1219404L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 1219404, RefRangeEnd = 1219405, XrefRangeStart = 1219394, XrefRangeEnd = 1219404, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe Il2CppSystem.Threading.Tasks.Task<GetInventoryResponse.UserInventory> GetUserInventory(CancellationToken token)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -1666,7 +1666,7 @@ public class ShopService : Il2CppSystem.Object
 	}
 
 	[CallerCount(1)]
-	[CachedScanResults(RefRangeStart = 1219437L, RefRangeEnd = 1219438L, XrefRangeStart = 1219405L, XrefRangeEnd = 1219437L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 1219437, RefRangeEnd = 1219438, XrefRangeStart = 1219405, XrefRangeEnd = 1219437, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe GetInventoryResponse.UserInventory ParseGetUserInventoryResponse(Il2CppSystem.Collections.Generic.List<InventoryItem> inventoryItems)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -1693,7 +1693,7 @@ public class ShopService : Il2CppSystem.Object
 	/// Returns a task whose result is a list of strings built from the add-to-inventory response.
 	/// </summary>
 	[CallerCount(1)]
-	[CachedScanResults(RefRangeStart = 1219448L, RefRangeEnd = 1219449L, XrefRangeStart = 1219438L, XrefRangeEnd = 1219448L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 1219448, RefRangeEnd = 1219449, XrefRangeStart = 1219438, XrefRangeEnd = 1219448, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe Il2CppSystem.Threading.Tasks.Task<Il2CppSystem.Collections.Generic.List<string>> AddToUserInventory(string referenceID, CancellationToken token)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -1718,7 +1718,7 @@ public class ShopService : Il2CppSystem.Object
 	}
 
 	[CallerCount(1)]
-	[CachedScanResults(RefRangeStart = 1219462L, RefRangeEnd = 1219463L, XrefRangeStart = 1219449L, XrefRangeEnd = 1219462L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 1219462, RefRangeEnd = 1219463, XrefRangeStart = 1219449, XrefRangeEnd = 1219462, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe Il2CppSystem.Collections.Generic.List<string> ParseAddInventoryResponse(AddInventoryItemsResponse inventoryItems)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

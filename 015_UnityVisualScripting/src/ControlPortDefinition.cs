@@ -8,4 +8,8 @@ public class ControlPortDefinition : UnitPortDefinition
     public ControlPortDefinition()
     {
     }
+
+    public ControlPortDefinition(System.IntPtr pointer) : base(pointer)
+    {
+    }
 }

@@ -118,7 +118,7 @@ public class CrossProduct<T> : Unit
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The native invoke hands back value-type results boxed, so the pointer is unboxed into T;
         // reference-type T is returned as the object.
-        return IL2CPP.PointerToValueGeneric<T>(returnValue__, returnIsPointer: false, valueTypeWouldBeBoxed: true);
+        return IL2CPP.PointerToValueGeneric<T>(returnValue__, false, true);
     }
 
     [CallerCount(0)]

@@ -37,7 +37,7 @@ namespace Unity.VisualScripting
         /// <summary>
         /// Builds the unit's definition.
         /// </summary>
-        protected override void Definition()
+        public override void Definition()
         {
             base.Definition();
 
@@ -53,7 +53,7 @@ namespace Unity.VisualScripting
         /// </summary>
         /// <param name="member">The member to check.</param>
         /// <returns>Whether the member is valid.</returns>
-        protected override bool IsMemberValid(Member member)
+        public override bool IsMemberValid(Member member)
         {
             // Members without a getter are rejected before the base checks run.
             if (member.isGettable)

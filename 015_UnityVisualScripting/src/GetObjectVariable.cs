@@ -201,7 +201,7 @@ public sealed class GetObjectVariable : GetVariableUnit
 		get
 		{
 			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__source_k__BackingField);
+			IntPtr intPtr = (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__source_k__BackingField);
 			// Reads the field straight from native memory at the object address plus the field
 			// offset.
 			IntPtr intPtr2 = *(IntPtr*)((byte*)(void*)num + (nint)(void*)intPtr);

@@ -9,17 +9,19 @@ namespace Unity.VisualScripting
 		/// <summary>
 		/// Register this unit to the hook automatically.
 		/// </summary>
-		protected override sealed bool register => true;
+		public override sealed bool register => true;
 
 		/// <summary>
 		/// The name of the hook that Bolt should register to this unit.
 		/// </summary>
-		protected virtual string hookName { get; }
+		public virtual string hookName { get; }
 
 		/// <summary>
 		/// Constructs a machine event unit.
 		/// </summary>
 		protected MachineEventUnit() : base() { }
+
+		protected MachineEventUnit(System.IntPtr pointer) : base(pointer) { }
 
 		/// <summary>
 		/// The hook is scoped to the machine, so only events raised on that same machine reach this

@@ -9,14 +9,16 @@ namespace Unity.VisualScripting
 		/// <summary>
 		/// Don't register this unit automatically.
 		/// </summary>
-		protected override sealed bool register => false;
+		public override sealed bool register => false;
 
 		/// <summary>
 		/// The name of the hook that Bolt should register to this unit.
 		/// </summary>
-		protected abstract string hookName { get; }
+		public abstract string hookName { get; }
 
 		protected ManualEventUnit() : base() { }
+
+		protected ManualEventUnit(System.IntPtr pointer) : base(pointer) { }
 
 		/// <summary>
 		/// Sealed so subclasses choose only the hook name, never the scope.

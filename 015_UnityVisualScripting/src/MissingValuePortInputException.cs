@@ -24,7 +24,7 @@ public sealed class MissingValuePortInputException : Il2CppSystem.Exception
         System.IntPtr IL2CPP_exception = System.IntPtr.Zero;
 	    // One slot holds the single string argument.
 	    void** IL2CPP_params = stackalloc void*[1];
-    	IL2CPP_params[0] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(key);
+    	IL2CPP_params[0] = (void*)Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(key);
 	    Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Unity.VisualScripting.MissingValuePortInputException.NativeMethodInfoPtr__ctor_Public_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), IL2CPP_params, out IL2CPP_exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(IL2CPP_exception);
     }

@@ -214,6 +214,19 @@ namespace Unity.VisualScripting
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
+        /// <summary>
+        /// Abstract natively: resolved on the object's runtime class, so the subclass's operation runs.
+        /// </summary>
+        public virtual unsafe T Operation(T a, T b)
+        {
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = typeof(T).IsValueType ? (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref a) : a is string aText ? IL2CPP.ManagedStringToIl2Cpp(aText) : IL2CPP.Il2CppObjectBaseToPtr(a as Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase);
+            args[1] = typeof(T).IsValueType ? (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref b) : b is string bText ? IL2CPP.ManagedStringToIl2Cpp(bText) : IL2CPP.Il2CppObjectBaseToPtr(b as Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Operation_Public_Abstract_Virtual_New_T_T_T_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return IL2CPP.PointerToValueGeneric<T>(result, false, true);
+        }
+
         [CallerCount(0)]
         [CachedScanResults(RefRangeEnd = 0, RefRangeStart = 0, XrefRangeEnd = 0, XrefRangeStart = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe T Operation(Flow flow)

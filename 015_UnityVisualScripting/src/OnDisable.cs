@@ -14,6 +14,6 @@ namespace Unity.VisualScripting
 		/// <summary>
 		/// The name of the hook that Bolt should register to this unit.
 		/// </summary>
-		protected override string hookName => "Disable";
+		public override string hookName => "Disable";
 	}
 }

@@ -45,7 +45,7 @@ namespace Unity.VisualScripting
             listInput = ValueInput<IList>(nameof(listInput));
             listOutput = ValueOutput<IList>(nameof(listOutput), (flow) =>
             {
-                return flow.GetValue(listInput);
+                return flow.GetValue<IList>(listInput);
             });
 
             // Defaults to 0, so an unconnected port removes the first element.

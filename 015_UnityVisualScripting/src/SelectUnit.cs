@@ -84,7 +84,7 @@ public sealed class SelectUnit : Unit
 			// One argument slot on the stack holds the native pointer of the new value; the slot
 			// only lives until this setter returns.
 			void** obj = stackalloc void*[1];
-			*obj = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*obj = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
 			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_condition_Private_set_Void_ValueInput_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
@@ -111,7 +111,7 @@ public sealed class SelectUnit : Unit
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			void** obj = stackalloc void*[1];
-			*obj = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*obj = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
 			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ifTrue_Private_set_Void_ValueInput_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
@@ -139,7 +139,7 @@ public sealed class SelectUnit : Unit
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			void** obj = stackalloc void*[1];
-			*obj = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*obj = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
 			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ifFalse_Private_set_Void_ValueInput_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
@@ -169,7 +169,7 @@ public sealed class SelectUnit : Unit
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			void** obj = stackalloc void*[1];
-			*obj = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*obj = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
 			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_selection_Private_set_Void_ValueOutput_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
@@ -195,7 +195,7 @@ public sealed class SelectUnit : Unit
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		void** obj = stackalloc void*[1];
-		*obj = IL2CPP.Il2CppObjectBaseToPtr(flow);
+		*obj = (void*)IL2CPP.Il2CppObjectBaseToPtr(flow);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Branch_Public_Object_Flow_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr intPtr3 = intPtr2;

@@ -13,6 +13,6 @@ namespace Unity.VisualScripting
 		/// <summary>
 		/// The name of the hook that Bolt should register to this unit.
 		/// </summary>
-		protected override string hookName => "Start";
+		public override string hookName => "Start";
 	}
 }

@@ -13,6 +13,10 @@ namespace Unity.VisualScripting
 		{
 		}
 
+		protected UnifiedVariableUnit(System.IntPtr pointer) : base(pointer)
+		{
+		}
+
 		public VariableKind kind { get; set; }
 
 		public ValueInput name { get; private set; }
@@ -28,7 +32,7 @@ namespace Unity.VisualScripting
 		/// </summary>
 		FlowGraph IUnit.graph => graph;
 
-		protected override void Definition()
+		public override void Definition()
 		{
 		}
 	}

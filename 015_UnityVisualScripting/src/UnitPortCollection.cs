@@ -34,7 +34,7 @@ namespace  Unity.VisualScripting
             var ptr = NativeMethodInfoPtr__ctor_Public_Void_IUnit_0;
             // A null unit is passed as a zero pointer; whether the native constructor accepts it
             // is up to that constructor.
-            var intPtr = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(unit) };
+            var intPtr = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)unit) };
             IL2CPP.il2cpp_runtime_invoke(ptr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out il2cppException);
             // Any exception thrown natively is rethrown here as a managed exception, after the
             // call has already returned.
@@ -209,7 +209,7 @@ namespace  Unity.VisualScripting
                 var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Stores through the GC write barrier; a plain pointer write could let the native
                 // collector miss the new reference and free the unit while it is still held.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__unit_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__unit_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
             }
         }
         /// <summary>

@@ -18,7 +18,7 @@ public class SelectOnInteger : SelectUnit<int>
 		Il2CppClassPointerStore<SelectOnInteger>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.VisualScripting.Flow.dll", "Unity.VisualScripting", "SelectOnInteger");
 		// The class must be initialised before its method handles are looked up and used.
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SelectOnInteger>.NativeClassPtr);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SelectOnInteger>.NativeClassPtr, 100664025u);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SelectOnInteger>.NativeClassPtr, 100664025);
 	}
 
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 889108, XrefRangeEnd = 889114, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -111,10 +111,10 @@ public class SelectOnString : SelectUnit<string>
 		// The auto-property's backing field is found by its compiler-generated name, so it must
 		// match the native class exactly.
 		NativeFieldInfoPtr__ignoreCase_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SelectOnString>.NativeClassPtr, "<ignoreCase>k__BackingField");
-		NativeMethodInfoPtr_get_ignoreCase_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SelectOnString>.NativeClassPtr, 100664026u);
-		NativeMethodInfoPtr_set_ignoreCase_Public_set_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SelectOnString>.NativeClassPtr, 100664027u);
-		NativeMethodInfoPtr_Matches_Protected_Virtual_Boolean_String_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SelectOnString>.NativeClassPtr, 100664028u);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SelectOnString>.NativeClassPtr, 100664029u);
+		NativeMethodInfoPtr_get_ignoreCase_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SelectOnString>.NativeClassPtr, 100664026);
+		NativeMethodInfoPtr_set_ignoreCase_Public_set_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SelectOnString>.NativeClassPtr, 100664027);
+		NativeMethodInfoPtr_Matches_Protected_Virtual_Boolean_String_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SelectOnString>.NativeClassPtr, 100664028);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SelectOnString>.NativeClassPtr, 100664029);
 	}
 
 	public unsafe bool _ignoreCase_k__BackingField

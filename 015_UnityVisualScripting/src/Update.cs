@@ -13,6 +13,6 @@ namespace Unity.VisualScripting
 		/// <summary>
 		/// The name of the hook that Bolt should register to this unit.
 		/// </summary>
-		protected override string hookName => "Update";
+		public override string hookName => "Update";
 	}
 }

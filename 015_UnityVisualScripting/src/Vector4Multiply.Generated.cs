@@ -45,7 +45,7 @@ namespace Unity.VisualScripting
             {
                 // Throws when this wrapper has no native object, before anything is invoked.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_defaultB_Protected_Virtual_get_Vector4_0, Il2CppObjectPtr, null, out var exc);
+                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_defaultB_Protected_Virtual_get_Vector4_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
                 // Checked before unboxing, since a failed call leaves no result to read.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(UnityEngine.Vector4*)(IL2CPP.il2cpp_object_unbox(ret));
@@ -56,7 +56,7 @@ namespace Unity.VisualScripting
         [CallerCount(0)]
         public unsafe Vector4Multiply() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Vector4Multiply>.NativeClassPtr))
         {
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppObjectPtr, null, out var exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         

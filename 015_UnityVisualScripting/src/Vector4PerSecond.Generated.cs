@@ -31,7 +31,7 @@ namespace Unity.VisualScripting
         public unsafe Vector4PerSecond() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Vector4PerSecond>.NativeClassPtr))
         {
             // The result is ignored because the native constructor returns nothing.
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppObjectPtr, null, out var exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         

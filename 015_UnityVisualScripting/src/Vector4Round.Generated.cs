@@ -42,7 +42,7 @@ namespace Unity.VisualScripting
         [CallerCount(0)]
         public unsafe Vector4Round() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Vector4Round>.NativeClassPtr))
         {
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppObjectPtr, null, out var exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         

@@ -42,7 +42,7 @@ namespace Unity.VisualScripting
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_defaultValue_Public_Virtual_Final_New_get_Vector4_0, Il2CppObjectPtr, null, out var exc);
+                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_defaultValue_Public_Virtual_Final_New_get_Vector4_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(UnityEngine.Vector4*)(IL2CPP.il2cpp_object_unbox(ret));
             }
@@ -62,7 +62,7 @@ namespace Unity.VisualScripting
             // Unlike this, values is not null-checked here; a null collection is passed on to the
             // native method as is.
             __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(values);
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Operation_Public_Virtual_Vector4_IEnumerable_1_Vector4_0, Il2CppObjectPtr, __args, out var exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Operation_Public_Virtual_Vector4_IEnumerable_1_Vector4_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // Native results come back boxed; unboxing gives a pointer to the Vector4 data, and
             // the dereference copies it out.
@@ -73,7 +73,7 @@ namespace Unity.VisualScripting
         [CallerCount(0)]
         public unsafe Vector4Sum() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Vector4Sum>.NativeClassPtr))
         {
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppObjectPtr, null, out var exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         

@@ -128,8 +128,8 @@ public class WaitForNextFrameUnit : WaitUnit
             {
                 // The field offset is read from native metadata at each access instead of being
                 // fixed, so the layout follows whatever the native class defines.
-                nint field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
-                return *(int*)field;
+                nint @field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+                return *(int*)@field;
             }
             set
             {
@@ -141,8 +141,8 @@ public class WaitForNextFrameUnit : WaitUnit
         {
             get
             {
-                nint field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
-                nint value = *(nint*)field;
+                nint @field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
+                nint value = *(nint*)@field;
                 // A zero native pointer maps to null; any other value goes through the object
                 // pool, which wraps it as a managed object.
                 return value == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(value);
@@ -164,8 +164,8 @@ public class WaitForNextFrameUnit : WaitUnit
         {
             get
             {
-                nint field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
-                nint value = *(nint*)field;
+                nint @field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+                nint value = *(nint*)@field;
                 return value == 0 ? null : Il2CppObjectPool.Get<WaitForNextFrameUnit>(value);
             }
             set

@@ -18,7 +18,7 @@ namespace Unity.VisualScripting
 			condition = ValueInput<bool>("condition");
 		}
 
-		public override IEnumerator Await(Flow flow)
+		public new IEnumerator Await(Flow flow)
 		{
 			// The condition is re-read every frame, so upstream changes can end the wait; false on
 			// first check resumes next frame.

@@ -5,7 +5,7 @@ using Il2CppSystem.Internal;
 
 namespace Il2CppSystem
 {
-    public abstract class Array : Object
+    public class Array : Object
     {
         static Array()
         {

@@ -5,7 +5,7 @@ using Il2CppSystem.Internal;
 
 namespace Il2CppSystem
 {
-    public abstract class Attribute : Object
+    public class Attribute : Object
     {
         static Attribute()
         {

@@ -5,7 +5,7 @@ using Il2CppSystem.Internal;
 
 namespace Il2CppSystem
 {
-    public abstract class Enum : ValueType
+    public class Enum : ValueType
     {
         static Enum()
         {

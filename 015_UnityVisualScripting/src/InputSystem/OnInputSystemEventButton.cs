@@ -25,7 +25,7 @@ namespace Unity.VisualScripting.InputSystem
             NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<OnInputSystemEventButton>.NativeClassPtr, 100666264);
         }
 
-        public override unsafe global::Unity.VisualScripting.InputSystem.OnInputSystemEvent.OutputType OutputType
+        public override unsafe global::Unity.VisualScripting.InputSystem.OutputType OutputType
         {
             [CallerCount(0)]
             get
@@ -40,7 +40,7 @@ namespace Unity.VisualScripting.InputSystem
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The native call returns a boxed enum; it is unboxed and read as the managed
                 // enum, so both must share one layout.
-                return *(global::Unity.VisualScripting.InputSystem.OnInputSystemEvent.OutputType*)IL2CPP.il2cpp_object_unbox(result);
+                return *(global::Unity.VisualScripting.InputSystem.OutputType*)IL2CPP.il2cpp_object_unbox(result);
             }
         }
 

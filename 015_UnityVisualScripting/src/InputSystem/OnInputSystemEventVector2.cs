@@ -24,7 +24,7 @@ namespace Unity.VisualScripting.InputSystem
             NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<OnInputSystemEventVector2>.NativeClassPtr, 100666268);
         }
 
-        public override unsafe global::Unity.VisualScripting.InputSystem.OnInputSystemEvent.OutputType OutputType
+        public override unsafe global::Unity.VisualScripting.InputSystem.OutputType OutputType
         {
             [CallerCount(0)]
             get
@@ -39,7 +39,7 @@ namespace Unity.VisualScripting.InputSystem
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The result is a boxed enum; unboxing and reading it as the managed enum relies
                 // on matching layouts.
-                return *(global::Unity.VisualScripting.InputSystem.OnInputSystemEvent.OutputType*)IL2CPP.il2cpp_object_unbox(result);
+                return *(global::Unity.VisualScripting.InputSystem.OutputType*)IL2CPP.il2cpp_object_unbox(result);
             }
         }
 

@@ -6,7 +6,7 @@ using Il2CppSystem.Internal;
 
 namespace Il2CppSystem.IO
 {
-    public abstract class Stream : Object
+    public class Stream : Object
     {
         static Stream()
         {

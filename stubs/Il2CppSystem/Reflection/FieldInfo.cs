@@ -5,7 +5,7 @@ using Il2CppSystem.Internal;
 
 namespace Il2CppSystem.Reflection
 {
-    public abstract class FieldInfo : MemberInfo
+    public class FieldInfo : MemberInfo
     {
         static FieldInfo()
         {

@@ -5,7 +5,7 @@ using Il2CppSystem.Internal;
 
 namespace Il2CppSystem.Text
 {
-    public abstract class Encoding : Object
+    public class Encoding : Object
     {
         static Encoding()
         {

@@ -19,7 +19,10 @@ namespace VContainer.Unity
 
         public IObjectResolver Container { get; private set; }
 
-        /// <summary>Builds the container from what Configure registers; the engine calls it from Awake.</summary>
+        /// <summary>As VContainer's scopes run by default, the container is built when the engine wakes the component.</summary>
+        protected virtual void Awake() => Build();
+
+        /// <summary>Builds the container from what Configure registers.</summary>
         public void Build()
         {
             var builder = new ContainerBuilder();

@@ -16,5 +16,10 @@ namespace Il2CppSystem.Collections.ObjectModel
             : base(pointer)
         {
         }
+
+        /// <summary>Removes every item; subclasses override it natively.</summary>
+        public virtual void ClearItems()
+        {
+        }
     }
 }

@@ -5,7 +5,7 @@ using Il2CppSystem.Internal;
 
 namespace Il2CppSystem.Collections.ObjectModel
 {
-    public abstract class KeyedCollection<TKey, TItem> : Collection<TItem>
+    public class KeyedCollection<TKey, TItem> : Collection<TItem>
     {
         static KeyedCollection()
         {
