@@ -1,7 +1,6 @@
 using System.Threading;
 using System.Threading.Tasks;
 using PlayFab.ClientModels;
-using ElraTor.PW2.Core;
 using ElraTor.PW2.PlayFab;
 using UnityEngine.Networking;
 using UnityEngine;

@@ -75,7 +75,7 @@ public class AudioSoundMusic : AudioSoundBase
         m_subTracks.Add(newTrack);
     }
 
-    protected override void PlaySource()
+    public override void PlaySource()
     {
         // -1 means nothing has played yet; a later PlaySource resumes from the current subtrack
         // instead of restarting.
@@ -91,7 +91,7 @@ public class AudioSoundMusic : AudioSoundBase
         m_nextTrackSwitchTime = AudioSettings.dspTime + track.m_clip.length;
     }
 
-    protected override void StopSource()
+    public override void StopSource()
     {
         AudioSoundMusic.SubTrack track = m_subTracks[m_currSubTrack];
         if (track != null)
@@ -100,7 +100,7 @@ public class AudioSoundMusic : AudioSoundBase
         }
     }
 
-    protected override bool IsSourcePlaying()
+    public override bool IsSourcePlaying()
     {
         // Checks every source because the previous subtrack may still be sounding just after a
         // switch.
@@ -114,7 +114,7 @@ public class AudioSoundMusic : AudioSoundBase
         return false;
     }
 
-    protected override void SetSourceFullyStopped()
+    public override void SetSourceFullyStopped()
     {
     }
 
@@ -126,17 +126,17 @@ public class AudioSoundMusic : AudioSoundBase
         }
     }
 
-    protected override float GetSourceVolume()
+    public override float GetSourceVolume()
     {
         return m_sourceVolume;
     }
 
-    protected override float GetSourceFadeInTime()
+    public override float GetSourceFadeInTime()
     {
         return m_musicTrack.m_fadeInTime;
     }
 
-    protected override float GetSourceFadeOutTime()
+    public override float GetSourceFadeOutTime()
     {
         return m_musicTrack.m_fadeOutTime;
     }

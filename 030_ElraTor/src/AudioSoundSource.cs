@@ -81,31 +81,31 @@ public partial class AudioSoundSource : AudioSoundBase
     {
         return "NULL";
     }
-    protected override void PlaySource()
+    public override void PlaySource()
     {
     }
-    protected override void StopSource()
+    public override void StopSource()
     {
     }
-    protected override bool IsSourcePlaying()
+    public override bool IsSourcePlaying()
     {
         return false;
     }
-    protected override void SetSourceFullyStopped()
+    public override void SetSourceFullyStopped()
     {
         // Goes through the property, so a stopped source drops its effect without touching the
         // clip.
         SoundEffect = null;
     }
-    protected override float GetSourceVolume()
+    public override float GetSourceVolume()
     {
         return 0.0f;
     }
-    protected override float GetSourceFadeInTime()
+    public override float GetSourceFadeInTime()
     {
         return 0.0f;
     }
-    protected override float GetSourceFadeOutTime()
+    public override float GetSourceFadeOutTime()
     {
         return 0.0f;
     }

@@ -1,6 +1,4 @@
 using System.Runtime.CompilerServices;
-using ElraTor.Sound;
-using ElraTor.Utils;
 using Sirenix.OdinInspector;
 using UnityEngine;
 using UnityEngine.Events;

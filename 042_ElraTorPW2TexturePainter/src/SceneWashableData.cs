@@ -1,5 +1,4 @@
 using System;
-using ElraTor.PW2.Core;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Unity.Mathematics;
 using UnityEngine;

@@ -1,11 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
-using ElraTor.Core;
-using ElraTor.PW2.Core;
-using ElraTor.PW2.Player;
 using ElraTor.PW2.WashGraphics;
-using GameplayHandling;
-using PW.Rendering;
 using UnityEngine;
 using UnityEngine.Rendering;
 using UnityEngine.ResourceManagement.AsyncOperations;

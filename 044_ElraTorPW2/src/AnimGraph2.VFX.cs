@@ -6,7 +6,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.Runtime;
 using System.Diagnostics.CodeAnalysis;
-using Il2CppInterop.Runtime.XrefScans;
+using Il2CppInterop.Common.XrefScans;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Common;

@@ -55,7 +55,7 @@ public class AnimationEvent : Unit, IEventUnit
 
     bool IEventUnit.coroutine => false;
 
-    protected override void Definition()
+    public override void Definition()
     {
         Exit = ControlOutput(nameof(Exit));
         EventName = ValueInput(nameof(EventName), string.Empty);

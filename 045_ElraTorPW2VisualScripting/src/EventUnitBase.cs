@@ -8,7 +8,7 @@ using Il2CppInterop.Runtime.Runtime;
 namespace ElraTor.PW2.VisualScripting
 {
     public class EventUnitBase<TEventParam, TNodeData> : Unity.VisualScripting.Unit
-      where TNodeData : Unity.VisualScripting.EventListenerData<TEventParam>, new()
+      where TNodeData : EventListenerData<TEventParam>, new()
     {
         private static readonly IntPtr NativeFieldInfoPtr__Exit_k__BackingField;
         private static readonly IntPtr NativeMethodInfoPtr_get_Exit_Public_get_ControlOutput_0;

@@ -23,7 +23,7 @@ public class MultipleTriggerListener : Unit, IGraphElementWithData
         get => true;
     }
 
-    protected override void Definition()
+    public override void Definition()
     {
         Debug.Log("Definition called!");
 

@@ -1,6 +1,5 @@
 using UnityEngine;
 using Unity.VisualScripting;
-using ElraTor.PW2.Core;
 
 namespace ElraTor.PW2.VisualScripting {
     public class SetAnimatorParameterNode : Unit {
@@ -10,7 +9,7 @@ namespace ElraTor.PW2.VisualScripting {
         public ControlInput Input { get; private set; }
         public ControlOutput Exit { get; private set; }
 
-        protected override void Definition() {
+        public override void Definition() {
             ParameterName = ValueInput<string>(nameof(ParameterName), null).NullMeansSelf();
             ParameterValue = ValueInput<string>(nameof(ParameterValue), null).NullMeansSelf();
             // With no connection or value, this port resolves to the Animator on the graph's own

@@ -1,12 +1,9 @@
 using System;
 using System.Runtime.InteropServices;
-using ElraTor.PW2.Core;
-using ElraTor.PW2.GameContent;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
-using Il2CppInterop.Runtime.DelegateSupport;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;

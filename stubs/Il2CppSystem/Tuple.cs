@@ -1,4 +1,4 @@
-// Stand-in for the game's core library class System.Tuple<T1> (Il2CppSystem, mscorlib).
+// Stand-in for the game's core library classes System.Tuple<T1> to Tuple<T1, ..., TRest> (Il2CppSystem, mscorlib).
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppSystem.Internal;

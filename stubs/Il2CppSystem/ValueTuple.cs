@@ -1,4 +1,4 @@
-// Stand-in for the game's core library struct System.ValueTuple<T1> (Il2CppSystem, mscorlib).
+// Stand-in for the game's core library structs System.ValueTuple<T1> to ValueTuple<T1, ..., TRest> (Il2CppSystem, mscorlib).
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppSystem.Internal;

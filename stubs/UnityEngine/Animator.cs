@@ -16,6 +16,8 @@ namespace UnityEngine
         {
         }
 
+        public float speed { get; set; } = 1f;
+
         /// <summary>The engine's id for a state or parameter name: the CRC-32 of its UTF-8 bytes.</summary>
         public static int StringToHash(string name)
         {

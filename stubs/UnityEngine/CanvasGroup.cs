@@ -15,5 +15,9 @@ namespace UnityEngine
             : base(pointer)
         {
         }
+
+        public float alpha { get; set; } = 1f;
+
+        public bool interactable { get; set; } = true;
     }
 }

@@ -15,5 +15,44 @@ namespace UnityEngine
             : base(pointer)
         {
         }
+
+        // No GPU in the stand-in: the shader has no properties and settings and dispatches go nowhere.
+        public bool HasProperty(int nameID) => false;
+
+        public void SetFloat(string name, float val)
+        {
+        }
+
+        public void SetFloat(int nameID, float val)
+        {
+        }
+
+        public void SetInt(int nameID, int val)
+        {
+        }
+
+        public void SetInts(int nameID, params int[] values)
+        {
+        }
+
+        public void SetVector(string name, Vector4 val)
+        {
+        }
+
+        public void SetTexture(int kernelIndex, int nameID, Texture texture)
+        {
+        }
+
+        public void SetBuffer(int kernelIndex, string name, ComputeBuffer buffer)
+        {
+        }
+
+        public void SetBuffer(int kernelIndex, int nameID, ComputeBuffer buffer)
+        {
+        }
+
+        public void Dispatch(int kernelIndex, int threadGroupsX, int threadGroupsY, int threadGroupsZ)
+        {
+        }
     }
 }

@@ -76,3 +76,17 @@ namespace UnityEngine.Bindings
     {
     }
 }
+
+namespace UnityEngine.Rendering.VirtualTexturing
+{
+    internal static class NamespaceMarker
+    {
+    }
+}
+
+namespace UnityEngine.TextCore
+{
+    internal static class NamespaceMarker
+    {
+    }
+}

@@ -27,6 +27,22 @@ namespace UnityEngine
         public bool useGravity { get; set; } = true;
         public float mass { get; set; } = 1f;
 
+        // What the body is given; no physics world steps it.
+        public Vector3 linearVelocity { get; set; }
+        public Vector3 velocity { get => linearVelocity; set => linearVelocity = value; }
+        public Vector3 angularVelocity { get; set; }
+        public float linearDamping { get; set; }
+        public float drag { get => linearDamping; set => linearDamping = value; }
+        public float angularDamping { get; set; } = 0.05f;
+        public float maxAngularVelocity { get; set; } = 7f;
+        public int solverIterations { get; set; } = 6;
+        public RigidbodyInterpolation interpolation { get; set; }
+        public CollisionDetectionMode collisionDetectionMode { get; set; }
+        public RigidbodyConstraints constraints { get; set; }
+        public Vector3 centerOfMass { get; set; }
+        public bool automaticCenterOfMass { get; set; } = true;
+        public bool automaticInertiaTensor { get; set; } = true;
+
         public void MovePosition(Vector3 position) => transform.position = position;
         public void MoveRotation(Quaternion rot) => transform.rotation = rot;
     }

@@ -15,5 +15,8 @@ namespace UnityEngine.InputSystem
             : base(pointer)
         {
         }
+
+        /// <summary>The device the control belongs to: the device itself for a device.</summary>
+        public InputDevice device => this as InputDevice;
     }
 }

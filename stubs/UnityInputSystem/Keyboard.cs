@@ -15,5 +15,13 @@ namespace UnityEngine.InputSystem
             : base(pointer)
         {
         }
+
+        public Keyboard()
+            : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Keyboard>.NativeClassPtr))
+        {
+        }
+
+        /// <summary>The last keyboard the host added.</summary>
+        public static Keyboard current => InputSystem.GetDevice<Keyboard>();
     }
 }

@@ -15,5 +15,10 @@ namespace UnityEngine.InputSystem
             : base(pointer)
         {
         }
+
+        public Pointer()
+            : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Pointer>.NativeClassPtr))
+        {
+        }
     }
 }

@@ -30,6 +30,34 @@ namespace Unity.Netcode
             return hash;
         }
 
+        /// <summary>Called when the behaviour's object is spawned on the network.</summary>
+        public virtual void OnNetworkSpawn()
+        {
+        }
+
+        /// <summary>Called when the behaviour's object is despawned from the network.</summary>
+        public virtual void OnNetworkDespawn()
+        {
+        }
+
+        /// <summary>The engine's destroy message; the behaviour's own cleanup runs in overrides.</summary>
+        public virtual void OnDestroy()
+        {
+        }
+
+        /// <summary>Code-generated: registers the behaviour's network variables.</summary>
+        public virtual void __initializeVariables()
+        {
+        }
+
+        /// <summary>Code-generated: registers the behaviour's RPC handlers.</summary>
+        public virtual void __initializeRpcs()
+        {
+        }
+
+        /// <summary>Code-generated: the behaviour's type name.</summary>
+        public virtual string __getTypeName() => nameof(NetworkBehaviour);
+
         /// <summary>Called while the object synchronizes with a client; writes or reads extra state.</summary>
         protected virtual void OnSynchronize<T>(ref BufferSerializer<T> serializer) where T : IReaderWriter
         {

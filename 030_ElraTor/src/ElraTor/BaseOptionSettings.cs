@@ -25,7 +25,7 @@ public class BaseOptionSettings : UnityEngine.ScriptableObject
     }
     
     [CallerCount(0)]
-    public virtual void Initialize (ElraTor.OptionsManager optionManager)
+    public virtual void Initialize (global::OptionsManager optionManager)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         unsafe

@@ -1,7 +1,7 @@
 namespace ElraTor
 {
     // An abstract class is a class that can't be instantiated
-    public abstract class BeldarenLogger
+    public abstract partial class BeldarenLogger
     {
         /// <summary>
         /// Only declares the options for flushing buffered output; no member of this class reads

@@ -11,7 +11,7 @@ namespace ElraTor;
 /// Managed proxy for a native logging type; the static nint fields hold runtime handles for its
 /// fields and methods, and the class adds no managed state of its own.
 /// </summary>
-public abstract class BeldarenLogger : Il2CppSystem.Object
+public abstract partial class BeldarenLogger : Il2CppSystem.Object
 {
     #region Constructors & Statics
     /// <summary>

@@ -67,7 +67,7 @@ public class BeldarenPopup : Screenable
     // =========================================================
     // UNITY EVENTS
     // =========================================================
-    protected override void Start()
+    public override void Start()
     {
         base.Start();
 
@@ -78,7 +78,7 @@ public class BeldarenPopup : Screenable
         m_localizedMessage = m_messageText.GetComponentInParent<LocalizeStringEvent>();
     }
 
-    protected override void OnDestroy()
+    public override void OnDestroy()
     {
         base.OnDestroy();
 

@@ -67,7 +67,7 @@ public sealed class BeldarenPopupParams : Il2CppSystem.ValueType
 	public Il2CppSystem.Collections.Generic.List<SelraVanParams>? Buttons
 	{
 		[CallerCount(1)]
-		[CachedScanResults(RefRangeStart = 18177u, RefRangeEnd = 18178u, XrefRangeStart = 18177u, XrefRangeEnd = 18178u, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 18177, RefRangeEnd = 18178, XrefRangeStart = 18177, XrefRangeEnd = 18178, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		get
 		{
 			// Throws on a null wrapper before any native call is made.
@@ -94,7 +94,7 @@ public sealed class BeldarenPopupParams : Il2CppSystem.ValueType
 	public bool HasButtons
 	{
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0u, RefRangeEnd = 0u, XrefRangeStart = 608092u, XrefRangeEnd = 608093u, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 608092, XrefRangeEnd = 608093, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -116,7 +116,7 @@ public sealed class BeldarenPopupParams : Il2CppSystem.ValueType
 	public bool IsCustomPopup
 	{
 		[CallerCount(3)]
-		[CachedScanResults(RefRangeStart = 608102u, RefRangeEnd = 608105u, XrefRangeStart = 608093u, XrefRangeEnd = 608102u, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 608102, RefRangeEnd = 608105, XrefRangeStart = 608093, XrefRangeEnd = 608102, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -136,7 +136,7 @@ public sealed class BeldarenPopupParams : Il2CppSystem.ValueType
 	/// null native string comes back as null.
 	/// </summary>
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0u, RefRangeEnd = 0u, XrefRangeStart = 608159u, XrefRangeEnd = 608209u, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 608159, XrefRangeEnd = 608209, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public override string? ToString()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

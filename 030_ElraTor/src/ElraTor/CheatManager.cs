@@ -125,7 +125,7 @@ namespace ElraTor
         private static readonly GarraNix s_markerAddCheatData = new GarraNix($"CheatMenu.{nameof(AddCheatData)}");
         private static readonly GarraNix s_markerCheatButtonClicked = new GarraNix($"CheatMenu.{nameof(CheatButtonClicked)}");
 
-        protected override bool VerboseDuplicateInstances => true;
+        public override bool VerboseDuplicateInstances => true;
 
         public static bool IsCheatMenuActive
         {
@@ -172,7 +172,7 @@ namespace ElraTor
 
         public bool Accessible => m_accessible;
 
-        protected override void Awake()
+        public override void Awake()
         {
             base.Awake();
 
@@ -196,7 +196,7 @@ namespace ElraTor
             }
         }
 
-        protected override void OnDestroy()
+        public override void OnDestroy()
         {
             // This clears the static instance whenever any CheatManager is destroyed. Afterwards
             // Initialised, Settings and IsCheatMenuActive report no instance.

@@ -32,7 +32,7 @@ namespace ElraTor
         /// </summary>
         public ReadOnlyCollection<CompileTimePlatformID> Platforms { get { return m_platforms?.AsReadOnly(); } }
 
-        protected override bool IsEnabledImpl()
+        public override bool IsEnabledImpl()
         {
             return IsEnabled(new CompileTimePlatform());
         }
@@ -44,7 +44,7 @@ namespace ElraTor
             return m_invertedConditional ? !active : active;
         }
 
-        protected override string ToConditionStringImpl()
+        public override string ToConditionStringImpl()
         {
             // Builds a tag from the inverse flag and the platform enum names joined by
             // underscores, e.g. two platforms A and B with inversion give "PLATFORM_NOT_A_B".

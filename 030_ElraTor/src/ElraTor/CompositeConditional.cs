@@ -39,7 +39,7 @@ namespace ElraTor
             m_conditionals.Add(conditionalToAdd);
         }
 
-        protected override string ToConditionStringImpl()
+        public override string ToConditionStringImpl()
         {
             // Xor maps to "^", Or to "|", and any other value to "&", each placed between the
             // conditions.

@@ -5,7 +5,6 @@ using UnityEngine.InputSystem;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
 using Sirenix.OdinInspector;
-using ElraTor.Utilities;
 
 namespace ElraTor
 {
@@ -35,7 +34,7 @@ namespace ElraTor
 
         private CursorVisibilityMode m_activeCursorVisibilityMode = CursorVisibilityMode.Default;
 
-        protected override void Awake()
+        public override void Awake()
         {
             base.Awake();
 
@@ -51,7 +50,7 @@ namespace ElraTor
             NetworkInputManager.Instance.PlayerInput.onDeviceLost += (input) => m_controllerInUse = false;
             NetworkInputManager.Instance.PlayerInput.onDeviceRegained += (input) => m_controllerInUse = true;
         }
-        protected override void OnDestroy()
+        public override void OnDestroy()
         {
             base.OnDestroy();
 

@@ -1,6 +1,4 @@
 using FMODUnity;
-using ElraTor.FMOD;
-using ElraTor.Utilities;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -7,7 +7,7 @@ namespace ElraTor
     /// interface; every member forwards to the native implementation through the IL2CPP runtime
     /// rather than running managed logic.
     /// </summary>
-    public unsafe class ISaveDataProvider : global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
+    public unsafe partial class ISaveDataProvider : global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
     {
         
         static ISaveDataProvider()

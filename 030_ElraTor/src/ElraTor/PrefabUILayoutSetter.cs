@@ -20,7 +20,7 @@ public class PrefabUILayoutSetter : MonoBehaviour
 	/// native constructor.
 	/// </summary>
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0u, RefRangeEnd = 0u, XrefRangeStart = 0u, XrefRangeEnd = 0u, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe PrefabUILayoutSetter()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PrefabUILayoutSetter>.NativeClassPtr))
 	{

@@ -1,9 +1,7 @@
 using System;
 using ElraTor.SaveFiles;
-using ElraTor.SaveFiles.Diagnostics;
 using ElraTor.SaveFiles.Serializers;
 using ElraTor.SaveFiles.Services;
-using SaveDataManagers;
 using UnityEngine;
 
 namespace ElraTor
@@ -22,7 +20,7 @@ namespace ElraTor
         /// async void is never awaited by Unity; nothing here awaits, so setup finishes
         /// synchronously.
         /// </summary>
-        protected override async void Awake()
+        public override async void Awake()
         {
             base.Awake();
 
@@ -37,7 +35,7 @@ namespace ElraTor
             m_saveDataProvider = provider;
         }
 
-        protected override void OnDestroy()
+        public override void OnDestroy()
         {
             // Provider stays null if Awake threw, hence the null-conditional Dispose.
             var provider = m_saveDataProvider;

@@ -93,7 +93,7 @@ public class Controller : Il2CppSystem.Object
 	public unsafe string name
 	{
 		[CallerCount(6)]
-		[CachedScanResults(RefRangeStart = 308L, RefRangeEnd = 314L, XrefRangeStart = 308L, XrefRangeEnd = 314L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 308, RefRangeEnd = 314, XrefRangeStart = 308, XrefRangeEnd = 314, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -102,7 +102,7 @@ public class Controller : Il2CppSystem.Object
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
 		[CallerCount(76)]
-		[CachedScanResults(RefRangeStart = 4020L, RefRangeEnd = 4096L, XrefRangeStart = 4020L, XrefRangeEnd = 4096L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 4020, RefRangeEnd = 4096, XrefRangeStart = 4020, XrefRangeEnd = 4096, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		set
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -143,7 +143,7 @@ public class Controller : Il2CppSystem.Object
 	public unsafe string hardwareTypeGuid
 	{
 		[CallerCount(857)]
-		[CachedScanResults(RefRangeStart = 1680L, RefRangeEnd = 2537L, XrefRangeStart = 1680L, XrefRangeEnd = 2537L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 1680, RefRangeEnd = 2537, XrefRangeStart = 1680, XrefRangeEnd = 2537, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

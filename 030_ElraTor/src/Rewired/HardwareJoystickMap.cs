@@ -248,20 +248,20 @@ public sealed class HardwareJoystickMap : ScriptableObject
     /// Same pattern as templateGuids: null stays null and a non-null array is returned live, not
     /// copied.
     /// </summary>
-    public unsafe Il2CppReferenceArray<Il2CppSystem.Guid> __runtimeTemplateGuidCache
+    public unsafe Il2CppStructArray<Il2CppSystem.Guid> __runtimeTemplateGuidCache
     {
         get
         {
             IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___runtimeTemplateGuidCache));
             IntPtr intPtr = *(IntPtr*)(void*)ptr;
-            Il2CppReferenceArray<Il2CppSystem.Guid> result;
+            Il2CppStructArray<Il2CppSystem.Guid> result;
             if (intPtr == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                Il2CppReferenceArray<Il2CppSystem.Guid> val = Il2CppObjectPool.Get<Il2CppReferenceArray<Il2CppSystem.Guid>>(intPtr);
+                Il2CppStructArray<Il2CppSystem.Guid> val = Il2CppObjectPool.Get<Il2CppStructArray<Il2CppSystem.Guid>>(intPtr);
                 result = val;
             }
             return result;

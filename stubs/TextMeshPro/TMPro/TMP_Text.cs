@@ -1,12 +1,11 @@
 // Stand-in for TMPro.TMP_Text (TextMeshPro package, Unity.TextMeshPro), the base of TextMeshPro's
-// text components: called members only. The package's own chain runs through UnityEngine.UI's
-// Graphic; this stand-in sits on MonoBehaviour until a caller needs more.
+// text components: called members only. Like the package's, it derives from UnityEngine.UI's MaskableGraphic.
 using System;
 using Il2CppInterop.Runtime;
 
 namespace TMPro
 {
-    public class TMP_Text : UnityEngine.MonoBehaviour
+    public class TMP_Text : UnityEngine.UI.MaskableGraphic
     {
         static TMP_Text()
         {
@@ -15,6 +14,10 @@ namespace TMPro
 
         public TMP_Text(IntPtr pointer)
             : base(pointer)
+        {
+        }
+
+        public TMP_Text()
         {
         }
     }

@@ -23,6 +23,9 @@ namespace Unity.Netcode.Components
             m_ScaleInterpolator.ResetTo(Vector3.one);
         }
 
+        /// <summary>Whether the server owns the transform's state; a subclass answers for owner authority.</summary>
+        public virtual bool OnIsServerAuthoritative() => true;
+
         public partial struct NetworkTransformState
         {
             /// <summary>The position the X, Y and Z values make.</summary>
@@ -121,7 +124,7 @@ namespace Unity.Netcode.Components
         internal bool GetIsScaleInterpolating(bool checkForCompletion) => Interpolate;
 
         /// <summary>Server authority unless a derived class says otherwise.</summary>
-        public bool IsServerAuthoritative() => true;
+        public bool IsServerAuthoritative() => OnIsServerAuthoritative();
 
         /// <summary>How far (0..1) the time now lies from start to end; 1 once end is reached.</summary>
         internal float GetLerpValue(double start, double end) =>

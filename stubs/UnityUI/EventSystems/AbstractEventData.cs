@@ -15,5 +15,13 @@ namespace UnityEngine.EventSystems
             : base(pointer)
         {
         }
+
+        protected bool m_Used;
+
+        public virtual bool used => m_Used;
+
+        public virtual void Use() => m_Used = true;
+
+        public virtual void Reset() => m_Used = false;
     }
 }

@@ -15,5 +15,19 @@ namespace UnityEngine.EventSystems
             : base(pointer)
         {
         }
+
+        public BaseEventData(EventSystem eventSystem)
+            : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BaseEventData>.NativeClassPtr))
+        {
+            this.eventSystem = eventSystem;
+        }
+
+        protected BaseEventData(IntPtr pointer, EventSystem eventSystem)
+            : base(pointer)
+        {
+            this.eventSystem = eventSystem;
+        }
+
+        private EventSystem eventSystem;
     }
 }

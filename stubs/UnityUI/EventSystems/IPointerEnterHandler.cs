@@ -3,5 +3,6 @@ namespace UnityEngine.EventSystems
 {
     public interface IPointerEnterHandler : IEventSystemHandler
     {
+        void OnPointerEnter(PointerEventData eventData);
     }
 }

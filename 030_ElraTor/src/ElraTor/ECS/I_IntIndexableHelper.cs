@@ -6,7 +6,6 @@ using Unity.Collections.LowLevel.Unsafe;
 using Unity.Jobs;
 using Unity.Mathematics;
 using System.Runtime.CompilerServices;
-using static Unity.Mathematics.math;
 
 namespace ElraTor.ECS;
 

@@ -1,6 +1,4 @@
 #nullable disable
-using ElraTor.EnvironmentUtilities;
-using ElraTor.Localisation;
 
 namespace ElraTor.Filesystem;
 

@@ -55,7 +55,7 @@ public class MultiplayerPlatform<TSession> : MultiplayerPlatformBase
 
     public static unsafe MultiplayerPlatform<TSession> Instance
     {
-        [CachedScanResults(MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L, XrefRangeStart = 611196L, XrefRangeEnd = 611204L, RefRangeStart = 0L, RefRangeEnd = 0L)]
+        [CachedScanResults(MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L, XrefRangeStart = 611196, XrefRangeEnd = 611204, RefRangeStart = 0, RefRangeEnd = 0)]
         [CallerCount(0)]
         get
         {
@@ -77,7 +77,7 @@ public class MultiplayerPlatform<TSession> : MultiplayerPlatformBase
     /// </summary>
     public static unsafe MultiplayerPlatform<TSession> PeekInstance
     {
-        [CachedScanResults(MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L, XrefRangeStart = 611204L, XrefRangeEnd = 611212L, RefRangeStart = 0L, RefRangeEnd = 0L)]
+        [CachedScanResults(MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L, XrefRangeStart = 611204, XrefRangeEnd = 611212, RefRangeStart = 0, RefRangeEnd = 0)]
         [CallerCount(0)]
         get
         {
@@ -120,7 +120,7 @@ public class MultiplayerPlatform<TSession> : MultiplayerPlatformBase
     /// Allocates a fresh native object, then runs the native constructor on it. The native class is
     /// abstract, so this is only meaningful through a concrete subclass.
     /// </summary>
-    [CachedScanResults(MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L, XrefRangeStart = 0L, XrefRangeEnd = 0L, RefRangeStart = 0L, RefRangeEnd = 0L)]
+    [CachedScanResults(MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L, XrefRangeStart = 0, XrefRangeEnd = 0, RefRangeStart = 0, RefRangeEnd = 0)]
     [CallerCount(0)]
     public unsafe MultiplayerPlatform()
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MultiplayerPlatform<TSession>>.NativeClassPtr))

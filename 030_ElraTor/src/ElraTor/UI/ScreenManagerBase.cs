@@ -1,5 +1,4 @@
 using ElraTor;
-using ElraTor.Utils;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;

@@ -15,7 +15,7 @@ namespace ElraTor.UI
             /// <summary>
             /// Screen that was showing before the switch, captured for use inside a closure.
             /// </summary>
-            public unsafe global::ElraTor.UI.GameScreenBase<T> previousScreen
+            public unsafe global::ElraTor.GameScreenBase<T> previousScreen
             {
                 get
                 {
@@ -23,14 +23,14 @@ namespace ElraTor.UI
                     // Reads the raw reference stored at the field offset. Zero means the field is
                     // null, and is returned as null instead of being wrapped.
                     IntPtr intPtr2 = *(IntPtr*)intPtr;
-                    global::ElraTor.UI.GameScreenBase<T> result;
+                    global::ElraTor.GameScreenBase<T> result;
                     if (intPtr2 == IntPtr.Zero)
                     {
                         result = null;
                     }
                     else
                     {
-                        result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::ElraTor.UI.GameScreenBase<T>>(intPtr2);
+                        result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::ElraTor.GameScreenBase<T>>(intPtr2);
                     }
                     return result;
                 }
@@ -406,20 +406,20 @@ namespace ElraTor.UI
             /// Pending load of the target screen, stored as a native task. It is null before the
             /// load starts. Reading it gives the task wrapper; the task is not awaited here.
             /// </summary>
-            public unsafe global::Il2CppSystem.Threading.Tasks.Task<global::ElraTor.UI.GameScreenBase<T>> _loadScreen_5__2
+            public unsafe global::Il2CppSystem.Threading.Tasks.Task<global::ElraTor.GameScreenBase<T>> _loadScreen_5__2
             {
                 get
                 {
                     System.IntPtr intPtr = (System.IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::ElraTor.UI.ScreenManagerViewportBase<T>._ChangeScreenImmediate_d__57.NativeFieldInfoPtr__loadScreen_5__2));
                     IntPtr intPtr2 = *(IntPtr*)intPtr;
-                    global::Il2CppSystem.Threading.Tasks.Task<global::ElraTor.UI.GameScreenBase<T>> result;
+                    global::Il2CppSystem.Threading.Tasks.Task<global::ElraTor.GameScreenBase<T>> result;
                     if (intPtr2 == IntPtr.Zero)
                     {
                         result = null;
                     }
                     else
                     {
-                        result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Threading.Tasks.Task<global::ElraTor.UI.GameScreenBase<T>>>(intPtr2);
+                        result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Threading.Tasks.Task<global::ElraTor.GameScreenBase<T>>>(intPtr2);
                     }
                     return result;
                 }

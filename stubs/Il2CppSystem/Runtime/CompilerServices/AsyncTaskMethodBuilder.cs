@@ -1,4 +1,4 @@
-// Stand-in for the game's core library struct System.Runtime.CompilerServices.AsyncTaskMethodBuilder (Il2CppSystem, mscorlib).
+// Stand-in for the game's core library structs System.Runtime.CompilerServices.AsyncTaskMethodBuilder and AsyncTaskMethodBuilder<TResult> (Il2CppSystem, mscorlib).
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppSystem.Internal;

@@ -17,4 +17,18 @@ namespace UnityEngine.ResourceManagement.AsyncOperations
         {
         }
     }
+
+    // Stand-in for UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationHandle<TObject> (Unity.ResourceManager), the host's.
+    public class AsyncOperationHandle<TObject> : Il2CppSystem.ValueType
+    {
+        static AsyncOperationHandle()
+        {
+            Il2CppClassPointerStore<AsyncOperationHandle<TObject>>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.ResourceManager.dll", "UnityEngine.ResourceManagement.AsyncOperations", "AsyncOperationHandle`1");
+        }
+
+        public AsyncOperationHandle(IntPtr pointer)
+            : base(pointer)
+        {
+        }
+    }
 }

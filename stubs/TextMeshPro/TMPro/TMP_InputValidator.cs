@@ -1,0 +1,23 @@
+// Stand-in for the TextMeshPro package class TMPro.TMP_InputValidator (Unity.TextMeshPro), the host's: called members only.
+using System;
+using Il2CppInterop.Runtime;
+
+namespace TMPro
+{
+    public class TMP_InputValidator : UnityEngine.ScriptableObject
+    {
+        static TMP_InputValidator()
+        {
+            Il2CppClassPointerStore<TMP_InputValidator>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.TextMeshPro.dll", "TMPro", "TMP_InputValidator");
+        }
+
+        public TMP_InputValidator(IntPtr pointer)
+            : base(pointer)
+        {
+        }
+
+        public TMP_InputValidator()
+        {
+        }
+    }
+}
