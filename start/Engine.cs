@@ -3,6 +3,7 @@
 using System;
 using ElraTor.PW2;
 using Il2CppInterop.Runtime;
+using UnityEngine;
 
 namespace Start
 {
@@ -20,7 +21,7 @@ namespace Start
             });
             NativeRuntime.Register(typeof(PW2TelemetryService), "NativeMethodInfoPtr_Update_Private_Void_0", (self, args) =>
             {
-                log($"PW2TelemetryService.Update frame {Frame}");
+                log($"PW2TelemetryService.Update frame {Frame}, dt {Time.deltaTime:0.000}s");
                 return IntPtr.Zero;
             });
         }
@@ -29,11 +30,15 @@ namespace Start
         public static void Run(int frames, Action<string> log)
         {
             RegisterBootBodies(log);
-            var telemetry = new PW2TelemetryService();
-            log($"created {telemetry.GetType().FullName} at native object {telemetry.Pointer}");
+            var boot = new GameObject("Boot");
+            var telemetry = boot.AddComponent<PW2TelemetryService>();
+            log($"created {telemetry.GetType().FullName} on {boot.name} at native object {telemetry.Pointer}");
             telemetry.Start();
             for (Frame = 1; Frame <= frames; Frame++)
+            {
+                Time.Step(1f / 60f);
                 telemetry.Update();
+            }
         }
     }
 }

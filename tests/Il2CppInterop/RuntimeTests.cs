@@ -19,7 +19,7 @@ namespace Tests
         {
             var ran = new System.Collections.Generic.List<string>();
             Start.Engine.Run(2, ran.Add);
-            Assert.Equal(new[] { "PW2TelemetryService.Start", "PW2TelemetryService.Update frame 1", "PW2TelemetryService.Update frame 2" }, ran.GetRange(1, 3));
+            Assert.Equal(new[] { "PW2TelemetryService.Start", "PW2TelemetryService.Update frame 1, dt 0.017s", "PW2TelemetryService.Update frame 2, dt 0.017s" }, ran.GetRange(1, 3));
         }
 
         [Fact]

@@ -19,5 +19,19 @@ namespace TMPro
         public TMP_Dropdown()
         {
         }
+
+        // Stand-in for the nested class TMPro.TMP_Dropdown.OptionData (Unity.TextMeshPro), the host's.
+        public class OptionData : Il2CppSystem.Object
+        {
+            static OptionData()
+            {
+                Il2CppClassPointerStore<OptionData>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<TMP_Dropdown>.NativeClassPtr, "OptionData");
+            }
+
+            public OptionData(IntPtr pointer)
+                : base(pointer)
+            {
+            }
+        }
     }
 }

@@ -20,5 +20,8 @@ namespace TMPro
         public TMP_Text()
         {
         }
+
+        /// <summary>The text held; layout and rendering do nothing in the stand-in.</summary>
+        public virtual string text { get; set; }
     }
 }

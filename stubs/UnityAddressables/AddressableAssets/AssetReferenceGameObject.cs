@@ -15,5 +15,10 @@ namespace UnityEngine.AddressableAssets
             : base(pointer)
         {
         }
+
+        public AssetReferenceGameObject(string guid)
+            : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AssetReferenceGameObject>.NativeClassPtr), guid)
+        {
+        }
     }
 }

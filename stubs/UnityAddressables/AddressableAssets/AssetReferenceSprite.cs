@@ -15,5 +15,10 @@ namespace UnityEngine.AddressableAssets
             : base(pointer)
         {
         }
+
+        public AssetReferenceSprite(string guid)
+            : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AssetReferenceSprite>.NativeClassPtr), guid)
+        {
+        }
     }
 }

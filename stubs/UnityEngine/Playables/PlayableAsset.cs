@@ -15,5 +15,9 @@ namespace UnityEngine.Playables
             : base(pointer)
         {
         }
+
+        public PlayableAsset()
+        {
+        }
     }
 }

@@ -19,5 +19,8 @@ namespace UnityEngine.Localization.Components
         public LocalizeStringEvent()
         {
         }
+
+        /// <summary>The localized string the component shows.</summary>
+        public LocalizedString StringReference { get; set; }
     }
 }

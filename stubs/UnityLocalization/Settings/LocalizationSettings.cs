@@ -19,5 +19,8 @@ namespace UnityEngine.Localization.Settings
         public LocalizationSettings()
         {
         }
+
+        /// <summary>The locale in use; none until one is selected.</summary>
+        public static Locale SelectedLocale { get; set; }
     }
 }

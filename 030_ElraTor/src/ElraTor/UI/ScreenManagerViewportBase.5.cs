@@ -5,10 +5,8 @@ namespace ElraTor.UI;
 
 public partial class ScreenManagerViewportBase<T> : ScreenManagerViewportBase where T : new()
 {
-    /// <summary>
-    ///   <para>Callback passed to WaitAndChangeScreen that is fired when a screen state transition is about to start.</para>
-    /// </summary>
-    public delegate void GameScreenStateWillStartAction();
+    // GameScreenStateWillStartAction (fired when a screen state transition is about to start): the
+    // native delegate class in ScreenManagerViewportBase.4.cs is built.
 
     /// <summary>
     ///   <para>Callback fired when a screen state has changed.</para>
