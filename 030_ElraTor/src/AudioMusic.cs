@@ -129,16 +129,16 @@ public class AudioMusic : MonoBehaviour
 		NativeFieldInfoPtr_m_audioManager = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AudioMusic>.NativeClassPtr, "m_audioManager");
 		// Methods are looked up by metadata token, so these numbers must match the loaded assembly
 		// exactly; a mismatch binds the wrong method or none.
-		NativeMethodInfoPtr_Initialise_Public_Void_AudioManager_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AudioMusic>.NativeClassPtr, 100663348u);
-		NativeMethodInfoPtr_OnValidate_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AudioMusic>.NativeClassPtr, 100663349u);
-		NativeMethodInfoPtr_StopMusic_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AudioMusic>.NativeClassPtr, 100663350u);
-		NativeMethodInfoPtr_RequestNextMusic_Public_Void_String_MusicTransitionType_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AudioMusic>.NativeClassPtr, 100663351u);
-		NativeMethodInfoPtr_GetMusicSource_Private_AudioSoundMusic_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AudioMusic>.NativeClassPtr, 100663352u);
-		NativeMethodInfoPtr_MusicStoppedCallback_Private_Void_AudioSoundBase_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AudioMusic>.NativeClassPtr, 100663353u);
-		NativeMethodInfoPtr_StartMusicTrack_Private_Void_String_MusicTransitionType_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AudioMusic>.NativeClassPtr, 100663354u);
-		NativeMethodInfoPtr_StartNextMusicTrack_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AudioMusic>.NativeClassPtr, 100663355u);
-		NativeMethodInfoPtr_Tick_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AudioMusic>.NativeClassPtr, 100663356u);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AudioMusic>.NativeClassPtr, 100663357u);
+		NativeMethodInfoPtr_Initialise_Public_Void_AudioManager_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AudioMusic>.NativeClassPtr, 100663348);
+		NativeMethodInfoPtr_OnValidate_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AudioMusic>.NativeClassPtr, 100663349);
+		NativeMethodInfoPtr_StopMusic_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AudioMusic>.NativeClassPtr, 100663350);
+		NativeMethodInfoPtr_RequestNextMusic_Public_Void_String_MusicTransitionType_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AudioMusic>.NativeClassPtr, 100663351);
+		NativeMethodInfoPtr_GetMusicSource_Private_AudioSoundMusic_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AudioMusic>.NativeClassPtr, 100663352);
+		NativeMethodInfoPtr_MusicStoppedCallback_Private_Void_AudioSoundBase_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AudioMusic>.NativeClassPtr, 100663353);
+		NativeMethodInfoPtr_StartMusicTrack_Private_Void_String_MusicTransitionType_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AudioMusic>.NativeClassPtr, 100663354);
+		NativeMethodInfoPtr_StartNextMusicTrack_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AudioMusic>.NativeClassPtr, 100663355);
+		NativeMethodInfoPtr_Tick_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AudioMusic>.NativeClassPtr, 100663356);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AudioMusic>.NativeClassPtr, 100663357);
 	}
 
 	public unsafe Transform m_tracksRoot

@@ -8,7 +8,7 @@ using Il2CppInterop.Runtime.Runtime;
 /// Managed wrapper over a native sound object. Every member reads or calls through the native
 /// runtime, so the managed instance holds no state of its own beyond the pointer.
 /// </summary>
-public class AudioSoundBase : Il2CppSystem.Object
+public partial class AudioSoundBase : Il2CppSystem.Object
 {
 	private static readonly nint NativeFieldInfoPtr_m_audioManager;
 

@@ -11,7 +11,7 @@ using Object = UnityEngine.Object;
 /// Managed view of a native object. Every member reads or writes native memory, so this side keeps
 /// no state of its own.
 /// </summary>
-public class AutoAddAttribute : PropertyAttribute
+public class AutoAddAttribute : Il2CppSystem.Attribute // the native base of the engine's PropertyAttribute, whose stand-in is a plain C# attribute
 {
 	private unsafe static readonly IntPtr NativeFieldInfoPtr_SearchComponentInChildren;
 

@@ -7,7 +7,7 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Object = UnityEngine.Object;
 
-public class InspectorReadOnlyAttribute : PropertyAttribute
+public class InspectorReadOnlyAttribute : Il2CppSystem.Attribute // the native base of the engine's PropertyAttribute, whose stand-in is a plain C# attribute
 {
 	private unsafe static readonly IntPtr NativeFieldInfoPtr_Mode;
 

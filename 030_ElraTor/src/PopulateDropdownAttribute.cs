@@ -11,7 +11,7 @@ using Object = UnityEngine.Object;
 /// Holds a target type, the name of a method that lists options, and two flags, all stored in the
 /// native object.
 /// </summary>
-public class PopulateDropdownAttribute : PropertyAttribute
+public class PopulateDropdownAttribute : Il2CppSystem.Attribute // the native base of the engine's PropertyAttribute, whose stand-in is a plain C# attribute
 {
 	private unsafe static readonly IntPtr NativeFieldInfoPtr_TargetType;
 

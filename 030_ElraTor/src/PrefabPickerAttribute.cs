@@ -9,7 +9,7 @@ using Object = UnityEngine.Object;
 /// <summary>
 /// Its one flag lives in the native object, and this wrapper only exposes it.
 /// </summary>
-public class PrefabPickerAttribute : PropertyAttribute
+public class PrefabPickerAttribute : Il2CppSystem.Attribute // the native base of the engine's PropertyAttribute, whose stand-in is a plain C# attribute
 {
 	private unsafe static readonly IntPtr NativeFieldInfoPtr_CacheResults;
 

@@ -1,4 +1,5 @@
 using System.Runtime.CompilerServices;
+using ElraTor.Sound;
 using Sirenix.OdinInspector;
 using UnityEngine;
 using UnityEngine.Events;

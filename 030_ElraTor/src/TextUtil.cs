@@ -27,8 +27,8 @@ public class TextUtil : Il2CppSystem.Object
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TextUtil>.NativeClassPtr);
 		// Methods are found by metadata token, not by name, so these numbers must match the loaded
 		// assembly exactly. A mismatch binds the wrong method or none.
-		TextUtil.NativeMethodInfoPtr_IsPunctuation_Private_Static_Boolean_Char_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TextUtil>.NativeClassPtr, 100663605U);
-		TextUtil.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TextUtil>.NativeClassPtr, 100663606U);
+		TextUtil.NativeMethodInfoPtr_IsPunctuation_Private_Static_Boolean_Char_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TextUtil>.NativeClassPtr, 100663605);
+		TextUtil.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TextUtil>.NativeClassPtr, 100663606);
 	}
 
 	/// <summary>
@@ -87,18 +87,18 @@ public class TextUtil : Il2CppSystem.Object
 			TextUtil.LetterByLetter.NativeFieldInfoPtr_m_stringBuilder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TextUtil.LetterByLetter>.NativeClassPtr, "m_stringBuilder");
 			// Tokens here are sequential with the outer class's, so they must all come from the
 			// same metadata build.
-			TextUtil.LetterByLetter.NativeMethodInfoPtr_get_CurrentString_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TextUtil.LetterByLetter>.NativeClassPtr, 100663607U);
-			TextUtil.LetterByLetter.NativeMethodInfoPtr_get_IsFinished_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TextUtil.LetterByLetter>.NativeClassPtr, 100663608U);
-			TextUtil.LetterByLetter.NativeMethodInfoPtr_SetAudioDelegate_Public_Void_PlayLetterAudio_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TextUtil.LetterByLetter>.NativeClassPtr, 100663609U);
-			TextUtil.LetterByLetter.NativeMethodInfoPtr_RemoveAudioDelegate_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TextUtil.LetterByLetter>.NativeClassPtr, 100663610U);
-			TextUtil.LetterByLetter.NativeMethodInfoPtr_SetString_Public_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TextUtil.LetterByLetter>.NativeClassPtr, 100663611U);
-			TextUtil.LetterByLetter.NativeMethodInfoPtr_SetSkipped_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TextUtil.LetterByLetter>.NativeClassPtr, 100663612U);
+			TextUtil.LetterByLetter.NativeMethodInfoPtr_get_CurrentString_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TextUtil.LetterByLetter>.NativeClassPtr, 100663607);
+			TextUtil.LetterByLetter.NativeMethodInfoPtr_get_IsFinished_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TextUtil.LetterByLetter>.NativeClassPtr, 100663608);
+			TextUtil.LetterByLetter.NativeMethodInfoPtr_SetAudioDelegate_Public_Void_PlayLetterAudio_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TextUtil.LetterByLetter>.NativeClassPtr, 100663609);
+			TextUtil.LetterByLetter.NativeMethodInfoPtr_RemoveAudioDelegate_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TextUtil.LetterByLetter>.NativeClassPtr, 100663610);
+			TextUtil.LetterByLetter.NativeMethodInfoPtr_SetString_Public_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TextUtil.LetterByLetter>.NativeClassPtr, 100663611);
+			TextUtil.LetterByLetter.NativeMethodInfoPtr_SetSkipped_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TextUtil.LetterByLetter>.NativeClassPtr, 100663612);
 			// UpdateString, SetLetterTime and Tick are resolved but have no wrapper in this type;
 			// the pointers are kept so their order matches the native method table.
-			TextUtil.LetterByLetter.NativeMethodInfoPtr_UpdateString_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TextUtil.LetterByLetter>.NativeClassPtr, 100663613U);
-			TextUtil.LetterByLetter.NativeMethodInfoPtr_SetLetterTime_Public_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TextUtil.LetterByLetter>.NativeClassPtr, 100663614U);
-			TextUtil.LetterByLetter.NativeMethodInfoPtr_Tick_Public_Boolean_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TextUtil.LetterByLetter>.NativeClassPtr, 100663615U);
-			TextUtil.LetterByLetter.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TextUtil.LetterByLetter>.NativeClassPtr, 100663616U);
+			TextUtil.LetterByLetter.NativeMethodInfoPtr_UpdateString_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TextUtil.LetterByLetter>.NativeClassPtr, 100663613);
+			TextUtil.LetterByLetter.NativeMethodInfoPtr_SetLetterTime_Public_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TextUtil.LetterByLetter>.NativeClassPtr, 100663614);
+			TextUtil.LetterByLetter.NativeMethodInfoPtr_Tick_Public_Boolean_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TextUtil.LetterByLetter>.NativeClassPtr, 100663615);
+			TextUtil.LetterByLetter.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TextUtil.LetterByLetter>.NativeClassPtr, 100663616);
 		}
 
 		public unsafe string CurrentString
@@ -404,10 +404,10 @@ public class TextUtil : Il2CppSystem.Object
 			static PlayLetterAudio()
 			{
 				Il2CppClassPointerStore<TextUtil.LetterByLetter.PlayLetterAudio>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<TextUtil.LetterByLetter>.NativeClassPtr, "PlayLetterAudio");
-				TextUtil.LetterByLetter.PlayLetterAudio.NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TextUtil.LetterByLetter.PlayLetterAudio>.NativeClassPtr, 100663617U);
-				TextUtil.LetterByLetter.PlayLetterAudio.NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_Boolean_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TextUtil.LetterByLetter.PlayLetterAudio>.NativeClassPtr, 100663618U);
-				TextUtil.LetterByLetter.PlayLetterAudio.NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_Boolean_Boolean_AsyncCallback_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TextUtil.LetterByLetter.PlayLetterAudio>.NativeClassPtr, 100663619U);
-				TextUtil.LetterByLetter.PlayLetterAudio.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TextUtil.LetterByLetter.PlayLetterAudio>.NativeClassPtr, 100663620U);
+				TextUtil.LetterByLetter.PlayLetterAudio.NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TextUtil.LetterByLetter.PlayLetterAudio>.NativeClassPtr, 100663617);
+				TextUtil.LetterByLetter.PlayLetterAudio.NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_Boolean_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TextUtil.LetterByLetter.PlayLetterAudio>.NativeClassPtr, 100663618);
+				TextUtil.LetterByLetter.PlayLetterAudio.NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_Boolean_Boolean_AsyncCallback_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TextUtil.LetterByLetter.PlayLetterAudio>.NativeClassPtr, 100663619);
+				TextUtil.LetterByLetter.PlayLetterAudio.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TextUtil.LetterByLetter.PlayLetterAudio>.NativeClassPtr, 100663620);
 			}
 
 			public PlayLetterAudio(IntPtr pointer) : base(pointer)

@@ -27,6 +27,28 @@ namespace MessagePack
             IL2CPP.il2cpp_gc_wbarrier_set_field(Pointer, slot, IL2CPP.Il2CppObjectBaseToPtr(resolver ?? throw new ArgumentNullException(nameof(resolver))));
         }
 
+        /// <summary>Options over the standard resolver (the runtime's instance, else a new one of its class).</summary>
+        public static MessagePackSerializerOptions Standard
+        {
+            get
+            {
+                IntPtr standard = IL2CPP.Il2CppObjectBaseToPtr(MessagePack.Resolvers.StandardResolver.Instance);
+                if (standard == IntPtr.Zero)
+                    standard = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MessagePack.Resolvers.StandardResolver>.NativeClassPtr);
+                return new MessagePackSerializerOptions(Il2CppObjectPool.Get<IFormatterResolver>(standard));
+            }
+        }
+
+        /// <summary>A copy of these options with another resolver.</summary>
+        public MessagePackSerializerOptions WithResolver(IFormatterResolver resolver) =>
+            new MessagePackSerializerOptions(resolver) { AllowAssemblyVersionMismatch = AllowAssemblyVersionMismatch };
+
+        public bool AllowAssemblyVersionMismatch { get; private set; }
+
+        /// <summary>A copy of these options that allows or refuses type names of another assembly version.</summary>
+        public MessagePackSerializerOptions WithAllowAssemblyVersionMismatch(bool allowAssemblyVersionMismatch) =>
+            new MessagePackSerializerOptions(Resolver) { AllowAssemblyVersionMismatch = allowAssemblyVersionMismatch };
+
         /// <summary>Kept in the native object, so options made on either side see the same resolver.</summary>
         public unsafe IFormatterResolver Resolver
         {

@@ -15,5 +15,15 @@ namespace UnityEngine
             : base(pointer)
         {
         }
+
+        /// <summary>Called when the animator enters a state that carries this behaviour.</summary>
+        public virtual void OnStateEnter(Animator animator, AnimatorStateInfo stateInfo, int layerIndex)
+        {
+        }
+
+        /// <summary>Called when the animator leaves a state that carries this behaviour.</summary>
+        public virtual void OnStateExit(Animator animator, AnimatorStateInfo stateInfo, int layerIndex)
+        {
+        }
     }
 }

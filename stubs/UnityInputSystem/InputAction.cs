@@ -63,6 +63,16 @@ namespace UnityEngine.InputSystem
 
         public object ReadValueAsObject() => m_Value;
 
+        private bool m_KeepPreviousValue;
+
+        /// <summary>As the game's code calls it for composite bindings: from then on a release keeps the last value
+        /// instead of resetting it, and the given callback also runs on each release.</summary>
+        public void KeepPreviousValue(Action<CallbackContext> onRelease)
+        {
+            m_KeepPreviousValue = true;
+            canceled += onRelease;
+        }
+
         /// <summary>True in the frame in which the action was performed.</summary>
         public bool triggered => m_PerformedFrame == Time.frameCount;
 
@@ -101,7 +111,8 @@ namespace UnityEngine.InputSystem
         /// <summary>The host releases the action: its value goes back to default and canceled fires.</summary>
         public void Release(InputControl control = null)
         {
-            m_Value = null;
+            if (!m_KeepPreviousValue)
+                m_Value = null;
             m_Pressed = false;
             m_ReleasedFrame = Time.frameCount;
             phase = InputActionPhase.Canceled;
@@ -154,6 +165,9 @@ namespace UnityEngine.InputSystem
             public TValue ReadValue<TValue>() => m_Action == null ? default : m_Action.ReadValue<TValue>();
 
             public object ReadValueAsObject() => m_Action?.ReadValueAsObject();
+
+            /// <summary>Whether the value counts as pressed: at or past the press point of InputSystem.settings.</summary>
+            public bool ReadValueAsButton() => m_Action != null && m_Action.ReadValue<float>() >= InputSystem.settings.defaultButtonPressPoint;
         }
     }
 }

@@ -28,6 +28,9 @@ namespace UnityEngine.InputSystem
         /// <summary>A number unique to the device, given when it is first asked for.</summary>
         public int deviceId => m_DeviceId != 0 ? m_DeviceId : (m_DeviceId = ++s_LastDeviceId);
 
+        /// <summary>Whether the device is enabled (InputSystem.EnableDevice / DisableDevice); a new device is.</summary>
+        public bool enabled { get; internal set; } = true;
+
         /// <summary>Whether the device is in InputSystem.devices.</summary>
         public bool added { get; internal set; }
 

@@ -39,6 +39,20 @@ namespace UnityEngine.InputSystem
             onDeviceChange?.Invoke(device, InputDeviceChange.Removed);
         }
 
+        public static InputSettings settings { get; set; } = new InputSettings();
+
+        public static void EnableDevice(InputDevice device)
+        {
+            if (device != null)
+                device.enabled = true;
+        }
+
+        public static void DisableDevice(InputDevice device, bool keepSendingNoiseOrChangedEvents = false)
+        {
+            if (device != null)
+                device.enabled = false;
+        }
+
         /// <summary>The most recently added device of that type, or null.</summary>
         public static TDevice GetDevice<TDevice>() where TDevice : InputDevice
         {

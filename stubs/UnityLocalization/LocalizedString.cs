@@ -23,6 +23,13 @@ namespace UnityEngine.Localization
         {
         }
 
+        /// <summary>A reference to an entry of a string table, by the table's and the entry's names. The host's
+        /// tables hold the text, and the stand-in has none of them, so the names are not kept.</summary>
+        public LocalizedString(string tableReference, string entryReference)
+            : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LocalizedString>.NativeClassPtr))
+        {
+        }
+
         public unsafe string GetLocalizedString()
         {
             IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLocalizedString_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);

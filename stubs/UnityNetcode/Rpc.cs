@@ -15,7 +15,7 @@ namespace Unity.Netcode
 
         public SendTo Target { get; }
 
-        public bool RequireOwnership { get; set; }
+        public bool RequireOwnership { get; set; } = true;
 
         public bool AllowTargetOverride { get; set; }
     }

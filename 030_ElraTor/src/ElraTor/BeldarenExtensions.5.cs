@@ -6,23 +6,7 @@ using Unity.Collections;
 namespace ElraTor {
     public static partial class BeldarenExtensions {
 
-    public static IEnumerator<KeyValue<TKey, TValue>> GetEnumerator<TKey, TValue>(this NativeParallelMultiHashMap<TKey, TValue> hashMap) where TKey : unmanaged, IEquatable<TKey> where TValue : unmanaged {
-
-        // Each distinct key appears once in this array, so the per-key loop below yields every
-        // stored pair exactly once. An empty map yields nothing.
-        var keys = BeldarenUtil.GetUniqueKeyArray(hashMap, Allocator.Temp, out _);
-
-        for (var i = 0; i < keys.Length; i++) {
-            var iterator = hashMap.Iterate(keys[i]);
-
-            while (hashMap.TryIterate(ref iterator, out var value)) {
-                yield return new KeyValue<TKey, TValue> {
-                    key = keys[i],
-                    value = value
-                };
-            }
-        }
-    }
+    // GetEnumerator(hashMap): the copy in BeldarenExtensions.4.cs is built.
 
     public static IEnumerable<TValue> GetEnumerator<TKey, TValue>(this NativeParallelMultiHashMap<TKey, TValue> nativeMultiHashMap, TKey key) where TKey : unmanaged, IEquatable<TKey> where TValue : unmanaged {
 

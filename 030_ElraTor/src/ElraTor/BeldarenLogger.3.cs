@@ -295,16 +295,7 @@ namespace ElraTor {
       var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Log_Public_Static_Void_String_Il2CppReferenceArray_1_Object_0, IntPtr.Zero, (void**)__args, out ret);
       Il2CppException.RaiseExceptionIfNecessary(ret);
     }
-    // Metadata: System.String format
-    [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
-    public static unsafe void Log(string format)  {
-      IntPtr ret;
-      var __args = stackalloc IntPtr [1];
-      // Only the format string is converted and passed.
-      __args[0] = IL2CPP.ManagedStringToIl2Cpp(format);
-      var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Log_Public_Static_Void_String_0, IntPtr.Zero, (void**)__args, out ret);
-      Il2CppException.RaiseExceptionIfNecessary(ret);
-    }
+    // Log(string): the plain body in BeldarenLogger.7.cs is built.
     // Metadata: System.String format
     // Metadata: System.Object[] args
     [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
@@ -319,15 +310,7 @@ namespace ElraTor {
       var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Warn_Public_Static_Void_String_Il2CppReferenceArray_1_Object_0, IntPtr.Zero, (void**)__args, out ret);
       Il2CppException.RaiseExceptionIfNecessary(ret);
     }
-    // Metadata: System.String format
-    [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
-    public static unsafe void Warn(string format)  {
-      IntPtr ret;
-      var __args = stackalloc IntPtr [1];
-      __args[0] = IL2CPP.ManagedStringToIl2Cpp(format);
-      var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Warn_Public_Static_Void_String_0, IntPtr.Zero, (void**)__args, out ret);
-      Il2CppException.RaiseExceptionIfNecessary(ret);
-    }
+    // Warn(string): the plain body in BeldarenLogger.7.cs is built.
     // Metadata: System.String format
     // Metadata: System.Object[] args
     [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
@@ -342,15 +325,7 @@ namespace ElraTor {
       var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Error_Public_Static_Void_String_Il2CppReferenceArray_1_Object_0, IntPtr.Zero, (void**)__args, out ret);
       Il2CppException.RaiseExceptionIfNecessary(ret);
     }
-    // Metadata: System.String format
-    [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
-    public static unsafe void Error(string format)  {
-      IntPtr ret;
-      var __args = stackalloc IntPtr [1];
-      __args[0] = IL2CPP.ManagedStringToIl2Cpp(format);
-      var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Error_Public_Static_Void_String_0, IntPtr.Zero, (void**)__args, out ret);
-      Il2CppException.RaiseExceptionIfNecessary(ret);
-    }
+    // Error(string): the plain body in BeldarenLogger.7.cs is built.
     // Metadata: System.String format
     // Metadata: System.Object[] args
     public static void WriteToLogFile(string format, params Il2CppSystem.Object[] args) {

@@ -32,7 +32,7 @@ namespace ElraTor
         /// This only wraps an existing native object at the given pointer. No native constructor
         /// runs.
         /// </summary>
-        public BeldarenLogger(System.IntPtr pointer) : base(pointer) { }
+        // BeldarenLogger(IntPtr): the constructor in BeldarenLogger.cs is built.
 
         public static unsafe int s_timestampStringGeneratedAtFrame
         {

@@ -29,9 +29,9 @@ namespace ElraTor
       BeldarenSpriteAtlasSettings.NativeFieldInfoPtr_m_atlasLoadOptions = IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BeldarenSpriteAtlasSettings>.NativeClassPtr, nameof (m_atlasLoadOptions));
       // These three methods are found by metadata token, not by name, so the tokens must match the
       // loaded ElraTor.dll.
-      BeldarenSpriteAtlasSettings.NativeMethodInfoPtr_get_AtlasLoadOptions_Public_get_List_1_BeldarenAtlasLoadOptions_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BeldarenSpriteAtlasSettings>.NativeClassPtr, 100667012U);
-      BeldarenSpriteAtlasSettings.NativeMethodInfoPtr_get_Item_Public_get_BeldarenAtlasLoadOptions_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BeldarenSpriteAtlasSettings>.NativeClassPtr, 100667013U);
-      BeldarenSpriteAtlasSettings.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BeldarenSpriteAtlasSettings>.NativeClassPtr, 100667014U);
+      BeldarenSpriteAtlasSettings.NativeMethodInfoPtr_get_AtlasLoadOptions_Public_get_List_1_BeldarenAtlasLoadOptions_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BeldarenSpriteAtlasSettings>.NativeClassPtr, 100667012);
+      BeldarenSpriteAtlasSettings.NativeMethodInfoPtr_get_Item_Public_get_BeldarenAtlasLoadOptions_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BeldarenSpriteAtlasSettings>.NativeClassPtr, 100667013);
+      BeldarenSpriteAtlasSettings.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BeldarenSpriteAtlasSettings>.NativeClassPtr, 100667014);
     }
 
     /// <summary>

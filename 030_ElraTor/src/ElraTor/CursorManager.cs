@@ -32,7 +32,7 @@ namespace ElraTor
         public bool CursorVisible => m_cursorVisible;
         public CursorLockMode LockMode => m_cursorLockMode;
 
-        private CursorVisibilityMode m_activeCursorVisibilityMode = CursorVisibilityMode.Default;
+        private CursorVisibilityMode m_activeCursorVisibilityMode = CursorVisibilityMode.HideIfControllerInUse;
 
         public override void Awake()
         {
@@ -73,7 +73,7 @@ namespace ElraTor
                 if (options.PlatformConditional.CheckConditional())
                 {
                     // Only Hide counts as hidden; Show and Default both make the pointer visible.
-                    m_cursorVisible = options.m_cursorVisibilityMode == CursorVisibilityMode.Hide ? false : true;
+                    m_cursorVisible = options.m_cursorVisibilityMode == CursorVisibilityMode.AlwaysHidden ? false : true;
                     Apply();
                     break;
                 }
@@ -86,7 +86,7 @@ namespace ElraTor
         public void RestoreCursorVisibility()
         {
             // Clears any override so the stored visibility takes effect again.
-            m_activeCursorVisibilityMode = CursorVisibilityMode.Default;
+            m_activeCursorVisibilityMode = CursorVisibilityMode.HideIfControllerInUse;
             Apply();
         }
         /// <summary>
@@ -98,14 +98,14 @@ namespace ElraTor
             CursorVisibilityMode mode;
             // Any mode other than Default is an override and wins over both the stored visibility
             // flag and controller use.
-            bool isDesired = m_activeCursorVisibilityMode != CursorVisibilityMode.Default;
+            bool isDesired = m_activeCursorVisibilityMode != CursorVisibilityMode.HideIfControllerInUse;
             if (isDesired) 
             { 
                 mode = m_activeCursorVisibilityMode;
             } 
             else
             {
-                mode = this.m_cursorVisible ? CursorVisibilityMode.Show : CursorVisibilityMode.Hide;
+                mode = this.m_cursorVisible ? CursorVisibilityMode.AlwaysVisible : CursorVisibilityMode.AlwaysHidden;
             }
 
             // While a controller is in use and no override is active, the pointer is forced
@@ -115,11 +115,11 @@ namespace ElraTor
             {
                 switch (mode)
                 {
-                    case CursorVisibilityMode.Hide:
+                    case CursorVisibilityMode.AlwaysHidden:
                         UnityEngine.Cursor.visible = false;
                         break;
 
-                    case CursorVisibilityMode.Show:
+                    case CursorVisibilityMode.AlwaysVisible:
                         UnityEngine.Cursor.visible = true;
                         break;
                 }

@@ -11,7 +11,7 @@ namespace ElraTor
 	/// Proxy for the native EnumFlagAttribute; every member reads or calls into the native object
 	/// this wrapper points at, so it holds no managed state of its own.
 	/// </summary>
-	public class EnumFlagAttribute : PropertyAttribute
+	public class EnumFlagAttribute : Il2CppSystem.Attribute // the native base of the engine's PropertyAttribute, whose stand-in is a plain C# attribute
 	{
 		public unsafe string EnumName
 		{

@@ -12,7 +12,7 @@ namespace ElraTor
 	/// while the backing-field properties read and write the fields directly and skip those
 	/// accessors.
 	/// </summary>
-	public class InspectorHelpBoxAttribute : PropertyAttribute
+	public class InspectorHelpBoxAttribute : Il2CppSystem.Attribute // the native base of the engine's PropertyAttribute, whose stand-in is a plain C# attribute
 	{
 		public unsafe string MessageText
 		{

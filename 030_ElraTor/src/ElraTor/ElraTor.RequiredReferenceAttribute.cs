@@ -12,7 +12,7 @@ namespace ElraTor
 	/// accessor properties that call native methods and backing-field properties that access memory
 	/// directly.
 	/// </summary>
-	public class RequiredReferenceAttribute : PropertyAttribute
+	public class RequiredReferenceAttribute : Il2CppSystem.Attribute // the native base of the engine's PropertyAttribute, whose stand-in is a plain C# attribute
 	{
 		public unsafe string MessageText
 		{

@@ -66,11 +66,11 @@ public class ExitTransitionGeneratorMachineBehaviour : StateMachineBehaviour
         NativeFieldInfoPtr_m_stateMachineName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ExitTransitionGeneratorMachineBehaviour>.NativeClassPtr, "m_stateMachineName");
         // Methods are looked up by metadata token, so these numbers must match the loaded game
         // assembly exactly.
-        NativeMethodInfoPtr_Awake_Protected_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ExitTransitionGeneratorMachineBehaviour>.NativeClassPtr, 100664102u);
-        NativeMethodInfoPtr_get_ExcludedStates_Private_get_Il2CppStringArray_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ExitTransitionGeneratorMachineBehaviour>.NativeClassPtr, 100664103u);
-        NativeMethodInfoPtr_get_ExitTransitions_Private_get_List_1_ExitTransitionDestinationMap_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ExitTransitionGeneratorMachineBehaviour>.NativeClassPtr, 100664104u);
-        NativeMethodInfoPtr_OnAnimatorImported_Public_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ExitTransitionGeneratorMachineBehaviour>.NativeClassPtr, 100664105u);
-        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ExitTransitionGeneratorMachineBehaviour>.NativeClassPtr, 100664106u);
+        NativeMethodInfoPtr_Awake_Protected_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ExitTransitionGeneratorMachineBehaviour>.NativeClassPtr, 100664102);
+        NativeMethodInfoPtr_get_ExcludedStates_Private_get_Il2CppStringArray_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ExitTransitionGeneratorMachineBehaviour>.NativeClassPtr, 100664103);
+        NativeMethodInfoPtr_get_ExitTransitions_Private_get_List_1_ExitTransitionDestinationMap_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ExitTransitionGeneratorMachineBehaviour>.NativeClassPtr, 100664104);
+        NativeMethodInfoPtr_OnAnimatorImported_Public_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ExitTransitionGeneratorMachineBehaviour>.NativeClassPtr, 100664105);
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ExitTransitionGeneratorMachineBehaviour>.NativeClassPtr, 100664106);
     }
 
     [CallerCount(0)]
@@ -259,8 +259,8 @@ public class ExitTransitionGeneratorMachineBehaviour : StateMachineBehaviour
             NativeFieldInfoPtr_DestinationState = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ExitTransitionDestinationMap>.NativeClassPtr, "DestinationState");
             NativeFieldInfoPtr_DefaultSettings = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ExitTransitionDestinationMap>.NativeClassPtr, "DefaultSettings");
             NativeFieldInfoPtr_m_customSettings = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ExitTransitionDestinationMap>.NativeClassPtr, "m_customSettings");
-            NativeMethodInfoPtr_get_CustomSettings_Public_get_Il2CppReferenceArray_1_ExitTransitionSourceMap_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ExitTransitionDestinationMap>.NativeClassPtr, 100664107u);
-            NativeMethodInfoPtr_GetSettings_Public_ExitTransitionSettings_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ExitTransitionDestinationMap>.NativeClassPtr, 100664108u);
+            NativeMethodInfoPtr_get_CustomSettings_Public_get_Il2CppReferenceArray_1_ExitTransitionSourceMap_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ExitTransitionDestinationMap>.NativeClassPtr, 100664107);
+            NativeMethodInfoPtr_GetSettings_Public_ExitTransitionSettings_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ExitTransitionDestinationMap>.NativeClassPtr, 100664108);
         }
 
         [CallerCount(0)]

@@ -39,7 +39,7 @@ public class FmodAnimationEvent : UnityEngine.MonoBehaviour
 
 	private static readonly IntPtr NativeFieldInfoPtr_IsCheckingEmitterPositions;
 
-	public unsafe Il2CppReferenceArray<ElraTor.FmodAnimationEventData> m_events
+	public unsafe Il2CppReferenceArray<ElraTor.FmodAnimationEventDataNative> m_events
 	{
 		get
 		{
@@ -47,7 +47,7 @@ public class FmodAnimationEvent : UnityEngine.MonoBehaviour
 			// runtime looked up once in the static constructor.
 			IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_events));
 			IntPtr cb = *(IntPtr*)(void*)value;
-			Il2CppReferenceArray<ElraTor.FmodAnimationEventData> result;
+			Il2CppReferenceArray<ElraTor.FmodAnimationEventDataNative> result;
 			// A zero pointer in the field means the managed side sees null, never an empty
 			// wrapper.
 			if (cb == IntPtr.Zero)
@@ -57,7 +57,7 @@ public class FmodAnimationEvent : UnityEngine.MonoBehaviour
 			else
 			{
 				// The object pool returns a managed wrapper for the native array pointer.
-				result = Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<ElraTor.FmodAnimationEventData>>(cb);
+				result = Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<ElraTor.FmodAnimationEventDataNative>>(cb);
 			}
 			return result;
 		}
@@ -72,7 +72,7 @@ public class FmodAnimationEvent : UnityEngine.MonoBehaviour
 		}
 	}
 
-	public unsafe Il2CppReferenceArray<ElraTor.FmodAnimationEventData> Events
+	public unsafe Il2CppReferenceArray<ElraTor.FmodAnimationEventDataNative> Events
 	{
 		[CallerCount(857)]
 		[CachedScanResults(RefRangeStart = 1680, RefRangeEnd = 2537, XrefRangeStart = 1680, XrefRangeEnd = 2537, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -90,7 +90,7 @@ public class FmodAnimationEvent : UnityEngine.MonoBehaviour
 			// exception. The return value is not read until after this check.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr cb = intPtr;
-			Il2CppReferenceArray<ElraTor.FmodAnimationEventData> result;
+			Il2CppReferenceArray<ElraTor.FmodAnimationEventDataNative> result;
 			// A zero return means the native property gave no array, so the result is null and no
 			// wrapper is created.
 			if (intPtr == IntPtr.Zero)
@@ -99,7 +99,7 @@ public class FmodAnimationEvent : UnityEngine.MonoBehaviour
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<ElraTor.FmodAnimationEventData>>(cb);
+				result = Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<ElraTor.FmodAnimationEventDataNative>>(cb);
 			}
 			return result;
 		}
@@ -374,7 +374,7 @@ public class FmodAnimationEvent : UnityEngine.MonoBehaviour
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 582814, XrefRangeEnd = 582816, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe void SetEvents(Il2CppReferenceArray<ElraTor.FmodAnimationEventData> events)
+	public unsafe void SetEvents(Il2CppReferenceArray<ElraTor.FmodAnimationEventDataNative> events)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		IntPtr exc = default(IntPtr);

@@ -26,7 +26,7 @@ public class FmodAnimationEventMap : ScriptableObject
 	{
 	}
 
-	public unsafe Il2CppReferenceArray<FmodAnimationEventData> m_events
+	public unsafe Il2CppReferenceArray<FmodAnimationEventDataNative> m_events
 	{
 		get
 		{
@@ -34,7 +34,7 @@ public class FmodAnimationEventMap : ScriptableObject
 			// wrapper holds no copy of the array.
 			IntPtr fieldPointer = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_events));
 			IntPtr intPtr = *(IntPtr*)fieldPointer;
-			Il2CppReferenceArray<FmodAnimationEventData> result;
+			Il2CppReferenceArray<FmodAnimationEventDataNative> result;
 			// A zero pointer means the native field is unset; callers get null rather than an
 			// empty array.
 			if ((nint)intPtr == 0)
@@ -45,7 +45,7 @@ public class FmodAnimationEventMap : ScriptableObject
 			{
 				// The object pool returns a wrapper for the native pointer instead of building a
 				// fresh managed array.
-				result = Il2CppObjectPool.Get<Il2CppReferenceArray<FmodAnimationEventData>>(intPtr);
+				result = Il2CppObjectPool.Get<Il2CppReferenceArray<FmodAnimationEventDataNative>>(intPtr);
 			}
 			return result;
 		}
@@ -58,7 +58,7 @@ public class FmodAnimationEventMap : ScriptableObject
 		}
 	}
 
-	public unsafe Il2CppReferenceArray<FmodAnimationEventData> Events
+	public unsafe Il2CppReferenceArray<FmodAnimationEventDataNative> Events
 	{
 		[CallerCount(2)]
 		[CachedScanResults(RefRangeStart = 582882, RefRangeEnd = 582884, XrefRangeStart = 582879, XrefRangeEnd = 582882, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -73,7 +73,7 @@ public class FmodAnimationEventMap : ScriptableObject
 			// exception.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr3 = intPtr2;
-			Il2CppReferenceArray<FmodAnimationEventData> result;
+			Il2CppReferenceArray<FmodAnimationEventDataNative> result;
 			// A null native result maps to null, the same as reading m_events directly.
 			if ((nint)intPtr2 == 0)
 			{
@@ -81,7 +81,7 @@ public class FmodAnimationEventMap : ScriptableObject
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<Il2CppReferenceArray<FmodAnimationEventData>>(intPtr3);
+				result = Il2CppObjectPool.Get<Il2CppReferenceArray<FmodAnimationEventDataNative>>(intPtr3);
 			}
 			return result;
 		}

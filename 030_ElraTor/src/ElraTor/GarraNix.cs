@@ -19,13 +19,13 @@ namespace ElraTor;
 /// out of.
 /// </summary>
 [StructLayout(LayoutKind.Explicit)]
-public struct GarraNix
+public partial struct GarraNix
 {
 	/// <summary>
 	/// Scope struct returned by Auto(). Its Empty value is read from native static storage.
 	/// </summary>
 	[StructLayout(LayoutKind.Explicit)]
-	public struct AutoScope
+	public partial struct AutoScope
 	{
 		private static readonly nint NativeFieldInfoPtr_Empty;
 

@@ -111,7 +111,7 @@ namespace ElraTor
             // The request is a value type on the native side, so the boxed object is unboxed to
             // hand the runtime a pointer to its raw fields; a null request throws here instead of
             // passing a null struct pointer.
-            __args[0] = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(fileRequest));
+            __args[0] = (void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(fileRequest));
             System.IntPtr __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), ElraTor.ISaveDataProvider.NativeMethodInfoPtr_Exists_Public_Abstract_Virtual_New_Task_1_Boolean_FileRequest_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out exception);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             System.IntPtr __result1 = __result;
@@ -127,12 +127,12 @@ namespace ElraTor
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exception;
             void** __args = stackalloc void*[2];
-            __args[0] = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(directorySearchRequest));
+            __args[0] = (void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(directorySearchRequest));
             // The results list is passed as an object reference and may be null, unlike the
             // request, which uses the not-null conversion; any entries are written by the native
             // side into this same list, so the caller reads the results from it after the returned
             // Task completes.
-            __args[1] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(results);
+            __args[1] = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(results);
             System.IntPtr __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), ElraTor.ISaveDataProvider.NativeMethodInfoPtr_FindDirectories_Public_Abstract_Virtual_New_Task_DirectorySearchRequest_List_1_String_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out exception);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             System.IntPtr __result1 = __result;
@@ -148,10 +148,10 @@ namespace ElraTor
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exception;
             void** __args = stackalloc void*[2];
-            __args[0] = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(fileSearchRequest));
+            __args[0] = (void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(fileSearchRequest));
             // As with FindDirectories, the caller-owned list receives the file names, and it is
             // passed without a null check.
-            __args[1] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(results);
+            __args[1] = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(results);
             System.IntPtr __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), ElraTor.ISaveDataProvider.NativeMethodInfoPtr_FindFiles_Public_Abstract_Virtual_New_Task_FileSearchRequest_List_1_String_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out exception);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             System.IntPtr __result1 = __result;
@@ -169,7 +169,7 @@ namespace ElraTor
             void** __args = stackalloc void*[1];
             // SaveRequest is unboxed to its raw struct, so it must not be null; the returned Task
             // reports completion of the native save.
-            __args[0] = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(saveRequest));
+            __args[0] = (void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(saveRequest));
             System.IntPtr __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), ElraTor.ISaveDataProvider.NativeMethodInfoPtr_Save_Public_Abstract_Virtual_New_Task_SaveRequest_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out exception);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             System.IntPtr __result1 = __result;
@@ -187,7 +187,7 @@ namespace ElraTor
             void** __args = stackalloc void*[1];
             // LoadRequest is unboxed the same way; the Task result carries no data, so loaded
             // content can only reach the caller through the request itself.
-            __args[0] = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(loadRequest));
+            __args[0] = (void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(loadRequest));
             System.IntPtr __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), ElraTor.ISaveDataProvider.NativeMethodInfoPtr_Load_Public_Abstract_Virtual_New_Task_LoadRequest_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out exception);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             System.IntPtr __result1 = __result;
@@ -205,7 +205,7 @@ namespace ElraTor
             void** __args = stackalloc void*[1];
             // Delete reuses the FileRequest struct also taken by Exists, so the same request value
             // can be checked and then removed.
-            __args[0] = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(deleteRequest));
+            __args[0] = (void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(deleteRequest));
             System.IntPtr __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), ElraTor.ISaveDataProvider.NativeMethodInfoPtr_Delete_Public_Abstract_Virtual_New_Task_FileRequest_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out exception);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             System.IntPtr __result1 = __result;
@@ -223,7 +223,7 @@ namespace ElraTor
             void** __args = stackalloc void*[1];
             // The managed string is converted to a new native string for the call; a null
             // directory reaches the native method as a null reference.
-            __args[0] = global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(directory);
+            __args[0] = (void*)global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(directory);
             System.IntPtr __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), ElraTor.ISaveDataProvider.NativeMethodInfoPtr_DeleteDirectory_Public_Abstract_Virtual_New_Task_String_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out exception);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             System.IntPtr __result1 = __result;

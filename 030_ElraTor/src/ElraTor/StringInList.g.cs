@@ -1,7 +1,7 @@
 #pragma warning disable CS0108
 namespace ElraTor
 {
-public partial class StringInList : UnityEngine.PropertyAttribute
+public partial class StringInList : Il2CppSystem.Attribute // the native base of the engine's PropertyAttribute, whose stand-in is a plain C# attribute
 {
    private static readonly System.IntPtr NativeFieldInfoPtr__List_k__BackingField;
 
@@ -41,7 +41,7 @@ public partial class StringInList : UnityEngine.PropertyAttribute
       {
          var _arguments = stackalloc void*[1];
 
-         _arguments[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
+         _arguments[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
 
          Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ElraTor.StringInList.NativeMethodInfoPtr_set_List_Private_set_Void_Il2CppStringArray_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), _arguments, out var exc);
 
@@ -55,8 +55,8 @@ public partial class StringInList : UnityEngine.PropertyAttribute
    {
       var _arguments = stackalloc void*[2];
 
-      _arguments[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(type);
-      _arguments[1] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(methodName);
+      _arguments[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(type);
+      _arguments[1] = (void*)Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(methodName);
 
       Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ElraTor.StringInList.NativeMethodInfoPtr__ctor_Public_Void_Type_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), _arguments, out var exc);
 
@@ -123,8 +123,8 @@ public partial class StringInList : UnityEngine.PropertyAttribute
       {
          var _arguments = stackalloc void*[2];
 
-         _arguments[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(callback);
-         _arguments[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(@object);
+         _arguments[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(callback);
+         _arguments[1] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(@object);
 
          var ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ElraTor.StringInList.GetStringList.NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_AsyncCallback_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), _arguments, out var exc);
 
@@ -139,7 +139,7 @@ public partial class StringInList : UnityEngine.PropertyAttribute
       {
          var _arguments = stackalloc void*[1];
 
-         _arguments[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(result);
+         _arguments[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(result);
 
          var ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ElraTor.StringInList.GetStringList.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Il2CppStringArray_IAsyncResult_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), _arguments, out var exc);
 

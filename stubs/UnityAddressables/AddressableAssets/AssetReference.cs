@@ -42,6 +42,9 @@ namespace UnityEngine.AddressableAssets
         /// <summary>The loaded asset, while a load this reference started has it.</summary>
         public virtual Object Asset => m_Operation?.Result as Object;
 
+        /// <summary>Whether the load this reference started has finished; false with none.</summary>
+        public virtual bool IsDone => m_Operation != null && m_Operation.IsDone;
+
         /// <summary>Loads the asset; a reference already loading or loaded reports an error and gives an empty handle, as the package does.</summary>
         public virtual AsyncOperationHandle<TObject> LoadAssetAsync<TObject>()
         {

@@ -15,5 +15,25 @@ namespace UnityEngine.Rendering.Universal
             : base(pointer)
         {
         }
+
+        protected ScriptableRenderPass()
+            : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ScriptableRenderPass>.NativeClassPtr))
+        {
+        }
+
+        /// <summary>Called before the camera renders; a pass configures its targets here. Nothing renders in the stand-in.</summary>
+        public virtual void OnCameraSetup(CommandBuffer cmd, ref RenderingData renderingData)
+        {
+        }
+
+        /// <summary>Called after the camera has rendered; a pass frees what it allocated.</summary>
+        public virtual void OnCameraCleanup(CommandBuffer cmd)
+        {
+        }
+
+        /// <summary>Records the pass into the render graph. Nothing renders in the stand-in.</summary>
+        public virtual void RecordRenderGraph(RenderGraphModule.RenderGraph renderGraph, ContextContainer frameData)
+        {
+        }
     }
 }

@@ -18,10 +18,7 @@ namespace UnityEngine.EventSystems
 
         protected bool m_Used;
 
-        public virtual bool used => m_Used;
-
-        public virtual void Use() => m_Used = true;
-
+        /// <summary>Clears the used mark, for the event's next use.</summary>
         public virtual void Reset() => m_Used = false;
     }
 }

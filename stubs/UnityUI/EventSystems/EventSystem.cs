@@ -28,6 +28,9 @@ namespace UnityEngine.EventSystems
 
         public GameObject currentSelectedGameObject => selected;
 
+        /// <summary>Whether the event system sends move, submit and cancel events.</summary>
+        public bool sendNavigationEvents { get; set; } = true;
+
         /// <summary>Selection as Selectable.Select makes it.</summary>
         internal void Select(GameObject selected) => this.selected = selected;
 

@@ -37,7 +37,5 @@ namespace Unity.VisualScripting
 
             return (T)data;
         }
-
-        public GraphReference ToReference() => reference;
     }
 }

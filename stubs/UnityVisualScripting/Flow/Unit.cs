@@ -29,32 +29,17 @@ namespace Unity.VisualScripting
         /// <summary>Default values of the value inputs, by port key.</summary>
         public Dictionary<string, object> defaultValues { get; } = new Dictionary<string, object>();
 
-        internal readonly List<ControlInput> controlInputs = new List<ControlInput>();
-
-        internal readonly List<ControlOutput> controlOutputs = new List<ControlOutput>();
-
-        internal readonly List<ValueInput> valueInputs = new List<ValueInput>();
-
-        internal readonly List<ValueOutput> valueOutputs = new List<ValueOutput>();
-
         /// <summary>Port pairs: a value input the destination requires, a control input's successor or assigned output.</summary>
         internal readonly List<(IUnitPort source, IUnitPort destination)> relations = new List<(IUnitPort, IUnitPort)>();
 
         public virtual bool canDefine => true;
 
-        public bool isDefined { get; private set; }
-
         /// <summary>Makes the ports anew from the node's Definition.</summary>
         public void Define()
         {
-            controlInputs.Clear();
-            controlOutputs.Clear();
-            valueInputs.Clear();
-            valueOutputs.Clear();
             relations.Clear();
             if (canDefine)
                 Definition();
-            isDefined = true;
         }
 
         public virtual void Definition()
@@ -69,26 +54,11 @@ namespace Unity.VisualScripting
 
         public virtual AnalyticsIdentifier GetAnalyticsIdentifier() => null;
 
-        protected ControlInput ControlInput(string key, Func<Flow, ControlOutput> action)
-        {
-            var port = new ControlInput(key, action) { unit = this };
-            controlInputs.Add(port);
-            return port;
-        }
+        protected ControlInput ControlInput(string key, Func<Flow, ControlOutput> action) => new ControlInput(key, action) { unit = this };
 
-        protected ControlOutput ControlOutput(string key)
-        {
-            var port = new ControlOutput(key) { unit = this };
-            controlOutputs.Add(port);
-            return port;
-        }
+        protected ControlOutput ControlOutput(string key) => new ControlOutput(key) { unit = this };
 
-        protected ValueInput ValueInput(Type type, string key)
-        {
-            var port = new ValueInput(key, type) { unit = this };
-            valueInputs.Add(port);
-            return port;
-        }
+        protected ValueInput ValueInput(Type type, string key) => new ValueInput(key, type) { unit = this };
 
         protected ValueInput ValueInput<T>(string key) => ValueInput(typeof(T), key);
 
@@ -99,19 +69,9 @@ namespace Unity.VisualScripting
             return port;
         }
 
-        protected ValueOutput ValueOutput(Type type, string key)
-        {
-            var port = new ValueOutput(key, type, null) { unit = this };
-            valueOutputs.Add(port);
-            return port;
-        }
+        protected ValueOutput ValueOutput(Type type, string key) => new ValueOutput(key, type, null) { unit = this };
 
-        protected ValueOutput ValueOutput(Type type, string key, Func<Flow, object> getValue)
-        {
-            var port = new ValueOutput(key, type, getValue) { unit = this };
-            valueOutputs.Add(port);
-            return port;
-        }
+        protected ValueOutput ValueOutput(Type type, string key, Func<Flow, object> getValue) => new ValueOutput(key, type, getValue) { unit = this };
 
         protected ValueOutput ValueOutput<T>(string key) => ValueOutput(typeof(T), key);
 

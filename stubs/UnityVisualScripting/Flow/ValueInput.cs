@@ -35,8 +35,6 @@ namespace Unity.VisualScripting
         /// <summary>The output that feeds this input, where one is connected.</summary>
         public ValueOutput connection { get; private set; }
 
-        public bool hasDefaultValue => unit != null && unit.defaultValues.ContainsKey(key);
-
         public void ConnectToValid(ValueOutput source) => connection = source;
 
         /// <summary>The value the input gives while nothing is connected to it.</summary>

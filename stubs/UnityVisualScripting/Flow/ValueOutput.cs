@@ -34,7 +34,5 @@ namespace Unity.VisualScripting
         IUnit IUnitPort.unit => unit;
 
         internal readonly Func<Flow, object> getValue;
-
-        public bool canPredictValue => getValue != null;
     }
 }

@@ -16,7 +16,7 @@ namespace ElraTor.Filesystem;
 /// object by pointer. THandle must itself be a wrapped native type deriving from
 /// MountPointHandleBase.
 /// </summary>
-public class PlatformSaveStorageBase<THandle> : Il2CppSystem.Object where THandle : MountPointHandleBase
+public partial class PlatformSaveStorageBase<THandle> : Il2CppSystem.Object where THandle : MountPointHandleBase
 {
 	/// <summary>
 	/// Static constructor: resolves the native class and caches every field and method handle used

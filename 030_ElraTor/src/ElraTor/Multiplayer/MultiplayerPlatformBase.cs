@@ -262,6 +262,16 @@ public class MultiplayerPlatformBase : SingletonMonoBehaviour<MultiplayerPlatfor
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
+		[CallerCount(0)]
+		protected set
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint intPtr;
+			nint* param_ = stackalloc nint[1];
+			*param_ = (nint)(&value);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_set_Initialized_Protected_Abstract_Virtual_New_set_Void_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, out intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		}
 	}
 	public virtual unsafe bool IsReadyToInvite
 	{

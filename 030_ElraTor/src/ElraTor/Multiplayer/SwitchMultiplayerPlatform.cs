@@ -7,11 +7,11 @@ using System;
 /// </summary>
 public class SwitchMultiplayerPlatform<TSession> : MultiplayerPlatform<TSession>
 {
-	public override event Action NetworkConnectionLost;
+	public event Action NetworkConnectionLost;
 
 	private bool m_checkedNsoSub;
 
-	public override event Action FriendGameSessionsUpdated;
+	public event Action FriendGameSessionsUpdated;
 
 	public override bool Initialized
 	{
