@@ -15,5 +15,8 @@ namespace UnityEngine
             : base(pointer)
         {
         }
+
+        /// <summary>The clip's length in seconds; a clip with no loaded data is 0 long.</summary>
+        public float length { get; set; }
     }
 }

@@ -19,8 +19,37 @@ namespace UnityEngine
 
         public AudioClip clip { get; set; }
 
+        public float volume { get; set; } = 1f;
+
+        public float maxDistance { get; set; } = 500f;
+
+        public bool loop { get; set; }
+
+        public bool playOnAwake { get; set; } = true;
+
+        public int priority { get; set; } = 128;
+
+        public float dopplerLevel { get; set; } = 1f;
+
+        public float minDistance { get; set; } = 1f;
+
+        public float reverbZoneMix { get; set; } = 1f;
+
+        public AudioRolloffMode rolloffMode { get; set; }
+
+        public Audio.AudioMixerGroup outputAudioMixerGroup { get; set; }
+
+        /// <summary>Whether the source is playing: from Play until Stop. No sound is heard in the stand-in.</summary>
+        public bool isPlaying { get; private set; }
+
         public void Play()
         {
+            isPlaying = true;
+        }
+
+        public void Stop()
+        {
+            isPlaying = false;
         }
     }
 }

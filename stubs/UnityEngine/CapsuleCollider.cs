@@ -15,5 +15,14 @@ namespace UnityEngine
             : base(pointer)
         {
         }
+
+        public Vector3 center { get; set; }
+
+        public float radius { get; set; } = 0.5f;
+
+        public float height { get; set; } = 2f;
+
+        /// <summary>The axis of the capsule's height: 0 X, 1 Y, 2 Z.</summary>
+        public int direction { get; set; } = 1;
     }
 }

@@ -28,6 +28,8 @@ namespace UnityEngine
 
         public bool isTrigger { get; set; }
 
+        public PhysicsMaterial material { get; set; }
+
         public Rigidbody attachedRigidbody => GetComponentInParent<Rigidbody>();
     }
 }

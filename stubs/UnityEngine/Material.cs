@@ -27,6 +27,15 @@ namespace UnityEngine
 
         public Shader shader { get; set; }
 
+        // Shader keywords enabled from managed code.
+        private readonly System.Collections.Generic.HashSet<string> keywords = new System.Collections.Generic.HashSet<string>();
+
+        public bool IsKeywordEnabled(string keyword) => keywords.Contains(keyword);
+
+        public void EnableKeyword(string keyword) => keywords.Add(keyword);
+
+        public void DisableKeyword(string keyword) => keywords.Remove(keyword);
+
         public Texture mainTexture
         {
             get => GetTexture(Shader.PropertyToID("_MainTex"));
@@ -43,5 +52,9 @@ namespace UnityEngine
         public void SetFloat(int nameID, float value) => properties[nameID] = value;
 
         public void SetColor(string name, Color value) => properties[Shader.PropertyToID(name)] = value;
+
+        public void SetColor(int nameID, Color value) => properties[nameID] = value;
+
+        public void SetVector(int nameID, Vector4 value) => properties[nameID] = value;
     }
 }

@@ -15,5 +15,20 @@ namespace UnityEngine
             : base(pointer)
         {
         }
+
+        public RenderTextureFormat format { get; set; }
+
+        public Experimental.Rendering.GraphicsFormat graphicsFormat { get; set; }
+
+        /// <summary>The depth of a volume texture; 1 for a 2D one.</summary>
+        public int volumeDepth { get; set; } = 1;
+
+        public int antiAliasing { get; set; } = 1;
+
+        private bool created;
+
+        public bool IsCreated() => created;
+
+        public void Release() => created = false;
     }
 }

@@ -16,6 +16,10 @@ namespace UnityEngine
         {
         }
 
+        protected StateMachineBehaviour()
+        {
+        }
+
         /// <summary>Called when the animator enters a state that carries this behaviour.</summary>
         public virtual void OnStateEnter(Animator animator, AnimatorStateInfo stateInfo, int layerIndex)
         {

@@ -62,5 +62,20 @@ namespace UnityEngine
             if (x >= 0 && y >= 0 && x < width && y < height)
                 pixels[y * width + x] = color;
         }
+
+        public Color32[] GetPixels32() => Array.ConvertAll(pixels, c => (Color32)c);
+
+        public void SetPixels32(Color32[] colors)
+        {
+            if (colors.Length != pixels.Length)
+                throw new ArgumentException("Array size must match the texture's pixel count.", nameof(colors));
+            for (int i = 0; i < colors.Length; i++)
+                pixels[i] = colors[i];
+        }
+
+        /// <summary>Uploads the pixels to the GPU; the stand-in keeps them in managed memory, so nothing is uploaded.</summary>
+        public void Apply(bool updateMipmaps, bool makeNoLongerReadable)
+        {
+        }
     }
 }

@@ -24,6 +24,9 @@ namespace UnityEngine.InputSystem
 
         public static Gamepad current => InputSystem.GetDevice<Gamepad>();
 
+        /// <summary>Every gamepad, of whatever make, describes itself as a gamepad.</summary>
+        protected override string DeviceClass => "Gamepad";
+
         /// <summary>The motor speeds last set (low, high frequency), zero after a reset.</summary>
         public (float low, float high) motorSpeeds { get; private set; }
 

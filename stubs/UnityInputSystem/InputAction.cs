@@ -1,6 +1,7 @@
 // Stand-in for the Input System class UnityEngine.InputSystem.InputAction (Unity.InputSystem), another maker's: called members only.
 // The host feeds it: SetValue sets the value ReadValue returns; Perform/Press fire started and performed,
-// Release fires canceled, and triggered / WasPressedThisFrame / WasReleasedThisFrame answer for the frame (Time.frameCount) of the feed.
+// Release fires canceled, and triggered / WasReleasedThisFrame answer for the frame (Time.frameCount) of the feed.
+// The feed works whether or not the game enabled the action (the host decides what to feed).
 using System;
 using Il2CppInterop.Runtime;
 
@@ -29,7 +30,6 @@ namespace UnityEngine.InputSystem
         private string m_Name;
         private object m_Value;
         private bool m_Pressed;
-        private int m_PressedFrame = -1;
         private int m_ReleasedFrame = -1;
         private int m_PerformedFrame = -1;
 
@@ -43,7 +43,12 @@ namespace UnityEngine.InputSystem
         public event Action<CallbackContext> performed;
         public event Action<CallbackContext> canceled;
 
-        public void Enable() => enabled = true;
+        public void Enable()
+        {
+            enabled = true;
+            if (phase == InputActionPhase.Disabled)
+                phase = InputActionPhase.Waiting;
+        }
 
         public void Disable()
         {
@@ -61,8 +66,6 @@ namespace UnityEngine.InputSystem
             return default;
         }
 
-        public object ReadValueAsObject() => m_Value;
-
         private bool m_KeepPreviousValue;
 
         /// <summary>As the game's code calls it for composite bindings: from then on a release keeps the last value
@@ -76,13 +79,7 @@ namespace UnityEngine.InputSystem
         /// <summary>True in the frame in which the action was performed.</summary>
         public bool triggered => m_PerformedFrame == Time.frameCount;
 
-        public bool WasPressedThisFrame() => m_PressedFrame == Time.frameCount;
-
         public bool WasReleasedThisFrame() => m_ReleasedFrame == Time.frameCount;
-
-        public bool WasPerformedThisFrame() => m_PerformedFrame == Time.frameCount;
-
-        public bool IsPressed() => m_Pressed;
 
         // ---- Input from the host (the stand-in's feed; the real system reads devices) ----
 
@@ -96,7 +93,6 @@ namespace UnityEngine.InputSystem
             if (!m_Pressed)
             {
                 m_Pressed = true;
-                m_PressedFrame = Time.frameCount;
                 phase = InputActionPhase.Started;
                 started?.Invoke(new CallbackContext(this, InputActionPhase.Started, control));
             }
@@ -125,7 +121,7 @@ namespace UnityEngine.InputSystem
         {
             static CallbackContext()
             {
-                Il2CppClassPointerStore<CallbackContext>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.InputSystem.dll", "UnityEngine.InputSystem", "CallbackContext");
+                Il2CppClassPointerStore<CallbackContext>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<InputAction>.NativeClassPtr, "CallbackContext");
             }
 
             public CallbackContext(IntPtr pointer)
@@ -163,8 +159,6 @@ namespace UnityEngine.InputSystem
             public bool canceled => m_Phase == InputActionPhase.Canceled;
 
             public TValue ReadValue<TValue>() => m_Action == null ? default : m_Action.ReadValue<TValue>();
-
-            public object ReadValueAsObject() => m_Action?.ReadValueAsObject();
 
             /// <summary>Whether the value counts as pressed: at or past the press point of InputSystem.settings.</summary>
             public bool ReadValueAsButton() => m_Action != null && m_Action.ReadValue<float>() >= InputSystem.settings.defaultButtonPressPoint;

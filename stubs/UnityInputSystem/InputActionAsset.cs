@@ -24,6 +24,8 @@ namespace UnityEngine.InputSystem
 
         private readonly List<InputActionMap> m_Maps = new List<InputActionMap>();
 
+        internal List<InputActionMap> Maps => m_Maps;
+
         /// <summary>Adds a map of that name (the host builds its asset with it).</summary>
         public InputActionMap AddActionMap(string name)
         {

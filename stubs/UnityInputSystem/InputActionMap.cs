@@ -29,6 +29,8 @@ namespace UnityEngine.InputSystem
 
         public string name => m_Name ?? "";
 
+        internal List<InputAction> Actions => m_Actions;
+
         public bool enabled { get; private set; }
 
         /// <summary>The action of that name (case-insensitive), or null.</summary>

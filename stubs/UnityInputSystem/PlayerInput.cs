@@ -40,10 +40,29 @@ namespace UnityEngine.InputSystem
 
         public ReadOnlyArray<InputDevice> devices => m_User.pairedDevices;
 
+        /// <summary>The player's actions; each of them, as it fires, raises onActionTriggered.</summary>
         public InputActionAsset actions
         {
             get => m_Actions;
-            set => m_Actions = value;
+            set
+            {
+                m_Actions = value;
+                if (value != null)
+                    foreach (InputActionMap map in value.Maps)
+                        foreach (InputAction action in map.Actions)
+                            Watch(action);
+            }
+        }
+
+        private readonly HashSet<InputAction> m_Watched = new HashSet<InputAction>();
+
+        private void Watch(InputAction action)
+        {
+            if (!m_Watched.Add(action))
+                return;
+            action.started += RaiseActionTriggered;
+            action.performed += RaiseActionTriggered;
+            action.canceled += RaiseActionTriggered;
         }
 
         public InputActionMap currentActionMap => m_CurrentActionMap;
@@ -53,10 +72,10 @@ namespace UnityEngine.InputSystem
         /// <summary>True while the player has no device paired.</summary>
         public bool hasMissingRequiredDevices => m_User.pairedDevices.Count == 0;
 
-        /// <summary>Raised when one of the player's actions fires (the host raises it with RaiseActionTriggered).</summary>
+        /// <summary>Raised when one of the player's actions starts, performs or cancels.</summary>
         public event Action<InputAction.CallbackContext> onActionTriggered;
 
-        public void RaiseActionTriggered(InputAction.CallbackContext context) => onActionTriggered?.Invoke(context);
+        private void RaiseActionTriggered(InputAction.CallbackContext context) => onActionTriggered?.Invoke(context);
 
         /// <summary>Pairs the player to exactly these devices; the scheme is named for them
         /// ("Gamepad" for a gamepad, "Keyboard&amp;Mouse" for a keyboard), none pairs every device there is.</summary>
@@ -99,6 +118,7 @@ namespace UnityEngine.InputSystem
         {
             if (!m_Named.TryGetValue(name, out InputAction action))
                 m_Named[name] = action = m_Actions?.FindAction(name) ?? new InputAction(name);
+            Watch(action);
             return action;
         }
 

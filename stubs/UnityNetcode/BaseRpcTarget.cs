@@ -15,5 +15,17 @@ namespace Unity.Netcode
             : base(pointer)
         {
         }
+
+        internal BaseRpcTarget(ulong[] clientIds, RpcTargetUse use)
+            : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BaseRpcTarget>.NativeClassPtr))
+        {
+            ClientIds = clientIds;
+            Use = use;
+        }
+
+        /// <summary>The clients a target made by RpcTarget.Single / Group names.</summary>
+        public ulong[] ClientIds { get; } = Array.Empty<ulong>();
+
+        public RpcTargetUse Use { get; }
     }
 }

@@ -18,6 +18,26 @@ namespace Unity.Netcode
         {
         }
 
+        /// <summary>A behaviour the game's plain C# makes (AddComponent); its native object is made for it.</summary>
+        public NetworkBehaviour()
+        {
+        }
+
+        /// <summary>The NetworkObject on this GameObject or a parent, or null.</summary>
+        public NetworkObject NetworkObject => GetComponentInParent<NetworkObject>();
+
+        /// <summary>The client that owns the behaviour's object; 0 (the server) without one.</summary>
+        public ulong OwnerClientId => NetworkObject != null ? NetworkObject.OwnerClientId : 0UL;
+
+        public bool IsServer => NetworkManager != null && NetworkManager.IsServer;
+
+        public bool IsHost => NetworkManager != null && NetworkManager.IsHost;
+
+        public bool IsClient => NetworkManager != null && NetworkManager.IsClient;
+
+        /// <summary>Whether this peer owns the object: its owner is the local client of a running manager.</summary>
+        public bool IsOwner => NetworkManager != null && (NetworkManager.IsServer || NetworkManager.IsClient) && OwnerClientId == NetworkManager.LocalClientId;
+
         /// <summary>The NetworkManager this behaviour runs under: the singleton.</summary>
         public NetworkManager NetworkManager => NetworkManager.Singleton;
 
@@ -32,6 +52,11 @@ namespace Unity.Netcode
 
         /// <summary>Called when the behaviour's object is spawned on the network.</summary>
         public virtual void OnNetworkSpawn()
+        {
+        }
+
+        /// <summary>Called after every behaviour of the spawned object has had OnNetworkSpawn.</summary>
+        protected virtual void OnNetworkPostSpawn()
         {
         }
 

@@ -15,5 +15,8 @@ namespace Unity.Netcode
             : base(pointer)
         {
         }
+
+        /// <summary>The client's player object; null until the host gives it one.</summary>
+        public NetworkObject PlayerObject { get; set; }
     }
 }

@@ -23,6 +23,9 @@ namespace Unity.Netcode
         {
         }
 
+        /// <summary>The transport the manager sends through (sending does nothing in the stand-in).</summary>
+        public NetworkTransport NetworkTransport;
+
         public uint TickRate = 30;
         public int ClientConnectionBufferTimeout = 10;
         public double NetworkTimeSyncInterval = 5;

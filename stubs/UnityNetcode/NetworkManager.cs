@@ -12,6 +12,63 @@ namespace Unity.Netcode
     {
         private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
+        // The game's plain C# subscribes with C# events; each handler goes to the native add/remove as one
+        // interop delegate, kept so that removing the handler removes that same delegate.
+        private readonly Dictionary<Delegate, Il2CppSystem.Action<ulong>> m_ConnectedCallbacks = new Dictionary<Delegate, Il2CppSystem.Action<ulong>>();
+        private readonly Dictionary<Delegate, Il2CppSystem.Action<ulong>> m_DisconnectCallbacks = new Dictionary<Delegate, Il2CppSystem.Action<ulong>>();
+
+        private static Il2CppSystem.Action<ulong> ClientCallback(Dictionary<Delegate, Il2CppSystem.Action<ulong>> callbacks, Action<ulong> handler, bool forget)
+        {
+            if (!callbacks.TryGetValue(handler, out Il2CppSystem.Action<ulong> converted))
+                callbacks[handler] = converted = handler;
+            if (forget)
+                callbacks.Remove(handler);
+            return converted;
+        }
+
+        private System.Threading.CancellationTokenSource m_ShutdownCancellation = new System.Threading.CancellationTokenSource();
+
+        /// <summary>Cancelled when the manager shuts down; a new token is given for the next session.</summary>
+        public System.Threading.CancellationToken ShutdownCancellationToken => m_ShutdownCancellation.Token;
+
+        /// <summary>The native Shutdown; it also cancels ShutdownCancellationToken.</summary>
+        public unsafe void Shutdown(bool discardMessageQueue = false)
+        {
+            IntPtr method = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkManager>.NativeClassPtr, false, "Shutdown", "System.Void", "System.Boolean");
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = (IntPtr)(&discardMessageQueue);
+            IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            m_ShutdownCancellation.Cancel();
+            m_ShutdownCancellation = new System.Threading.CancellationTokenSource();
+        }
+
+        /// <summary>The native get_IsSessionOwner.</summary>
+        public unsafe bool IsSessionOwner
+        {
+            get
+            {
+                IntPtr method = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkManager>.NativeClassPtr, false, "get_IsSessionOwner", "System.Boolean");
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+            }
+        }
+
+        /// <summary>Raised with a client's id when it connects (the native event).</summary>
+        public event Action<ulong> OnClientConnectedCallback
+        {
+            add => add_OnClientConnectedCallback(ClientCallback(m_ConnectedCallbacks, value, false));
+            remove => remove_OnClientConnectedCallback(ClientCallback(m_ConnectedCallbacks, value, true));
+        }
+
+        /// <summary>Raised with a client's id when it disconnects (the native event).</summary>
+        public event Action<ulong> OnClientDisconnectCallback
+        {
+            add => add_OnClientDisconnectCallback(ClientCallback(m_DisconnectCallbacks, value, false));
+            remove => remove_OnClientDisconnectCallback(ClientCallback(m_DisconnectCallbacks, value, true));
+        }
+
         /// <summary>ParseArg's handle, one for each closed T.</summary>
         private sealed class MethodInfoStoreGeneric_ParseArg_Private_Void_String_byref_Override_1_T_0<T>
         {

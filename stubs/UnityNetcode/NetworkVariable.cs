@@ -71,6 +71,13 @@ namespace Unity.Netcode
             return WritePerm == NetworkVariableWritePermission.Server ? IsServerInitialized : LocalClientId == OwnerClientId;
         }
 
+        /// <summary>Lets go of the variable: it forgets its behaviour and its value goes back to default.</summary>
+        public virtual void Dispose()
+        {
+            m_NetworkBehaviour = null;
+            m_InternalValue = default;
+        }
+
         public virtual T Value
         {
             get => m_InternalValue;

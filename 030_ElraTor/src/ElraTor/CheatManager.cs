@@ -131,7 +131,7 @@ namespace ElraTor
         {
             get
             {
-                if (PeekInstance == null)
+                if (m_instance == null)
                 {
                     return false;
                 }
@@ -139,7 +139,7 @@ namespace ElraTor
                 // This is also true while a PauseManager reports the game paused. FindObjectOfType
                 // searches the scene on every read, and a missing PauseManager counts as not
                 // paused.
-                return PeekInstance.m_cheatPanelActive || FindObjectOfType<PauseManager>()?.GameIsPaused == true;
+                return m_instance.m_cheatPanelActive || FindObjectOfType<PauseManager>()?.GameIsPaused == true;
             }
         }
 
@@ -147,19 +147,19 @@ namespace ElraTor
         {
             get
             {
-                if (PeekInstance == null)
+                if (m_instance == null)
                 {
                     return false;
                 }
 
-                return PeekInstance.m_initialised;
+                return m_instance.m_initialised;
             }
         }
 
         /// <summary>
         /// Null when no instance exists.
         /// </summary>
-        public static BaseCheatSettings Settings => PeekInstance == null ? null : PeekInstance.m_settings;
+        public static BaseCheatSettings Settings => m_instance == null ? null : m_instance.m_settings;
 
         public BaseCheatSettings InstanceSettings
         {
@@ -200,7 +200,7 @@ namespace ElraTor
         {
             // This clears the static instance whenever any CheatManager is destroyed. Afterwards
             // Initialised, Settings and IsCheatMenuActive report no instance.
-            CheatManager.PeekInstance = null;
+            CheatManager.m_instance = null;
             base.OnDestroy();
         }
 
@@ -777,13 +777,13 @@ namespace ElraTor
 
         public static void ForceRefresh()
         {
-            if (PeekInstance == null)
+            if (m_instance == null)
             {
                 return;
             }
 
             // Rebuilds even when the button count already matches the cheat count.
-            PeekInstance.PopulateCheats(true);
+            m_instance.PopulateCheats(true);
         }
 
         private void CheatButtonClicked()

@@ -48,7 +48,7 @@ public class ComboConditional<Z, Y, X> : ComboConditional<Z, Y> where Z : Condit
 		{
 			// Reads the third condition in place at its native field offset on this object.
 			IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TertiaryConditional));
-			return IL2CPP.PointerToValueGeneric<X>(ptr, isFieldPointer: true, returnNewInstance: false);
+			return IL2CPP.PointerToValueGeneric<X>(ptr, isFieldPointer: true, valueTypeWouldBeBoxed: false);
 		}
 	}
 

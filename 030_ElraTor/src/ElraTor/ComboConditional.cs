@@ -51,7 +51,7 @@ public class ComboConditional<Z, Y> : Conditional where Z : Conditional where Y 
 			IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PrimaryConditional));
 			// returnNewInstance false lets an existing wrapper for the same native object be
 			// reused; a null native field yields null.
-			return IL2CPP.PointerToValueGeneric<Z>(ptr, isFieldPointer: true, returnNewInstance: false);
+			return IL2CPP.PointerToValueGeneric<Z>(ptr, isFieldPointer: true, valueTypeWouldBeBoxed: false);
 		}
 	}
 
@@ -60,7 +60,7 @@ public class ComboConditional<Z, Y> : Conditional where Z : Conditional where Y 
 		get
 		{
 			IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondaryConditional));
-			return IL2CPP.PointerToValueGeneric<Y>(ptr, isFieldPointer: true, returnNewInstance: false);
+			return IL2CPP.PointerToValueGeneric<Y>(ptr, isFieldPointer: true, valueTypeWouldBeBoxed: false);
 		}
 	}
 

@@ -150,6 +150,7 @@ namespace ElraTor
         DLC = -1488405969,
         Logging = -1717001393,
         External = -1717001392,
+        Search = 0,
     }
 
     public enum EditorModifier : sbyte

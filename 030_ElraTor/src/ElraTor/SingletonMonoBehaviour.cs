@@ -1,7 +1,7 @@
 namespace ElraTor;
 
 /// <summary>A simple MonoBehaviour singleton you can use to make a singleton for any subclass of MonoBehaviour.</summary>
-public class SingletonMonoBehaviour<T> : SingletonMonoBehaviourBase where T : SingletonMonoBehaviour<T> {
+public partial class SingletonMonoBehaviour<T> : SingletonMonoBehaviourBase where T : SingletonMonoBehaviour<T> {
     /// <summary>
     /// Static fields live on each closed generic type, so every subclass T keeps its own instance,
     /// shutdown flag and auto-instantiate status.

@@ -109,7 +109,7 @@ public class SingletonNetworkBehaviour<T> : SingletonNetworkBehaviourBase where 
 			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PeekInstance_Public_Static_get_T_0, IntPtr.Zero, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Wraps the returned native pointer as a strongly held managed T.
-			return IL2CPP.PointerToValueGeneric<T>(ptr, isWeakRef: false, isStrong: true);
+			return IL2CPP.PointerToValueGeneric<T>(ptr, false, true);
 		}
 	}
 
@@ -122,7 +122,7 @@ public class SingletonNetworkBehaviour<T> : SingletonNetworkBehaviourBase where 
 			IntPtr exc;
 			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Instance_Public_Static_get_T_0, IntPtr.Zero, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return IL2CPP.PointerToValueGeneric<T>(ptr, isWeakRef: false, isStrong: true);
+			return IL2CPP.PointerToValueGeneric<T>(ptr, false, true);
 		}
 	}
 

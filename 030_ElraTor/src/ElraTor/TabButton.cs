@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime;
 namespace ElraTor
 {
 	/// <summary>
-	/// Managed view of the native button that opens one tab page of a tab manager.
+	/// The button that opens one tab page of a tab manager; a click runs the native handler.
 	/// </summary>
 	public class TabButton : ManagedButtonBase
 	{
@@ -17,7 +17,7 @@ namespace ElraTor
 			NativeMethodInfoPtr_OnClickInternal_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TabButton>.NativeClassPtr, false, "OnClickInternal", "System.Void");
 		}
 
-		public TabButton(IntPtr pointer) : base(pointer) { }
+		public TabButton() { }
 
 		protected unsafe override void OnClickInternal()
 		{

@@ -40,6 +40,13 @@ namespace UnityEngine.SceneManagement
             return Array.FindAll(Object.FindObjectsOfType<GameObject>(true), g => (object)g.transform.parent == null);
         }
 
+        /// <summary>Fills the list with the scene's root objects, clearing it first.</summary>
+        public void GetRootGameObjects(System.Collections.Generic.List<GameObject> rootGameObjects)
+        {
+            rootGameObjects.Clear();
+            rootGameObjects.AddRange(GetRootGameObjects());
+        }
+
         public static bool operator ==(Scene lhs, Scene rhs) => lhs.m_Handle == rhs.m_Handle;
         public static bool operator !=(Scene lhs, Scene rhs) => lhs.m_Handle != rhs.m_Handle;
         public bool Equals(Scene other) => m_Handle == other.m_Handle;

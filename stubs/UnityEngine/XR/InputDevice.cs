@@ -30,6 +30,9 @@ namespace UnityEngine.XR
             return false;
         }
 
+        /// <summary>No device takes a haptic impulse: false.</summary>
+        public bool SendHapticImpulse(uint channel, float amplitude, float duration = 1f) => false;
+
         public bool Equals(InputDevice other) => m_DeviceId == other.m_DeviceId;
         public override bool Equals(object obj) => obj is InputDevice d && Equals(d);
         public override int GetHashCode() => m_DeviceId.GetHashCode();

@@ -4,7 +4,5 @@ namespace UnityEngine.InputSystem.Layouts
     public struct InputDeviceDescription
     {
         public string deviceClass { get; set; }
-
-        public string product { get; set; }
     }
 }

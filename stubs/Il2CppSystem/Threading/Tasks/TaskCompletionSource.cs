@@ -51,5 +51,8 @@ namespace Il2CppSystem.Threading.Tasks
 
         /// <summary>Faults the task with the native exception, raised as an Il2CppException where awaited.</summary>
         public void SetException(Exception exception) => Source.SetException(new Il2CppException(IL2CPP.Il2CppObjectBaseToPtr(exception)));
+
+        /// <summary>Faults the task with a managed exception, as interop passes one from managed callers.</summary>
+        public void SetException(System.Exception exception) => Source.SetException(exception);
     }
 }

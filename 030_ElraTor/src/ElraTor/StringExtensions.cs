@@ -1,0 +1,17 @@
+namespace ElraTor
+{
+    /// <summary>
+    /// Text helpers of the debug summaries.
+    /// </summary>
+    public static class StringExtensions
+    {
+        /// <summary>
+        /// The value as summary text; a null value reads as an empty string. The flag asks for rich
+        /// text, which the plain summaries here do not use.
+        /// </summary>
+        public static string IsNullOrWhiteSpace<T>(T value, bool richText)
+        {
+            return value?.ToString() ?? string.Empty;
+        }
+    }
+}
