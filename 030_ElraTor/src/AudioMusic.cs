@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 
-public class AudioMusic : MonoBehaviour
+public partial class AudioMusic : MonoBehaviour
 {
 	private static readonly IntPtr NativeFieldInfoPtr_m_tracksRoot;
 	private static readonly IntPtr NativeFieldInfoPtr_m_nextTrackName;

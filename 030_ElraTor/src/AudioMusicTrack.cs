@@ -9,7 +9,7 @@ using UnityEngine;
 using UnityEngine.Audio;
 using static Il2CppInterop.Runtime.IL2CPP;
 
-public class AudioMusicTrack : UnityEngine.MonoBehaviour {
+public partial class AudioMusicTrack : UnityEngine.MonoBehaviour {
     private static readonly nint NativeFieldInfoPtr_m_introClip;
     private static readonly nint NativeFieldInfoPtr_m_mainClip;
     private static readonly nint NativeFieldInfoPtr_m_mixerGroup;

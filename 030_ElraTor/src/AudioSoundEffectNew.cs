@@ -11,7 +11,7 @@ using UnityEngine.Audio;
 /// writes the native field directly, so no state is kept on the managed side.
 /// </summary>
 [Serializable]
-public class AudioSoundEffectNew : MonoBehaviour
+public partial class AudioSoundEffectNew : MonoBehaviour
 {
 	// Fields
 	private static readonly IntPtr NativeFieldInfoPtr_m_effectName;

@@ -14,7 +14,7 @@ namespace UnityEngine.InputSystem
 
         public static ReadOnlyArray<InputDevice> devices => new ReadOnlyArray<InputDevice>(s_Devices.ToArray());
 
-        public static TDevice AddDevice<TDevice>(string name = null) where TDevice : InputDevice, new()
+        public static TDevice AddDevice<TDevice>() where TDevice : InputDevice, new()
         {
             var device = new TDevice();
             AddDevice(device);

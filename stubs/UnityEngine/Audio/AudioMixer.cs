@@ -15,5 +15,11 @@ namespace UnityEngine.Audio
             : base(pointer)
         {
         }
+
+        /// <summary>Sets an exposed parameter; the stand-in mixes no sound and reports it not found.</summary>
+        public bool SetFloat(string name, float value) => false;
+
+        /// <summary>The groups whose path matches; the stand-in holds none.</summary>
+        public AudioMixerGroup[] FindMatchingGroups(string subPath) => new AudioMixerGroup[0];
     }
 }
