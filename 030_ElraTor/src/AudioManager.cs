@@ -44,6 +44,7 @@ public partial class AudioManager : MonoBehaviour
 	// ======
 	protected void Awake()
 	{
+		Instance = this;
 		if (m_masterAudioMixer == null)
 		{
 			LogWarning("Missing mixer");

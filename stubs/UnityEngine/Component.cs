@@ -64,6 +64,14 @@ namespace UnityEngine
 
         public void GetComponentsInChildren<T>(List<T> result) => gameObject.GetComponentsInChildren(false, result);
 
+        /// <summary>Fills the core library's list, as the wrappers pass it.</summary>
+        public void GetComponentsInChildren<T>(bool includeInactive, Il2CppSystem.Collections.Generic.List<T> result)
+        {
+            result.Clear();
+            foreach (T component in gameObject.GetComponentsInChildren<T>(includeInactive))
+                result.Add(component);
+        }
+
         public T GetComponentInParent<T>() => gameObject.GetComponentInParent<T>(false);
 
         public T GetComponentInParent<T>(bool includeInactive) => gameObject.GetComponentInParent<T>(includeInactive);

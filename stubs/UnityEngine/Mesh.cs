@@ -15,5 +15,12 @@ namespace UnityEngine
             : base(pointer)
         {
         }
+
+        /// <summary>Stand-in for the engine struct Mesh.MeshDataArray: a handle to read-only mesh data, copied raw by the parts.</summary>
+        public struct MeshDataArray
+        {
+            private IntPtr m_Ptrs;
+            private int m_Length;
+        }
     }
 }

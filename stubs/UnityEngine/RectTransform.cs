@@ -22,6 +22,12 @@ namespace UnityEngine
         /// <summary>The size relative to the anchors; with coinciding anchors, the rectangle's size.</summary>
         public Vector2 sizeDelta { get; set; }
 
+        /// <summary>The normalized lower-left anchor in the parent rectangle.</summary>
+        public Vector2 anchorMin { get; set; } = new Vector2(0.5f, 0.5f);
+
+        /// <summary>The normalized upper-right anchor in the parent rectangle.</summary>
+        public Vector2 anchorMax { get; set; } = new Vector2(0.5f, 0.5f);
+
         /// <summary>The normalized point the rectangle turns and scales about.</summary>
         public Vector2 pivot { get; set; } = new Vector2(0.5f, 0.5f);
 

@@ -30,5 +30,11 @@ namespace UnityEngine
         public bool IsCreated() => created;
 
         public void Release() => created = false;
+
+        /// <summary>A fresh render texture of that size (the stand-in pools nothing).</summary>
+        public static RenderTexture GetTemporary(int width, int height) =>
+            new RenderTexture(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RenderTexture>.NativeClassPtr)) { width = width, height = height, created = true };
+
+        public static void ReleaseTemporary(RenderTexture temp) => temp?.Release();
     }
 }

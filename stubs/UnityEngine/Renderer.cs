@@ -15,5 +15,8 @@ namespace UnityEngine
             : base(pointer)
         {
         }
+
+        /// <summary>Fills the list with the shared materials, after clearing it; a stand-in renderer has none.</summary>
+        public void GetSharedMaterials(System.Collections.Generic.List<Material> m) => m.Clear();
     }
 }

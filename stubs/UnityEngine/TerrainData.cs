@@ -30,6 +30,9 @@ namespace UnityEngine
         }
 
         public Vector3 size { get; set; } = new Vector3(1000f, 600f, 1000f);
+
+        /// <summary>The terrain's paint layers; a new terrain has none.</summary>
+        public TerrainLayer[] terrainLayers { get; set; } = new TerrainLayer[0];
         public int heightmapResolution { get; set; } = 33;
         public int alphamapResolution { get; set; } = 16;
         public int baseMapResolution { get; set; } = 16;

@@ -24,6 +24,11 @@ namespace UnityEngine
         {
         }
 
+        public Texture2D(int width, int height, TextureFormat textureFormat, bool mipChain, bool linear)
+            : this(width, height, textureFormat, mipChain)
+        {
+        }
+
         public Texture2D(int width, int height, TextureFormat textureFormat, bool mipChain)
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Texture2D>.NativeClassPtr))
         {

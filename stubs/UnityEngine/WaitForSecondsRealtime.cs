@@ -1,9 +1,22 @@
 // Stand-in for the engine class UnityEngine.WaitForSecondsRealtime (UnityEngine.CoreModule), the host's: called members only.
+using System;
+using Il2CppInterop.Runtime;
+
 namespace UnityEngine
 {
     public class WaitForSecondsRealtime : CustomYieldInstruction
     {
         private float waitUntil = -1f;
+
+        static WaitForSecondsRealtime()
+        {
+            Il2CppClassPointerStore<WaitForSecondsRealtime>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "WaitForSecondsRealtime");
+        }
+
+        public WaitForSecondsRealtime(IntPtr pointer)
+            : base(pointer)
+        {
+        }
 
         public WaitForSecondsRealtime(float time)
         {

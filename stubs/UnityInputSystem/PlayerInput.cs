@@ -75,6 +75,12 @@ namespace UnityEngine.InputSystem
         /// <summary>Raised when one of the player's actions starts, performs or cancels.</summary>
         public event Action<InputAction.CallbackContext> onActionTriggered;
 
+        /// <summary>Raised when the player loses a paired device; the host raises it.</summary>
+        public event Action<PlayerInput> onDeviceLost;
+
+        /// <summary>Raised when the player gets a lost device back; the host raises it.</summary>
+        public event Action<PlayerInput> onDeviceRegained;
+
         private void RaiseActionTriggered(InputAction.CallbackContext context) => onActionTriggered?.Invoke(context);
 
         /// <summary>Pairs the player to exactly these devices; the scheme is named for them

@@ -15,5 +15,15 @@ namespace UnityEngine.Rendering
             : base(pointer)
         {
         }
+
+        private readonly System.Collections.Generic.Dictionary<Type, object> items = new System.Collections.Generic.Dictionary<Type, object>();
+
+        /// <summary>The frame's item of that type, created on first use.</summary>
+        public T Get<T>() where T : new()
+        {
+            if (!items.TryGetValue(typeof(T), out object item))
+                items[typeof(T)] = item = new T();
+            return (T)item;
+        }
     }
 }

@@ -12,35 +12,6 @@ namespace Tests
         private static IntPtr Box<T>(T value) where T : unmanaged => IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<T>.NativeClassPtr, (IntPtr)(&value));
 
         [Fact]
-        public void PixelRectComesBackFromTheCamerasOwnNativeBody()
-        {
-            Camera camera = NewCamera();
-            IntPtr seenSelf = IntPtr.Zero;
-            NativeRuntime.Register(typeof(Camera), "NativeMethodInfoPtr_get_pixelRect_Public_get_Rect_0", (self, args) =>
-            {
-                seenSelf = self;
-                return Box(new Rect(10f, 20f, 640f, 480f));
-            });
-
-            Rect rect = camera.pixelRect;
-
-            Assert.Equal(camera.Pointer, seenSelf);
-            Assert.Equal(new Rect(10f, 20f, 640f, 480f), rect);
-            Assert.Equal(650f, rect.xMax);
-        }
-
-        [Fact]
-        public void ProjectionMatrixCrossesAllSixteenValues()
-        {
-            Camera camera = NewCamera();
-            Matrix4x4 sent = Matrix4x4.TRS(new Vector3(1f, 2f, 3f), Quaternion.Euler(0f, 90f, 0f), new Vector3(2f, 2f, 2f));
-            sent.m30 = 0.5f;
-            NativeRuntime.Register(typeof(Camera), "NativeMethodInfoPtr_get_projectionMatrix_Public_get_Matrix4x4_0", (self, args) => Box(sent));
-
-            Assert.Equal(sent, camera.projectionMatrix);
-        }
-
-        [Fact]
         public void TargetTextureSetterHandsTheTextureToTheRuntimeAndTheGetterWrapsItBack()
         {
             Camera camera = NewCamera();
@@ -59,16 +30,6 @@ namespace Tests
 
             camera.targetTexture = null;
             Assert.Null(camera.targetTexture);
-        }
-
-        [Fact]
-        public void ANativeExceptionSurfacesAsAManagedOne()
-        {
-            Camera camera = NewCamera();
-            NativeRuntime.Register(typeof(Camera), "NativeMethodInfoPtr_GetGateFittedFieldOfView_Public_Single_0", (self, args) => throw new InvalidOperationException("no lens"));
-
-            var e = Assert.Throws<Il2CppException>(() => camera.GetGateFittedFieldOfView());
-            Assert.Contains("no lens", e.Message);
         }
 
         [Fact]

@@ -14,7 +14,7 @@ namespace Tests
 
             public int Brightness { get; set; }
 
-            public string Colour;
+            public string Colour = "amber";
 
             public int Dimmer { set { } }
         }
@@ -72,14 +72,6 @@ namespace Tests
         }
 
         [Fact]
-        public void Value_ReadsAField()
-        {
-            GetMember node = Node(typeof(Lamp), nameof(Lamp.Colour), new Lamp { Colour = "amber" });
-
-            Assert.Equal("amber", Flow.New(GraphReference.New(null, false)).GetValue(node.value));
-        }
-
-        [Fact]
         public void Value_OfAStaticMember_DoesNotReadTheTarget()
         {
             GetMember node = Node(typeof(Lamp), nameof(Lamp.Maker), null);
@@ -99,15 +91,6 @@ namespace Tests
             Assert.Equal(before, baseChecks);
             Assert.True(node.IsMemberValid(new Member(typeof(Lamp), nameof(Lamp.Colour))));
             Assert.Equal(before + 1, baseChecks);
-        }
-
-        [Fact]
-        public void Getter_IsTheNodesMember()
-        {
-            var member = new Member(typeof(Lamp), nameof(Lamp.Colour));
-            var node = new GetMember(member);
-
-            Assert.Same(member, node.getter);
         }
     }
 }

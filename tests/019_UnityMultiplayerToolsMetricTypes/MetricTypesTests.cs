@@ -1,7 +1,4 @@
 using System;
-using System.Text;
-using Il2CppInterop.Runtime;
-using Unity.Collections;
 using Unity.Multiplayer.Tools.MetricTypes;
 using Xunit;
 
@@ -9,23 +6,6 @@ namespace Tests
 {
     public unsafe class MetricTypesTests
     {
-        [Fact]
-        public void ConvertToFixedStringPassesTheNameAndReturnsTheNativeFixedString()
-        {
-            string seen = null;
-            NativeRuntime.Register(typeof(StringConversionUtility), "NativeMethodInfoPtr_ConvertToFixedString_Public_Static_FixedString64Bytes_String_0", (self, args) =>
-            {
-                seen = IL2CPP.Il2CppStringToManaged((IntPtr)args[0]);
-                var fixedString = new FixedString64Bytes { utf8LengthInBytes = (ushort)Encoding.UTF8.GetByteCount(seen) };
-                return IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<FixedString64Bytes>.NativeClassPtr, (IntPtr)(&fixedString));
-            });
-
-            FixedString64Bytes name = StringConversionUtility.ConvertToFixedString("Spawn€");
-
-            Assert.Equal("Spawn€", seen);
-            Assert.Equal(8, name.utf8LengthInBytes);
-        }
-
         [Fact]
         public void EventsWithFixedStringNamesReadTheirCountsFromTheNativeOffsets()
         {

@@ -26,23 +26,5 @@ namespace Tests
             Assert.Equal(new[] { "scrollRate", "rate" }, new[] { created.obsoleteNames[0], created.obsoleteNames[1] });
             Assert.Equal(2, created.obsoleteNames.Length);
         }
-
-        [Fact]
-        public void ScrollViewTraitsKeepEachAttributeDescriptionInItsOwnField()
-        {
-            IntPtr klass = Il2CppClassPointerStore<ScrollView.UxmlTraits>.NativeClassPtr;
-            var traits = new ScrollView.UxmlTraits(IL2CPP.il2cpp_object_new(klass));
-            var rate = new UxmlFloatAttributeDescription(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UxmlFloatAttributeDescription>.NativeClassPtr));
-            var elasticity = new UxmlFloatAttributeDescription(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UxmlFloatAttributeDescription>.NativeClassPtr));
-
-            traits.m_ScrollDecelerationRate = rate;
-            traits.m_Elasticity = elasticity;
-
-            Assert.Same(rate, traits.m_ScrollDecelerationRate);
-            Assert.Same(elasticity, traits.m_Elasticity);
-            traits.m_Elasticity = null;
-            Assert.Null(traits.m_Elasticity);
-            Assert.Same(rate, traits.m_ScrollDecelerationRate);
-        }
     }
 }

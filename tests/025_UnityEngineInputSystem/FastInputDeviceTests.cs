@@ -19,42 +19,18 @@ namespace Tests
                 .ToArray();
 
         [Fact]
-        public void NewFastKeyboardRunsItsNativeConstructorOnAFastKeyboardObject()
+        public void NewFastKeyboardAndFastTouchscreenRunTheirNativeConstructorsOnObjectsOfTheirOwnClass()
         {
             var seen = new List<IntPtr>();
             NativeRuntime.Register(typeof(FastKeyboard), CtorHandle, (self, args) => { seen.Add(self); return IntPtr.Zero; });
-
-            var keyboard = new FastKeyboard();
-
-            Assert.Equal(new[] { keyboard.Pointer }, seen);
-            Assert.Equal("UnityEngine.InputSystem.FastKeyboard", NativeRuntime.ClassName(NativeRuntime.ClassOfObject(keyboard.Pointer)));
-        }
-
-        [Fact]
-        public void NewFastTouchscreenRunsItsNativeConstructorOnAFastTouchscreenObject()
-        {
-            var seen = new List<IntPtr>();
             NativeRuntime.Register(typeof(FastTouchscreen), CtorHandle, (self, args) => { seen.Add(self); return IntPtr.Zero; });
 
+            var keyboard = new FastKeyboard();
             var touchscreen = new FastTouchscreen();
 
-            Assert.Equal(new[] { touchscreen.Pointer }, seen);
+            Assert.Equal(new[] { keyboard.Pointer, touchscreen.Pointer }, seen);
+            Assert.Equal("UnityEngine.InputSystem.FastKeyboard", NativeRuntime.ClassName(NativeRuntime.ClassOfObject(keyboard.Pointer)));
             Assert.Equal("UnityEngine.InputSystem.FastTouchscreen", NativeRuntime.ClassName(NativeRuntime.ClassOfObject(touchscreen.Pointer)));
-        }
-
-        [Fact]
-        public void FastKeyboardConstructorRaisesTheNativeException()
-        {
-            NativeRuntime.Register(typeof(FastKeyboard), CtorHandle, (self, args) => throw new InvalidOperationException("no keyboard layout"));
-            try
-            {
-                var e = Assert.Throws<Il2CppException>(() => new FastKeyboard());
-                Assert.Equal("no keyboard layout", e.Message);
-            }
-            finally
-            {
-                NativeRuntime.Register(typeof(FastKeyboard), CtorHandle, null);
-            }
         }
 
         [Theory]

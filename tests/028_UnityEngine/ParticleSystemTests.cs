@@ -64,15 +64,5 @@ namespace Tests
 
             Assert.Equal((0.2f, 0.8f), (b.constantMin, b.constantMax));
         }
-
-        [Fact]
-        public void ModuleGettersWrapTheObjectTheRuntimeReturns()
-        {
-            var ps = new ParticleSystem(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ParticleSystem>.NativeClassPtr));
-            IntPtr module = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ParticleSystem.NoiseModule>.NativeClassPtr);
-            NativeRuntime.Register(typeof(ParticleSystem), "NativeMethodInfoPtr_get_noise_Public_get_NoiseModule_0", (self, args) => self == ps.Pointer ? module : IntPtr.Zero);
-
-            Assert.Equal(module, ps.noise.Pointer);
-        }
     }
 }

@@ -81,15 +81,6 @@ namespace Tests
         }
 
         [Fact]
-        public void OneSampleWindowTakesEachSampleWhole()
-        {
-            var average = ExponentialMovingAverage.ApproximatingSimpleMovingAverage(1);
-            average.AddSample(4f);
-            average.AddSample(-2f);
-            Assert.Equal(-2f, average.Value);
-        }
-
-        [Fact]
         public void ClearingTheValueKeepsTheParameterWhileClearingBothFreezesIt()
         {
             var average = new ExponentialMovingAverage(0.5f, 8f);

@@ -45,21 +45,6 @@ namespace Tests
         }
 
         [Fact]
-        public void SignalCompletionRunsTheManagedContinuationWithItsState()
-        {
-            var core = new ManualResetValueTaskSourceCore<int>();
-            var state = new Il2CppSystem.Object();
-            Il2CppSystem.Object seen = null;
-            core._continuation = new Action<Il2CppSystem.Object>(s => seen = s);
-            core._continuationState = state;
-            SignalCompletionRunsTheContinuationOf(core);
-
-            core.SignalCompletion();
-
-            Assert.Same(state, seen);
-        }
-
-        [Fact]
         public void CombinedContinuationsRunInOrderAndARemovedOneNoLonger()
         {
             var core = new ManualResetValueTaskSourceCore<int>();

@@ -6,7 +6,7 @@ using UnityEngine;
 #nullable enable
 namespace ElraTor;
 
-public class BaseCheatSettings : ScriptableObject
+public partial class BaseCheatSettings : ScriptableObject
 {
     private static readonly IntPtr NativeFieldInfoPtr_CheatSettingsAssetsPath;
 

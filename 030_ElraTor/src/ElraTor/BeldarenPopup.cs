@@ -15,7 +15,7 @@ using UnityEngine.UI;
 
 namespace ElraTor;
 
-public class BeldarenPopup : Screenable
+public partial class BeldarenPopup : Screenable
 {
     // =========================================================
     // REFERENCES
@@ -44,7 +44,7 @@ public class BeldarenPopup : Screenable
     /// <summary>
     /// This reflects the parameters from the most recent Init call.
     /// </summary>
-    public PopupPriority Priority => m_popupParams.priority;
+    public PopupPriority Priority => m_popupParams.Priority;
     
     // =========================================================
     // INTERNAL STATE
@@ -101,16 +101,16 @@ public class BeldarenPopup : Screenable
         {
             // Init can run before Start, so the text references may not be set yet. In that case
             // the string references are not assigned here.
-            LocalizedTitle.StringReference = m_popupParams.localizedTitleString;
+            LocalizedTitle.StringReference = m_popupParams.LocalizedTitle;
         }
         if ( m_messageText != null )
         {
-            LocalizedMessage.StringReference = m_popupParams.localizedMessageString;
+            LocalizedMessage.StringReference = m_popupParams.LocalizedMessage;
         }
 
         if ( m_popupParams.spawnAppearSFX != null )
         {
-            AudioManager._instance.PlayAudioEvent( m_popupParams.spawnAppearSFX );
+            AudioManager.Instance.PlayAudioEvent( m_popupParams.spawnAppearSFX );
         }
     }
     
@@ -148,7 +148,7 @@ public class BeldarenPopup : Screenable
     
     private void CheckForButtons()
     {
-        if ( m_popupParams.buttons != null )
+        if ( m_popupParams.Buttons != null )
         {
             SpawnButtons();
         }
@@ -161,13 +161,13 @@ public class BeldarenPopup : Screenable
     private void SpawnButtons()
     {
         bool first = true;
-        foreach ( var button in m_popupParams.buttons )
+        foreach ( var button in m_popupParams.Buttons )
         {
             BeldarenPopupButton buttonSource = m_defaultButtonPrefab;
-            switch ( button.buttonType )
+            switch ( button.ButtonType )
             {
-                case PopupButtonType.Positive: buttonSource = m_positiveButtonPrefab; break;
-                case PopupButtonType.Negative: buttonSource = m_negativeButtonPrefab; break;
+                case BeldarenPopupButtonType.Positive: buttonSource = m_positiveButtonPrefab; break;
+                case BeldarenPopupButtonType.Negative: buttonSource = m_negativeButtonPrefab; break;
                 // Any button type other than Positive or Negative uses the default prefab.
                 default: buttonSource       = m_defaultButtonPrefab; break;
             }
@@ -200,7 +200,7 @@ public class BeldarenPopup : Screenable
     
     void InvokeActionFromParams( SelraVanParams buttonParams )
     {
-        buttonParams.onClick?.Invoke();
+        buttonParams.Action?.Invoke();
         
         // If lifetime behaviour is manual, we dismiss this popup after
         // handing off the event.
@@ -250,7 +250,7 @@ public class BeldarenPopup : Screenable
             // is Inactive, nothing is selected.
             if ( button.ButtonState != SelraVanState.Inactive )
             {
-                BeldarenLibSpawner._instance.SetSelected( button._SelectableComponent );
+                BeldarenLibSpawner._instance.SetSelected( button.Button );
                 break;
             }
         }
@@ -310,7 +310,7 @@ public class BeldarenPopup : Screenable
             case PopupLifetimeBehaviour.DefaultLifetime:
                 // Only DefaultLifetime starts a timer, and it starts after the appear animation,
                 // not at Init. The other behaviours stay up until Dismiss is called.
-                BeldarenTask.Delay( m_popupParams.TimeToLive, Dismiss );
+                BeldarenTask.Delay( m_popupParams.AutoDismissDuration, Dismiss );
                 break;
             case PopupLifetimeBehaviour.NullifyLifetime : break;
             case PopupLifetimeBehaviour.ManualDismiss   : break;

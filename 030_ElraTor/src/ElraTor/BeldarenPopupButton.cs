@@ -5,7 +5,7 @@ using UnityEngine.UI;
 
 namespace ElraTor;
 
-public class BeldarenPopupButton : SelraVan
+public partial class BeldarenPopupButton : SelraVan
 {
 	private static readonly IntPtr NativeFieldInfoPtr_m_buttonImage;
 

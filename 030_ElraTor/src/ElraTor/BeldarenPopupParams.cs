@@ -18,7 +18,7 @@ namespace ElraTor;
 /// Managed proxy for a native value type held as a box: every member reads or writes native memory
 /// through the box pointer, so an instance is only usable while that native object exists.
 /// </summary>
-public sealed class BeldarenPopupParams : Il2CppSystem.ValueType
+public sealed partial class BeldarenPopupParams : Il2CppSystem.ValueType
 {
 	/// <summary>
 	/// Field handles below are resolved once in the static constructor; each accessor asks the

@@ -13,7 +13,7 @@ namespace ElraTor;
 /// Managed wrapper for the native singleton. Every member reads native memory or calls into the
 /// runtime, so the wrapped pointer must stay valid for as long as the wrapper is used.
 /// </summary>
-public class BeldarenTouchInput : SingletonMonoBehaviour<BeldarenTouchInput>
+public partial class BeldarenTouchInput : SingletonMonoBehaviour<BeldarenTouchInput>
 {
     private static readonly nint NativeFieldInfoPtr_ControllerTag;
     private static readonly nint NativeFieldInfoPtr_m_touchController;

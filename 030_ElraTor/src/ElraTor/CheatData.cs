@@ -9,7 +9,7 @@ namespace ElraTor
     /// Managed view of the native debug-menu entry; every property reads or writes the native
     /// object's memory directly.
     /// </summary>
-    public class CheatData : Il2CppSystem.Object
+    public partial class CheatData : Il2CppSystem.Object
     {
         private static readonly nint NativeFieldInfoPtr_Name;
         private static readonly nint NativeFieldInfoPtr_CheatButtonType;

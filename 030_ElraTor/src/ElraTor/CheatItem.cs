@@ -11,7 +11,7 @@ namespace ElraTor;
 /// or invokes its native methods, so the native class layout and method tokens must match what the
 /// static constructor looks up.
 /// </summary>
-public unsafe class CheatItem : MonoBehaviour
+public unsafe partial class CheatItem : MonoBehaviour
 {
 	/// <summary>
 	/// Wraps an existing native object pointer without running any native constructor. Use this

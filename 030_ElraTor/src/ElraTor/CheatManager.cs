@@ -385,7 +385,7 @@ namespace ElraTor
 
             foreach (var cheat in m_cheatItems)
             {
-                if (cheat.Value.Data == null)
+                if (cheat.Value.m_data == null)
                 {
                     continue;
                 }
@@ -440,7 +440,7 @@ namespace ElraTor
 
                     if (i < cheats.Count)
                     {
-                        cheatItem.Init(cheats[i]);
+                        cheatItem.SetCheat(cheats[i]);
 
                         SetButtonAsCheat(cheats[i], cheatItem);
                     }
@@ -552,7 +552,7 @@ namespace ElraTor
 
                     // Entries that take their friendly name from a blank ButtonName never appear
                     // in search.
-                    if(data.useNameAsFriendly && string.IsNullOrWhiteSpace(data.ButtonName))
+                    if(data.useNameAsFriendly && string.IsNullOrWhiteSpace(data.Name))
                     {
                         continue;
                     }
@@ -636,7 +636,7 @@ namespace ElraTor
                 }
 
                 currentItem.Key.SetActive(true);
-                currentItem.Value.Init(cheatData);
+                currentItem.Value.SetCheat(cheatData);
 
                 SetButtonAsCheat(cheatData, currentItem.Value);
             }
@@ -653,7 +653,7 @@ namespace ElraTor
                 m_cheatItems.Clear();
                 m_cheatItems.Add(kvpair.Key, kvpair.Value);
 
-                kvpair.Value.Init(null);
+                kvpair.Value.SetCheat(null);
                 kvpair.Value.SetName($"Invalid Search: {m_searchTerm}");
             }
         }
@@ -665,13 +665,13 @@ namespace ElraTor
         private bool SetButtonAsCheat(CheatData cheatData, CheatItem item, bool enabled = true)
         {
             bool isValid = true;
-            switch (cheatData.Type)
+            switch (cheatData.CheatButtonType)
             {
                 case CheatButtonType.DataDisplay:
-                    AddDataDisplay(cheatData.ButtonName, cheatData.Category, cheatData.Data, cheatData.DataIsValid);
+                    AddDataDisplay(cheatData.Name, cheatData.Category, cheatData.GetValueFunction, cheatData.DataIsValid);
                     break;
                 case CheatButtonType.ValueChange:
-                    AddValueChangeCheat(cheatData.ButtonName, cheatData.Category, cheatData.ValueChange, cheatData.Data, cheatData.DataIsValid);
+                    AddValueChangeCheat(cheatData.Name, cheatData.Category, cheatData.ValueChange, cheatData.GetValueFunction, cheatData.DataIsValid);
                     break;
                 case CheatButtonType.CheatFunction:
                     // Only function cheats can be rejected. Data displays and value changes always
@@ -681,7 +681,7 @@ namespace ElraTor
                     {
                         // The enabled value is captured once, so the button's enabled check always
                         // returns what was passed here.
-                        AddCheatButton(cheatData.ButtonName, cheatData.Category, cheatData.Function, () => enabled);
+                        AddCheatButton(cheatData.Name, cheatData.Category, cheatData.CheatFunction, () => enabled);
                     }
 
                     break;

@@ -10,7 +10,7 @@ namespace ElraTor;
 /// This is a managed wrapper over the game's native tab button. Each member reads or calls straight
 /// into the native object, and no state is kept on the managed side.
 /// </summary>
-public class CheatTabButton : MonoBehaviour
+public partial class CheatTabButton : MonoBehaviour
 {
     private static readonly nint NativeFieldInfoPtr_m_button;
     private static readonly nint NativeFieldInfoPtr_m_text;

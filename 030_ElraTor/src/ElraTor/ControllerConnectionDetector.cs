@@ -18,7 +18,7 @@ namespace ElraTor
 	/// or calls into the native object at base.Pointer, so state lives only on the native side and
 	/// this wrapper holds none of its own.
 	/// </summary>
-	public class ControllerConnectionDetector : SingletonMonoBehaviour<ControllerConnectionDetector>
+	public partial class ControllerConnectionDetector : SingletonMonoBehaviour<ControllerConnectionDetector>
 	{
 		/// <summary>
 		/// Wraps an existing native object. No native constructor runs here, so this must only

@@ -5,7 +5,7 @@ namespace ElraTor;
 /// to and from the runtime without conversion.
 /// </summary>
 [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit)]
-public struct CursorState
+public partial struct CursorState
 {
 	private static readonly nint NativeFieldInfoPtr__IsVisible_k__BackingField;
 

@@ -45,7 +45,7 @@ public class DisableLayoutAfterFrames : MonoBehaviour
 			if (ElraTorUtilities.ChildCount(m_rectTransform.gameObject) > 0)
 			{
 				// Polls once per frame for as long as any direct child is active in the hierarchy.
-				while (m_rectTransform.Cast<Transform>().Any((Transform child) => child.gameObject.activeInHierarchy))
+				while (System.Linq.Enumerable.Cast<Transform>(m_rectTransform).Any((Transform child) => child.gameObject.activeInHierarchy))
 				{
 					yield return null;
 				}

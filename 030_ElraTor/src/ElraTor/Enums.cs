@@ -150,6 +150,10 @@ namespace ElraTor
         DLC = -1488405969,
         Logging = -1717001393,
         External = -1717001392,
+        Debugging = -1717001391,
+        Match = -1717001390,
+        Info = -1717001389,
+        Settings = -1717001388,
         Search = 0,
     }
 

@@ -13,7 +13,7 @@ namespace ElraTor;
 /// Wrapper over a native interface; each member dispatches through the target object's virtual
 /// table, so the implementing class's override runs.
 /// </summary>
-public class ICompileTimePlatform : Il2CppObjectBase
+public partial class ICompileTimePlatform : Il2CppObjectBase
 {
 	private static readonly IntPtr NativeMethodInfoPtr_get_ID_Public_Abstract_Virtual_New_get_CompileTimePlatformID_0;
 

@@ -26,14 +26,14 @@ namespace ElraTor
         /// m_button must be assigned before Start, or subscribing throws.
         /// </summary>
         protected virtual void Start() =>
-            this.m_button.onClick.AddListener(this.OnClick);
+            this.m_button.Button.onClick.AddListener(this.OnClick);
 
         /// <summary>
         /// Removes the listener added in Start, so the button holds no reference to this destroyed
         /// component.
         /// </summary>
         protected virtual void OnDestroy() =>
-            this.m_button.onClick.RemoveListener(this.OnClick);
+            this.m_button.Button.onClick.RemoveListener(this.OnClick);
 
         protected virtual void OnValidate()
         {
@@ -49,7 +49,7 @@ namespace ElraTor
         {
             // Clicks are dropped while the button is not interactable, so subclasses never see
             // them.
-            if (this.m_button.m_interactable) this.OnClickInternal();
+            if (this.m_button.Interactable) this.OnClickInternal();
         }
 
         

@@ -13,8 +13,14 @@ namespace ElraTor
     /// </remarks>
     /// <typeparam name="T">The type of the property</typeparam>
     [Serializable]
-    public class OverridableProperty<T>
+    public class OverridableProperty<T> : Il2CppSystem.Object
     {
+        /// <summary>
+        /// Binds to a native object of a typed variant (OverridableVector2, OverridableMaterial, ...),
+        /// whose wrappers pass this object to the native runtime.
+        /// </summary>
+        public OverridableProperty(IntPtr pointer) : base(pointer) { }
+
         /// <summary>
         /// Initializes a new overridable property that is not overridden.
         /// </summary>
@@ -74,7 +80,7 @@ namespace ElraTor
         /// <summary>
         /// Gets a default null overridable property
         /// </summary>
-        public static OverridableProperty<T> None { get => new OverridableProperty<T>(default); }
+        public static OverridableProperty<T> None { get => new OverridableProperty<T>(default(T)); }
 
         public virtual bool Equals(OverridableProperty<T> other) => other != null && Override == other.Override && EqualityComparer<T>.Default.Equals(Value, other.Value) && GetHashCode() == other.GetHashCode();
         

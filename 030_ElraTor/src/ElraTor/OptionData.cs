@@ -14,7 +14,7 @@ namespace ElraTor
     /// Wrapper over a native OptionData object. Every member forwards to the native runtime, so
     /// each call costs an interop hop and any native exception is rethrown here as Il2CppException.
     /// </summary>
-    public class OptionData : Il2CppSystem.Object
+    public partial class OptionData : Il2CppSystem.Object
     {
         public unsafe string Name
         {

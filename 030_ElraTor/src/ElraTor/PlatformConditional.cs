@@ -7,7 +7,7 @@ namespace ElraTor;
 
 [Serializable]
 [StructLayout(LayoutKind.Explicit)]
-public struct PlatformConditional
+public partial struct PlatformConditional
 {
 	private static readonly IntPtr NativeFieldInfoPtr_Platform;
 

@@ -15,7 +15,7 @@ using Object = UnityEngine.Object;
 
 namespace ElraTor;
 
-public class Screenable : MonoBehaviour
+public partial class Screenable : MonoBehaviour
 {
     public enum VisibilityState
     {

@@ -16,7 +16,7 @@ namespace ElraTor;
 /// pointer to the native object, and every member below reads native memory or calls into native
 /// code, so the proxy keeps no state of its own.
 /// </summary>
-public class SelraVan : UIStateMonoBehaviour
+public partial class SelraVan : UIStateMonoBehaviour
 {
     private static readonly IntPtr NativeFieldInfoPtr_m_canBePressedOnlyOnce;
     private static readonly IntPtr NativeFieldInfoPtr_m_clickOnPointerDown;

@@ -6,7 +6,7 @@ public partial class SingletonMonoBehaviour<T> : SingletonMonoBehaviourBase wher
     /// Static fields live on each closed generic type, so every subclass T keeps its own instance,
     /// shutdown flag and auto-instantiate status.
     /// </summary>
-    private static T s_instance;
+    protected static T s_instance;
     private static bool s_shuttingDown;
     private static AutoInstantiateCheckStatus s_autoInstantiateCheckStatus;
     private static GarraNix s_markerInstance;

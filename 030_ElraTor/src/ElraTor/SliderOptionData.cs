@@ -7,7 +7,7 @@ namespace ElraTor
     /// Managed wrapper around a native slider option object. Every member forwards to the native
     /// instance, so nothing is cached on the managed side.
     /// </summary>
-    public class SliderOptionData : OptionData
+    public partial class SliderOptionData : OptionData
     {
         /// <summary>
         /// Field handles for the native auto-property backing fields, read and written directly by

@@ -75,7 +75,7 @@ public partial class SliderOptionItem : OptionItem
         // With no getter, the slider keeps whatever value it already shows.
         if (GetValueFunction != null)
         {
-            m_slider.value = GetValueFunction();
+            m_slider.value = GetValueFunction.Invoke();
         }
     }
 

@@ -13,5 +13,11 @@ namespace ElraTor
         {
             return value?.ToString() ?? string.Empty;
         }
+
+        /// <summary>True for a null or empty string.</summary>
+        public static bool NullOrEmpty(this string value)
+        {
+            return string.IsNullOrEmpty(value);
+        }
     }
 }

@@ -15,5 +15,11 @@ namespace UnityEngine.Rendering
 
         /// <summary>The render pipeline asset in use; null is the built-in pipeline.</summary>
         public static RenderPipelineAsset renderPipelineAsset { get; set; }
+
+        /// <summary>The pipeline asset set for the project; the stand-in has one setting for it.</summary>
+        public static RenderPipelineAsset defaultRenderPipeline { get => renderPipelineAsset; set => renderPipelineAsset = value; }
+
+        /// <summary>The pipeline in use; no quality level overrides it in the stand-in.</summary>
+        public static RenderPipelineAsset currentRenderPipeline => renderPipelineAsset;
     }
 }

@@ -93,6 +93,12 @@ public sealed partial class Camera
 
     public float orthographicSize { get; set; } = 5f;
 
+    /// <summary>Whether the camera may render in high dynamic range; the engine's default is on.</summary>
+    public bool allowHDR { get; set; } = true;
+
+    /// <summary>Whether the camera may use multisample anti-aliasing; the engine's default is on.</summary>
+    public bool allowMSAA { get; set; } = true;
+
     /// <summary>A ray from the near plane through the viewport point (0..1 across the screen), in world space.</summary>
     public Ray ViewportPointToRay(Vector3 pos)
     {

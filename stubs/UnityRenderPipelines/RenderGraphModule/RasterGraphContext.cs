@@ -15,5 +15,8 @@ namespace UnityEngine.Rendering.RenderGraphModule
             : base(pointer)
         {
         }
+
+        /// <summary>The command buffer the pass records into; the stand-in's records nothing.</summary>
+        public RasterCommandBuffer cmd { get; set; } = new RasterCommandBuffer();
     }
 }

@@ -15,5 +15,8 @@ namespace UnityEngine.Rendering.Universal
             : base(pointer)
         {
         }
+
+        /// <summary>The camera's data for this frame.</summary>
+        public CameraData cameraData { get; set; } = new CameraData();
     }
 }

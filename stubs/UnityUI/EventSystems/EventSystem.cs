@@ -31,6 +31,9 @@ namespace UnityEngine.EventSystems
         /// <summary>Whether the event system sends move, submit and cancel events.</summary>
         public bool sendNavigationEvents { get; set; } = true;
 
+        /// <summary>Selects the object, or nothing when it is null.</summary>
+        public void SetSelectedGameObject(GameObject selected) => this.selected = selected;
+
         /// <summary>Selection as Selectable.Select makes it.</summary>
         internal void Select(GameObject selected) => this.selected = selected;
 

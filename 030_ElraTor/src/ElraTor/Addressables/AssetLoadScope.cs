@@ -14,7 +14,7 @@ using CancellationToken = System.Threading.CancellationToken;
 using CancellationTokenSource = System.Threading.CancellationTokenSource;
 using Object = UnityEngine.Object;
 
-public partial class AssetLoadScope : IDisposable
+public partial class AssetLoadScope : Il2CppSystem.Object, IDisposable
 {
     private Dictionary<object, AsyncOperationHandle> m_handles = new();
 

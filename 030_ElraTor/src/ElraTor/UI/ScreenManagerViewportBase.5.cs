@@ -11,13 +11,15 @@ public partial class ScreenManagerViewportBase<T> : ScreenManagerViewportBase wh
     /// <summary>
     ///   <para>Callback fired when a screen state has changed.</para>
     /// </summary>
-    public delegate void GameScreenHasChangedAction(T screen);
+    // public delegate void GameScreenHasChangedAction(T screen): the wrappers hold it in a native
+    // field, so it is the native delegate class in ScreenManagerViewportBase.GameScreenHasChangedAction.cs,
+    // made from an Action<T> of the same signature.
 
     /// <summary>
     /// Serializable so Unity can store the transition settings.
     /// </summary>
     [Serializable]
-    public class ScreenTransitionData
+    public partial class ScreenTransitionData : Il2CppSystem.Object
     {
         public T Screen;
 

@@ -5,7 +5,7 @@ namespace ElraTor.UI;
 /// <summary>
 /// Respondable is the core component for responding to screen state changes
 /// </summary>
-public class ScreenProvider<T> where T : new()
+public partial class ScreenProvider<T> : Il2CppSystem.Object where T : new()
 {
     /// <summary>
     /// Active requests is the core list of requests that the object will respond to.
@@ -155,7 +155,7 @@ public class ScreenProvider<T> where T : new()
         {
             // This no-op handler makes ScreenFound non-null from the start. The callback argument
             // is not attached here; AddRequest adds it afterwards with +=.
-            ScreenFound += (view, controller) => { };
+            ScreenFound += (System.Action<TView, TController>)((view, controller) => { });
         }
 
         /// <summary>
@@ -212,7 +212,7 @@ public class ScreenProvider<T> where T : new()
             ScreenName = screenName;
             // As in Request, this starts ScreenFound with a no-op handler. AddNamedRequest
             // attaches the real callback after construction.
-            ScreenFound += (view, controller) => { };
+            ScreenFound += (System.Action<TView, TController>)((view, controller) => { });
         }
 
         /// <inheritdoc/>
