@@ -25,5 +25,8 @@ namespace Il2CppSystem
 
         /// <summary>As the native System.Object.Equals: the same native object.</summary>
         public virtual bool Equals(Object obj) => obj != null && obj.Pointer == Pointer;
+
+        /// <summary>As the native System.Object.GetType (renamed by the interop): the type object of the object's native class.</summary>
+        public Type GetIl2CppType() => Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(NativeRuntime.ClassOfObject(IL2CPP.Il2CppObjectBaseToPtrNotNull(this))));
     }
 }

@@ -58,5 +58,8 @@ namespace Il2CppSystem
             IntPtr instance = NativeRuntime.FindNestedClass(definition, "[" + string.Join(",", names) + "]");
             return internal_from_handle(IL2CPP.il2cpp_class_get_type(instance));
         }
+
+        /// <summary>The type's full name (namespace and name) as the runtime stand-in knows its class; it records no assembly version.</summary>
+        public string AssemblyQualifiedName => NativeRuntime.ClassName(IL2CPP.il2cpp_class_from_type(TypeHandle.value));
     }
 }

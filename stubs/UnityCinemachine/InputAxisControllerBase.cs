@@ -16,5 +16,19 @@ namespace Unity.Cinemachine
             : base(pointer)
         {
         }
+
+        // Stand-in for the nested class InputAxisControllerBase<T>.Controller: one input axis and the reader that drives it.
+        public class Controller : Il2CppSystem.Object
+        {
+            static Controller()
+            {
+                Il2CppClassPointerStore<Controller>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<InputAxisControllerBase<T>>.NativeClassPtr, "Controller");
+            }
+
+            public Controller(IntPtr pointer)
+                : base(pointer)
+            {
+            }
+        }
     }
 }

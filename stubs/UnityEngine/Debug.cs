@@ -21,6 +21,9 @@ namespace UnityEngine
         public static void LogError(object message) => Write("Error", message, null);
         public static void LogError(object message, Object context) => Write("Error", message, context);
         public static void LogException(Exception exception) => Write("Exception", exception, null);
+
+        /// <summary>Logs an exception of the game's core library, as the wrappers hold it.</summary>
+        public static void LogException(Il2CppSystem.Exception exception) => Write("Exception", exception, null);
         public static void LogException(Exception exception, Object context) => Write("Exception", exception, context);
         public static void LogFormat(string format, params object[] args) => Write(null, string.Format(format, args), null);
         public static void LogFormat(Object context, string format, params object[] args) => Write(null, string.Format(format, args), context);

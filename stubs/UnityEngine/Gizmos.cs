@@ -8,6 +8,8 @@ namespace UnityEngine
 
         public static void DrawWireSphere(Vector3 center, float radius) { }
 
+        public static void DrawSphere(Vector3 center, float radius) { }
+
         public static void DrawLine(Vector3 from, Vector3 to) { }
     }
 }

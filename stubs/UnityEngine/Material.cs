@@ -45,6 +45,16 @@ namespace UnityEngine
         /// <summary>Whether the property has a value: the stand-in's shaders have the properties that were set.</summary>
         public bool HasProperty(int nameID) => properties.ContainsKey(nameID);
 
+        /// <summary>The names of the material's texture properties (the ones set).</summary>
+        public string[] GetTexturePropertyNames()
+        {
+            var names = new System.Collections.Generic.List<string>();
+            foreach (System.Collections.Generic.KeyValuePair<int, object> pair in properties)
+                if (pair.Value is Texture)
+                    names.Add(Shader.IDToName(pair.Key));
+            return names.ToArray();
+        }
+
         public void SetTexture(int nameID, Texture value) => properties[nameID] = value;
 
         public Texture GetTexture(int nameID) => properties.TryGetValue(nameID, out object value) ? value as Texture : null;

@@ -33,6 +33,16 @@ namespace UnityEngine
         {
         }
 
+        /// <summary>The name a property id was made from; null for an id no name made.</summary>
+        internal static string IDToName(int nameID)
+        {
+            lock (PropertyIds)
+                foreach (KeyValuePair<string, int> pair in PropertyIds)
+                    if (pair.Value == nameID)
+                        return pair.Key;
+            return null;
+        }
+
         public static int PropertyToID(string name)
         {
             lock (PropertyIds)
@@ -42,5 +52,13 @@ namespace UnityEngine
                 return id;
             }
         }
+
+        /// <summary>The type of the shader's property at that index; a stand-in shader declares no properties, so every index is out of range, as the engine reports it.</summary>
+        public Rendering.ShaderPropertyType GetPropertyType(int propertyIndex) =>
+            throw new ArgumentOutOfRangeException(nameof(propertyIndex), "Property index is out of bounds.");
+
+        /// <summary>The name id of the shader's property at that index; out of range as GetPropertyType.</summary>
+        public int GetPropertyNameId(int propertyIndex) =>
+            throw new ArgumentOutOfRangeException(nameof(propertyIndex), "Property index is out of bounds.");
     }
 }

@@ -29,5 +29,11 @@ namespace Unity.Netcode
         public bool Contains(GameObject prefab) => m_Prefabs.Contains(prefab);
 
         public void AddNetworkPrefab(GameObject prefab) => m_Prefabs.Add(prefab);
+
+        private readonly Dictionary<uint, Il2CppSystem.Object> m_PrefabInstanceHandlers = new Dictionary<uint, Il2CppSystem.Object>();
+
+        /// <summary>Registers the instance handler for the prefab's global id; false when that id already has one.
+        /// (The package types the handler as its INetworkPrefabInstanceHandler interface, which reaches wrappers as an object.)</summary>
+        public bool AddHandler(uint globalObjectIdHash, Il2CppSystem.Object instanceHandler) => m_PrefabInstanceHandlers.TryAdd(globalObjectIdHash, instanceHandler);
     }
 }

@@ -25,5 +25,7 @@ namespace UnityEngine.Rendering.Universal
         public CameraRenderType renderType { get; set; } = CameraRenderType.Base;
 
         public bool allowMSAA { get; set; } = true;
+
+        public bool renderPostProcessing { get; set; }
     }
 }

@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 using UnityEngine;
 namespace ElraTor
 {
-    public class AnimationEventDispatcher : MonoBehaviour
+    public partial class AnimationEventDispatcher : MonoBehaviour
     {
 
         private Animator m_animator;

@@ -35,7 +35,7 @@ public sealed class AnimationEventHandler : Il2CppSystem.MulticastDelegate
 	}
 
 	[CallerCount(0)]
-	public unsafe void Invoke([In] ref BeldarenAnimationEvent animationEvent)
+	public unsafe void Invoke(in BeldarenAnimationEvent animationEvent)
 	{
 		// Throws when this wrapper has no native object, before any argument is converted.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

@@ -431,7 +431,7 @@ namespace ElraTor
                 IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr,
                     (IntPtr) ((byte*) intPtr + (nint) IL2CPP.il2cpp_field_get_offset(
                         BeldarenToggle.NativeFieldInfoPtr_m_toggleValueChangedListener)),
-                    IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.Il2CppObjectBaseToPtr(DelegateSupport.ConvertDelegate<Il2CppSystem.Action<bool>>(value)));
             }
         }
 

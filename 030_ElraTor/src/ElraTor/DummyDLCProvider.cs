@@ -6,7 +6,7 @@ using System.Threading.Tasks;
 #pragma warning disable CS1998
 namespace ElraTor
 {
-    public class DummyDLCProvider : IDLCProvider
+    public partial class DummyDLCProvider : IDLCProvider
     {
         private bool m_initialized;
 

@@ -107,12 +107,12 @@ public sealed unsafe class SaveRequest : Il2CppSystem.ValueType
     /// Read-only: the getter boxes a copy of the embedded struct, so changes made to the returned
     /// SaveFileMetadata never reach this request.
     /// </summary>
-    public SaveFileMetadata Metadata
+    public Filesystem.SaveFileMetadata Metadata
     {
         get
         {
             IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Metadata));
-            return new SaveFileMetadata(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<SaveFileMetadata>.NativeClassPtr, fieldPtr));
+            return new Filesystem.SaveFileMetadata(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Filesystem.SaveFileMetadata>.NativeClassPtr, fieldPtr));
         }
     }
 

@@ -13,7 +13,7 @@ using UnityEngine.Rendering.Universal;
 namespace ElraTor
 {
     [CreateAssetMenu]
-    public class SceneOverlayConfig : ScriptableObject
+    public partial class SceneOverlayConfig : ScriptableObject
     {
         [CameraMode, SerializeField]
         private string m_name = "Custom";

@@ -5,7 +5,7 @@ namespace ElraTor
     /// <summary>
     /// Base class to help set up singletons.
     /// </summary>
-    public abstract class SingletonNetworkBehaviourBase : NetworkBehaviour
+    public abstract partial class SingletonNetworkBehaviourBase : NetworkBehaviour
     {
     }
 }

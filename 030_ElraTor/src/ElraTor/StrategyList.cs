@@ -68,7 +68,7 @@ namespace ElraTor
 
                 // Yields each entry's asset rather than the entry itself, so Current may be null
                 // for an entry without one.
-                Current = m_collection[m_index++].asset;
+                Current = m_collection[m_index++].Value;
                 return true;
             }
 

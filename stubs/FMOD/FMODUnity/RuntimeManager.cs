@@ -12,6 +12,9 @@ namespace FMODUnity
 
         public static EventInstance CreateInstance(EventReference eventReference) => EventInstance.Create();
 
+        /// <summary>An instance of the event at the path; nothing plays.</summary>
+        public static EventInstance CreateInstance(string path) => EventInstance.Create();
+
         /// <summary>The bus at the path; each path gets one handle.</summary>
         public static Bus GetBus(string path)
         {

@@ -31,6 +31,12 @@ namespace Il2CppSystem.Text
             return this;
         }
 
+        public StringBuilder Clear()
+        {
+            Text.Clear();
+            return this;
+        }
+
         public override string ToString() => Text.ToString();
     }
 }

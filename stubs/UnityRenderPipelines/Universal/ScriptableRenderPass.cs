@@ -31,6 +31,9 @@ namespace UnityEngine.Rendering.Universal
         {
         }
 
+        /// <summary>The drawing settings for the shader passes, sorted so; nothing draws in the stand-in, so they carry nothing.</summary>
+        public DrawingSettings CreateDrawingSettings(System.Collections.Generic.List<ShaderTagId> shaderTagIdList, ref RenderingData renderingData, SortingCriteria sortingCriteria) => default;
+
         /// <summary>Records the pass into the render graph. Nothing renders in the stand-in.</summary>
         public virtual void RecordRenderGraph(RenderGraphModule.RenderGraph renderGraph, ContextContainer frameData)
         {

@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime;
 
 namespace UnityEngine.Rendering.Universal
 {
-    public class UniversalRenderPipelineAsset : UnityEngine.ScriptableObject
+    public class UniversalRenderPipelineAsset : RenderPipelineAsset
     {
         static UniversalRenderPipelineAsset()
         {
@@ -15,5 +15,8 @@ namespace UnityEngine.Rendering.Universal
             : base(pointer)
         {
         }
+
+        /// <summary>The scale of the camera's render target against the screen (1 renders at screen size).</summary>
+        public float renderScale { get; set; } = 1f;
     }
 }

@@ -21,5 +21,20 @@ namespace Unity.VisualScripting
 
         /// <summary>The machine that runs the root graph, where the root is one.</summary>
         public IMachine machine => root?.TryCast<IMachine>();
+
+        /// <summary>The reference that holds the elements' run data for this pointer.</summary>
+        internal virtual GraphReference ElementDataReference => null;
+
+        /// <summary>The element's run data in this graph, made by the element on first use.</summary>
+        public T GetElementData<T>(IGraphElementWithData element) where T : IGraphElementData
+        {
+            GraphReference reference = ElementDataReference;
+            if (!reference.elementData.TryGetValue(element, out IGraphElementData data))
+            {
+                data = element.CreateData();
+                reference.elementData.Add(element, data);
+            }
+            return (T)data;
+        }
     }
 }

@@ -31,5 +31,7 @@ namespace Unity.VisualScripting
         {
             return new GraphReference(root);
         }
+
+        internal override GraphReference ElementDataReference => this;
     }
 }

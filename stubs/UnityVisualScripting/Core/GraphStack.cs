@@ -37,5 +37,10 @@ namespace Unity.VisualScripting
 
             return (T)data;
         }
+
+        /// <summary>The graph reference this stack runs in.</summary>
+        public GraphReference ToReference() => reference;
+
+        internal override GraphReference ElementDataReference => reference;
     }
 }

@@ -78,5 +78,11 @@ namespace Unity.VisualScripting
                 return System.Convert.ChangeType(value, type);
             throw new InvalidCastException($"Cannot convert from '{value.GetType()}' to '{type}'.");
         }
+
+        /// <summary>Reads the input's value in a flow of its own in the referenced graph.</summary>
+        public static T FetchValue<T>(ValueInput input, GraphReference reference) => New(reference).GetValue<T>(input);
+
+        /// <summary>Runs control from the exit now, within this flow.</summary>
+        public void Invoke(ControlOutput output) => Run(output);
     }
 }

@@ -39,5 +39,14 @@ namespace Unity.VisualScripting
 
         /// <summary>The value the input gives while nothing is connected to it.</summary>
         public void SetDefaultValue(object value) => unit.defaultValues[key] = value;
+
+        /// <summary>Whether an input left null stands for the graph's own object (set by NullMeansSelf).</summary>
+        public bool nullMeansSelf { get; private set; }
+
+        public ValueInput NullMeansSelf()
+        {
+            nullMeansSelf = true;
+            return this;
+        }
     }
 }

@@ -111,12 +111,12 @@ public class PlatformSaveStoragePrefsProviderBase : BeldarenPlayerPrefsProvider 
       IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_filename), IL2CPP.ManagedStringToIl2Cpp(value));
     }
   }
-  public unsafe SaveFileMetadata m_mountMetadata {
+  public unsafe ElraTor.Filesystem.SaveFileMetadata m_mountMetadata {
     get {
       nint address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_mountMetadata);
       // Boxing copies the struct out of the object, so changes made through the returned wrapper
       // never reach this field; that is also why there is no setter.
-      return new SaveFileMetadata(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<SaveFileMetadata>.NativeClassPtr, address));
+      return new ElraTor.Filesystem.SaveFileMetadata(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ElraTor.Filesystem.SaveFileMetadata>.NativeClassPtr, address));
     }
   }
   public unsafe bool m_localizeMetadata {

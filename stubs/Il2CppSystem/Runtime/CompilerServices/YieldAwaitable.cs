@@ -20,6 +20,10 @@ namespace Il2CppSystem.Runtime.CompilerServices
         /// <summary>The awaiter of YieldAwaitable, blittable (wrappers copy it by value); it holds no state.</summary>
         public struct YieldAwaiter
         {
+            /// <summary>The awaiter from a boxed native copy, as some wrappers read it; it holds no state to take.</summary>
+            public YieldAwaiter(IntPtr boxed)
+            {
+            }
         }
     }
 }

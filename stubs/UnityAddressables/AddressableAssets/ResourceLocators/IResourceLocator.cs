@@ -15,5 +15,12 @@ namespace UnityEngine.AddressableAssets.ResourceLocators
             : base(pointer)
         {
         }
+
+        /// <summary>The locations of the key's assets of that type; the stand-in loads no catalog, so it finds none.</summary>
+        public virtual bool Locate(object key, Type type, out System.Collections.Generic.IList<ResourceManagement.ResourceLocations.IResourceLocation> locations)
+        {
+            locations = null;
+            return false;
+        }
     }
 }

@@ -1,0 +1,17 @@
+// Stand-in for DG.Tweening.DOTweenModuleUI (DOTween's UI module): tweens of UI values; called members only.
+using DG.Tweening.Core;
+using DG.Tweening.Plugins.Options;
+using UnityEngine;
+
+namespace DG.Tweening
+{
+    public static class DOTweenModuleUI
+    {
+        /// <summary>Tweens the group's alpha to endValue over duration seconds.</summary>
+        public static TweenerCore<float, float, FloatOptions> DOFade(this CanvasGroup target, float endValue, float duration)
+        {
+            var tween = new TweenerCore<float, float, FloatOptions>(() => target.alpha, a => target.alpha = a, endValue, duration, Mathf.LerpUnclamped) { Target = target };
+            return DOTween.Launch(tween);
+        }
+    }
+}
