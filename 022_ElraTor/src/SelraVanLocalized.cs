@@ -29,8 +29,8 @@ public class SelraVanLocalized : SelraVan
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SelraVanLocalized>.NativeClassPtr);
         NativeFieldInfoPtr_m_localizeStringEvent = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SelraVanLocalized>.NativeClassPtr, "m_localizeStringEvent");
         // Resolved by metadata token, not by name, so the token must match the loaded assembly.
-        NativeMethodInfoPtr_Init_Public_Void_SelraVanLocalizedParams_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SelraVanLocalized>.NativeClassPtr, 100663297u);
-        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SelraVanLocalized>.NativeClassPtr, 100663298u);
+        NativeMethodInfoPtr_Init_Public_Void_SelraVanLocalizedParams_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SelraVanLocalized>.NativeClassPtr, 100663297);
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SelraVanLocalized>.NativeClassPtr, 100663298);
     }
 
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1291302, XrefRangeEnd = 1291305, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

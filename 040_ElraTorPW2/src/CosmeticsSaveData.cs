@@ -5,8 +5,17 @@ using Newtonsoft.Json;
 namespace ElraTor.PW2
 {
     [Serializable]
-    public class CosmeticsSaveData
+    public class CosmeticsSaveData : Il2CppSystem.Object
     {
+        static CosmeticsSaveData()
+        {
+            Il2CppInterop.Runtime.Il2CppClassPointerStore<CosmeticsSaveData>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("ElraTor.PW2.SaveData.dll", "ElraTor.PW2", "CosmeticsSaveData");
+        }
+
+        public CosmeticsSaveData(IntPtr pointer) : base(pointer)
+        {
+        }
+
         private Dictionary<int, int> m_washerSkinIds;
         private Dictionary<int, int> m_extensionSkinIds;
         
@@ -29,7 +38,7 @@ namespace ElraTor.PW2
         /// <summary>
         /// Reset also creates both skin maps, so they are never null after construction.
         /// </summary>
-        public CosmeticsSaveData()
+        public CosmeticsSaveData() : base(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<CosmeticsSaveData>.NativeClassPtr))
         {
             Reset();
         }

@@ -10,6 +10,10 @@ namespace ElraTor.PW2;
 
 public abstract class SaveObject : MonoBehaviour
 {
+    public SaveObject(IntPtr pointer) : base(pointer)
+    {
+    }
+
     public static List<SaveObject> s_allSaveObjects = new List<SaveObject>();
     
     public static Queue<GameObject> s_findObjectsQueue = new Queue<GameObject>();
@@ -63,9 +67,9 @@ public abstract class SaveObject : MonoBehaviour
         SaveId = Guid.NewGuid();
     }
 
-    public abstract void Save(BinaryWriter writer);
+    public abstract void Save(Il2CppSystem.IO.BinaryWriter writer);
 
-    public abstract void Load(BinaryReader reader);
+    public abstract void Load(Il2CppSystem.IO.BinaryReader reader);
 
     private void Awake()
     {
@@ -75,7 +79,7 @@ public abstract class SaveObject : MonoBehaviour
         {
             GenerateId();
             // The first space-separated token of the object's name must parse as a Guid, or
-            // Guid.Parse throws; Instantiate below names objects as "<BuildKey> (...)" to meet
+            // Guid.Parse throws; Instantiate below names objects as "<AssetGUID> (...)" to meet
             // this.
             Guid prefabGuid = Guid.Parse(gameObject.name.Split(' ')[0]);
             Debug.Log($"Awake: Name: {gameObject.name} Prefab id: {prefabGuid}");
@@ -102,9 +106,9 @@ public abstract class SaveObject : MonoBehaviour
 
     public static async Task<SaveObject> Instantiate(PrefabAssetReference<SaveObject> prefab, Transform parent, Vector3 position, Quaternion rotation, Guid saveId)
     {
-        SaveObject saveObject = await prefab.InstantiateAsync(position, rotation, parent);
-        // The leading BuildKey token is what Awake parses as the prefab id.
-        saveObject.gameObject.name = $"{prefab.BuildKey} ({saveObject.name})";
+        SaveObject saveObject = await prefab.InstantiateAsync(position, rotation, parent).Task;
+        // The leading AssetGUID token is what Awake parses as the prefab id.
+        saveObject.gameObject.name = $"{prefab.AssetGUID} ({saveObject.name})";
         return saveObject;
     }
 }

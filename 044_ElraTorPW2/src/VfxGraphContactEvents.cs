@@ -1,3 +1,5 @@
+using System;
+
 namespace ElraTor.PW2;
 
 public class VfxGraphContactEvents : BaseWaterVfx

@@ -8,7 +8,7 @@ using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Attributes;
-using Il2CppInterop.Runtime.XrefScans;
+using Il2CppInterop.Common.XrefScans;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 

@@ -83,7 +83,7 @@ public class FontGroupLocalesManifestData : UnityEngine.ScriptableObject
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<FontGroupLocalesManifestData>.NativeClassPtr);
         NativeFieldInfoPtr_AllFontGroupLocales = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FontGroupLocalesManifestData>.NativeClassPtr, "AllFontGroupLocales");
         // Resolved by metadata token, so it must match the loaded assembly.
-        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FontGroupLocalesManifestData>.NativeClassPtr, 100663300u);
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FontGroupLocalesManifestData>.NativeClassPtr, 100663300);
     }
 
     [CallerCount(0)]

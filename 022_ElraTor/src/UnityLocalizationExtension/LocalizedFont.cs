@@ -5,7 +5,6 @@ using TMPro;
 using UnityEngine;
 using UnityEngine.TextCore;
 using UnityEngine.Localization;
-using UnityEngine.Localization.SmartFormat.Core.Extensions;
 using UnityEngine.Localization.Settings;
 using TMP_Settings = TMPro.TMP_Settings;
 

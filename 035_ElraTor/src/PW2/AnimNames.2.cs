@@ -1,4 +1,4 @@
-using ElraTor.Utils;
+// using ElraTor.Utils; (no file declares it; nothing of it is used)
 using UnityEngine;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;

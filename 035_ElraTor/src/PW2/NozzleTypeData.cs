@@ -1,4 +1,4 @@
-using ElraTor.PW2.DataAssets;
+// using ElraTor.PW2.DataAssets; (no file declares it; nothing of it is used)
 using UnityEngine;
 using UnityEngine.AddressableAssets;
 using UnityEngine.Localization;

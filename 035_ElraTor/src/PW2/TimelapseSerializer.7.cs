@@ -5,7 +5,7 @@ using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Threading;
 using System.Threading.Tasks;
-using ElraTor.Utils;
+// using ElraTor.Utils; (no file declares it; nothing of it is used)
 using MessagePack;
 using UnityEngine;
 

@@ -7,7 +7,7 @@ using UnityEngine.Profiling;
 using UnityEngine.Rendering;
 using Unity.Mathematics;
 using ZstdSharp;
-using ElraTor.Utilities;
+// using ElraTor.Utilities; (no file declares it; nothing of it is used)
 
 using System.Runtime.CompilerServices;
 

@@ -1,4 +1,4 @@
-using ElraTor.Core;
+// using ElraTor.Core; (no file declares it; nothing of it is used)
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;

@@ -629,6 +629,21 @@ public class PrefabAssetReference<T> : AssetReferenceGameObject where T: Compone
 		return new AsyncOperationHandle<T>(ptr);
 	}
 
+	[CallerCount(0)]
+	public unsafe AsyncOperationHandle<T> InstantiateAsync(Vector3 position, Quaternion rotation, Transform parent)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		// The two structs go by address, the parent as its native pointer (zero for none).
+		IntPtr* args = stackalloc IntPtr[3];
+		args[0] = (IntPtr)(&position);
+		args[1] = (IntPtr)(&rotation);
+		args[2] = IL2CPP.Il2CppObjectBaseToPtr(parent);
+		IntPtr exc;
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InstantiateAsync_Public_AsyncOperationHandle_1_T_Vector3_Quaternion_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return new AsyncOperationHandle<T>(ptr);
+	}
+
 	/// <summary>
 	/// Wraps the native capture object for ChainResult. It holds the converter, the resource
 	/// manager, the instantiate flag and the owning reference, all of which the two lambdas read.

@@ -13,5 +13,21 @@ namespace Unity.Profiling
         public static ProfilerCategory Scripts => new ProfilerCategory("Scripts");
 
         public override string ToString() => name ?? "";
+
+        // The engine compares and hashes categories by their ushort id; the stand-in gives each
+        // name one id, in the order names are first seen (the default category is 0).
+        private static readonly System.Collections.Generic.Dictionary<string, ushort> ids = new System.Collections.Generic.Dictionary<string, ushort>();
+
+        public static implicit operator ushort(ProfilerCategory category)
+        {
+            if (category.name == null)
+                return 0;
+            lock (ids)
+            {
+                if (!ids.TryGetValue(category.name, out ushort id))
+                    ids[category.name] = id = (ushort)(ids.Count + 1);
+                return id;
+            }
+        }
     }
 }

@@ -1,0 +1,49 @@
+using ElraTor;
+using UnityEngine;
+using Xunit;
+
+namespace Tests
+{
+    public class CheatManagerTests
+    {
+        private static string[] Names(CheatManager manager, CheatCategory category)
+        {
+            if (!manager.m_cheatsByCategory.TryGetValue(category, out var list))
+                return null;
+            var names = new string[list.Count];
+            for (int i = 0; i < list.Count; i++)
+                names[i] = list[i].Name;
+            return names;
+        }
+
+        [Fact]
+        public void TheAwakenedManagerRegistersCheatsOncePerCategoryAndRemovesThemByNameOrCategory()
+        {
+            var manager = new GameObject("Cheats").AddComponent<CheatManager>();
+            manager.Awake();
+
+            CheatManager.AddCheatButton("God mode", CheatCategory.Match, null, () => true);
+            CheatManager.AddDataDisplay("FPS", CheatCategory.Match, null, null);
+            CheatManager.AddCheatButton("God mode", CheatCategory.Match, null, () => false);
+            CheatManager.AddCheatButton("God mode", CheatCategory.Info, null, () => true);
+
+            Assert.Equal(new[] { "God mode", "FPS" }, Names(manager, CheatCategory.Match));
+            var match = manager.m_cheatsByCategory[CheatCategory.Match];
+            Assert.Equal(CheatManager.CheatButtonType.CheatFunction, match[0].CheatButtonType);
+            Assert.Equal(CheatManager.CheatButtonType.DataDisplay, match[1].CheatButtonType);
+            Assert.Equal(CheatCategory.Match, match[1].Category);
+
+            CheatManager.RemoveCheatButton("God mode", CheatCategory.Match);
+            Assert.Equal(new[] { "FPS" }, Names(manager, CheatCategory.Match));
+            Assert.Equal(new[] { "God mode" }, Names(manager, CheatCategory.Info));
+
+            CheatManager.RemoveCheatAllButtonsInCategory(CheatCategory.Info);
+            Assert.Null(Names(manager, CheatCategory.Info));
+
+            // Once the manager is destroyed, registering reaches no instance.
+            manager.OnDestroy();
+            CheatManager.AddCheatButton("Late", CheatCategory.Match, null, () => true);
+            Assert.Equal(new[] { "FPS" }, Names(manager, CheatCategory.Match));
+        }
+    }
+}
