@@ -31,3 +31,6 @@ namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.NestedType { internal st
 namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.Object { internal static class NamespaceMarker { } }
 namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.PropertyInfo { internal static class NamespaceMarker { } }
 namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.Type { internal static class NamespaceMarker { } }
+namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.PointerList { internal static class NamespaceMarker { } }
+namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.PointerToValueGenericIl2CppType { internal static class NamespaceMarker { } }
+namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.PointerUtils { internal static class NamespaceMarker { } }

@@ -1,0 +1,10 @@
+namespace ElraTor
+{
+    /// <summary>
+    /// The topic a log line belongs to.
+    /// </summary>
+    public enum LogFlag
+    {
+        TimeLapse
+    }
+}
