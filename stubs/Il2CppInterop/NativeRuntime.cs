@@ -292,12 +292,6 @@ namespace Il2CppInterop.Runtime
                 return Fields.TryGetValue(field, out NativeField f) ? (uint)f.Offset : 0u;
         }
 
-        public static int FieldValueSize(IntPtr field)
-        {
-            lock (Sync)
-                return Fields.TryGetValue(field, out NativeField f) ? f.Size : IntPtr.Size;
-        }
-
         public static void StaticGet(IntPtr field, void* value)
         {
             NativeField f;
