@@ -79,6 +79,18 @@ public sealed class ReadOnlyStrategy<T> : Il2CppSystem.ValueType
     {
     }
 
+    /// <summary>
+    /// Runs the native constructor with the strategy to hold and whether its info is shown.
+    /// </summary>
+    public unsafe ReadOnlyStrategy(T strategy, bool showInfo = false) : this()
+    {
+        nint* args = stackalloc nint[2];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)strategy);
+        args[1] = (nint)(&showInfo);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_T_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out nint exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
     public unsafe T m_strategy
     {
         get

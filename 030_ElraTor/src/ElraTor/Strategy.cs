@@ -112,6 +112,17 @@ namespace ElraTor
 		{
 		}
 
+		/// <summary>
+		/// Runs the native constructor that takes the strategy to hold.
+		/// </summary>
+		public unsafe Strategy(T strategy) : this()
+		{
+			IntPtr* args = stackalloc IntPtr[1];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)strategy);
+			IL2CPP.il2cpp_runtime_invoke(Strategy<T>.NativeMethodInfoPtr__ctor_Public_Void_T_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out IntPtr exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
+
         static Strategy()
 		{
 			// The open generic is closed over T's native class at runtime, so T must already have
@@ -131,7 +142,6 @@ namespace ElraTor
 			Strategy<T>.NativeMethodInfoPtr_get_StrategyName_Private_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Strategy<T>>.NativeClassPtr, 100665040);
 			Strategy<T>.NativeMethodInfoPtr_get_TitleGroupName_Private_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Strategy<T>>.NativeClassPtr, 100665041);
 			Strategy<T>.NativeMethodInfoPtr_get_HasStrategy_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Strategy<T>>.NativeClassPtr, 100665042);
-			// The constructor taking T is resolved but no managed overload here calls it.
 			Strategy<T>.NativeMethodInfoPtr__ctor_Public_Void_T_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Strategy<T>>.NativeClassPtr, 100665043);
 			Strategy<T>.NativeMethodInfoPtr_ResetStrategy_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Strategy<T>>.NativeClassPtr, 100665044);
 			Strategy<T>.NativeMethodInfoPtr_Dispose_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Strategy<T>>.NativeClassPtr, 100665045);

@@ -71,7 +71,7 @@ namespace ElraTor.PW2
             // Try methods let a later callback or cancel do nothing.
             cancellationToken.Register(() => completion.TrySetCanceled());
 
-            prefabLoader.Loaded(new System.Action<PrefabLoader>(OnFinishCoroutine));
+            prefabLoader.add_Completed(new System.Action<PrefabLoader>(OnFinishCoroutine));
 
             return completion.Task;
 
@@ -79,9 +79,11 @@ namespace ElraTor.PW2
             {
                 try
                 {
-                    if (loader.gameObjects is not null)
+                    if (loader.m_loadedInstances is not null)
                     {
-                        completion.TrySetResult(loader.gameObjects);
+                        var gameObjects = new List<GameObject>(loader.m_loadedInstances.Count);
+                        foreach (var instance in loader.m_loadedInstances) gameObjects.Add(instance);
+                        completion.TrySetResult(gameObjects);
                     }
                     else
                     {

@@ -19,8 +19,12 @@ namespace ElraTor.PW2
     /// Managed wrapper for a native boot step that starts asynchronously once earlier steps are
     /// done.
     /// </summary>
-    public class IBootSystem : Il2CppObjectBase
+    // An interface, as the boot systems are components that implement it beside their base class.
+    public interface IBootSystem
     {
+        // The form ContainerUtil.InitializeBootSystem calls, once the systems before it are done.
+        System.Threading.Tasks.Task Initialize(System.Threading.CancellationToken cancellationToken);
+
         private static readonly IntPtr NativeMethodInfoPtr_Initialize_Public_Virtual_New_Task_Task_CancellationToken_0;
 
         static IBootSystem()
@@ -33,7 +37,7 @@ namespace ElraTor.PW2
         public unsafe virtual Task Initialize(Task dependencies, CancellationToken cancellationToken)
         {
             // Throws early if this wrapper has no native object, before any arguments are built.
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             IntPtr* __args = stackalloc IntPtr[2];
             // Dependencies may be null; it is passed as a zero pointer.
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(dependencies);
@@ -42,15 +46,11 @@ namespace ElraTor.PW2
             __args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
             // Resolved through the object's virtual table so the implementing class's override
             // runs, not the interface slot itself.
-            System.IntPtr __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_Initialize_Public_Virtual_New_Task_Task_CancellationToken_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out System.IntPtr __exception);
+            System.IntPtr __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_Initialize_Public_Virtual_New_Task_Task_CancellationToken_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)__args, out System.IntPtr __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             IntPtr ret = __result;
             // A zero result becomes null rather than a wrapper around no object.
             return ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Threading.Tasks.Task>(ret);
-        }
-
-        public IBootSystem(IntPtr pointer) : base(pointer)
-        {
         }
     }
 }

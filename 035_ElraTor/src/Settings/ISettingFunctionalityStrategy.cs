@@ -21,6 +21,7 @@ public class ISettingFunctionalityStrategy : Il2CppObjectBase
 		Il2CppClassPointerStore<ElraTor.Settings.ISettingFunctionalityStrategy>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("ElraTor.PW2.Core.dll", "ElraTor.Settings", "ISettingFunctionalityStrategy");
 		ISettingFunctionalityStrategy.NativeMethodInfoPtr_get_RunOnInit_Public_Abstract_Virtual_New_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ElraTor.Settings.ISettingFunctionalityStrategy>.NativeClassPtr, 100663544);
 		ISettingFunctionalityStrategy.NativeMethodInfoPtr_HandleSavedDataChanged_Public_Abstract_Virtual_New_Void_Object_IObjectResolver_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ElraTor.Settings.ISettingFunctionalityStrategy>.NativeClassPtr, 100663545);
+		NativeMethodInfoPtr_get_PlatformCondition = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ISettingFunctionalityStrategy>.NativeClassPtr, false, "get_PlatformCondition", "ElraTor.PW2.CommonPlatformConditional");
 	}
 
 	public unsafe virtual bool RunOnInit
@@ -54,6 +55,21 @@ public class ISettingFunctionalityStrategy : Il2CppObjectBase
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, ISettingFunctionalityStrategy.NativeMethodInfoPtr_HandleSavedDataChanged_Public_Abstract_Virtual_New_Void_Object_IObjectResolver_0), ((Il2CppObjectBase)this).Pointer, ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
+	private static readonly IntPtr NativeMethodInfoPtr_get_PlatformCondition;
+
+	/// <summary>
+	/// The platform this strategy applies to; Setting resolves its strategies with it.
+	/// </summary>
+	public unsafe virtual ElraTor.PW2.CommonPlatformConditional PlatformCondition
+	{
+		get
+		{
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_get_PlatformCondition), ((Il2CppObjectBase)this).Pointer, null, out IntPtr exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			return (result == IntPtr.Zero) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<ElraTor.PW2.CommonPlatformConditional>(result);
+		}
+	}
+
 	public ISettingFunctionalityStrategy(IntPtr pointer) : base(pointer)
 	{
 	}

@@ -28,6 +28,7 @@ public class ISettingTypeStrategy : Il2CppObjectBase
 		ISettingTypeStrategy.NativeMethodInfoPtr_GetOverrideClone_Public_Abstract_Virtual_New_ISettingTypeStrategy_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ElraTor.Settings.ISettingTypeStrategy>.NativeClassPtr, 100663555);
 		ISettingTypeStrategy.NativeMethodInfoPtr_get_UIPrefabType_Public_Abstract_Virtual_New_get_SettingUIType_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ElraTor.Settings.ISettingTypeStrategy>.NativeClassPtr, 100663556);
 		ISettingTypeStrategy.NativeMethodInfoPtr_CheckVisibility_Public_Abstract_Virtual_New_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ElraTor.Settings.ISettingTypeStrategy>.NativeClassPtr, 100663557);
+		NativeMethodInfoPtr_get_PlatformCondition = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ISettingTypeStrategy>.NativeClassPtr, false, "get_PlatformCondition", "ElraTor.PW2.CommonPlatformConditional");
 	}
 
 	public unsafe virtual bool UsesSaveData
@@ -106,6 +107,21 @@ public class ISettingTypeStrategy : Il2CppObjectBase
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
+	private static readonly IntPtr NativeMethodInfoPtr_get_PlatformCondition;
+
+	/// <summary>
+	/// The platform this strategy applies to; Setting resolves its strategies with it.
+	/// </summary>
+	public unsafe virtual ElraTor.PW2.CommonPlatformConditional PlatformCondition
+	{
+		get
+		{
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_get_PlatformCondition), ((Il2CppObjectBase)this).Pointer, null, out IntPtr exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<ElraTor.PW2.CommonPlatformConditional>(result);
+		}
+	}
+
 	/// <summary>
 	/// Wraps an existing native object; the interface cannot be constructed on its own.
 	/// </summary>

@@ -1,10 +1,13 @@
+using System;
+
 namespace ElraTor.Settings
 {
     /// <summary>
     /// Managed wrapper over a native ISettingValueProvider object; every member forwards to the
     /// native object's own implementation, found through its virtual method table.
     /// </summary>
-    public class ISettingValueProvider : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
+    // An interface, as Setting and Setting.SettingOverride implement it beside their base type.
+    public interface ISettingValueProvider
     {
         private static readonly nint NativeMethodInfoPtr_get_AssetReference_Public_Abstract_Virtual_New_get_Setting_0;
 
@@ -280,15 +283,6 @@ namespace ElraTor.Settings
             return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(intPtr);
         }
 
-        /// <summary>
-        /// Wraps an existing native object pointer; the pointer must refer to an object that
-        /// implements this native type, as no type check is made here.
-        /// </summary>
-        public ISettingValueProvider(nint pointer)
-            : base(pointer)
-        {
-        }
-
         private sealed class MethodInfoStoreGeneric_TryGetDefaultValue_Public_Abstract_Virtual_New_Boolean_byref_T_0<T>
         {
             /// <summary>
@@ -316,21 +310,21 @@ namespace ElraTor.Settings
             // Each method pointer is looked up by its metadata token within the native class, so
             // these values must match the loaded assembly; a mismatched token binds a field to a
             // different method or to none.
-            NativeMethodInfoPtr_get_AssetReference_Public_Abstract_Virtual_New_get_Setting_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ISettingValueProvider>.NativeClassPtr, 100663305u);
-            NativeMethodInfoPtr_get_UIPrefabType_Public_Abstract_Virtual_New_get_SettingUIType_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ISettingValueProvider>.NativeClassPtr, 100663306u);
-            NativeMethodInfoPtr_TryGetDefaultValue_Public_Abstract_Virtual_New_Boolean_byref_T_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ISettingValueProvider>.NativeClassPtr, 100663307u);
-            NativeMethodInfoPtr_get_Exposed_Public_Abstract_Virtual_New_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ISettingValueProvider>.NativeClassPtr, 100663308u);
-            NativeMethodInfoPtr_get_Implemented_Public_Abstract_Virtual_New_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ISettingValueProvider>.NativeClassPtr, 100663309u);
-            NativeMethodInfoPtr_get_ImplementationNotes_Public_Abstract_Virtual_New_get_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ISettingValueProvider>.NativeClassPtr, 100663310u);
-            NativeMethodInfoPtr_get_UsesSaveData_Public_Abstract_Virtual_New_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ISettingValueProvider>.NativeClassPtr, 100663311u);
-            NativeMethodInfoPtr_get_UpdatesImmediately_Public_Abstract_Virtual_New_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ISettingValueProvider>.NativeClassPtr, 100663312u);
-            NativeMethodInfoPtr_get_AutoRevertsAfterCountdown_Public_Abstract_Virtual_New_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ISettingValueProvider>.NativeClassPtr, 100663313u);
-            NativeMethodInfoPtr_get_LocalizedValues_Public_Abstract_Virtual_New_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ISettingValueProvider>.NativeClassPtr, 100663314u);
-            NativeMethodInfoPtr_get_Data_Public_Abstract_Virtual_New_get_ISettingTypeStrategy_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ISettingValueProvider>.NativeClassPtr, 100663315u);
-            NativeMethodInfoPtr_get_VisualInfo_Public_Abstract_Virtual_New_get_ISettingVisualInfoStrategy_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ISettingValueProvider>.NativeClassPtr, 100663316u);
-            NativeMethodInfoPtr_get_Functionality_Public_Abstract_Virtual_New_get_ISettingFunctionalityStrategy_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ISettingValueProvider>.NativeClassPtr, 100663317u);
-            NativeMethodInfoPtr_CheckVisibility_Public_Abstract_Virtual_New_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ISettingValueProvider>.NativeClassPtr, 100663318u);
-            NativeMethodInfoPtr_GetLocalizationSuffix_Public_Abstract_Virtual_New_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ISettingValueProvider>.NativeClassPtr, 100663319u);
+            NativeMethodInfoPtr_get_AssetReference_Public_Abstract_Virtual_New_get_Setting_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ISettingValueProvider>.NativeClassPtr, 100663305);
+            NativeMethodInfoPtr_get_UIPrefabType_Public_Abstract_Virtual_New_get_SettingUIType_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ISettingValueProvider>.NativeClassPtr, 100663306);
+            NativeMethodInfoPtr_TryGetDefaultValue_Public_Abstract_Virtual_New_Boolean_byref_T_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ISettingValueProvider>.NativeClassPtr, 100663307);
+            NativeMethodInfoPtr_get_Exposed_Public_Abstract_Virtual_New_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ISettingValueProvider>.NativeClassPtr, 100663308);
+            NativeMethodInfoPtr_get_Implemented_Public_Abstract_Virtual_New_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ISettingValueProvider>.NativeClassPtr, 100663309);
+            NativeMethodInfoPtr_get_ImplementationNotes_Public_Abstract_Virtual_New_get_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ISettingValueProvider>.NativeClassPtr, 100663310);
+            NativeMethodInfoPtr_get_UsesSaveData_Public_Abstract_Virtual_New_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ISettingValueProvider>.NativeClassPtr, 100663311);
+            NativeMethodInfoPtr_get_UpdatesImmediately_Public_Abstract_Virtual_New_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ISettingValueProvider>.NativeClassPtr, 100663312);
+            NativeMethodInfoPtr_get_AutoRevertsAfterCountdown_Public_Abstract_Virtual_New_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ISettingValueProvider>.NativeClassPtr, 100663313);
+            NativeMethodInfoPtr_get_LocalizedValues_Public_Abstract_Virtual_New_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ISettingValueProvider>.NativeClassPtr, 100663314);
+            NativeMethodInfoPtr_get_Data_Public_Abstract_Virtual_New_get_ISettingTypeStrategy_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ISettingValueProvider>.NativeClassPtr, 100663315);
+            NativeMethodInfoPtr_get_VisualInfo_Public_Abstract_Virtual_New_get_ISettingVisualInfoStrategy_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ISettingValueProvider>.NativeClassPtr, 100663316);
+            NativeMethodInfoPtr_get_Functionality_Public_Abstract_Virtual_New_get_ISettingFunctionalityStrategy_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ISettingValueProvider>.NativeClassPtr, 100663317);
+            NativeMethodInfoPtr_CheckVisibility_Public_Abstract_Virtual_New_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ISettingValueProvider>.NativeClassPtr, 100663318);
+            NativeMethodInfoPtr_GetLocalizationSuffix_Public_Abstract_Virtual_New_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ISettingValueProvider>.NativeClassPtr, 100663319);
         }
     }
 }

@@ -64,7 +64,7 @@ namespace ElraTor.Settings
 			// A hidden setting passes if its visual strategy is FixedVisualInfoStrategy or reports
 			// IsHidden(); any other strategy could show the row on screen despite Exposed being
 			// false.
-			if (!Exposed && VisualInfo.Strategy is not FixedVisualInfoStrategy && !VisualInfo.Strategy.IsHidden())
+			if (!Exposed && VisualInfo.Value is not FixedVisualInfoStrategy && !VisualInfo.Value.IsHidden())
 			{
 				Debug.LogWarning($"{Type} is marked as not exposed, but its visibility strategy does not return constant false");
 				return false;
@@ -78,13 +78,13 @@ namespace ElraTor.Settings
 		/// Data, VisualInfo and Functionality properties return the unresolved strategy wrappers.
 		/// </summary>
 		ISettingTypeStrategy ISettingValueProvider.Data =>
-			PlatformConditionals.GetValueOrFallback(Data.Strategy, x => x.PlatformCondition);
+			PlatformConditionals.GetValueOrFallback(Data.Value, x => x.PlatformCondition);
 
 		ISettingVisualInfoStrategy ISettingValueProvider.VisualInfo =>
-			PlatformConditionals.GetValueOrFallback(VisualInfo.Strategy, x => x.PlatformCondition);
+			PlatformConditionals.GetValueOrFallback(VisualInfo.Value, x => x.PlatformCondition);
 
 		ISettingFunctionalityStrategy ISettingValueProvider.Functionality =>
-			PlatformConditionals.GetValueOrFallback(Functionality.Strategy, x => x.PlatformCondition);
+			PlatformConditionals.GetValueOrFallback(Functionality.Value, x => x.PlatformCondition);
 
 		public ISettingValueProvider GetValueProvider()
 		{
@@ -108,7 +108,7 @@ namespace ElraTor.Settings
 			// throws here instead of returning empty.
 			foreach (var entry in m_buildTargetLocalizationSuffixes)
 			{
-				if (entry.PlatformCondition.Matches())
+				if (entry.PlatformCondition.IsEnabled())
 				{
 					return entry.Suffix;
 				}
@@ -140,7 +140,7 @@ namespace ElraTor.Settings
 			/// Compares the stored value with the setting's platform-resolved Data, so a value that
 			/// only differs from the unresolved strategy does not count as overridden.
 			/// </summary>
-			private bool IsValueOverridden() => !NewValue.Strategy.Equals(((ISettingValueProvider) m_setting).Data);
+			private bool IsValueOverridden() => !NewValue.Value.Equals(((ISettingValueProvider) m_setting).Data);
 			
 			public SettingOverride(Setting setting)
 			{
@@ -171,7 +171,8 @@ namespace ElraTor.Settings
 			[JsonProperty]
 			public bool Exposed { get; set; }
 
-			[JsonProperty(TypeNameAssemblyFormatHandling = TypeNameAssemblyFormatHandling.Simple,
+			// Simple assembly names are Json.NET's default; its JsonProperty has no setting for them.
+			[JsonProperty(
 				TypeNameHandling = TypeNameHandling.Auto)]
 			public ReadOnlyStrategy<ISettingTypeStrategy> NewValue { get; private set; }
 
@@ -191,7 +192,7 @@ namespace ElraTor.Settings
 			/// Only the type data can be overridden; visual info and functionality always come from
 			/// the referenced setting.
 			/// </summary>
-			ISettingTypeStrategy ISettingValueProvider.Data => NewValue.Strategy;
+			ISettingTypeStrategy ISettingValueProvider.Data => NewValue.Value;
 			ISettingVisualInfoStrategy ISettingValueProvider.VisualInfo => ((ISettingValueProvider) m_setting).VisualInfo;
 			ISettingFunctionalityStrategy ISettingValueProvider.Functionality => ((ISettingValueProvider) m_setting).Functionality;
 			public string GetLocalizationSuffix() => m_setting.GetLocalizationSuffix();
@@ -202,7 +203,7 @@ namespace ElraTor.Settings
 		{
 			public CommonPlatformConditional PlatformCondition;
 
-			public bool IsEnabled() => PlatformCondition.Matches();
+			public bool IsEnabled() => PlatformCondition.IsEnabled();
 			public SettingOverride OverriddenValue;
 			
 			public PlatformOverride(CommonPlatformConditional conditional, Setting setting)
