@@ -1,8 +1,7 @@
 using System;
 using System.Collections.Generic;
-using ElraTor.PW2.Paint;
 using ElraTor.PW2.Settings;
-using ElraTor.PW2.WashSequence;
+using ElraTor.Settings;
 using Unity.Netcode;
 using UnityEngine;
 using UnityEngine.InputSystem;

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using ElraTor.PW2.Cat;
 using Il2CppInterop.Runtime.Attributes;
 using UnityEngine;
 

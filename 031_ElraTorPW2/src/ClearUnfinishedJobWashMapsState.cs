@@ -1,7 +1,5 @@
 using System;
-using ElraTor.PW2.Core;
 using ElraTor.PW2.GameContent;
-using ElraTor.PW2.LiveService.LiveSmith;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Threading;
-using ElraTor.PW2.Audio;
-using ElraTor.PW2.DataSystem.GameData;
 using ElraTor.PW2.UI;
 using ElraTor.PW2.UnlockSystem;
 using UnityEngine;

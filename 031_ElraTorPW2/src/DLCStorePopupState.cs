@@ -1,6 +1,5 @@
 using System;
 using ElraTor.PW2;
-using ElraTor.PW2.Audio;
 using Il2CppInterop.Runtime.Injection;
 
 namespace ElraTor.PW2

@@ -127,21 +127,6 @@ namespace ElraTor.PW2
             }
         }
 
-        public global::Il2CppSystem.Action<bool> StaticWashStateChanged
-        {
-            get
-            {
-                var ptr = (nint) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PwsPlayerInput.NativeFieldInfoPtr_StaticWashStateChanged));
-                var ret = *(nint*) ptr;
-                return ret == global::System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Action<bool>>(ret);
-            }
-            
-            set
-            {
-                var ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr) ((byte*) ptr + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PwsPlayerInput.NativeFieldInfoPtr_StaticWashStateChanged)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
-            }
-        }
 
         public global::ElraTor.PW2.PwsFrameRateLimiter m_frameRateLimiter
         {

@@ -1,18 +1,14 @@
 using UnityEngine;
-using ElraTor.Launch;
-using ElraTor.PW2.Loading;
 using Unity.Netcode;
 using System;
 using System.Threading;
 using VContainer;
-using ElraTor.PW2.Core;
 using ElraTor.PW2.GFX;
 using ElraTor.PW2.PlayFab;
-using ElraTor.PW2.SaveData;
 using static ElraTor.PW2.Equipment.PowerWasherAssembler;
 using Sirenix.OdinInspector;
 using FMODUnity;
-using ElraTor.PW2.Audio;
+using ElraTor.PW2.UnlockSystem;
 using UnityEngine.Jobs;
 
 namespace ElraTor.PW2

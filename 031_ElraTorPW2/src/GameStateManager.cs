@@ -1,8 +1,6 @@
 using System;
 using ElraTor.Logging;
 using ElraTor.Network;
-using ElraTor.PW2.Persistence;
-using ElraTor.PW2.SaveData;
 using ElraTor.StateMachine;
 using PwsExperimentSystem;
 using UnityEngine;

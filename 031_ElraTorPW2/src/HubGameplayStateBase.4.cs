@@ -1,5 +1,4 @@
 using System;
-using ElraTor.PW2.SaveData;
 using ElraTor.PW2.TexturePainter;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;

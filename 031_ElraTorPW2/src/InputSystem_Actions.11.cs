@@ -1,4 +1,3 @@
-using ElraTor.PW2.Core;
 using System;
 using UnityEngine;
 using UnityEngine.InputSystem;

@@ -16,11 +16,8 @@ namespace ElraTor.PW2
 {
     public partial class InputSystem_Actions : Il2CppSystem.Object
     {
-		private static readonly IntPtr NativeFieldInfoPtr__asset_k__BackingField;
 		
-		private static readonly IntPtr NativeFieldInfoPtr_m_Player;
 		
-		private static readonly IntPtr NativeFieldInfoPtr_m_PlayerActionsCallbackInterfaces;
 
 		public unsafe UnityEngine.InputSystem.InputActionAsset _asset_k__BackingField
 		{
@@ -98,7 +95,6 @@ namespace ElraTor.PW2
 			}
 		}
 
-		private static readonly IntPtr NativeMethodInfoPtr_get_asset_Public_get_InputActionAsset_0;
 
 		[CallerCount(1)]
 		[CachedScanResults(RefRangeStart = 44784, RefRangeEnd = 44785, XrefRangeStart = 44477, XrefRangeEnd = 44784, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -112,7 +108,6 @@ namespace ElraTor.PW2
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
-		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
 		[CallerCount(16)]
 		[CachedScanResults(RefRangeStart = 44786, RefRangeEnd = 44802, XrefRangeStart = 44785, XrefRangeEnd = 44786, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -126,9 +121,7 @@ namespace ElraTor.PW2
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
-		private static readonly IntPtr NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0;
 
-		private static readonly IntPtr NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0;
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 44802, XrefRangeEnd = 44809, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -140,9 +133,7 @@ namespace ElraTor.PW2
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
-		private static readonly IntPtr NativeMethodInfoPtr_get_bindingMask_Public_Virtual_Final_New_get_Nullable_1_InputBinding_0;
 
-		private static readonly IntPtr NativeMethodInfoPtr_set_bindingMask_Public_Virtual_Final_New_set_Void_Nullable_1_InputBinding_0;
 
 		/// <summary>
 		/// The getter wraps the returned pointer as a Nullable directly, while the setter unboxes
@@ -177,9 +168,7 @@ namespace ElraTor.PW2
 			}
 		}
 
-		private static readonly IntPtr NativeMethodInfoPtr_get_devices_Public_Virtual_Final_New_get_Nullable_1_ReadOnlyArray_1_InputDevice_0;
 
-		private static readonly IntPtr NativeMethodInfoPtr_set_devices_Public_Virtual_Final_New_set_Void_Nullable_1_ReadOnlyArray_1_InputDevice_0;
 
 		public virtual unsafe UnityEngine.InputSystem.Utilities.ReadOnlyArray<UnityEngine.InputSystem.InputControlScheme> controlSchemes
 		{
@@ -198,7 +187,6 @@ namespace ElraTor.PW2
 			}
 		}
 
-		private static readonly IntPtr NativeMethodInfoPtr_get_controlSchemes_Public_Virtual_Final_New_get_ReadOnlyArray_1_InputControlScheme_0;
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 44814, XrefRangeEnd = 44816, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -214,7 +202,6 @@ namespace ElraTor.PW2
 			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
-		private static readonly IntPtr NativeMethodInfoPtr_Contains_Public_Virtual_Final_New_Boolean_InputAction_0;
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 44816, XrefRangeEnd = 44818, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -229,7 +216,6 @@ namespace ElraTor.PW2
 			return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<UnityEngine.InputSystem.InputAction>>(intPtr) : null;
 		}
 
-		private static readonly IntPtr NativeMethodInfoPtr_GetEnumerator_Public_Virtual_Final_New_IEnumerator_1_InputAction_0;
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -242,7 +228,6 @@ namespace ElraTor.PW2
 			return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr) : null;
 		}
 
-		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 44818, XrefRangeEnd = 44820, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -254,7 +239,6 @@ namespace ElraTor.PW2
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
-		private static readonly IntPtr NativeMethodInfoPtr_Enable_Public_Virtual_Final_New_Void_0;
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 44820, XrefRangeEnd = 44822, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -266,7 +250,6 @@ namespace ElraTor.PW2
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
-		private static readonly IntPtr NativeMethodInfoPtr_Disable_Public_Virtual_Final_New_Void_0;
 
 		public virtual unsafe Il2CppSystem.Collections.Generic.IEnumerable<UnityEngine.InputSystem.InputBinding> bindings
 		{
@@ -282,7 +265,6 @@ namespace ElraTor.PW2
 			}
 		}
 
-		private static readonly IntPtr NativeMethodInfoPtr_get_bindings_Public_Virtual_Final_New_get_IEnumerable_1_InputBinding_0;
 
 		/// <summary>
 		/// The action-set getters hand back value wrappers made from the returned pointer, so each
@@ -290,15 +272,12 @@ namespace ElraTor.PW2
 		/// </summary>
 		public unsafe InputSystem_Actions.PlayerActions Player { [CallerCount(324)] [CachedScanResults(RefRangeStart = 44827, RefRangeEnd = 45151, XrefRangeStart = 44827, XrefRangeEnd = 44827, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)] get { IntPtr exception; IntPtr* intPtrPtr = null; IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputSystem_Actions.NativeMethodInfoPtr_get_Player_Public_get_PlayerActions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, out exception); Il2CppException.RaiseExceptionIfNecessary(exception); return new InputSystem_Actions.PlayerActions(intPtr); } }
 
-		private static readonly IntPtr NativeMethodInfoPtr_get_Player_Public_get_PlayerActions_0;
 
 		public unsafe InputSystem_Actions.UIActions UI { [CallerCount(324)] [CachedScanResults(RefRangeStart = 44827, RefRangeEnd = 45151, XrefRangeStart = 44827, XrefRangeEnd = 45151, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)] get { IntPtr exception; IntPtr* intPtrPtr = null; IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputSystem_Actions.NativeMethodInfoPtr_get_UI_Public_get_UIActions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, out exception); Il2CppException.RaiseExceptionIfNecessary(exception); return new InputSystem_Actions.UIActions(intPtr); } }
 
-		private static readonly IntPtr NativeMethodInfoPtr_get_UI_Public_get_UIActions_0;
 
 		public unsafe InputSystem_Actions.PhotoModeActions PhotoMode { [CallerCount(324)] [CachedScanResults(RefRangeStart = 44827, RefRangeEnd = 45151, XrefRangeStart = 44827, XrefRangeEnd = 45151, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)] get { IntPtr exception; IntPtr* intPtrPtr = null; IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputSystem_Actions.NativeMethodInfoPtr_get_PhotoMode_Public_get_PhotoModeActions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, out exception); Il2CppException.RaiseExceptionIfNecessary(exception); return new InputSystem_Actions.PhotoModeActions(intPtr); } }
 
-		private static readonly IntPtr NativeMethodInfoPtr_get_PhotoMode_Public_get_PhotoModeActions_0;
 
 		/// <summary>
 		/// Each read calls into native code and copies the control scheme again, so a caller that
@@ -306,11 +285,9 @@ namespace ElraTor.PW2
 		/// </summary>
 		public unsafe UnityEngine.InputSystem.InputControlScheme ModernScheme { [CallerCount(0)] [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 45151, XrefRangeEnd = 45158, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)] get { IntPtr exception; IntPtr* intPtrPtr = null; IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputSystem_Actions.NativeMethodInfoPtr_get_ModernScheme_Public_get_InputControlScheme_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, out exception); Il2CppException.RaiseExceptionIfNecessary(exception); return new UnityEngine.InputSystem.InputControlScheme(intPtr); } }
 
-		private static readonly IntPtr NativeMethodInfoPtr_get_ModernScheme_Public_get_InputControlScheme_0;
 
 		public unsafe UnityEngine.InputSystem.InputControlScheme ClassicScheme { [CallerCount(0)] [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 45158, XrefRangeEnd = 45165, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)] get { IntPtr exception; IntPtr* intPtrPtr = null; IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputSystem_Actions.NativeMethodInfoPtr_get_ClassicScheme_Public_get_InputControlScheme_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, out exception); Il2CppException.RaiseExceptionIfNecessary(exception); return new UnityEngine.InputSystem.InputControlScheme(intPtr); } }
 
-		private static readonly IntPtr NativeMethodInfoPtr_get_ClassicScheme_Public_get_InputControlScheme_0;
 
 		/// <summary>
 		/// This constructor wraps an existing native object without running any native constructor,

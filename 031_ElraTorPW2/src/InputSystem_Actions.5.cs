@@ -13,50 +13,25 @@ namespace ElraTor.PW2;
 
 public partial class InputSystem_Actions : Il2CppSystem.Object
 {
-	/// <summary>
-	/// Handle to the native field descriptor for m_Player_RecallSoap; the byte offset is looked up
-	/// from it on every access rather than cached, so the accessors follow whatever layout the
-	/// loaded native class reports.
-	/// </summary>
-	private static readonly nint NativeFieldInfoPtr_m_Player_RecallSoap;
 
-	private static readonly nint NativeFieldInfoPtr_m_Player_PreviousNozzle;
 
-	private static readonly nint NativeFieldInfoPtr_m_Player_NextNozzle;
 
-	private static readonly nint NativeFieldInfoPtr_m_Player_RotateItemLeft;
 
-	private static readonly nint NativeFieldInfoPtr_m_Player_RotateItemRight;
 
-	private static readonly nint NativeFieldInfoPtr_m_Player_WasherEquipment;
 
-	private static readonly nint NativeFieldInfoPtr_m_Player_NozzleEquipment;
 
-	private static readonly nint NativeFieldInfoPtr_m_Player_ExtensionEquipment;
 
-	private static readonly nint NativeFieldInfoPtr_m_Player_NozzleWidth_Increase;
 
-	private static readonly nint NativeFieldInfoPtr_m_Player_NozzleWidth_Decrease;
 
-	private static readonly nint NativeFieldInfoPtr_m_Player_RadialSubMenu_Previous;
 
-	private static readonly nint NativeFieldInfoPtr_m_Player_RadialSubMenu_Next;
 
-	private static readonly nint NativeFieldInfoPtr_m_Player_Tutorial_OpenWasherRadial;
 
-	private static readonly nint NativeFieldInfoPtr_m_Player_Tutorial_OpenNozzleRadial;
 
-	private static readonly nint NativeFieldInfoPtr_m_Player_Tutorial_OpenExtensionRadial;
 
-	private static readonly nint NativeFieldInfoPtr_m_UI;
 
-	private static readonly nint NativeFieldInfoPtr_m_UIActionsCallbackInterfaces;
 
-	private static readonly nint NativeFieldInfoPtr_m_UI_GameMenu_Toggle;
 
-	private static readonly nint NativeFieldInfoPtr_m_UI_SocialMenu_Toggle;
 
-	private static readonly nint NativeFieldInfoPtr_m_UI_TaskList_Toggle;
 
 	/// <summary>
 	/// Every property below follows this same pattern: read the native field at its runtime offset,

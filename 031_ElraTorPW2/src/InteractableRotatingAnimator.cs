@@ -1,7 +1,6 @@
 using System.Collections;
 using FMODUnity;
 using ElraTor.Network;
-using ElraTor.Serialization;
 using Unity.Netcode;
 using UnityEngine;
 

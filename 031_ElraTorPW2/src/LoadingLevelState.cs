@@ -1,5 +1,3 @@
-using ElraTor.PW2.Audio;
-using ElraTor.PW2.Core;
 using ElraTor.PW2.GameContent;
 using ElraTor.PW2.LiveService;
 using ElraTor.PW2.UI;

@@ -2,15 +2,6 @@ namespace ElraTor.PW2
 {
     public partial class LoadingStateBase : ScreenStateBase<ElraTor.PW2.UI.LoadingScreen>
     {
-        /// <summary>
-        /// Scene to fall back to when unloading; the numeric values are the native enum values and
-        /// must stay as they are.
-        /// </summary>
-        public enum UnloadSceneMode : int
-        {
-            EmptyScene = 0,
-            BootScene = 1,
-        }
 
         public sealed partial class _WarmUpSceneShaders_d__72 : Il2CppSystem.ValueType
         {

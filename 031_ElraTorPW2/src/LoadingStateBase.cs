@@ -1,9 +1,6 @@
 using System.Collections.Concurrent;
 using FMODUnity;
-using ElraTor.PW2.Core.Telemetry;
-using ElraTor.PW2.Core.UI;
 using ElraTor.PW2.TexturePainter;
-using ElraTor.PW2.VFX;
 using ElraTor.PW2.WashGraphics;
 using UnityEngine;
 using UnityEngine.AddressableAssets;

@@ -1,7 +1,5 @@
-using ElraTor.Core.DebugUtils;
 using ElraTor.Multiplayer;
 using ElraTor.PW2.GameContent;
-using ElraTor.Utilities;
 using MessagePack;
 using MessagePack.Formatters;
 using MessagePack.Resolvers;

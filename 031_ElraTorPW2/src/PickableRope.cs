@@ -1,6 +1,5 @@
 using System;
 using FMODUnity;
-using ElraTor.PW2.FMOD;
 using Unity.Netcode;
 using UnityEngine;
 

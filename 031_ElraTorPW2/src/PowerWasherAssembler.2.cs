@@ -33,6 +33,5 @@ namespace ElraTor.PW2
         /// <summary>
         /// Read-only accessor; callers cannot replace the owning player through it.
         /// </summary>
-        public PlayerCharacter PlayerCharacter => m_playerCharacter;
     }
 }

@@ -59,6 +59,5 @@ namespace ElraTor.PW2
         /// <summary>
         /// Raised with the washer renderer that was changed.
         /// </summary>
-        public Action<Renderer> WasherRendererModified;
     }
 }

@@ -1,6 +1,5 @@
 using DG.Tweening;
 using ElraTor.Multiplayer;
-using ElraTor.Utilities;
 using MLAPI.Transports.PhotonRealtime;
 using System;
 using System.Threading.Tasks;

@@ -331,19 +331,6 @@ public partial class PwsNetworkManager : SingletonMonoBehaviour<PwsNetworkManage
 		}
 	}
 
-	public unsafe bool IsSwitchingScene
-	{
-		[CallerCount(0)]
-		get
-		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
-			IntPtr* exc = null;
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsSwitchingScene_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(nint)(nint)exc, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
-		}
-	}
 
 	/// <summary>
 	/// The manager objects below may be null before networking starts or after shutdown, so check
@@ -393,37 +380,6 @@ public partial class PwsNetworkManager : SingletonMonoBehaviour<PwsNetworkManage
 		}
 	}
 
-	public unsafe MultiplayerServerSaveData ServerSaveData
-	{
-		[CallerCount(1)]
-		[CachedScanResults(RefRangeStart = 14304, RefRangeEnd = 14305, XrefRangeStart = 14304, XrefRangeEnd = 14305, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		get
-		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
-			IntPtr* exc = null;
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ServerSaveData_Public_get_MultiplayerServerSaveData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(nint)(nint)exc, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return (obj != IntPtr.Zero) ? Il2CppObjectPool.Get<MultiplayerServerSaveData>(obj) : null;
-		}
-		// The native setter is private. This wrapper calls it anyway, so writes bypass any
-		// managed-side access rule.
-		[CachedScanResults(RefRangeStart = 54034, RefRangeEnd = 54038, XrefRangeStart = 54034, XrefRangeEnd = 54034, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		[CallerCount(4)]
-		set
-		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
-			// The one argument slot is stack allocated. It only has to live for the duration of
-			// the synchronous invoke.
-			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ServerSaveData_Private_set_Void_MultiplayerServerSaveData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-			// The setter returns no value, and obj is ignored. Only a native exception is
-			// surfaced.
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		}
-	}
 
 	/// <summary>
 	/// This is a live native dictionary keyed by client id, not a snapshot. Entries can change

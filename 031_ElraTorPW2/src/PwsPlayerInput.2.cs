@@ -104,14 +104,6 @@ public partial class PwsPlayerInput : BaseInput
         }
     }
 
-    public void DisablePlaystationSpecialFeatures()
-    {
-        DualsenseController controller = Singleton<InputManager>.Instance.Controller;
-        controller.RemoveSettingsApplyingAction(new Action(HandleSettingsValuesChangedPlaystation));
-        PwsStateMachine.Instance.onStateChanged.RemoveListener(
-            new Action<StateTransition<PwsGameStateBase>>(OnStateChanged));
-        DisableAdaptiveTriggers();
-    }
 
     public void HandleSettingsValuesChangedPlaystation()
     {
@@ -172,11 +164,6 @@ public partial class PwsPlayerInput : BaseInput
         }
     }
 
-    public void DisableAdaptiveTriggers()
-    {
-        DualsenseController controller = Singleton<InputManager>.Instance.Controller;
-        controller.ClearAdaptiveTriggers();
-    }
 
     public void SetVibrationFeedback()
     {
@@ -372,25 +359,6 @@ public partial class PwsPlayerInput : BaseInput
         }
     }
 
-    public void SetupControllerFMOD()
-    {
-        if (!IsPlayStationController)
-        {
-            return;
-        }
-
-        DualsenseController controller = Singleton<InputManager>.Instance.Controller;
-        // m_settingsManager must already be set by InitPlayStationSpecialFeatures, since there is
-        // no null check here.
-        AudioSettingsControl settingsAudio = m_settingsManager.settingsAudio;
-        // Speaker volume fills the first two arguments and haptics volume fills the last three.
-        controller.SetAudioSettings(settingsAudio.speakerVolume.ToNormal(),
-            settingsAudio.speakerVolume.ToNormal(),
-            settingsAudio.hapticsVolume.ToNormal(), settingsAudio.hapticsVolume.ToNormal(),
-            settingsAudio.hapticsVolume.ToNormal());
-        SetControllerHaptics();
-        SetControllerSpeaker();
-    }
 
     public void SetControllerHaptics()
     {

@@ -1,15 +1,6 @@
 using System;
 using FMOD.Studio;
 using FMODUnity;
-using ElraTor.Core;
-using ElraTor.Core.AttributeBehaviours;
-using ElraTor.Core.Input;
-using ElraTor.PW2.Audio;
-using ElraTor.PW2.Content;
-using ElraTor.PW2.Core.World;
-using ElraTor.Utilities;
-using ElraTor.Utilities.Constants;
-using ElraTor.Utilities.Notifications;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Linq;
@@ -20,7 +11,7 @@ using Object = UnityEngine.Object;
 
 namespace ElraTor.PW2
 {
-	public class PwsPlayerInput : BaseInput
+	public partial class PwsPlayerInput : BaseInput
 	{
 		public PSGamePad.GamePadEffects GamePadEffects { get; set; }
 

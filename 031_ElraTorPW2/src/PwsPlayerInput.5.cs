@@ -1,4 +1,3 @@
-using ElraTor.PW2.Core;
 using UnityEngine;
 
 namespace ElraTor.PW2;

@@ -5,8 +5,6 @@ using System;
 using System.Collections.Generic;
 using ElraTor.PW2.UnlockSystem;
 using Il2CppInterop.Runtime.Attributes;
-using ElraTor.PW2.CoreGame;
-using ElraTor.PW2.Journal;
 using ElraTor.PW2.LiveService;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;

@@ -1,6 +1,5 @@
 using System.Runtime;
 using System.Collections.Generic;
-using ElraTor.Contexts;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;

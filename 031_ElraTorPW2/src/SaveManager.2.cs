@@ -28,13 +28,7 @@ namespace ElraTor.PW2
             private set;
         }
         
-        public bool SaveInProgress { get; private set; }
         public virtual bool Initialized { get; private set; }
-        /// <summary>
-        /// Valid only after Awake has created PlayerSaveData; reading it before then throws a null
-        /// reference exception.
-        /// </summary>
-        public byte CurrentSlot => PlayerSaveData.CurrentSlot;
         
         public event Action LoadCompleted;
         

@@ -26,11 +26,6 @@ namespace ElraTor.PW2
             set;
         }
 
-        public MessagePackSerializerOptions SerializerOptions
-        {
-            get;
-            set;
-        }
 
         /// <summary>
         /// Starts false.
@@ -55,6 +50,5 @@ namespace ElraTor.PW2
         /// A plain delegate field stays null until a handler is added, so invoke it with a null
         /// check.
         /// </summary>
-        public Action LoadCompleted; 
     }
 }

@@ -1,5 +1,3 @@
-using ElraTor.PW2.Audio;
-using ElraTor.PW2.Core;
 using ElraTor.Settings;
 using UnityEngine;
 using VContainer;

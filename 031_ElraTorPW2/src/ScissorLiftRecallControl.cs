@@ -1,7 +1,3 @@
-using ElraTor.PW2.Core;
-using ElraTor.PW2.Core.Gameplay;
-using ElraTor.PW2.Levels;
-using ElraTor.PW2.Puppeteers.ScissorLift;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;

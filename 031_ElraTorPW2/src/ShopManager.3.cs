@@ -256,26 +256,6 @@ public partial class ShopManager : Il2CppSystem.Object
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
-	public unsafe Il2CppSystem.Action<int> ItemSold
-	{
-		get
-		{
-			// ItemSold is read straight from the native object's memory at the runtime-reported
-			// field offset; a zero pointer maps to null, and any other value is wrapped through
-			// Il2CppObjectPool, so repeated reads of one native delegate share one wrapper.
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ItemSold);
-			IntPtr num = *(IntPtr*)(void*)intPtr;
-			return (num == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Action<int>>(num);
-		}
-		set
-		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			// Stores go through il2cpp_gc_wbarrier_set_field rather than a raw pointer write so
-			// the native garbage collector sees the new reference; assigning null writes a zero
-			// pointer and clears the handler.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ItemSold), IL2CPP.Il2CppObjectBaseToPtr(value));
-		}
-	}
 
 	public unsafe IGameStateManager m_gameStateManager
 	{

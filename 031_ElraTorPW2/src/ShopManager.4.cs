@@ -8,7 +8,6 @@ using System.Collections.Generic;
 using Sirenix.OdinInspector;
 using ElraTor.PW2.Telemetry;
 using Object = UnityEngine.Object;
-using ElraTor.PW2.Multiplayer;
 using System.Net.NetworkInformation;
 
 namespace ElraTor.PW2

@@ -1,7 +1,5 @@
 using System;
 using ElraTor.PW2.LiveService;
-using ElraTor.PW2.LiveService.Messages;
-using ElraTor.PW2.LiveService.Responses;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;

@@ -2,7 +2,6 @@ using System;
 using System.Text.Json;
 using System.Runtime.InteropServices;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Il2CppObjectBase;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Unity.Collections.LowLevel.Unsafe;

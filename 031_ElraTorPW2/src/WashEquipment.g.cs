@@ -1,4 +1,3 @@
-using ElraTor.PW2.Core;
 using ElraTor.PW2.WashGraphics;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;

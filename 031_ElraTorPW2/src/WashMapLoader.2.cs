@@ -9,7 +9,7 @@ using Il2CppInterop.Runtime.Runtime;
 namespace ElraTor.PW2
 {
 		
-	public class WashMapLoader : Il2CppSystem.Object
+	public partial class WashMapLoader : Il2CppSystem.Object
 	{
 				
 		/// <summary>

@@ -4,7 +4,6 @@ using System.Threading;
 using System.Threading.Tasks;
 using Backtrace.Unity;
 using Backtrace.Unity.Model;
-using Backtrace.Unity.Runtime.Native;
 using Common;
 using Common.Misc;
 using PARWING;
@@ -15,15 +14,15 @@ namespace ElraTor.PW2.Backtrace;
 
 public class BacktraceSetup : MonoBehaviour
 {
-	private static string PLATFORM_ID_ATTRIBUTE_NAME;
+	private static string PLATFORM_ID_ATTRIBUTE_NAME = "platform_id";
 
-	private static string LOCAL_PLAYER_COUNT_ATTRIBUTE_NAME;
+	private static string LOCAL_PLAYER_COUNT_ATTRIBUTE_NAME = "local_player_count";
 
-	private static string PREV_NETWORK_STATE_ATTRIBUTE_NAME;
+	private static string PREV_NETWORK_STATE_ATTRIBUTE_NAME = "prev_network_state";
 
-	private static string NETWORK_STATE_ATTRIBUTE_NAME;
+	private static string NETWORK_STATE_ATTRIBUTE_NAME = "network_state";
 
-	private static string PLAYFAB_SESSION_ID_ATTRIBUTE_NAME;
+	private static string PLAYFAB_SESSION_ID_ATTRIBUTE_NAME = "playfab_session_id";
 
 	private BacktraceClient m_backtraceClient;
 

@@ -9,7 +9,7 @@ using Il2CppInterop.Runtime.Runtime;
 
 namespace ElraTor.PW2;
 
-public static class LevelSaveDataExtensions
+public static partial class LevelSaveDataExtensions
 {
 	[CallerCount(2)]
 	[CachedScanResults(RefRangeStart = 1191992, RefRangeEnd = 1191994, XrefRangeStart = 1191957, XrefRangeEnd = 1191992, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

@@ -33,10 +33,6 @@ namespace ElraTor.PW2
         {
         }
 
-        public sealed partial class ContentData<TData>(
-            nint pointer) : Il2CppSystem.ValueType(pointer)
-        {
-        }
 
         public void InsertIntoPool(UIElementView<TElement> element)
         {

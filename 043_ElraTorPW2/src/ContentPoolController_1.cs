@@ -7,7 +7,6 @@ using UnityEngine;
 
 namespace ElraTor.PW2;
 
-[Serializable]
 public partial class ContentPoolController<TElement> : Il2CppSystem.Object where TElement : UnityEngine.MonoBehaviour
 {
 	private static readonly nint NativeFieldInfoPtr_m_elementPrefab;

@@ -162,7 +162,7 @@ namespace ElraTor.PW2
         /// <summary>
         /// Nozzle changes carry a NozzleData argument of the HUD widget type.
         /// </summary>
-        public unsafe global::Il2CppSystem.Action<global::ElraTor.PW2.UI.Widgets.HUD.NozzleData> NozzleTypeChanged
+        public unsafe global::Il2CppSystem.Action<global::ElraTor.PW2.NozzleData> NozzleTypeChanged
         {
             get
             {
@@ -170,7 +170,7 @@ namespace ElraTor.PW2
                 global::System.IntPtr nativeFieldValue = *(global::System.IntPtr*) fieldIntPtr;
                 // The wrapper is resolved through the object pool for this exact generic Action
                 // type.
-                global::Il2CppSystem.Action<global::ElraTor.PW2.UI.Widgets.HUD.NozzleData> result = nativeFieldValue != global::System.IntPtr.Zero ? global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Action<global::ElraTor.PW2.UI.Widgets.HUD.NozzleData>>(nativeFieldValue) : null;
+                global::Il2CppSystem.Action<global::ElraTor.PW2.NozzleData> result = nativeFieldValue != global::System.IntPtr.Zero ? global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Action<global::ElraTor.PW2.NozzleData>>(nativeFieldValue) : null;
                 return result;
             }
 
@@ -270,14 +270,14 @@ namespace ElraTor.PW2
         /// <summary>
         /// The reticle mode arrives as a ShowReticleMode value.
         /// </summary>
-        public unsafe global::Il2CppSystem.Action<global::ElraTor.PW2.UI.Widgets.HUD.ShowReticleMode> ShowReticleModeChanged
+        public unsafe global::Il2CppSystem.Action<global::ElraTor.PW2.ShowReticleMode> ShowReticleModeChanged
         {
             get
             {
                 global::System.IntPtr fieldIntPtr = (global::System.IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(GameplayScreen.NativeFieldInfoPtr_ShowReticleModeChanged));
                 global::System.IntPtr nativeFieldValue = *(global::System.IntPtr*) fieldIntPtr;
                 // Null is returned when no handler is stored.
-                global::Il2CppSystem.Action<global::ElraTor.PW2.UI.Widgets.HUD.ShowReticleMode> result = nativeFieldValue != global::System.IntPtr.Zero ? global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Action<global::ElraTor.PW2.UI.Widgets.HUD.ShowReticleMode>>(nativeFieldValue) : null;
+                global::Il2CppSystem.Action<global::ElraTor.PW2.ShowReticleMode> result = nativeFieldValue != global::System.IntPtr.Zero ? global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Action<global::ElraTor.PW2.ShowReticleMode>>(nativeFieldValue) : null;
                 return result;
             }
 

@@ -24,24 +24,12 @@ using DG.Tweening.Core;
 using DG.Tweening.Plugins.Options;
 
 using ElraTor.PW2;
-using ElraTor.PW2.Serialization;
 
-using ElraTor.UnityLocalizationExtension.Extensions;
 
 using UnityEngine.Localization;
-using Article = ElraTor.PW2.Serialization.PWSerializedCompendiumArticle;
-using UnityEngine.InputSystem.UI;
-using UnityEngine.InputSystem.LowLevel;
 using UnityEngine.UIElements;
 using UnityEngine.InputSystem;
-using UnityEngine.InputSystem.Interactions;
-using static ElraTor.PW2.UI.TransitionStateMachine;
-using static ElraTor.PW2.MainUI;
-using ElraTor.PW2.TexturePainter.Serialization;
-using ElraTor.PW2.Serialization.Paint;
-using ElraTor.PW2.SaveData;
 using UnityEngine.Diagnostics;
-using ElraTor.Il2CPP;
 
 namespace ElraTor.PW2
 {

@@ -1,4 +1,3 @@
-using ElraTor.PW2.Core;
 using ElraTor.PW2.UI;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppSystem.Collections.Generic;

@@ -1,7 +1,5 @@
 #pragma warning disable CS0108
 using System;
-using ElraTor.PW2.GameContent;
-using ElraTor.PW2.SaveData;
 using ElraTor.PW2.UI.Widgets;
 using ElraTor.PW2.UI.Widgets.HUD;
 using Il2CppInterop.Runtime;

@@ -6,7 +6,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.InteropTypes.Fields;
 using ElraTor.PW2.UI;
-using ElraTor.PW2.Core;
 namespace ElraTor.PW2;
 
 public partial class GameplayScreen : PwsGameScreenBase

@@ -1,4 +1,3 @@
-using ElraTor.Extensions;
 using UnityEngine;
 using UnityEngine.Localization.Components;
 using UnityEngine.UI;

@@ -57,7 +57,7 @@ public class InputDisplayer_Base : UnityEngine.MonoBehaviour
 		/// wrapper if it must later be removed with operator -, because removal matches the
 		/// delegate instance, not the lambda body.
 		/// </summary>
-		public static implicit operator NameChangedAction(System.Action<Rewired.Player, ButtonActionPair, ControllerTemplateGlyphs> c)
+		public static implicit operator NameChangedAction(System.Action<global::Rewired.Player, ButtonActionPair, ControllerTemplateGlyphs> c)
 		{
 			return Il2CppInterop.Runtime.DelegateSupport.ConvertDelegate<NameChangedAction>(c);
 		}
@@ -246,13 +246,13 @@ public class InputDisplayer_Base : UnityEngine.MonoBehaviour
 	/// This is a reused scratch list, not owned state. Its contents are only meaningful during the
 	/// native call that fills it.
 	/// </summary>
-	public unsafe Il2CppSystem.Collections.Generic.IList<Rewired.ControllerTemplateElementTarget> m_tempTemplateElementTargets
+	public unsafe Il2CppSystem.Collections.Generic.IList<global::Rewired.ControllerTemplateElementTarget> m_tempTemplateElementTargets
 	{
 		get
 		{
 			nint num = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_tempTemplateElementTargets));
 			nint num2 = *(nint*)(void*)num;
-			return (num2 != 0) ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<Rewired.ControllerTemplateElementTarget>>(num2) : null;
+			return (num2 != 0) ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<global::Rewired.ControllerTemplateElementTarget>>(num2) : null;
 		}
 		set
 		{
@@ -367,7 +367,7 @@ public class InputDisplayer_Base : UnityEngine.MonoBehaviour
 	}
 
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]
-	public unsafe void AssignInputNames(Rewired.Player player, ControllerTemplateGlyphs glyphs)
+	public unsafe void AssignInputNames(global::Rewired.Player player, ControllerTemplateGlyphs glyphs)
 	{
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);
@@ -381,7 +381,7 @@ public class InputDisplayer_Base : UnityEngine.MonoBehaviour
 	}
 
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]
-	public virtual unsafe void InputModeChanged(Rewired.Player player, Rewired.Controller controller, ControllerTemplateGlyphs glyphs)
+	public virtual unsafe void InputModeChanged(global::Rewired.Player player, global::Rewired.Controller controller, ControllerTemplateGlyphs glyphs)
 	{
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);

@@ -236,7 +236,7 @@ namespace ElraTor.PW2
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 802222, XrefRangeEnd = 802240, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public override unsafe void Init([In] ref BeldarenPopupParams popupParams)
+		public override unsafe void Init(in BeldarenPopupParams popupParams)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			void** ptr = stackalloc void*[1];

@@ -1,4 +1,3 @@
-using ElraTor.PW2.GameContent;
 using ElraTor.PW2.UI;
 using Il2CppInterop.Runtime.Attributes;
 using UnityEngine;

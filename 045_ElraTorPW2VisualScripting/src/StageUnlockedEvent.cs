@@ -43,10 +43,10 @@ public struct StageUnlockedEventData
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<StageUnlockedEventData>.NativeClassPtr);
 		NativeFieldInfoPtr__StageIndex_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StageUnlockedEventData>.NativeClassPtr, "<StageIndex>k__BackingField");
 		NativeFieldInfoPtr__InitialUnlock_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StageUnlockedEventData>.NativeClassPtr, "<InitialUnlock>k__BackingField");
-		NativeMethodInfoPtr_get_StageIndex_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StageUnlockedEventData>.NativeClassPtr, 100663463u);
-		NativeMethodInfoPtr_set_StageIndex_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StageUnlockedEventData>.NativeClassPtr, 100663464u);
-		NativeMethodInfoPtr_get_InitialUnlock_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StageUnlockedEventData>.NativeClassPtr, 100663465u);
-		NativeMethodInfoPtr_set_InitialUnlock_Public_set_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StageUnlockedEventData>.NativeClassPtr, 100663466u);
+		NativeMethodInfoPtr_get_StageIndex_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StageUnlockedEventData>.NativeClassPtr, 100663463);
+		NativeMethodInfoPtr_set_StageIndex_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StageUnlockedEventData>.NativeClassPtr, 100663464);
+		NativeMethodInfoPtr_get_InitialUnlock_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StageUnlockedEventData>.NativeClassPtr, 100663465);
+		NativeMethodInfoPtr_set_InitialUnlock_Public_set_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StageUnlockedEventData>.NativeClassPtr, 100663466);
 	}
 }
 /// <summary>
@@ -215,15 +215,15 @@ public class StageUnlockedEvent : EventUnitBase<StageUnlockedEventData>
 		NativeFieldInfoPtr__Stage_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StageUnlockedEvent>.NativeClassPtr, "<Stage>k__BackingField");
 		NativeFieldInfoPtr__Trigger_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StageUnlockedEvent>.NativeClassPtr, "<Trigger>k__BackingField");
 		NativeFieldInfoPtr__IsInitiallyUnlocked_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StageUnlockedEvent>.NativeClassPtr, "<IsInitiallyUnlocked>k__BackingField");
-		NativeMethodInfoPtr_get_Stage_Public_get_ValueInput_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StageUnlockedEvent>.NativeClassPtr, 100663467u);
-		NativeMethodInfoPtr_set_Stage_Public_set_Void_ValueInput_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StageUnlockedEvent>.NativeClassPtr, 100663468u);
-		NativeMethodInfoPtr_get_Trigger_Public_get_ControlOutput_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StageUnlockedEvent>.NativeClassPtr, 100663469u);
-		NativeMethodInfoPtr_set_Trigger_Public_set_Void_ControlOutput_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StageUnlockedEvent>.NativeClassPtr, 100663470u);
-		NativeMethodInfoPtr_get_IsInitiallyUnlocked_Public_get_ValueOutput_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StageUnlockedEvent>.NativeClassPtr, 100663471u);
-		NativeMethodInfoPtr_set_IsInitiallyUnlocked_Public_set_Void_ValueOutput_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StageUnlockedEvent>.NativeClassPtr, 100663472u);
-		NativeMethodInfoPtr_Definition_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StageUnlockedEvent>.NativeClassPtr, 100663473u);
-		NativeMethodInfoPtr_IsTriggered_Protected_Virtual_Boolean_Flow_byref_EventListenerData_1_StageUnlockedEventData_byref_StageUnlockedEventData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StageUnlockedEvent>.NativeClassPtr, 100663474u);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StageUnlockedEvent>.NativeClassPtr, 100663475u);
+		NativeMethodInfoPtr_get_Stage_Public_get_ValueInput_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StageUnlockedEvent>.NativeClassPtr, 100663467);
+		NativeMethodInfoPtr_set_Stage_Public_set_Void_ValueInput_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StageUnlockedEvent>.NativeClassPtr, 100663468);
+		NativeMethodInfoPtr_get_Trigger_Public_get_ControlOutput_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StageUnlockedEvent>.NativeClassPtr, 100663469);
+		NativeMethodInfoPtr_set_Trigger_Public_set_Void_ControlOutput_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StageUnlockedEvent>.NativeClassPtr, 100663470);
+		NativeMethodInfoPtr_get_IsInitiallyUnlocked_Public_get_ValueOutput_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StageUnlockedEvent>.NativeClassPtr, 100663471);
+		NativeMethodInfoPtr_set_IsInitiallyUnlocked_Public_set_Void_ValueOutput_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StageUnlockedEvent>.NativeClassPtr, 100663472);
+		NativeMethodInfoPtr_Definition_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StageUnlockedEvent>.NativeClassPtr, 100663473);
+		NativeMethodInfoPtr_IsTriggered_Protected_Virtual_Boolean_Flow_byref_EventListenerData_1_StageUnlockedEventData_byref_StageUnlockedEventData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StageUnlockedEvent>.NativeClassPtr, 100663474);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StageUnlockedEvent>.NativeClassPtr, 100663475);
 	}
 
 	/// <summary>

@@ -32,9 +32,9 @@ public class WashProgressEvent : EventUnitBase<WashProgressEvent.WashProgressPar
 			// static state exists before any wrapper call touches it.
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<WashProgressEvent.Data>.NativeClassPtr);
 			WashProgressEvent.Data.NativeFieldInfoPtr__HasTriggered_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WashProgressEvent.Data>.NativeClassPtr, "<HasTriggered>k__BackingField");
-			WashProgressEvent.Data.NativeMethodInfoPtr_get_HasTriggered_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WashProgressEvent.Data>.NativeClassPtr, 100663530U);
-			WashProgressEvent.Data.NativeMethodInfoPtr_set_HasTriggered_Public_set_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WashProgressEvent.Data>.NativeClassPtr, 100663531U);
-			WashProgressEvent.Data.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WashProgressEvent.Data>.NativeClassPtr, 100663532U);
+			WashProgressEvent.Data.NativeMethodInfoPtr_get_HasTriggered_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WashProgressEvent.Data>.NativeClassPtr, 100663530);
+			WashProgressEvent.Data.NativeMethodInfoPtr_set_HasTriggered_Public_set_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WashProgressEvent.Data>.NativeClassPtr, 100663531);
+			WashProgressEvent.Data.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WashProgressEvent.Data>.NativeClassPtr, 100663532);
 		}
 
 		public unsafe bool HasTriggered
@@ -135,9 +135,9 @@ public class WashProgressEvent : EventUnitBase<WashProgressEvent.WashProgressPar
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<WashProgressEvent.WashProgressParams>.NativeClassPtr);
 			WashProgressEvent.WashProgressParams.NativeFieldInfoPtr__PreviousProgress_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WashProgressEvent.WashProgressParams>.NativeClassPtr, "<PreviousProgress>k__BackingField");
 			WashProgressEvent.WashProgressParams.NativeFieldInfoPtr__Progress_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WashProgressEvent.WashProgressParams>.NativeClassPtr, "<Progress>k__BackingField");
-			WashProgressEvent.WashProgressParams.NativeMethodInfoPtr_get_PreviousProgress_Public_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WashProgressEvent.WashProgressParams>.NativeClassPtr, 100663527U);
-			WashProgressEvent.WashProgressParams.NativeMethodInfoPtr_get_Progress_Public_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WashProgressEvent.WashProgressParams>.NativeClassPtr, 100663528U);
-			WashProgressEvent.WashProgressParams.NativeMethodInfoPtr__ctor_Public_Void_Single_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WashProgressEvent.WashProgressParams>.NativeClassPtr, 100663529U);
+			WashProgressEvent.WashProgressParams.NativeMethodInfoPtr_get_PreviousProgress_Public_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WashProgressEvent.WashProgressParams>.NativeClassPtr, 100663527);
+			WashProgressEvent.WashProgressParams.NativeMethodInfoPtr_get_Progress_Public_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WashProgressEvent.WashProgressParams>.NativeClassPtr, 100663528);
+			WashProgressEvent.WashProgressParams.NativeMethodInfoPtr__ctor_Public_Void_Single_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WashProgressEvent.WashProgressParams>.NativeClassPtr, 100663529);
 		}
 	}
 
@@ -152,14 +152,14 @@ public class WashProgressEvent : EventUnitBase<WashProgressEvent.WashProgressPar
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<WashProgressEvent>.NativeClassPtr);
 		WashProgressEvent.NativeFieldInfoPtr__TriggerProgress_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WashProgressEvent>.NativeClassPtr, "<TriggerProgress>k__BackingField");
 		WashProgressEvent.NativeFieldInfoPtr__HasTriggered_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WashProgressEvent>.NativeClassPtr, "<HasTriggered>k__BackingField");
-		WashProgressEvent.NativeMethodInfoPtr_get_TriggerProgress_Public_get_ValueInput_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WashProgressEvent>.NativeClassPtr, 100663519U);
-		WashProgressEvent.NativeMethodInfoPtr_set_TriggerProgress_Private_set_Void_ValueInput_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WashProgressEvent>.NativeClassPtr, 100663520U);
-		WashProgressEvent.NativeMethodInfoPtr_get_HasTriggered_Public_get_ValueOutput_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WashProgressEvent>.NativeClassPtr, 100663521U);
-		WashProgressEvent.NativeMethodInfoPtr_set_HasTriggered_Private_set_Void_ValueOutput_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WashProgressEvent>.NativeClassPtr, 100663522U);
-		WashProgressEvent.NativeMethodInfoPtr_Definition_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WashProgressEvent>.NativeClassPtr, 100663523U);
-		WashProgressEvent.NativeMethodInfoPtr_IsTriggered_Protected_Virtual_Boolean_Flow_byref_Data_byref_WashProgressParams_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WashProgressEvent>.NativeClassPtr, 100663524U);
-		WashProgressEvent.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WashProgressEvent>.NativeClassPtr, 100663525U);
-		WashProgressEvent.NativeMethodInfoPtr__Definition_b__10_0_Private_Boolean_Flow_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WashProgressEvent>.NativeClassPtr, 100663526U);
+		WashProgressEvent.NativeMethodInfoPtr_get_TriggerProgress_Public_get_ValueInput_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WashProgressEvent>.NativeClassPtr, 100663519);
+		WashProgressEvent.NativeMethodInfoPtr_set_TriggerProgress_Private_set_Void_ValueInput_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WashProgressEvent>.NativeClassPtr, 100663520);
+		WashProgressEvent.NativeMethodInfoPtr_get_HasTriggered_Public_get_ValueOutput_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WashProgressEvent>.NativeClassPtr, 100663521);
+		WashProgressEvent.NativeMethodInfoPtr_set_HasTriggered_Private_set_Void_ValueOutput_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WashProgressEvent>.NativeClassPtr, 100663522);
+		WashProgressEvent.NativeMethodInfoPtr_Definition_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WashProgressEvent>.NativeClassPtr, 100663523);
+		WashProgressEvent.NativeMethodInfoPtr_IsTriggered_Protected_Virtual_Boolean_Flow_byref_Data_byref_WashProgressParams_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WashProgressEvent>.NativeClassPtr, 100663524);
+		WashProgressEvent.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WashProgressEvent>.NativeClassPtr, 100663525);
+		WashProgressEvent.NativeMethodInfoPtr__Definition_b__10_0_Private_Boolean_Flow_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WashProgressEvent>.NativeClassPtr, 100663526);
 	}
 
 	/// <summary>

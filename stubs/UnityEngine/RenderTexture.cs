@@ -36,5 +36,13 @@ namespace UnityEngine
             new RenderTexture(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RenderTexture>.NativeClassPtr)) { width = width, height = height, created = true };
 
         public static void ReleaseTemporary(RenderTexture temp) => temp?.Release();
+
+        /// <summary>The texel bytes (4 a texel, RGBA32) the stand-in keeps for what Graphics.Blit draws; zeroed until drawn.</summary>
+        internal byte[] Texels => texels != null && texels.Length == width * height * 4 ? texels : texels = new byte[Math.Max(0, width * height * 4)];
+
+        private byte[] texels;
+
+        /// <summary>A copy of the texture's raw texel bytes, as a readback of it gives.</summary>
+        public byte[] GetRawTextureData() => (byte[])Texels.Clone();
     }
 }

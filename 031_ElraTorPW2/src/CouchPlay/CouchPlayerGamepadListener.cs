@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using ElraTor.PW2.GFX;
-using ElraTor.PW2.WashGraphics.GFX.Components;
-using ElraTor.WashTools;
 using UnityEngine;
 using UnityEngine.InputSystem;
 using UnityEngine.InputSystem.Users;

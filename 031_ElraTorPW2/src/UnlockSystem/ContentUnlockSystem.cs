@@ -1,7 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using ElraTor.Audio.FMOD;
-using ElraTor.PW2.Core;
 using ElraTor.Settings;
 using VContainer;
 

@@ -6,7 +6,7 @@ using Object = Il2CppSystem.Object;
 namespace ElraTor.PW2
 {
 	[Serializable]
-	public class TimelapseConfig : Object
+	public partial class TimelapseConfig : Object
 	{
 		private static readonly nint s_maxProgressField;
 		private static readonly nint s_maxFrameCountField;

@@ -148,7 +148,7 @@ namespace ElraTor.PW2
 
             // The readback bytes are compared against earlier data, and a delta is kept only if
             // the compare has already finished.
-            var lastReadResult = await ReadKeyframeDataRaw((int)reader.BaseStream.Length, false, cancellationToken);
+            var lastReadResult = await ReadKeyframeDataRaw(reader, (int)reader.BaseStream.Length, false, cancellationToken);
 
             Log.Write($"Readback took {stopwatch.ElapsedMilliseconds} ms", LogFlag.TimeLapse);
             

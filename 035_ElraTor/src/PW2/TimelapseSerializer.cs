@@ -23,7 +23,7 @@ namespace ElraTor.PW2
 		{
 			"Timelapse RenderTextures:", ByteSizeHelper.Format(((long)FRAME_TEXTURE_FORMAT * TimeLapse.ATLAS_RESOLUTION * TimeLapse.ATLAS_RESOLUTION) / 8), "\n",
 			"Serializer:", ByteSizeHelper.Format(
-				(int)BUFFER_TEXTURE_FORMAT * m_timelapseConfig.m_frameResolution.x * m_timelapseConfig.m_frameResolution.y * (m_timelapseConfig.m_deltaFrameBufferCount * 2 + 1)
+				(int)BUFFER_TEXTURE_FORMAT * m_timelapseConfig.m_targetTextureWidth * m_timelapseConfig.m_targetTextureHeight * (m_timelapseConfig.m_maxDeltaFrames * 2 + 1)
 				+ m_encodedDataBuffer.Length + m_decodeBuffer.Length + (int)m_imageDataBuffer.Capacity
 			), "\n",
 			"File Size:", ByteSizeHelper.Format(m_timelapseConfig.m_timelapseRecorder.m_fileStream.Length)
@@ -33,7 +33,7 @@ namespace ElraTor.PW2
 		{
 			m_timelapseConfig = timelapseConfig;
 			m_deltaFrameBuffer = new Texture2D(
-				m_timelapseConfig.m_frameResolution.x, m_timelapseConfig.m_frameResolution.y, BUFFER_TEXTURE_FORMAT, false,
+				m_timelapseConfig.m_targetTextureWidth, m_timelapseConfig.m_targetTextureHeight, BUFFER_TEXTURE_FORMAT, false,
 				QualitySettings.activeColorSpace == ColorSpace.Linear
 			);
 			m_frameBuffer = new Texture2D(
@@ -44,10 +44,10 @@ namespace ElraTor.PW2
 				TimeLapse.TILE_RESOLUTION, TimeLapse.TILE_RESOLUTION, BUFFER_TEXTURE_FORMAT, false,
 				QualitySettings.activeColorSpace == ColorSpace.Linear
 			);
-			int tileArraySize = (int)GraphicsFormatUtility.GetBlockSize(PIXEL_DATA_FORMAT) * m_timelapseConfig.m_frameResolution.x * m_timelapseConfig.m_frameResolution.y;
+			int tileArraySize = (int)GraphicsFormatUtility.GetBlockSize(PIXEL_DATA_FORMAT) * m_timelapseConfig.m_targetTextureWidth * m_timelapseConfig.m_targetTextureHeight;
 			// Capacity is preset for one full frame plus every delta frame, so writing that much
 			// data does not reallocate the stream.
-			m_imageDataBufferWriter = new BinaryWriter(m_imageDataBuffer = new MemoryStream((1 + m_timelapseConfig.m_deltaFrameBufferCount) * tileArraySize));
+			m_imageDataBufferWriter = new BinaryWriter(m_imageDataBuffer = new MemoryStream((1 + m_timelapseConfig.m_maxDeltaFrames) * tileArraySize));
 			// The reader shares the writer's stream, so reads start at whatever position the last
 			// write left.
 			m_imageDataBufferReader = new BinaryReader(m_imageDataBuffer);

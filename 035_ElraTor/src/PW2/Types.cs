@@ -732,7 +732,22 @@ namespace ElraTor.PW2
 		/// <summary>
 		/// Represents configuration to read only the last entry in the timelapse data.
 		/// </summary>
-		LastOnly
+		LastOnly,
+
+		/// <summary>
+		/// Reads every frame in order, as Full.
+		/// </summary>
+		Forward = Full,
+
+		/// <summary>
+		/// Reads in order but leaves out the last frame of each group of four.
+		/// </summary>
+		SkipKeyframes = 3,
+
+		/// <summary>
+		/// Reads in order but leaves out the first frame of each group of four.
+		/// </summary>
+		SkipDelta = 4
 	}
 
 	/// <summary>

@@ -40,7 +40,7 @@ namespace ElraTor.PW2.UI
             ElraTor.PW2.UI.CampaignProgressData.NativeMethodInfoPtr_get_Progress_Public_get_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ElraTor.PW2.UI.CampaignProgressData>.NativeClassPtr, 100664761);
         }
         
-        public ElraTor.PW2.GameContent.Campaign Campaign
+        public ElraTor.PW2.Campaign Campaign
         {
             // Instance methods of a value type expect a pointer to the raw data, not to the box,
             // hence the unbox before the call.
@@ -53,10 +53,10 @@ namespace ElraTor.PW2.UI
                 var __0 = (void**)null;
                 var __2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ElraTor.PW2.UI.CampaignProgressData.NativeMethodInfoPtr_get_Campaign_Public_get_Campaign_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__0, out ex);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
-                ElraTor.PW2.GameContent.Campaign __result;
+                ElraTor.PW2.Campaign __result;
                 // A zero return means the native campaign is null, and it is reported as null.
                 if (__2 == System.IntPtr.Zero) __result = null;
-                else __result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<ElraTor.PW2.GameContent.Campaign>(__2);
+                else __result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<ElraTor.PW2.Campaign>(__2);
                 return __result;
             }
         }
@@ -78,7 +78,7 @@ namespace ElraTor.PW2.UI
             }
         }
 
-        public ElraTor.PW2.GameContent.Campaign _Campaign_k__BackingField
+        public ElraTor.PW2.Campaign _Campaign_k__BackingField
         {
             get
             {
@@ -86,9 +86,9 @@ namespace ElraTor.PW2.UI
                 // method. The two routes must agree on the field layout.
                 var ptr = ((System.IntPtr)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ElraTor.PW2.UI.CampaignProgressData.NativeFieldInfoPtr__Campaign_k__BackingField);
                 var __value = *(System.IntPtr*) (void*) ptr;
-                ElraTor.PW2.GameContent.Campaign __result;
+                ElraTor.PW2.Campaign __result;
                 if (__value == System.IntPtr.Zero) __result = null;
-                else __result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<ElraTor.PW2.GameContent.Campaign>(__value);
+                else __result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<ElraTor.PW2.Campaign>(__value);
                 return __result;
             }
 

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using ElraTor;
-using PW.Core;
 using UnityEngine;
 
 namespace ElraTor.PW2.UI;
@@ -22,7 +21,7 @@ public class ControlSchemeDisplayWidget : PwsScreenWidget<IControlSchemeDisplayW
     
     public bool m_initialized = false;
 
-    protected override void WidgetAwake()
+    public override void WidgetAwake()
     {
         base.WidgetAwake();
         this.Initialize();
@@ -74,11 +73,11 @@ public class ControlSchemeDisplayWidget : PwsScreenWidget<IControlSchemeDisplayW
         InputSystemManager.Instance.DeviceOnControlSchemeChanged += OnDeviceOnControlSchemeChanged;
     }
 
-    protected override void SubscribeScreenEvents(IControlSchemeDisplayWidgetView screenView)
+    public override void SubscribeScreenEvents(IControlSchemeDisplayWidgetView screenView)
     {
     }
 
-    protected override void UnsubscribeScreenEvents(IControlSchemeDisplayWidgetView screenView)
+    public override void UnsubscribeScreenEvents(IControlSchemeDisplayWidgetView screenView)
     {
     }
 

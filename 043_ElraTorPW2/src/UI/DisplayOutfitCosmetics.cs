@@ -1,8 +1,5 @@
 using System;
 using Il2CppSystem.Collections.Generic;
-using ElraTor.PW2.Core;
-using ElraTor.PW2.GameContent;
-using ElraTor.PW2.SaveData;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;

@@ -100,7 +100,7 @@ public class SettingDropdown : SettingUIElement
 	public override unsafe bool IsInteractable
 	{
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0uL, RefRangeEnd = 0uL, XrefRangeStart = 811423uL, XrefRangeEnd = 811424uL, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 811423L, XrefRangeEnd = 811424L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -118,7 +118,7 @@ public class SettingDropdown : SettingUIElement
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0uL, RefRangeEnd = 0uL, XrefRangeStart = 811424uL, XrefRangeEnd = 811444uL, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 811424L, XrefRangeEnd = 811444L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public override unsafe void InitializeElement()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -131,7 +131,7 @@ public class SettingDropdown : SettingUIElement
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0uL, RefRangeEnd = 0uL, XrefRangeStart = 811444uL, XrefRangeEnd = 811453uL, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 811444L, XrefRangeEnd = 811453L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void InitializeDropdown()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -144,7 +144,7 @@ public class SettingDropdown : SettingUIElement
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0uL, RefRangeEnd = 0uL, XrefRangeStart = 811453uL, XrefRangeEnd = 811477uL, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 811453L, XrefRangeEnd = 811477L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public override unsafe void DeInitialize()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -155,7 +155,7 @@ public class SettingDropdown : SettingUIElement
 	}
 
 	[CallerCount(3)]
-	[CachedScanResults(RefRangeStart = 811485uL, RefRangeEnd = 811488uL, XrefRangeStart = 811477uL, XrefRangeEnd = 811485uL, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 811485L, RefRangeEnd = 811488L, XrefRangeStart = 811477L, XrefRangeEnd = 811485L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void RefreshDropdownOptions()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -166,7 +166,7 @@ public class SettingDropdown : SettingUIElement
 	}
 
 	[CallerCount(2)]
-	[CachedScanResults(RefRangeStart = 811511uL, RefRangeEnd = 811513uL, XrefRangeStart = 811488uL, XrefRangeEnd = 811511uL, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 811511L, RefRangeEnd = 811513L, XrefRangeStart = 811488L, XrefRangeEnd = 811511L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void TryRestorePreviousValue()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -177,7 +177,7 @@ public class SettingDropdown : SettingUIElement
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0uL, RefRangeEnd = 0uL, XrefRangeStart = 811535uL, XrefRangeEnd = 811537uL, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 811535L, XrefRangeEnd = 811537L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void ClearOptions()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -188,7 +188,7 @@ public class SettingDropdown : SettingUIElement
 	}
 
 	[CallerCount(12)]
-	[CachedScanResults(RefRangeStart = 811545uL, RefRangeEnd = 811557uL, XrefRangeStart = 811537uL, XrefRangeEnd = 811545uL, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 811545L, RefRangeEnd = 811557L, XrefRangeStart = 811537L, XrefRangeEnd = 811545L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void RemoveAllListeners()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -199,7 +199,7 @@ public class SettingDropdown : SettingUIElement
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0uL, RefRangeEnd = 0uL, XrefRangeStart = 811557uL, XrefRangeEnd = 811560uL, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 811557L, XrefRangeEnd = 811560L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void HandleLocaleChanged(Locale c)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -213,7 +213,7 @@ public class SettingDropdown : SettingUIElement
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0uL, RefRangeEnd = 0uL, XrefRangeStart = 811560uL, XrefRangeEnd = 811590uL, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 811560L, XrefRangeEnd = 811590L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public virtual unsafe void AddOptions(Il2CppStringArray options)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -227,7 +227,7 @@ public class SettingDropdown : SettingUIElement
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0uL, RefRangeEnd = 0uL, XrefRangeStart = 811592uL, XrefRangeEnd = 811600uL, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 811592L, XrefRangeEnd = 811600L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public override unsafe void OnSubmit()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -238,7 +238,7 @@ public class SettingDropdown : SettingUIElement
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0uL, RefRangeEnd = 0uL, XrefRangeStart = 811600uL, XrefRangeEnd = 811608uL, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 811600L, XrefRangeEnd = 811608L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public override unsafe void HandleSettingsValuesChanged(UpdatedSettingValues settingValues)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -250,7 +250,7 @@ public class SettingDropdown : SettingUIElement
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0uL, RefRangeEnd = 0uL, XrefRangeStart = 811608uL, XrefRangeEnd = 811612uL, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 811608L, XrefRangeEnd = 811612L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe global::UnityEngine.Awaitable RefreshSettingValuesOnNextFrame()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -265,7 +265,7 @@ public class SettingDropdown : SettingUIElement
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0uL, RefRangeEnd = 0uL, XrefRangeStart = 0uL, XrefRangeEnd = 0uL, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 0L, XrefRangeEnd = 0L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe SettingDropdown()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SettingDropdown>.NativeClassPtr))
 	{
@@ -427,7 +427,7 @@ public class SettingDropdown : SettingUIElement
 		}
 
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0uL, RefRangeEnd = 0uL, XrefRangeStart = 811392uL, XrefRangeEnd = 811423uL, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 811392L, XrefRangeEnd = 811423L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void MoveNext()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

@@ -19,7 +19,7 @@ namespace ElraTor.PW2.UI
         /// Each handler added here needs its removal in UnsubscribeScreenEvents, or the view keeps
         /// calling this widget.
         /// </summary>
-        protected override void SubscribeScreenEvents(IExitPlacementModeWidgetView screenView)
+        public override void SubscribeScreenEvents(IExitPlacementModeWidgetView screenView)
         {
             screenView.ToggleExitPlacementModeVisibility += new Action<bool>(UpdateExitPlacementModeVisibility);
             screenView.ExitPlacementPromptGlyphUpdated += new Action<Sprite>(OnExitPlacementPromptGlyphUpdated);
@@ -29,7 +29,7 @@ namespace ElraTor.PW2.UI
         /// Removal works with a fresh delegate because delegates to the same instance method
         /// compare equal, so this must mirror the subscribe calls exactly.
         /// </summary>
-        protected override void UnsubscribeScreenEvents(IExitPlacementModeWidgetView screenView)
+        public override void UnsubscribeScreenEvents(IExitPlacementModeWidgetView screenView)
         {
             screenView.ToggleExitPlacementModeVisibility -= new Action<bool>(UpdateExitPlacementModeVisibility);
             screenView.ExitPlacementPromptGlyphUpdated -= new Action<Sprite>(OnExitPlacementPromptGlyphUpdated);

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using ElraTor.PW2.GameContent;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;

@@ -1,6 +1,4 @@
 using ElraTor.Addressables;
-using ElraTor.PW2.Core;
-using ElraTor.PW2.Core.FurnitureDataStructure;
 using ElraTor.PW2.UI.Transitions;
 using Il2CppSystem.Collections.Generic;
 using UnityEngine;
@@ -23,12 +21,12 @@ namespace ElraTor.PW2.UI
             
         } 
         
-        protected override void SubscribeScreenEvents(IFurnitureInventoryWidgetView screenView)
+        public override void SubscribeScreenEvents(IFurnitureInventoryWidgetView screenView)
         {
             screenView.Toggle += OnToggleInventory;
         }
 
-        protected override void UnsubscribeScreenEvents(IFurnitureInventoryWidgetView screenView)
+        public override void UnsubscribeScreenEvents(IFurnitureInventoryWidgetView screenView)
         {
             screenView.Toggle -= OnToggleInventory;
         }

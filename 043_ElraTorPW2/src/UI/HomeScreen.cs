@@ -1,13 +1,10 @@
 using System;
 using UnityEngine;
-using ElraTor.UnityUtility;
 using FMODUnity;
 using UnityEngine.UI;
-using ElraTor.PW2.Core;
 using TMPro;
 using UnityEngine.Localization;
 using UnityEngine.EventSystems;
-using ElraTor.PW2.SaveData;
 
 namespace ElraTor.PW2.UI
 {
@@ -37,7 +34,7 @@ namespace ElraTor.PW2.UI
 		public event Action<NewsArticlePopup> NewsRequested;
 		public event Action CommunityEventsRequested;
 
-		protected override void Start()
+		public override void Start()
 		{
 			base.Start();
 		}

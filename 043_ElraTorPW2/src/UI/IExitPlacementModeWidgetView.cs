@@ -1,5 +1,4 @@
 using System;
-using ElraTor.PW2.UI.Framework.Screens;
 using UnityEngine;
 
 namespace ElraTor.PW2.UI

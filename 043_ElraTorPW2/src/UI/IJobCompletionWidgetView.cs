@@ -37,10 +37,8 @@ public class IJobCompletionWidgetView : Il2CppObjectBase
         NativeMethodInfoPtr_remove_JobCompleteVisibilityChanged_Public_Abstract_Virtual_New_rem_Void_Action_1_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IJobCompletionWidgetView>.NativeClassPtr, 100664960);
     }
 
-    public unsafe virtual event Il2CppSystem.Action<ElraTor.PW2.GameContent.JobCompleteData> CompletedJobDataUpdated
-    {
         [CallerCount(0)]
-        add
+        public unsafe virtual void add_CompletedJobDataUpdated(Il2CppSystem.Action<ElraTor.PW2.UI.JobCompleteData> value)
         {
             // Throws when this proxy has no native object behind it, before any argument is
             // marshalled.
@@ -58,7 +56,7 @@ public class IJobCompletionWidgetView : Il2CppObjectBase
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
         [CallerCount(0)]
-        remove
+        public unsafe virtual void remove_CompletedJobDataUpdated(Il2CppSystem.Action<ElraTor.PW2.UI.JobCompleteData> value)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ptr;
@@ -67,15 +65,12 @@ public class IJobCompletionWidgetView : Il2CppObjectBase
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_remove_CompletedJobDataUpdated_Public_Abstract_Virtual_New_rem_Void_Action_1_JobCompleteData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
-    }
 
     /// <summary>
     /// Carries true when the completion screen is shown and false when it is hidden.
     /// </summary>
-    public unsafe virtual event Il2CppSystem.Action<bool> JobCompleteVisibilityChanged
-    {
         [CallerCount(0)]
-        add
+        public unsafe virtual void add_JobCompleteVisibilityChanged(Il2CppSystem.Action<bool> value)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ptr;
@@ -85,7 +80,7 @@ public class IJobCompletionWidgetView : Il2CppObjectBase
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
         [CallerCount(0)]
-        remove
+        public unsafe virtual void remove_JobCompleteVisibilityChanged(Il2CppSystem.Action<bool> value)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ptr;
@@ -94,7 +89,6 @@ public class IJobCompletionWidgetView : Il2CppObjectBase
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_remove_JobCompleteVisibilityChanged_Public_Abstract_Virtual_New_rem_Void_Action_1_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
-    }
 
     /// <summary>
     /// Wraps an existing native object pointer; nothing is created on the native side.

@@ -25,7 +25,7 @@ namespace ElraTor.PW2.UI
         /// Dispatched virtually, so the concrete controller decides how to open the page.
         /// </summary>
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
-        public virtual unsafe void RequestJobPage(global::CampaignJobPreview job)
+        public virtual unsafe void RequestJobPage(global::ElraTor.PW2.CampaignJobPreview job)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // A null job is passed as a null pointer; only the controller instance is checked for

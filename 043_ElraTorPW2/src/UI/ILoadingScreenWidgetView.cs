@@ -4,7 +4,6 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem;
-using ElraTor.PW2.Core;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.Events;

@@ -1,6 +1,5 @@
 using System;
 using DG.Tweening;
-using ElraTor.PW2.Core;
 using UnityEngine;
 using UnityEngine.Localization;
 using Il2CppInterop.Runtime;

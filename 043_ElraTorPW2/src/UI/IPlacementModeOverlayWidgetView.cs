@@ -1,5 +1,4 @@
 using System;
-using ElraTor.PW2.UI.Framework.Screens;
 
 namespace ElraTor.PW2.UI
 {

@@ -39,11 +39,9 @@ public class IReticleWidgetView : Il2CppObjectBase
 		IReticleWidgetView.NativeMethodInfoPtr_remove_PlacementModeReticleVisibilityChanged_Public_Abstract_Virtual_New_rem_Void_Action_1_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IReticleWidgetView>.NativeClassPtr, 100665640);
 	}
 
-	public virtual event Il2CppSystem.Action<NozzleData> NozzleTypeChanged
-	{
 		// This attribute is metadata only and does not change what the accessor does.
 		[CallerCount(0)]
-		add
+		public virtual void add_NozzleTypeChanged(Il2CppSystem.Action<NozzleData> value)
 		{
 			unsafe
 			{
@@ -67,7 +65,7 @@ public class IReticleWidgetView : Il2CppObjectBase
 			}
 		}
 		[CallerCount(0)]
-		remove
+		public virtual void remove_NozzleTypeChanged(Il2CppSystem.Action<NozzleData> value)
 		{
 			unsafe
 			{
@@ -84,12 +82,9 @@ public class IReticleWidgetView : Il2CppObjectBase
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 		}
-	}
 
-	public virtual event Il2CppSystem.Action<bool> NozzleRotationChanged
-	{
 		[CallerCount(0)]
-		add
+		public virtual void add_NozzleRotationChanged(Il2CppSystem.Action<bool> value)
 		{
 			unsafe
 			{
@@ -102,7 +97,7 @@ public class IReticleWidgetView : Il2CppObjectBase
 			}
 		}
 		[CallerCount(0)]
-		remove
+		public virtual void remove_NozzleRotationChanged(Il2CppSystem.Action<bool> value)
 		{
 			unsafe
 			{
@@ -114,12 +109,9 @@ public class IReticleWidgetView : Il2CppObjectBase
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 		}
-	}
 
-	public virtual event Il2CppSystem.Action<bool> StaticWashTargetingChanged
-	{
 		[CallerCount(0)]
-		add
+		public virtual void add_StaticWashTargetingChanged(Il2CppSystem.Action<bool> value)
 		{
 			unsafe
 			{
@@ -132,7 +124,7 @@ public class IReticleWidgetView : Il2CppObjectBase
 			}
 		}
 		[CallerCount(0)]
-		remove
+		public virtual void remove_StaticWashTargetingChanged(Il2CppSystem.Action<bool> value)
 		{
 			unsafe
 			{
@@ -144,16 +136,13 @@ public class IReticleWidgetView : Il2CppObjectBase
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 		}
-	}
 
 	/// <summary>
 	/// Vector3 is a value type, but the argument passed is the Action delegate, which is a
 	/// reference. So the same single pointer slot is used here as for the bool events.
 	/// </summary>
-	public virtual event Il2CppSystem.Action<Vector3> ReticlePositionChanged
-	{
 		[CallerCount(0)]
-		add
+		public virtual void add_ReticlePositionChanged(Il2CppSystem.Action<Vector3> value)
 		{
 			unsafe
 			{
@@ -168,7 +157,7 @@ public class IReticleWidgetView : Il2CppObjectBase
 			}
 		}
 		[CallerCount(0)]
-		remove
+		public virtual void remove_ReticlePositionChanged(Il2CppSystem.Action<Vector3> value)
 		{
 			unsafe
 			{
@@ -180,16 +169,13 @@ public class IReticleWidgetView : Il2CppObjectBase
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 		}
-	}
 
 	/// <summary>
 	/// ShowReticleMode is passed through as the delegate's type argument. The subscription itself
 	/// still transfers only the delegate pointer.
 	/// </summary>
-	public virtual event Il2CppSystem.Action<ShowReticleMode> ShowReticleModeChanged
-	{
 		[CallerCount(0)]
-		add
+		public virtual void add_ShowReticleModeChanged(Il2CppSystem.Action<ShowReticleMode> value)
 		{
 			unsafe
 			{
@@ -202,7 +188,7 @@ public class IReticleWidgetView : Il2CppObjectBase
 			}
 		}
 		[CallerCount(0)]
-		remove
+		public virtual void remove_ShowReticleModeChanged(Il2CppSystem.Action<ShowReticleMode> value)
 		{
 			unsafe
 			{
@@ -214,12 +200,9 @@ public class IReticleWidgetView : Il2CppObjectBase
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 		}
-	}
 
-	public virtual event Il2CppSystem.Action<bool> ReticleVisibilityChanged
-	{
 		[CallerCount(0)]
-		add
+		public virtual void add_ReticleVisibilityChanged(Il2CppSystem.Action<bool> value)
 		{
 			unsafe
 			{
@@ -232,7 +215,7 @@ public class IReticleWidgetView : Il2CppObjectBase
 			}
 		}
 		[CallerCount(0)]
-		remove
+		public virtual void remove_ReticleVisibilityChanged(Il2CppSystem.Action<bool> value)
 		{
 			unsafe
 			{
@@ -244,12 +227,9 @@ public class IReticleWidgetView : Il2CppObjectBase
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 		}
-	}
 
-	public virtual event Il2CppSystem.Action<bool> HeldItemStateChanged
-	{
 		[CallerCount(0)]
-		add
+		public virtual void add_HeldItemStateChanged(Il2CppSystem.Action<bool> value)
 		{
 			unsafe
 			{
@@ -262,7 +242,7 @@ public class IReticleWidgetView : Il2CppObjectBase
 			}
 		}
 		[CallerCount(0)]
-		remove
+		public virtual void remove_HeldItemStateChanged(Il2CppSystem.Action<bool> value)
 		{
 			unsafe
 			{
@@ -274,12 +254,9 @@ public class IReticleWidgetView : Il2CppObjectBase
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 		}
-	}
 
-	public virtual event Il2CppSystem.Action<bool> WasherEnabledStateChanged
-	{
 		[CallerCount(0)]
-		add
+		public virtual void add_WasherEnabledStateChanged(Il2CppSystem.Action<bool> value)
 		{
 			unsafe
 			{
@@ -292,7 +269,7 @@ public class IReticleWidgetView : Il2CppObjectBase
 			}
 		}
 		[CallerCount(0)]
-		remove
+		public virtual void remove_WasherEnabledStateChanged(Il2CppSystem.Action<bool> value)
 		{
 			unsafe
 			{
@@ -304,16 +281,13 @@ public class IReticleWidgetView : Il2CppObjectBase
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 		}
-	}
 
 	/// <summary>
 	/// This delegate carries three float arguments when raised. Subscribing still passes only one
 	/// object, the delegate, so the argument buffer stays at one slot.
 	/// </summary>
-	public virtual event Il2CppSystem.Action<float, float, float> ReticleProximityChanged
-	{
 		[CallerCount(0)]
-		add
+		public virtual void add_ReticleProximityChanged(Il2CppSystem.Action<float, float, float> value)
 		{
 			unsafe
 			{
@@ -328,7 +302,7 @@ public class IReticleWidgetView : Il2CppObjectBase
 			}
 		}
 		[CallerCount(0)]
-		remove
+		public virtual void remove_ReticleProximityChanged(Il2CppSystem.Action<float, float, float> value)
 		{
 			unsafe
 			{
@@ -340,16 +314,13 @@ public class IReticleWidgetView : Il2CppObjectBase
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 		}
-	}
 
 	/// <summary>
 	/// This event follows the same add and remove pattern as ReticleVisibilityChanged, but uses its
 	/// own pair of method tokens. Subscribing to one does not subscribe to the other.
 	/// </summary>
-	public virtual event Il2CppSystem.Action<bool> PlacementModeReticleVisibilityChanged
-	{
 		[CallerCount(0)]
-		add
+		public virtual void add_PlacementModeReticleVisibilityChanged(Il2CppSystem.Action<bool> value)
 		{
 			unsafe
 			{
@@ -362,7 +333,7 @@ public class IReticleWidgetView : Il2CppObjectBase
 			}
 		}
 		[CallerCount(0)]
-		remove
+		public virtual void remove_PlacementModeReticleVisibilityChanged(Il2CppSystem.Action<bool> value)
 		{
 			unsafe
 			{
@@ -374,7 +345,6 @@ public class IReticleWidgetView : Il2CppObjectBase
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 		}
-	}
 
 	/// <summary>
 	/// This wraps an existing native object and does not create one. The pointer must refer to an

@@ -22,7 +22,7 @@ public class IShopContentWidgetController : Il2CppInterop.Runtime.InteropTypes.I
 	private static readonly nint NativeMethodInfoPtr_RequestPurchaseShopContent_Public_Abstract_Virtual_New_Void_ShopContent_0;
 
 	[Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
-	public virtual unsafe void RequestPurchaseShopContent(global::ShopContent shopContent)
+	public virtual unsafe void RequestPurchaseShopContent(global::ElraTor.PW2.ShopContent shopContent)
 	{
 		// Throws at once if this wrapper no longer points at a native object, before any arguments
 		// are marshalled.
@@ -42,7 +42,7 @@ public class IShopContentWidgetController : Il2CppInterop.Runtime.InteropTypes.I
 	private static readonly nint NativeMethodInfoPtr_RequestSellShopContent_Public_Abstract_Virtual_New_Void_ShopContent_0;
 
 	[Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
-	public virtual unsafe void RequestSellShopContent(global::ShopContent shopContent)
+	public virtual unsafe void RequestSellShopContent(global::ElraTor.PW2.ShopContent shopContent)
 	{
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint ret;
@@ -54,7 +54,7 @@ public class IShopContentWidgetController : Il2CppInterop.Runtime.InteropTypes.I
 	private static readonly nint NativeMethodInfoPtr_RequestSellAttachmentContent_Public_Abstract_Virtual_New_Void_IEnumerable_1_ShopContent_0;
 
 	[Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
-	public virtual unsafe void RequestSellAttachmentContent(Il2CppSystem.Collections.Generic.IEnumerable<global::ShopContent>? shopContent)
+	public virtual unsafe void RequestSellAttachmentContent(Il2CppSystem.Collections.Generic.IEnumerable<global::ElraTor.PW2.ShopContent>? shopContent)
 	{
 		// The sequence is handed over as a native IEnumerable, so a managed list must first be
 		// wrapped in an IL2CPP collection type.
@@ -81,7 +81,7 @@ public class IShopContentWidgetController : Il2CppInterop.Runtime.InteropTypes.I
 	private static readonly nint NativeMethodInfoPtr_UpdateCurrentShopContent_Public_Abstract_Virtual_New_Void_ShopContent_0;
 
 	[Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
-	public virtual unsafe void UpdateCurrentShopContent(global::ShopContent shopContent)
+	public virtual unsafe void UpdateCurrentShopContent(global::ElraTor.PW2.ShopContent shopContent)
 	{
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint ret;

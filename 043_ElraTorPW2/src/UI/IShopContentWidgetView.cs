@@ -27,7 +27,7 @@ public class IShopContentWidgetView : Il2CppInterop.Runtime.InteropTypes.Il2CppO
 	/// </summary>
 	[System.Runtime.CompilerServices.SpecialName]
 	[Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
-	public virtual unsafe void add_DisplayShopContent(Il2CppSystem.Action<global::ShopContentType, Il2CppSystem.Collections.Generic.IEnumerable<global::BaseShopContentData>, Il2CppSystem.Threading.CancellationToken>? value)
+	public virtual unsafe void add_DisplayShopContent(Il2CppSystem.Action<global::ElraTor.PW2.ShopContentType, Il2CppSystem.Collections.Generic.IEnumerable<global::ElraTor.PW2.UI.BaseShopContentData>, Il2CppSystem.Threading.CancellationToken>? value)
 	{
 		// Fails early on a released or zero native object instead of invoking through a bad
 		// pointer.
@@ -50,7 +50,7 @@ public class IShopContentWidgetView : Il2CppInterop.Runtime.InteropTypes.Il2CppO
 
 	[System.Runtime.CompilerServices.SpecialName]
 	[Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
-	public virtual unsafe void remove_DisplayShopContent(Il2CppSystem.Action<global::ShopContentType, Il2CppSystem.Collections.Generic.IEnumerable<global::BaseShopContentData>, Il2CppSystem.Threading.CancellationToken>? value)
+	public virtual unsafe void remove_DisplayShopContent(Il2CppSystem.Action<global::ElraTor.PW2.ShopContentType, Il2CppSystem.Collections.Generic.IEnumerable<global::ElraTor.PW2.UI.BaseShopContentData>, Il2CppSystem.Threading.CancellationToken>? value)
 	{
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint ret;
@@ -68,7 +68,7 @@ public class IShopContentWidgetView : Il2CppInterop.Runtime.InteropTypes.Il2CppO
 	/// </summary>
 	[System.Runtime.CompilerServices.SpecialName]
 	[Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
-	public virtual unsafe void add_DisplaySellAttachmentsOverlay(global::ShopContentScreen.DisplaySellAttachmentsUIAction? value)
+	public virtual unsafe void add_DisplaySellAttachmentsOverlay(global::ElraTor.PW2.UI.ShopContentScreen.DisplaySellAttachmentsUIAction? value)
 	{
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint ret;
@@ -83,7 +83,7 @@ public class IShopContentWidgetView : Il2CppInterop.Runtime.InteropTypes.Il2CppO
 
 	[System.Runtime.CompilerServices.SpecialName]
 	[Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
-	public virtual unsafe void remove_DisplaySellAttachmentsOverlay(global::ShopContentScreen.DisplaySellAttachmentsUIAction? value)
+	public virtual unsafe void remove_DisplaySellAttachmentsOverlay(global::ElraTor.PW2.UI.ShopContentScreen.DisplaySellAttachmentsUIAction? value)
 	{
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint ret;

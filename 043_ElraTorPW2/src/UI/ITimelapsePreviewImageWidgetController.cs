@@ -1,5 +1,4 @@
 using System;
-using ElraTor.PW2.CoreInternal;
 using AOT;
 using UnityEngine;
 using Il2CppInterop.Runtime;

@@ -1,5 +1,4 @@
 using System;
-using ElraTor.PW2.CoreInternal;
 using System.Runtime.CompilerServices;
 using AOT;
 using UnityEngine;

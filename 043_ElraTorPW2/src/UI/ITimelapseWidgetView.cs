@@ -11,10 +11,8 @@ namespace ElraTor.PW2.UI
     /// </summary>
     public class ITimelapseWidgetView : Il2CppObjectBase
     {
-        public virtual unsafe event Il2CppSystem.Action<bool> TimelapseVisibilityChanged
-        {
             [CallerCount(0)]
-            add
+            public virtual unsafe void add_TimelapseVisibilityChanged(Il2CppSystem.Action<bool> value)
             {
                 // The result is discarded; the call is there to throw before any native work if
                 // this proxy's pointer is null.
@@ -33,7 +31,7 @@ namespace ElraTor.PW2.UI
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
             [CallerCount(0)]
-            remove
+            public virtual unsafe void remove_TimelapseVisibilityChanged(Il2CppSystem.Action<bool> value)
             {
                 // Removal must pass the same native delegate that was added. A freshly wrapped
                 // managed delegate may not match, and then the handler stays subscribed.
@@ -44,16 +42,13 @@ namespace ElraTor.PW2.UI
                 IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_remove_TimelapseVisibilityChanged_Public_Abstract_Virtual_New_rem_Void_Action_1_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
-        }
 
         /// <summary>
         /// Raised with the canvas group's visibility, kept apart from the time-lapse visibility
         /// above.
         /// </summary>
-        public virtual unsafe event Il2CppSystem.Action<bool> TimelapseCanvasGroupVisibilityChanged
-        {
             [CallerCount(0)]
-            add
+            public virtual unsafe void add_TimelapseCanvasGroupVisibilityChanged(Il2CppSystem.Action<bool> value)
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr* args = stackalloc IntPtr[1];
@@ -63,7 +58,7 @@ namespace ElraTor.PW2.UI
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
             [CallerCount(0)]
-            remove
+            public virtual unsafe void remove_TimelapseCanvasGroupVisibilityChanged(Il2CppSystem.Action<bool> value)
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr* args = stackalloc IntPtr[1];
@@ -72,15 +67,12 @@ namespace ElraTor.PW2.UI
                 IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_remove_TimelapseCanvasGroupVisibilityChanged_Public_Abstract_Virtual_New_rem_Void_Action_1_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
-        }
 
         /// <summary>
         /// Parameterless notice that the first time-lapse image is ready.
         /// </summary>
-        public virtual unsafe event Il2CppSystem.Action FirstTimelapseImageReady
-        {
             [CallerCount(0)]
-            add
+            public virtual unsafe void add_FirstTimelapseImageReady(Il2CppSystem.Action value)
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr* args = stackalloc IntPtr[1];
@@ -90,7 +82,7 @@ namespace ElraTor.PW2.UI
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
             [CallerCount(0)]
-            remove
+            public virtual unsafe void remove_FirstTimelapseImageReady(Il2CppSystem.Action value)
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr* args = stackalloc IntPtr[1];
@@ -99,7 +91,6 @@ namespace ElraTor.PW2.UI
                 IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_remove_FirstTimelapseImageReady_Public_Abstract_Virtual_New_rem_Void_Action_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
-        }
 
         /// <summary>
         /// Runs once before first use. Every member depends on these pointers, so a failed lookup

@@ -1,16 +1,14 @@
 using System;
-using ElraTor.PW2.Core;
-using ElraTor.PW2.GameContent;
-using ElraTor.PW2.SaveData;
 using UnityEngine;
 using UnityEngine.InputSystem;
+using ElraTor.PW2.UI.Widgets.HUD;
 using Object = UnityEngine.Object;
 
 namespace ElraTor.PW2.UI
 {
     public partial class JobCompleteScreen : PwsGameScreenBase
     {
-        public override GameScreenType ScreenType { get; }
+        public override GameScreen ScreenType { get; }
         
         /// <summary>
         /// Only the primary button carries clickable data. The secondary button gets visuals and a

@@ -71,7 +71,7 @@ namespace ElraTor.PW2.UI
         /// Lets a managed Action with the matching three parameters be used wherever this delegate
         /// is expected, by converting it to a native delegate.
         /// </summary>
-        public static implicit operator global::ElraTor.PW2.UI.JobSelectionContentChangedAction(global::System.Action<global::Il2CppSystem.Collections.Generic.IReadOnlyList<global::CampaignJobPreview>, global::GameMode, global::ElraTor.Addressables.AssetLoadScope> c)
+        public static implicit operator global::ElraTor.PW2.UI.JobSelectionContentChangedAction(global::System.Action<global::Il2CppSystem.Collections.Generic.IReadOnlyList<global::ElraTor.PW2.CampaignJobPreview>, global::ElraTor.PW2.GameMode, global::ElraTor.Addressables.AssetLoadScope> c)
         {
             return global::Il2CppInterop.Runtime.DelegateSupport.ConvertDelegate<global::ElraTor.PW2.UI.JobSelectionContentChangedAction>(c);
         }

@@ -77,7 +77,7 @@ namespace ElraTor.PW2.UI
 
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 807850, XrefRangeEnd = 807856, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public unsafe void OnRequestJob(global::CampaignJobPreview job)
+        public unsafe void OnRequestJob(global::ElraTor.PW2.CampaignJobPreview job)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             void* _arg1 = (void*)IL2CPP.Il2CppObjectBaseToPtr(job);

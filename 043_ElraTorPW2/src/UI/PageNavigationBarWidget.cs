@@ -6,8 +6,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using ElraTor;
-using ElraTor.PW2.Core;
-using ElraTor.PW2.GameContent;
 using ElraTor.PW2.UI.Buttons.ContextButtons;
 using UnityEngine;
 

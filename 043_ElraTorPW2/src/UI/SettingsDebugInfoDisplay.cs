@@ -21,6 +21,6 @@ namespace ElraTor.PW2.UI
 
         private string m_currentText;
 
-        private List<global::IStringProvider> m_providers;
+        private List<global::ElraTor.IStringProvider> m_providers;
     }
 }

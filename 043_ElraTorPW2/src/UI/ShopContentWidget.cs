@@ -1,6 +1,4 @@
 using System;
-using ElraTor.PW2.Core;
-using ElraTor.PW2.GameContent;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppSystem.Collections.Generic;

@@ -1,12 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using BigNumbers;
-using ElraTor.Audio;
-using ElraTor.DependencyInjection;
-using ElraTor.PW2.Core;
-using ElraTor.PW2.GameContent;
-using ElraTor.PW2.SaveData;
 using TMPro;
 using UnityEngine;
 using UnityEngine.Localization.Components;

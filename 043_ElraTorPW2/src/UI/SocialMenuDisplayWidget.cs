@@ -17,12 +17,12 @@ namespace ElraTor.PW2.UI {
 		public SocialMenuDisplayWidgetIcons m_iconMappings;
 
 
-		protected override void SubscribeScreenEvents(ISocialMenuDisplayWidgetView screenView) {
+		public override void SubscribeScreenEvents(ISocialMenuDisplayWidgetView screenView) {
 			screenView.EventTargetSocialDisplayStateUpdatedEvent += OnSocialDisplayStateUpdated;
 			screenView.EventTargetPlayerCountChangedEvent += OnPlayerCountChanged;
 		}
 
-		protected override void UnsubscribeScreenEvents(ISocialMenuDisplayWidgetView screenView) {
+		public override void UnsubscribeScreenEvents(ISocialMenuDisplayWidgetView screenView) {
 			screenView.EventTargetSocialDisplayStateUpdatedEvent -= OnSocialDisplayStateUpdated;
 			screenView.EventTargetPlayerCountChangedEvent -= OnPlayerCountChanged;
 		}

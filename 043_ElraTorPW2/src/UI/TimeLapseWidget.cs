@@ -2,8 +2,6 @@ using System;
 using UnityEngine;
 using UnityEngine.UI;
 using DG.Tweening;
-using ElraTor.PW2.GameContent;
-using ElraTor.PW2.SaveData;
 using ElraTor.PW2.TexturePainter;
 using Il2CppInterop.Runtime.Injection;
 using UnityEngine.SceneManagement;

@@ -1,14 +1,6 @@
 using System;
-using ElraTor.AddressablePath;
 using ElraTor.Addressables;
-using ElraTor.AudioSystem;
-using ElraTor.PW2.Art;
-using ElraTor.PW2.Core;
-using ElraTor.PW2.DreamJ;
-using ElraTor.PW2.GameContent;
-using ElraTor.PW2.SaveData;
 using ElraTor.PW2.TexturePainter;
-using ElraTor.UIElements;
 using UnityEngine;
 using UnityEngine.UI;
 
@@ -22,13 +14,13 @@ namespace ElraTor.PW2.UI {
         /// Release the assets loaded through m_assetLoadScope before base teardown, including
         /// thumbnails already shown.
         /// </summary>
-        protected override void WidgetDestroy() {
+        public override void WidgetDestroy() {
             m_assetLoadScope.ReleaseAssets();
             base.WidgetDestroy();
         }
         
 
-        protected override void SubscribeScreenEvents(ITimelapsePreviewImageWidgetView screenView) {
+        public override void SubscribeScreenEvents(ITimelapsePreviewImageWidgetView screenView) {
             GameJobSystem.OnThumbnailUpdated += OnTimelapseThumbnailUpdated;
         }
 
@@ -36,7 +28,7 @@ namespace ElraTor.PW2.UI {
         /// Unsubscribe from the static event, or it keeps a reference to this widget after the
         /// screen closes.
         /// </summary>
-        protected override void UnsubscribeScreenEvents(ITimelapsePreviewImageWidgetView screenView) {
+        public override void UnsubscribeScreenEvents(ITimelapsePreviewImageWidgetView screenView) {
             GameJobSystem.OnThumbnailUpdated -= OnTimelapseThumbnailUpdated;
         }
 

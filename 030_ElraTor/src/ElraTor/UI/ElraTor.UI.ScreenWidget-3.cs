@@ -86,6 +86,32 @@ public class ScreenWidget<T, TView, TController> : ScreenWidget<T>
     }
 
     /// <summary>
+    /// Abstract natively: each widget subscribes to its screen view's events. Dispatches virtually,
+    /// so the native subclass's override runs.
+    /// </summary>
+    [CallerCount(0)]
+    public virtual unsafe void SubscribeScreenEvents(TView screenView)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(screenView as Il2CppObjectBase);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ScreenWidget<T, TView, TController>.NativeMethodInfoPtr_SubscribeScreenEvents_Protected_Abstract_Virtual_New_Void_TView_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    /// <summary>
+    /// Abstract natively: each widget unsubscribes from its screen view's events. Dispatches
+    /// virtually, like SubscribeScreenEvents.
+    /// </summary>
+    [CallerCount(0)]
+    public virtual unsafe void UnsubscribeScreenEvents(TView screenView)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(screenView as Il2CppObjectBase);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ScreenWidget<T, TView, TController>.NativeMethodInfoPtr_UnsubscribeScreenEvents_Protected_Abstract_Virtual_New_Void_TView_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    /// <summary>
     /// Allocates a fresh native object first, then runs the native parameterless constructor on it;
     /// skipping the second step would leave the native fields at their defaults.
     /// </summary>

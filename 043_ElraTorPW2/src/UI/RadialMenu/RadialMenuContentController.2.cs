@@ -1,12 +1,10 @@
 using System;
-using ElraTor.PW2.Core;
-using ElraTor.PW2.Runtime;
 using ElraTor.Addressables;
 using ElraTor.UI;
-using ElraTor.Utilities;
 using UnityEngine;
 using UnityEngine.AddressableAssets;
 using UnityEngine.UI;
+using ElraTor.PW2.UI.Widgets;
 using Debug = System.Diagnostics.Debug;
 
 namespace ElraTor.PW2.UI.RadialMenu
@@ -18,7 +16,7 @@ namespace ElraTor.PW2.UI.RadialMenu
     /// Furthermore, it would be unnecessary to store a RadialMenu reference (which is unreliable, as previous invocation might have been cleared up) 
     /// if were to use statics for these Actions.
     /// </summary>
-    public class RadialMenuContentController : MonoBehaviour
+    public partial class RadialMenuContentController : MonoBehaviour
     {
         /// <summary>
         /// Each method below only forwards its argument to subscribers, and it does nothing when no

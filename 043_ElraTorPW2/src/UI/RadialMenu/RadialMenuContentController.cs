@@ -13,7 +13,7 @@ using UnityEngine.Localization.Components;
 
 namespace ElraTor.PW2.UI.RadialMenu;
 
-public class RadialMenuContentController : MonoBehaviour
+public partial class RadialMenuContentController : MonoBehaviour
 {
     // Fields
     public unsafe LocalizeStringEvent m_title {

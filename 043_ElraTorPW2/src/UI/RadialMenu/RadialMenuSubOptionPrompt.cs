@@ -131,13 +131,13 @@ namespace ElraTor.PW2.UI.RadialMenu
         /// Maps each equipment type to the localized label the prompt shows. A type with no mapping
         /// has no label to show.
         /// </summary>
-        public ElraTor.EnumMappings<ElraTor.PW2.UI.RadialMenu.EquipmentType, UnityEngine.Localization.LocalizedString> m_equipmentToStringMappings
+        public ElraTor.EnumMappings<ElraTor.PW2.EquipmentType, UnityEngine.Localization.LocalizedString> m_equipmentToStringMappings
         {
             get
             {
                 IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_equipmentToStringMappings);
                 IntPtr fieldValue = *(IntPtr*)fieldAddress;
-                return fieldValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<ElraTor.EnumMappings<ElraTor.PW2.UI.RadialMenu.EquipmentType, UnityEngine.Localization.LocalizedString>>(fieldValue);
+                return fieldValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<ElraTor.EnumMappings<ElraTor.PW2.EquipmentType, UnityEngine.Localization.LocalizedString>>(fieldValue);
             }
 
             set

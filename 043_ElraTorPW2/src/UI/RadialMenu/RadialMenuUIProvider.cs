@@ -1,25 +1,16 @@
 using UnityEngine.Rendering.Universal;
-using ElraTor.Utilities.Unity;
 using ElraTor.Addressables;
-using ElraTor.PW2.Localization;
-using ElraTor.PW2.GameContent;
 using UnityEngine.InputSystem.Utilities;
 using Debug = UnityEngine.Debug;
 using Input = UnityEngine.Input;
-using InputAction = ElraTor.PW2.Input.InputAction;
 
 namespace ElraTor.PW2.UI.RadialMenu;
 
-using ElraTor.PW2.Core;
-using ElraTor.Systems;
-using ElraTor.Input;
-using ElraTor.Mechanics;
-using ElraTor.PW2.Runtime;
-using ElraTor.Utilities;
 using UnityEngine;
 using UnityEngine.AddressableAssets;
 using UnityEngine.Events;
 using UnityEngine.InputSystem;
+using ElraTor.PW2.UI.Widgets;
 
 public class RadialMenuUIProvider : MonoBehaviour
 {

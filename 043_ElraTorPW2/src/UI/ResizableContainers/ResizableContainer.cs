@@ -1,5 +1,3 @@
-using ElraTor.Core;
-using ElraTor.PW2.GameContent;
 using System;
 using System.Runtime.CompilerServices;
 using UnityEngine;

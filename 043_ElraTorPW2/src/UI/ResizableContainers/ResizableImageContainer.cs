@@ -10,7 +10,7 @@ namespace ElraTor.PW2.UI.ResizableContainers
     {
         public Image m_image;
 
-        public override void SetContent(Sprite content, AxisSettings widthSettings, AxisSettings heightSettings)
+        protected override void SetContent(Sprite content, AxisSettings widthSettings, AxisSettings heightSettings)
         {
             base.SetContent(content, widthSettings, heightSettings);
         }

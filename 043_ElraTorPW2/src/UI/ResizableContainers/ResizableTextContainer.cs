@@ -40,7 +40,7 @@ namespace ElraTor.PW2.UI.ResizableContainers
             }
         }
 
-        public override void SetContent(string content, AxisSettings widthSettings, AxisSettings heightSettings)
+        protected override void SetContent(string content, AxisSettings widthSettings, AxisSettings heightSettings)
         {
             base.SetContent(content, widthSettings, heightSettings);
         }

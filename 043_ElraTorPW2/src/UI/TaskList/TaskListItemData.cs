@@ -144,13 +144,13 @@ namespace ElraTor.PW2.UI.TaskList
         /// <summary>
         /// Reward is a native interface reference and may be null.
         /// </summary>
-        public unsafe global::ElraTor.PW2.UI.TaskList.ICurrencyValue Reward
+        public unsafe global::ElraTor.PW2.ICurrencyValue Reward
         {
             get
             {
                 var __pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var __result = *(IntPtr*)((IntPtr)__pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Reward));
-                return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::ElraTor.PW2.UI.TaskList.ICurrencyValue>(__result);
+                return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::ElraTor.PW2.ICurrencyValue>(__result);
             }
             set
             {
@@ -163,15 +163,15 @@ namespace ElraTor.PW2.UI.TaskList
         /// This struct is copied whole in both directions, so a change to a returned copy does not
         /// reach the native object until it is assigned back.
         /// </summary>
-        public unsafe global::ElraTor.PW2.UI.TaskList.GroupCompletionInfo GroupCompletion
+        public unsafe global::ElraTor.PW2.UI.GroupCompletionInfo GroupCompletion
         {
             get
             {
-                return *(global::ElraTor.PW2.UI.TaskList.GroupCompletionInfo*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GroupCompletion));
+                return *(global::ElraTor.PW2.UI.GroupCompletionInfo*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GroupCompletion));
             }
             set
             {
-                *(global::ElraTor.PW2.UI.TaskList.GroupCompletionInfo*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GroupCompletion)) = value;
+                *(global::ElraTor.PW2.UI.GroupCompletionInfo*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GroupCompletion)) = value;
             }
         }
 

@@ -71,7 +71,7 @@ namespace ElraTor.PW2.UI.ToastMessages
         public bool m_isProcessingData;
         public bool m_isProcessingDisplays;
 
-        protected override void WidgetAwake()
+        public override void WidgetAwake()
         {
             base.WidgetAwake();
             // The scope is tied to this widget, and every icon is loaded through it.
@@ -83,14 +83,14 @@ namespace ElraTor.PW2.UI.ToastMessages
             CreatePoolStorage();
         }
 
-        protected override void SubscribeScreenEvents(IToastMessagesWidgetView screenView)
+        public override void SubscribeScreenEvents(IToastMessagesWidgetView screenView)
         {
             base.SubscribeScreenEvents(screenView);
             screenView.OnToastMessagePositionChanged += OnToastMessagePositionChanged;
             screenView.OnToastMessageAdded += OnToastMessageAdded;
         }
 
-        protected override void UnsubscribeScreenEvents(IToastMessagesWidgetView screenView)
+        public override void UnsubscribeScreenEvents(IToastMessagesWidgetView screenView)
         {
             base.UnsubscribeScreenEvents(screenView);
             screenView.OnToastMessagePositionChanged -= OnToastMessagePositionChanged;

@@ -13,7 +13,7 @@ public class IPrimaryCurrencyWidgetView : global::Il2CppInterop.Runtime.InteropT
 
 	[global::System.Runtime.CompilerServices.SpecialName]
 	[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
-	public virtual unsafe void add_CreditsValueChanged(global::Il2CppSystem.Action<global::PrimaryCurrencyValue, global::Il2CppSystem.Globalization.CultureInfo> value)
+	public virtual unsafe void add_CreditsValueChanged(global::Il2CppSystem.Action<global::ElraTor.PW2.PrimaryCurrencyValue, global::Il2CppSystem.Globalization.CultureInfo> value)
 	{
 		global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		global::System.IntPtr intPtr;
@@ -25,7 +25,7 @@ public class IPrimaryCurrencyWidgetView : global::Il2CppInterop.Runtime.InteropT
 
 	[global::System.Runtime.CompilerServices.SpecialName]
 	[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
-	public virtual unsafe void remove_CreditsValueChanged(global::Il2CppSystem.Action<global::PrimaryCurrencyValue, global::Il2CppSystem.Globalization.CultureInfo> value)
+	public virtual unsafe void remove_CreditsValueChanged(global::Il2CppSystem.Action<global::ElraTor.PW2.PrimaryCurrencyValue, global::Il2CppSystem.Globalization.CultureInfo> value)
 	{
 		global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		global::System.IntPtr intPtr;

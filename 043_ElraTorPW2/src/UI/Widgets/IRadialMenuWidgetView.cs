@@ -42,10 +42,8 @@ public class IRadialMenuWidgetView : Il2CppObjectBase
 
 	private static readonly IntPtr NativeMethodInfoPtr_remove_ConfirmSelectionRequest_Public_Abstract_Virtual_New_rem_Void_Action_0;
 
-	public virtual unsafe event Il2CppSystem.Action<Vector2, RadialMenuInputMode>? CursorPositionChanged
-	{
 		[CallerCount(0)]
-		add
+		public virtual unsafe void add_CursorPositionChanged(Il2CppSystem.Action<Vector2, RadialMenuInputMode> value)
 		{
 			// Throws before any native work if this wrapper no longer points at a live native
 			// object, so a stale view fails in managed code instead of inside the runtime.
@@ -63,7 +61,7 @@ public class IRadialMenuWidgetView : Il2CppObjectBase
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 		[CallerCount(0)]
-		remove
+		public virtual unsafe void remove_CursorPositionChanged(Il2CppSystem.Action<Vector2, RadialMenuInputMode> value)
 		{
 			// Removal must pass the same delegate object that was added, or the native side has
 			// nothing to match and the handler stays subscribed.
@@ -74,12 +72,9 @@ public class IRadialMenuWidgetView : Il2CppObjectBase
 			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_remove_CursorPositionChanged_Public_Abstract_Virtual_New_rem_Void_Action_2_Vector2_RadialMenuInputMode_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
-	}
 
-	public virtual unsafe event Il2CppSystem.Action<bool>? RadialVisibilityChanged
-	{
 		[CallerCount(0)]
-		add
+		public virtual unsafe void add_RadialVisibilityChanged(Il2CppSystem.Action<bool> value)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
@@ -89,7 +84,7 @@ public class IRadialMenuWidgetView : Il2CppObjectBase
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 		[CallerCount(0)]
-		remove
+		public virtual unsafe void remove_RadialVisibilityChanged(Il2CppSystem.Action<bool> value)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
@@ -98,12 +93,9 @@ public class IRadialMenuWidgetView : Il2CppObjectBase
 			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_remove_RadialVisibilityChanged_Public_Abstract_Virtual_New_rem_Void_Action_1_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
-	}
 
-	public virtual unsafe event Il2CppSystem.Action<RadialMenuData>? RadialMenuCategoryDataChanged
-	{
 		[CallerCount(0)]
-		add
+		public virtual unsafe void add_RadialMenuCategoryDataChanged(Il2CppSystem.Action<RadialMenuData> value)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
@@ -113,7 +105,7 @@ public class IRadialMenuWidgetView : Il2CppObjectBase
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 		[CallerCount(0)]
-		remove
+		public virtual unsafe void remove_RadialMenuCategoryDataChanged(Il2CppSystem.Action<RadialMenuData> value)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
@@ -122,16 +114,13 @@ public class IRadialMenuWidgetView : Il2CppObjectBase
 			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_remove_RadialMenuCategoryDataChanged_Public_Abstract_Virtual_New_rem_Void_Action_1_RadialMenuData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
-	}
 
 	/// <summary>
 	/// Carries no arguments, so handlers must read the current selection from elsewhere when it
 	/// fires.
 	/// </summary>
-	public virtual unsafe event Il2CppSystem.Action? RadialMenuSelected
-	{
 		[CallerCount(0)]
-		add
+		public virtual unsafe void add_RadialMenuSelected(Il2CppSystem.Action value)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
@@ -141,7 +130,7 @@ public class IRadialMenuWidgetView : Il2CppObjectBase
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 		[CallerCount(0)]
-		remove
+		public virtual unsafe void remove_RadialMenuSelected(Il2CppSystem.Action value)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
@@ -150,15 +139,12 @@ public class IRadialMenuWidgetView : Il2CppObjectBase
 			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_remove_RadialMenuSelected_Public_Abstract_Virtual_New_rem_Void_Action_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
-	}
 
 	/// <summary>
 	/// The int is passed through unchanged; no range check on it happens here.
 	/// </summary>
-	public virtual unsafe event Il2CppSystem.Action<int>? ChangeSubOptionSelected
-	{
 		[CallerCount(0)]
-		add
+		public virtual unsafe void add_ChangeSubOptionSelected(Il2CppSystem.Action<int> value)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
@@ -168,7 +154,7 @@ public class IRadialMenuWidgetView : Il2CppObjectBase
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 		[CallerCount(0)]
-		remove
+		public virtual unsafe void remove_ChangeSubOptionSelected(Il2CppSystem.Action<int> value)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
@@ -177,12 +163,9 @@ public class IRadialMenuWidgetView : Il2CppObjectBase
 			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_remove_ChangeSubOptionSelected_Public_Abstract_Virtual_New_rem_Void_Action_1_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
-	}
 
-	public virtual unsafe event Il2CppSystem.Action? ConfirmSelectionRequest
-	{
 		[CallerCount(0)]
-		add
+		public virtual unsafe void add_ConfirmSelectionRequest(Il2CppSystem.Action value)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
@@ -192,7 +175,7 @@ public class IRadialMenuWidgetView : Il2CppObjectBase
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 		[CallerCount(0)]
-		remove
+		public virtual unsafe void remove_ConfirmSelectionRequest(Il2CppSystem.Action value)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
@@ -201,7 +184,6 @@ public class IRadialMenuWidgetView : Il2CppObjectBase
 			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_remove_ConfirmSelectionRequest_Public_Abstract_Virtual_New_rem_Void_Action_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
-	}
 
 	/// <summary>
 	/// Runs before first use of the type; if the assembly, namespace or class name does not match

@@ -1,5 +1,4 @@
 using System;
-using ElraTor.PW2.Core;
 using ElraTor.PW2.UI;
 using ElraTor.PW2.UI.ResizableContainers;
 using ElraTor.PW2.UI.Transitions;

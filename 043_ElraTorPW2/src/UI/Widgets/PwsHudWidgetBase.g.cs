@@ -8,7 +8,7 @@ using Il2CppSystem;
 
 namespace ElraTor.PW2.UI.Widgets;
 
-public class PwsHudWidgetBase<TView> : global::ElraTor.PW2.UI.Widgets.PwsScreenWidget<TView, global::ElraTor.PW2.UI.Widgets.IHudWidgetController> where TView : class
+public class PwsHudWidgetBase<TView> : global::ElraTor.PW2.UI.PwsScreenWidget<TView, global::ElraTor.PW2.UI.Widgets.IHudWidgetController> where TView : class
 {
 	static unsafe PwsHudWidgetBase()
 	{

@@ -4,7 +4,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
-using ElraTor.PW2.SaveData.Equipment;
 
 namespace ElraTor.PW2.UI.Widgets;
 

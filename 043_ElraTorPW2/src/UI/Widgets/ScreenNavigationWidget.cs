@@ -1,9 +1,5 @@
 using System;
 using UnityEngine;
-using ElraTor.PW2.Core.Systems;
-using ElraTor.SafeAreaController;
-using ElraTor.Systems;
-using ElraTor.Utilities;
 
 namespace ElraTor.PW2.UI.Widgets
 {
@@ -30,7 +26,7 @@ namespace ElraTor.PW2.UI.Widgets
 	
 		public SelraVan m_closeButton;
 
-		protected override void WidgetAwake()
+		public override void WidgetAwake()
 		{
 			base.WidgetAwake();
 		
@@ -38,7 +34,7 @@ namespace ElraTor.PW2.UI.Widgets
 			m_closeButton.onClick.AddListener(OnClose);
 		}
 
-		protected override void WidgetDestroy()
+		public override void WidgetDestroy()
 		{
 			base.WidgetDestroy();
 		
@@ -48,7 +44,7 @@ namespace ElraTor.PW2.UI.Widgets
 			m_closeButton.onClick.RemoveListener(OnClose);
 		}
 
-		protected override void SubscribeScreenEvents(ICommonMenuScreenNavigationView screenView)
+		public override void SubscribeScreenEvents(ICommonMenuScreenNavigationView screenView)
 		{
 			base.SubscribeScreenEvents(screenView);
 		
@@ -56,7 +52,7 @@ namespace ElraTor.PW2.UI.Widgets
 			screenView.NavigationButtonVisibilityChanged += OnVisibilityChanged;
 		}
 
-		protected override void UnsubscribeScreenEvents(ICommonMenuScreenNavigationView screenView)
+		public override void UnsubscribeScreenEvents(ICommonMenuScreenNavigationView screenView)
 		{
 			base.UnsubscribeScreenEvents(screenView);
 		

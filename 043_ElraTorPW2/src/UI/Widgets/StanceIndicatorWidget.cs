@@ -10,7 +10,6 @@ using ElraTor.PW2.UI.Widgets;
 using ElraTor.PW2.UI.Transitions;
 using UnityEngine.UI;
 using UnityEngine;
-using Il2CppDG.Tweening;
 
 namespace ElraTor.PW2.UI.Widgets
 {

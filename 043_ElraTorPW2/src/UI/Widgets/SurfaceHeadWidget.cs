@@ -1,6 +1,5 @@
 #pragma warning disable CS0109
 
-using ElraTor.PW2.GameContent;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;

@@ -5,10 +5,6 @@ using ElraTor.PW2.UI.Buttons.ContextButtons;
 using UnityEngine;
 using UnityEngine.UI;
 using DG.Tweening;
-using ElraTor.PW2.Core;
-using ElraTor.PW2.GameContent.Ability;
-using ElraTor.PW2.UI.Abilitilator;
-using ElraTor.PW2.UI.Translations;
 using TMPro;
 
 namespace ElraTor.PW2.UI.Buttons.ContextButtons

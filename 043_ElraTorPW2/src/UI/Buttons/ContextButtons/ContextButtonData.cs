@@ -5,7 +5,7 @@ namespace ElraTor.PW2.UI.Buttons.ContextButtons;
 
 public struct ContextButtonData
 {
-    public Nullable<ContextButtonClickableData> ClickableContextButtonData { get; set; }
+    public ContextButtonClickableData ClickableContextButtonData { get; set; }
     public ContextButtonVisualData ContextButtonVisualData { get; set; }
 
     public ContextButtonData(ContextButtonVisualData visualData)

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using ElraTor.PW2.GameContent;
 using ElraTor.PW2.MessagingSystem;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
@@ -210,27 +209,6 @@ public partial class MessageBox : MonoBehaviour
 		IntPtr* args = stackalloc IntPtr[1];
 		args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProcessItemDismissal_Private_Awaitable_CancellationToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
-		Il2CppException.RaiseExceptionIfNecessary(exception);
-		return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::UnityEngine.Awaitable>(result);
-	}
-
-	[CallerCount(2)]
-	[CachedScanResults(RefRangeStart = 821613, RefRangeEnd = 821615, XrefRangeStart = 821609, XrefRangeEnd = 821613, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe global::UnityEngine.Awaitable Dismiss(global::Il2CppSystem.Threading.CancellationToken cancellationToken, [Optional] Il2CppReferenceArray<MessageItemBase> items)
-	{
-		// A null items array is replaced with an empty array before the call, so the native
-		// Dismiss always receives an array object, never a null pointer; an empty array means no
-		// specific items were passed.
-		if ((object)items == null)
-		{
-			items = new Il2CppReferenceArray<MessageItemBase>(0L);
-		}
-		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr* args = stackalloc IntPtr[2];
-		args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
-		// The array is passed as an object pointer; after the null check above it is never zero.
-		args[1] = IL2CPP.Il2CppObjectBaseToPtr(items);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dismiss_Private_Awaitable_CancellationToken_Il2CppReferenceArray_1_MessageItemBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::UnityEngine.Awaitable>(result);
 	}

@@ -1,7 +1,4 @@
 using ElraTor.Addressables;
-using ElraTor.Extension.Localization;
-using ElraTor.PW2.Core;
-using ElraTor.Utilities;
 using FMODUnity;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppSystem;

@@ -2,14 +2,7 @@ using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
-using ElraTor.PW2.Core;
-using ElraTor.PW2.Core.GameLogic.Components;
-using ElraTor.PW2.GameContent;
-using ElraTor.PW2.GameContent.GameLogic.Components;
 using ElraTor.PW2.UI;
-using ElraTor.PW2.UI.Components;
-using ElraTor.PW2.UI.Misc;
-using ElraTor.PW2.UI.Screens;
 
 namespace ElraTor.PW2.UI.Widgets.HUD;
 

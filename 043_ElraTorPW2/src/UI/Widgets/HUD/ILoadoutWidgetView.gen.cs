@@ -6,18 +6,10 @@ using Il2CppInterop.Runtime.InteropTypes;
 using static Il2CppInterop.Runtime.IL2CPP;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using ElraTor.PW2.Core;
-using ElraTor.PW2.Core.Levels;
-using ElraTor.PW2.GameContent;
 using ElraTor.PW2.UI;
-using ElraTor.PW2.UI.CameraStates;
 using ElraTor.PW2.UI.ProgressDisplays;
-using ElraTor.PW2.UI.Screens;
 using ElraTor.PW2.UI.Widgets;
 using ElraTor.PW2.UI.Widgets.HUD;
-using ElraTor.PW2.UI.Widgets.HUD.MissionCounters;
-using ElraTor.PW2.UI.Widgets.HUD.Waypoints;
-using ElraTor.PW2.UI.WheelEntityFloatingViews;
 namespace ElraTor.PW2.UI.Widgets.HUD
 {
     /// <summary>

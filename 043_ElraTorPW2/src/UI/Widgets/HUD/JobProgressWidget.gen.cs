@@ -11,11 +11,6 @@ using ElraTor.PW2.UI.Widgets;
 using ElraTor.PW2.UI.Widgets.HUD;
 using ElraTor.PW2.UI.ProgressDisplays;
 using ElraTor.PW2.UI;
-using ElraTor.PW2.UI.Screens;
-using ElraTor.PW2.UI.CameraStates;
-using ElraTor.PW2.UI.WheelEntityFloatingViews;
-using ElraTor.PW2.UI.Widgets.HUD.MissionCounters;
-using ElraTor.PW2.UI.Widgets.HUD.Waypoints;
 namespace ElraTor.PW2.UI.Widgets.HUD
 {
     /// <summary>

@@ -8,7 +8,6 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.Runtime;
-using ElraTor.PW2.Core.Screens;
 using ElraTor.PW2.UI.Elements.Messages;
 
 namespace ElraTor.PW2.UI.Widgets.Messages;
