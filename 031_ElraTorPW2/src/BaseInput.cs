@@ -5,7 +5,6 @@ using ElraTor.Settings;
 using Unity.Netcode;
 using UnityEngine;
 using UnityEngine.InputSystem;
-using UnityEngine.InputSystem.Switch;
 using UnityEngine.Pool;
 
 namespace ElraTor.PW2;

@@ -204,7 +204,7 @@ public unsafe class CursorInput : BaseInput
 
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]
 	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 38943, XrefRangeEnd = 38967, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void Start()
+	protected override unsafe void Start()
 	{
 		// Dispatched virtually like BlockedInput, so a native subclass override of Start runs in
 		// its place.
@@ -216,7 +216,7 @@ public unsafe class CursorInput : BaseInput
 
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]
 	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 38967, XrefRangeEnd = 38984, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void OnDestroy()
+	protected override unsafe void OnDestroy()
 	{
 		// Virtual dispatch as in Start. Callers should not assume this class's own OnDestroy body
 		// is the one that executes.
@@ -251,7 +251,7 @@ public unsafe class CursorInput : BaseInput
 
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]
 	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 39040, XrefRangeEnd = 39047, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe global::Il2CppSystem.Collections.Generic.List<global::ElraTor.Settings.SettingType> GetExpectedSettingValueTypes()
+	protected override unsafe global::Il2CppSystem.Collections.Generic.List<global::ElraTor.Settings.SettingType> GetExpectedSettingValueTypes()
 	{
 		// Virtual dispatch. The returned list may be null, and callers must handle that.
 		System.IntPtr val = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), CursorInput.NativeMethodInfoPtr_GetExpectedSettingValueTypes_Protected_Virtual_List_1_SettingType_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ___exception_ptr);

@@ -35,7 +35,7 @@ namespace ElraTor.PW2
         [HideInEditorMode, Inject] private GameDataManager m_gameDataManager;
         [HideInEditorMode, Inject] private UnlockManager m_unlockManager;
         [HideInEditorMode, Inject] private HapticManager m_hapticManager;
-        [HideInEditorMode, Inject] private ScreenManager m_screenManager;
+        [HideInEditorMode, Inject] private PwsScreenManager m_screenManager;
         [HideInEditorMode, Inject] private ShopManager m_shopManager;
 
         [HideInInspector] public PlayerCharacter m_playerCharacter;

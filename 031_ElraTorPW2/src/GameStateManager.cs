@@ -1,8 +1,6 @@
 using System;
-using ElraTor.Logging;
 using ElraTor.Network;
 using ElraTor.StateMachine;
-using PwsExperimentSystem;
 using UnityEngine;
 
 namespace ElraTor.PW2

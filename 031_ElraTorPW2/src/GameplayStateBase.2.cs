@@ -1,6 +1,5 @@
 using CallerCountAttribute = Il2CppInterop.Common.Attributes.CallerCountAttribute;
 using CachedScanResultsAttribute = Il2CppInterop.Common.Attributes.CachedScanResultsAttribute;
-using DoNotSaveAttribute = Il2CppInterop.Common.Attributes.DoNotSaveAttribute;
 
 namespace ElraTor.PW2
 {

@@ -13,7 +13,8 @@ namespace ElraTor.PW2;
 /// <summary>
 /// Wraps the native scope that is told when a remote player's character appears or leaves.
 /// </summary>
-public class IRemotePlayerSpawnScope : Il2CppObjectBase
+// An interface, as the loading states that hear of remote players implement it beside their base class.
+public interface IRemotePlayerSpawnScope
 {
     private static readonly nint NativeMethodInfoPtr_RemotePlayerSpawned_Public_Abstract_Virtual_New_Void_PlayerCharacter_0;
 
@@ -31,7 +32,7 @@ public class IRemotePlayerSpawnScope : Il2CppObjectBase
     [CallerCount(0)]
     public unsafe virtual void RemotePlayerSpawned(PlayerCharacter playerCharacter)
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
         nint exc = default(nint);
         // One argument slot holds the character's native pointer; it lives on the stack only for
         // this call.
@@ -41,7 +42,7 @@ public class IRemotePlayerSpawnScope : Il2CppObjectBase
         };
         // The receiver itself must be non-null; that is checked both before the call and while
         // building it.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_RemotePlayerSpawned_Public_Abstract_Virtual_New_Void_PlayerCharacter_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_RemotePlayerSpawned_Public_Abstract_Virtual_New_Void_PlayerCharacter_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out exc);
         // A native exception from the handler is raised here, after the notice has been delivered.
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -49,19 +50,14 @@ public class IRemotePlayerSpawnScope : Il2CppObjectBase
     [CallerCount(0)]
     public unsafe virtual void RemotePlayerDespawned(PlayerCharacter playerCharacter)
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
         nint exc = default(nint);
         // Same argument layout as the spawn notice, so both reach native code identically.
         IntPtr* intPtr = stackalloc IntPtr[1]
         {
             IL2CPP.Il2CppObjectBaseToPtr(playerCharacter)
         };
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_RemotePlayerDespawned_Public_Abstract_Virtual_New_Void_PlayerCharacter_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_RemotePlayerDespawned_Public_Abstract_Virtual_New_Void_PlayerCharacter_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-    }
-
-    public IRemotePlayerSpawnScope(nint pointer)
-        : base(pointer)
-    {
     }
 }

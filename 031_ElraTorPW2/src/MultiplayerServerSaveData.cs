@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using System.Linq;
 using GameContent;
 using GameContent.Persistence;
-using SaveData;
 
 namespace ElraTor.PW2 {
     public partial class MultiplayerServerSaveData : NetworkBehaviour, ILevelSaveData {

@@ -150,7 +150,7 @@ namespace ElraTor.PW2
         
         private Collider[] m_tempColliders;
         
-        private PhysicalInfoProvider m_infoProvider;
+        private PhysicalCharacterControllerInfoProvider m_infoProvider;
 
         private Vector3 m_lastForward;
 
@@ -298,7 +298,7 @@ namespace ElraTor.PW2
 
         #region Events
 
-        protected override void Awake()
+        public override void Awake()
         {
             base.Awake();
             
@@ -307,7 +307,7 @@ namespace ElraTor.PW2
             m_body = transform;
         }
         
-        protected override void Start()
+        public override void Start()
         {
             // Five slots are enough for the standing obstruction overlap query.
             m_tempColliders = new Collider[5];
@@ -525,7 +525,7 @@ namespace ElraTor.PW2
             Profiler.EndSample();
         }
 
-        protected override void FixedUpdate()
+        public override void FixedUpdate()
         {
             if (!IsPlayer && !IsServer)
             {

@@ -38,7 +38,7 @@ namespace ElraTor.PW2
   [SerializeField]
   private BaseInput m_input;
   [SerializeField]
-  private CharacterManager.CharacterType m_audioCharacterType;
+  private GameplayAudioManager.CharacterType m_audioCharacterType;
   [SerializeField]
   private RopeController m_ropeController;
 
@@ -48,7 +48,7 @@ namespace ElraTor.PW2
   private WasherInputHandler m_washerInputHandler;
   private GameDataManifest m_gameDataManifest;
   private SettingsManager m_settingsManager;
-  private CouchPlayerManager m_couchPlayerManager;
+  private CouchPlay.CouchPlayerManager m_couchPlayerManager;
   private GameplayAudioManager m_gameplayAudioManager;
 
   public BaseCharacterController CharacterController { get; private set; }
@@ -89,7 +89,7 @@ namespace ElraTor.PW2
   public ConfigurationManager ConfigurationManager => m_equipmentManager.ConfigurationManager;
   public PlayerInteractionManager InteractionManager => m_playerInteractionManager;
   public WashEquipment WashEquipment => m_equipmentManager.WashEquipment;
-  public CharacterManager.CharacterType AudioCharacterType => m_audioCharacterType;
+  public GameplayAudioManager.CharacterType AudioCharacterType => m_audioCharacterType;
   /// <summary>
   /// Hides NetworkBehaviour.NetworkManager; code that needs the Netcode manager must use
   /// base.NetworkManager or NetworkManager.Singleton.

@@ -18,7 +18,6 @@ using Unity.Netcode.Components;
 using UnityEngine.InputSystem;
 using UnityEngine.Playables;
 using VContainer;
-using VContainer.Unity;
 using UnityEngine.Events;
 using UnityEngine.EventSystems;
 using UnityEngine.LowLevel;

@@ -1,6 +1,11 @@
 using System;
 using FMOD.Studio;
 using FMODUnity;
+using ElraTor.Core;
+using ElraTor.Core.AttributeBehaviours;
+using ElraTor.Core.Input;
+using ElraTor.PW2.Audio;
+using ElraTor.PW2.Content;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Linq;

@@ -72,11 +72,11 @@ namespace ElraTor.PW2
 
 		void Inject(
 			PwsCheatManager cheatManager,
-			PwsSettingsManager settingsManager,
+			SettingsManager settingsManager,
 			PwsScreenManager screenManager,
-			PwsSaveManager saveManager,
-			PwsCursorManager cursorManager,
-			IGameplayAudioManager gameplayAudioManager
+			SaveManager saveManager,
+			CursorManager cursorManager,
+			GameplayAudioManager gameplayAudioManager
 		)
 		{
 			m_cheatManager = cheatManager;

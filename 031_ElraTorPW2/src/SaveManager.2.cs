@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using System.Threading;
 using System.Threading.Tasks;
 using Cysharp.Threading.Tasks;
-using Cysharp.Threading.Tasks.Linq;
 using JetBrains.Annotations;
 using MessagePack;
 using MessagePack.Resolvers;

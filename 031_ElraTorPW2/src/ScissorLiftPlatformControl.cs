@@ -1,7 +1,6 @@
 using ElraTor.Settings;
 using UnityEngine;
 using VContainer;
-using VContainer.Unity;
 
 namespace ElraTor.PW2
 {

@@ -7,7 +7,6 @@ using ElraTor.PW2.GameContent;
 using UnityEngine;
 using UnityEngine.LowLevel;
 using VContainer;
-using VContainer.Unity;
 using Object = UnityEngine.Object;
 
 namespace ElraTor.PW2;

@@ -16,7 +16,7 @@ namespace ElraTor.PW2;
 public partial class WashManager : Il2CppSystem.Object
 {
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0UL, RefRangeEnd = 0UL, XrefRangeStart = 33681UL, XrefRangeEnd = 33684UL, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 33681L, XrefRangeEnd = 33684L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe bool AddWashCommand(WashCommand command)
 	{
 		// This result is discarded on purpose. It throws if this wrapper has no live native
@@ -37,7 +37,7 @@ public partial class WashManager : Il2CppSystem.Object
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0UL, RefRangeEnd = 0UL, XrefRangeStart = 33697UL, XrefRangeEnd = 33719UL, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 33697L, XrefRangeEnd = 33719L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe bool DoDrying()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -52,7 +52,7 @@ public partial class WashManager : Il2CppSystem.Object
 	}
 
 	[CallerCount(1)]
-	[CachedScanResults(RefRangeStart = 33742UL, RefRangeEnd = 33743UL, XrefRangeStart = 33719UL, XrefRangeEnd = 33742UL, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 33742L, RefRangeEnd = 33743L, XrefRangeStart = 33719L, XrefRangeEnd = 33742L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe bool ProcessSoapCountForActiveTargetsList()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -64,7 +64,7 @@ public partial class WashManager : Il2CppSystem.Object
 	}
 
 	[CallerCount(1)]
-	[CachedScanResults(RefRangeStart = 33782UL, RefRangeEnd = 33783UL, XrefRangeStart = 33762UL, XrefRangeEnd = 33782UL, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 33782L, RefRangeEnd = 33783L, XrefRangeStart = 33762L, XrefRangeEnd = 33782L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe bool TryDoWashing()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -76,7 +76,7 @@ public partial class WashManager : Il2CppSystem.Object
 	}
 
 	[CallerCount(3)]
-	[CachedScanResults(RefRangeStart = 33831UL, RefRangeEnd = 33834UL, XrefRangeStart = 33827UL, XrefRangeEnd = 33831UL, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 33831L, RefRangeEnd = 33834L, XrefRangeStart = 33827L, XrefRangeEnd = 33831L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void StartDirtinessReadback()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -89,7 +89,7 @@ public partial class WashManager : Il2CppSystem.Object
 	}
 
 	[CallerCount(2)]
-	[CachedScanResults(RefRangeStart = 33867UL, RefRangeEnd = 33869UL, XrefRangeStart = 33834UL, XrefRangeEnd = 33867UL, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 33867L, RefRangeEnd = 33869L, XrefRangeStart = 33834L, XrefRangeEnd = 33867L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void StartSoapUsageReadback(WashTarget washTarget)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -103,7 +103,7 @@ public partial class WashManager : Il2CppSystem.Object
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0UL, RefRangeEnd = 0UL, XrefRangeStart = 33869UL, XrefRangeEnd = 33873UL, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 33869L, XrefRangeEnd = 33873L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void StartSoapUsageReadback()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -115,7 +115,7 @@ public partial class WashManager : Il2CppSystem.Object
 	}
 
 	[CallerCount(1)]
-	[CachedScanResults(RefRangeStart = 33998UL, RefRangeEnd = 33999UL, XrefRangeStart = 33873UL, XrefRangeEnd = 33998UL, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 33998L, RefRangeEnd = 33999L, XrefRangeStart = 33873L, XrefRangeEnd = 33998L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void DoWashHitDetection()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -128,7 +128,7 @@ public partial class WashManager : Il2CppSystem.Object
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0UL, RefRangeEnd = 0UL, XrefRangeStart = 33999UL, XrefRangeEnd = 34027UL, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 33999L, XrefRangeEnd = 34027L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void UpdateExistingSoapTickets()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -141,7 +141,7 @@ public partial class WashManager : Il2CppSystem.Object
 	}
 
 	[CallerCount(1)]
-	[CachedScanResults(RefRangeStart = 34081UL, RefRangeEnd = 34082UL, XrefRangeStart = 34043UL, XrefRangeEnd = 34081UL, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 34081L, RefRangeEnd = 34082L, XrefRangeStart = 34043L, XrefRangeEnd = 34081L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void GetHoveredWashTargetDirtiness()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -152,7 +152,7 @@ public partial class WashManager : Il2CppSystem.Object
 	}
 
 	[CallerCount(1)]
-	[CachedScanResults(RefRangeStart = 34133UL, RefRangeEnd = 34134UL, XrefRangeStart = 34110UL, XrefRangeEnd = 34133UL, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 34133L, RefRangeEnd = 34134L, XrefRangeStart = 34110L, XrefRangeEnd = 34133L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void UpdateSoapActiveAndQuickDryList(WashTarget washTarget)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -164,7 +164,7 @@ public partial class WashManager : Il2CppSystem.Object
 	}
 
 	[CallerCount(1)]
-	[CachedScanResults(RefRangeStart = 34183UL, RefRangeEnd = 34184UL, XrefRangeStart = 34171UL, XrefRangeEnd = 34183UL, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 34183L, RefRangeEnd = 34184L, XrefRangeStart = 34171L, XrefRangeEnd = 34183L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe Task InitComputeHitDetection(ILevelSaveData gameJobSaveData, IReadOnlyList<WashTarget> initTargets, CancellationToken cancellationToken)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -187,7 +187,7 @@ public partial class WashManager : Il2CppSystem.Object
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0UL, RefRangeEnd = 0UL, XrefRangeStart = 34184UL, XrefRangeEnd = 34206UL, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 34184L, XrefRangeEnd = 34206L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void ProcessPendingWashTargetsToClean()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -199,7 +199,7 @@ public partial class WashManager : Il2CppSystem.Object
 	}
 
 	[CallerCount(1)]
-	[CachedScanResults(RefRangeStart = 34277UL, RefRangeEnd = 34278UL, XrefRangeStart = 34273UL, XrefRangeEnd = 34277UL, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 34277L, RefRangeEnd = 34278L, XrefRangeStart = 34273L, XrefRangeEnd = 34277L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void SoapCountReadbackSingle(WashTarget washTarget, CancellationToken cancellationToken)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -216,7 +216,7 @@ public partial class WashManager : Il2CppSystem.Object
 	}
 
 	[CallerCount(2)]
-	[CachedScanResults(RefRangeStart = 34282UL, RefRangeEnd = 34284UL, XrefRangeStart = 34278UL, XrefRangeEnd = 34282UL, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 34282L, RefRangeEnd = 34284L, XrefRangeStart = 34278L, XrefRangeEnd = 34282L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe Awaitable CountDirtinessForCompute(ILevelSaveData gameJobSaveData, IReadOnlyList<WashTarget> washTargets, CancellationToken cancellationToken)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -237,7 +237,7 @@ public partial class WashManager : Il2CppSystem.Object
 	}
 
 	[CallerCount(1)]
-	[CachedScanResults(RefRangeStart = 34288UL, RefRangeEnd = 34289UL, XrefRangeStart = 34284UL, XrefRangeEnd = 34288UL, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 34288L, RefRangeEnd = 34289L, XrefRangeStart = 34284L, XrefRangeEnd = 34288L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe Awaitable CountSoapForCompute(IReadOnlyList<WashTarget> washTargets, CancellationToken cancellationToken)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -257,7 +257,7 @@ public partial class WashManager : Il2CppSystem.Object
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0UL, RefRangeEnd = 0UL, XrefRangeStart = 34289UL, XrefRangeEnd = 34291UL, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 34289L, XrefRangeEnd = 34291L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe WashTarget GetWashTarget(WashCommand washCommand)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -272,7 +272,7 @@ public partial class WashManager : Il2CppSystem.Object
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0UL, RefRangeEnd = 0UL, XrefRangeStart = 34291UL, XrefRangeEnd = 34391UL, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 34291L, XrefRangeEnd = 34391L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void LogWashMaterialsDebugInfo()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -284,7 +284,7 @@ public partial class WashManager : Il2CppSystem.Object
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0UL, RefRangeEnd = 0UL, XrefRangeStart = 34391UL, XrefRangeEnd = 34392UL, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 34391L, XrefRangeEnd = 34392L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void OnWashTargetInspectorCleanRequested(WashTarget washTarget)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -296,7 +296,7 @@ public partial class WashManager : Il2CppSystem.Object
 	}
 
 	[CallerCount(1)]
-	[CachedScanResults(RefRangeStart = 34450UL, RefRangeEnd = 34451UL, XrefRangeStart = 34411UL, XrefRangeEnd = 34450UL, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 34450L, RefRangeEnd = 34451L, XrefRangeStart = 34411L, XrefRangeEnd = 34450L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void EnableStageWashing(GameJobStage stage)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

@@ -8,7 +8,6 @@ using Unity.Netcode;
 using UnityEngine;
 using UnityEngine.Serialization;
 using VContainer;
-using VContainer.Unity;
 
 namespace ElraTor.PW2
 {

@@ -63,7 +63,7 @@ public unsafe class XRHapticController : HapticController
 
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 94110, XrefRangeEnd = 94113, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     [CallerCount(0)]
-    public override void SetVibrationLevel()
+    protected override void SetVibrationLevel()
     {
         // Throws at once if the wrapper no longer points at a native object, before the invoke is
         // built.

@@ -320,7 +320,7 @@ namespace ElraTor.PW2
       set
       {
         IntPtr num1 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-        IntPtr num2 = IL2CPP.il2cpp_field_get_offset(CampaignJobPreview.NativeFieldInfoPtr__UniqueName_k__BackingField);
+        IntPtr num2 = (IntPtr)IL2CPP.il2cpp_field_get_offset(CampaignJobPreview.NativeFieldInfoPtr__UniqueName_k__BackingField);
         // Reference fields have to be written through the write barrier, so the garbage collector
         // sees the new reference. A plain pointer store could let the collector miss the new
         // reference.
@@ -345,7 +345,7 @@ namespace ElraTor.PW2
       set
       {
         IntPtr num1 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-        IntPtr num2 = IL2CPP.il2cpp_field_get_offset(CampaignJobPreview.NativeFieldInfoPtr__LocalizedName_k__BackingField);
+        IntPtr num2 = (IntPtr)IL2CPP.il2cpp_field_get_offset(CampaignJobPreview.NativeFieldInfoPtr__LocalizedName_k__BackingField);
         // A null value stores a zero pointer and clears the field.
         IL2CPP.il2cpp_gc_wbarrier_set_field(num1, (IntPtr) ((byte*) num1 + (nint) num2), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
       }
@@ -367,7 +367,7 @@ namespace ElraTor.PW2
       set
       {
         IntPtr num1 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-        IntPtr num2 = IL2CPP.il2cpp_field_get_offset(CampaignJobPreview.NativeFieldInfoPtr__LocationAddress_k__BackingField);
+        IntPtr num2 = (IntPtr)IL2CPP.il2cpp_field_get_offset(CampaignJobPreview.NativeFieldInfoPtr__LocationAddress_k__BackingField);
         // This also goes through the write barrier, and a null value clears the field.
         IL2CPP.il2cpp_gc_wbarrier_set_field(num1, (IntPtr) ((byte*) num1 + (nint) num2), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
       }
@@ -389,7 +389,7 @@ namespace ElraTor.PW2
       set
       {
         IntPtr num1 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-        IntPtr num2 = IL2CPP.il2cpp_field_get_offset(CampaignJobPreview.NativeFieldInfoPtr__SelectedThumbnailImageAsset_k__BackingField);
+        IntPtr num2 = (IntPtr)IL2CPP.il2cpp_field_get_offset(CampaignJobPreview.NativeFieldInfoPtr__SelectedThumbnailImageAsset_k__BackingField);
         // This also goes through the write barrier, and a null value clears the field.
         IL2CPP.il2cpp_gc_wbarrier_set_field(num1, (IntPtr) ((byte*) num1 + (nint) num2), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
       }
@@ -411,7 +411,7 @@ namespace ElraTor.PW2
       set
       {
         IntPtr num1 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-        IntPtr num2 = IL2CPP.il2cpp_field_get_offset(CampaignJobPreview.NativeFieldInfoPtr__DeselectedThumbnailImageAsset_k__BackingField);
+        IntPtr num2 = (IntPtr)IL2CPP.il2cpp_field_get_offset(CampaignJobPreview.NativeFieldInfoPtr__DeselectedThumbnailImageAsset_k__BackingField);
         // This also goes through the write barrier, and a null value clears the field.
         IL2CPP.il2cpp_gc_wbarrier_set_field(num1, (IntPtr) ((byte*) num1 + (nint) num2), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
       }

@@ -3,7 +3,6 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
-using Wash;
 using ElraTor.PW2;
 using ElraTor.PW2.WashGraphics;
 using UnityEngine;
@@ -378,7 +377,7 @@ public class CombinedCleaningSettings : Il2CppSystem.Object
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             IntPtr intPtr3 = o;
             // Zero pointer maps to null; callers must handle a missing dictionary.
-            return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<Wash.DirtTier, float>>(intPtr3);
+            return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<DirtTier, float>>(intPtr3);
         }
     }
 
@@ -522,7 +521,7 @@ public class CombinedCleaningSettings : Il2CppSystem.Object
             IntPtr value = *(IntPtr*)(void*)intPtr;
             // A zero pointer becomes null; any other pointer is mapped to a managed wrapper
             // through the object pool.
-            return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<Wash.DirtTier, float>>(value);
+            return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<DirtTier, float>>(value);
         }
         set
         {

@@ -29,9 +29,9 @@ public class ContentUnlockRequirementBase : Il2CppSystem.Object
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ContentUnlockRequirementBase>.NativeClassPtr);
 		// Methods are resolved by metadata token, so these tokens must match the loaded game
 		// assembly.
-		NativeMethodInfoPtr_AreRequirementsMet_Public_Abstract_Virtual_New_Boolean_byref_ContentUnlockData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ContentUnlockRequirementBase>.NativeClassPtr, 100663435u);
-		NativeMethodInfoPtr_TryGetContentUniqueID_Public_Virtual_New_IEnumerable_1_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ContentUnlockRequirementBase>.NativeClassPtr, 100663436u);
-		NativeMethodInfoPtr__ctor_Protected_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ContentUnlockRequirementBase>.NativeClassPtr, 100663437u);
+		NativeMethodInfoPtr_AreRequirementsMet_Public_Abstract_Virtual_New_Boolean_byref_ContentUnlockData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ContentUnlockRequirementBase>.NativeClassPtr, 100663435);
+		NativeMethodInfoPtr_TryGetContentUniqueID_Public_Virtual_New_IEnumerable_1_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ContentUnlockRequirementBase>.NativeClassPtr, 100663436);
+		NativeMethodInfoPtr__ctor_Protected_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ContentUnlockRequirementBase>.NativeClassPtr, 100663437);
 	}
 
 	[CallerCount(0)]

@@ -224,20 +224,20 @@ public class DLCPackSettings : Il2CppSystem.Object
 		NativeFieldInfoPtr_m_lastEntitlementCheck = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DLCPackSettings>.NativeClassPtr, "m_lastEntitlementCheck");
 		// Methods are looked up by metadata token, so these numbers must match the loaded game
 		// assembly exactly; a mismatch binds a property to the wrong native method.
-		NativeMethodInfoPtr_get_StringTableName_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DLCPackSettings>.NativeClassPtr, 100663387u);
-		NativeMethodInfoPtr_get_TitleLocalized_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DLCPackSettings>.NativeClassPtr, 100663388u);
-		NativeMethodInfoPtr_get_IsDLC_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DLCPackSettings>.NativeClassPtr, 100663389u);
-		NativeMethodInfoPtr_set_IsDLC_Internal_set_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DLCPackSettings>.NativeClassPtr, 100663390u);
-		NativeMethodInfoPtr_get_ID_Public_get_DLCIDMapping_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DLCPackSettings>.NativeClassPtr, 100663391u);
-		NativeMethodInfoPtr_set_ID_Internal_set_Void_DLCIDMapping_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DLCPackSettings>.NativeClassPtr, 100663392u);
-		NativeMethodInfoPtr_get_MultiplayerEntitlementsErrorJoinLocalized_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DLCPackSettings>.NativeClassPtr, 100663393u);
-		NativeMethodInfoPtr_get_MultiplayerEntitlementsChangeJobLocalized_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DLCPackSettings>.NativeClassPtr, 100663394u);
-		NativeMethodInfoPtr_get_MultiplayerEntitlementsHostChangedJobLocalized_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DLCPackSettings>.NativeClassPtr, 100663395u);
-		NativeMethodInfoPtr_get_OptionalAdditionalAudioBank_Public_get_AssetReferenceT_1_TextAsset_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DLCPackSettings>.NativeClassPtr, 100663396u);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DLCPackSettings>.NativeClassPtr, 100663397u);
-		NativeMethodInfoPtr__ctor_Public_Void_DLCIDMapping_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DLCPackSettings>.NativeClassPtr, 100663398u);
-		NativeMethodInfoPtr_CheckEntitlement_Public_Boolean_DLCProviderManager_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DLCPackSettings>.NativeClassPtr, 100663399u);
-		NativeMethodInfoPtr_ResetEntitlementCheck_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DLCPackSettings>.NativeClassPtr, 100663400u);
+		NativeMethodInfoPtr_get_StringTableName_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DLCPackSettings>.NativeClassPtr, 100663387);
+		NativeMethodInfoPtr_get_TitleLocalized_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DLCPackSettings>.NativeClassPtr, 100663388);
+		NativeMethodInfoPtr_get_IsDLC_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DLCPackSettings>.NativeClassPtr, 100663389);
+		NativeMethodInfoPtr_set_IsDLC_Internal_set_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DLCPackSettings>.NativeClassPtr, 100663390);
+		NativeMethodInfoPtr_get_ID_Public_get_DLCIDMapping_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DLCPackSettings>.NativeClassPtr, 100663391);
+		NativeMethodInfoPtr_set_ID_Internal_set_Void_DLCIDMapping_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DLCPackSettings>.NativeClassPtr, 100663392);
+		NativeMethodInfoPtr_get_MultiplayerEntitlementsErrorJoinLocalized_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DLCPackSettings>.NativeClassPtr, 100663393);
+		NativeMethodInfoPtr_get_MultiplayerEntitlementsChangeJobLocalized_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DLCPackSettings>.NativeClassPtr, 100663394);
+		NativeMethodInfoPtr_get_MultiplayerEntitlementsHostChangedJobLocalized_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DLCPackSettings>.NativeClassPtr, 100663395);
+		NativeMethodInfoPtr_get_OptionalAdditionalAudioBank_Public_get_AssetReferenceT_1_TextAsset_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DLCPackSettings>.NativeClassPtr, 100663396);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DLCPackSettings>.NativeClassPtr, 100663397);
+		NativeMethodInfoPtr__ctor_Public_Void_DLCIDMapping_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DLCPackSettings>.NativeClassPtr, 100663398);
+		NativeMethodInfoPtr_CheckEntitlement_Public_Boolean_DLCProviderManager_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DLCPackSettings>.NativeClassPtr, 100663399);
+		NativeMethodInfoPtr_ResetEntitlementCheck_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DLCPackSettings>.NativeClassPtr, 100663400);
 	}
 
 	[CallerCount(0)]

@@ -133,11 +133,11 @@ public class ExtensionWashModifiers : Il2CppSystem.Object
 			NativeFieldInfoPtr__TurboAngleMultiplier_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NozzleTipModifiers>.NativeClassPtr, "<TurboAngleMultiplier>k__BackingField");
 			// Methods are bound by metadata token rather than by name; the tokens must match the
 			// loaded game assembly, and a mismatch binds the wrong method or none.
-			NativeMethodInfoPtr_get_TurboSpeedMultiplier_Public_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NozzleTipModifiers>.NativeClassPtr, 100663785u);
-			NativeMethodInfoPtr_set_TurboSpeedMultiplier_Public_set_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NozzleTipModifiers>.NativeClassPtr, 100663786u);
-			NativeMethodInfoPtr_get_TurboAngleMultiplier_Public_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NozzleTipModifiers>.NativeClassPtr, 100663787u);
-			NativeMethodInfoPtr_set_TurboAngleMultiplier_Public_set_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NozzleTipModifiers>.NativeClassPtr, 100663788u);
-			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NozzleTipModifiers>.NativeClassPtr, 100663789u);
+			NativeMethodInfoPtr_get_TurboSpeedMultiplier_Public_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NozzleTipModifiers>.NativeClassPtr, 100663785);
+			NativeMethodInfoPtr_set_TurboSpeedMultiplier_Public_set_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NozzleTipModifiers>.NativeClassPtr, 100663786);
+			NativeMethodInfoPtr_get_TurboAngleMultiplier_Public_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NozzleTipModifiers>.NativeClassPtr, 100663787);
+			NativeMethodInfoPtr_set_TurboAngleMultiplier_Public_set_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NozzleTipModifiers>.NativeClassPtr, 100663788);
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NozzleTipModifiers>.NativeClassPtr, 100663789);
 		}
 	}
 
@@ -353,18 +353,18 @@ public class ExtensionWashModifiers : Il2CppSystem.Object
 		NativeFieldInfoPtr_m_nozzleTipModifiers = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ExtensionWashModifiers>.NativeClassPtr, "m_nozzleTipModifiers");
 		// These tokens run in sequence with the nested type's tokens, so they are tied to one
 		// build of the game assembly.
-		NativeMethodInfoPtr_get_HorizontalAngleModifier_Public_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ExtensionWashModifiers>.NativeClassPtr, 100663774u);
-		NativeMethodInfoPtr_set_HorizontalAngleModifier_Private_set_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ExtensionWashModifiers>.NativeClassPtr, 100663775u);
-		NativeMethodInfoPtr_get_VerticalAngleModifier_Public_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ExtensionWashModifiers>.NativeClassPtr, 100663776u);
-		NativeMethodInfoPtr_set_VerticalAngleModifier_Private_set_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ExtensionWashModifiers>.NativeClassPtr, 100663777u);
-		NativeMethodInfoPtr_get_RangeModifier_Public_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ExtensionWashModifiers>.NativeClassPtr, 100663778u);
-		NativeMethodInfoPtr_set_RangeModifier_Private_set_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ExtensionWashModifiers>.NativeClassPtr, 100663779u);
-		NativeMethodInfoPtr_get_PowerModifier_Public_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ExtensionWashModifiers>.NativeClassPtr, 100663780u);
-		NativeMethodInfoPtr_set_PowerModifier_Private_set_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ExtensionWashModifiers>.NativeClassPtr, 100663781u);
+		NativeMethodInfoPtr_get_HorizontalAngleModifier_Public_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ExtensionWashModifiers>.NativeClassPtr, 100663774);
+		NativeMethodInfoPtr_set_HorizontalAngleModifier_Private_set_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ExtensionWashModifiers>.NativeClassPtr, 100663775);
+		NativeMethodInfoPtr_get_VerticalAngleModifier_Public_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ExtensionWashModifiers>.NativeClassPtr, 100663776);
+		NativeMethodInfoPtr_set_VerticalAngleModifier_Private_set_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ExtensionWashModifiers>.NativeClassPtr, 100663777);
+		NativeMethodInfoPtr_get_RangeModifier_Public_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ExtensionWashModifiers>.NativeClassPtr, 100663778);
+		NativeMethodInfoPtr_set_RangeModifier_Private_set_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ExtensionWashModifiers>.NativeClassPtr, 100663779);
+		NativeMethodInfoPtr_get_PowerModifier_Public_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ExtensionWashModifiers>.NativeClassPtr, 100663780);
+		NativeMethodInfoPtr_set_PowerModifier_Private_set_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ExtensionWashModifiers>.NativeClassPtr, 100663781);
 		// The per-index turbo lookups are resolved but no managed wrapper calls them; read
 		// m_nozzleTipModifiers to reach the multipliers instead.
-		NativeMethodInfoPtr_GetTurboSpeedMultiplier_Public_Single_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ExtensionWashModifiers>.NativeClassPtr, 100663782u);
-		NativeMethodInfoPtr_GetTurboAngleMultiplier_Public_Single_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ExtensionWashModifiers>.NativeClassPtr, 100663783u);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ExtensionWashModifiers>.NativeClassPtr, 100663784u);
+		NativeMethodInfoPtr_GetTurboSpeedMultiplier_Public_Single_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ExtensionWashModifiers>.NativeClassPtr, 100663782);
+		NativeMethodInfoPtr_GetTurboAngleMultiplier_Public_Single_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ExtensionWashModifiers>.NativeClassPtr, 100663783);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ExtensionWashModifiers>.NativeClassPtr, 100663784);
 	}
 }

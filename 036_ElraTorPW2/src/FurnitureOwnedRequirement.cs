@@ -82,8 +82,8 @@ public class FurnitureOwnedRequirement : ContentUnlockRequirementBase
 		NativeFieldInfoPtr_m_numberOwnedRequirement = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FurnitureOwnedRequirement>.NativeClassPtr, "m_numberOwnedRequirement");
 		NativeFieldInfoPtr_m_furnitureToCheck = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FurnitureOwnedRequirement>.NativeClassPtr, "m_furnitureToCheck");
 		// Token-resolved, like the base class methods; it must match the loaded assembly.
-		NativeMethodInfoPtr_AreRequirementsMet_Public_Virtual_Boolean_byref_ContentUnlockData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FurnitureOwnedRequirement>.NativeClassPtr, 100663438u);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FurnitureOwnedRequirement>.NativeClassPtr, 100663439u);
+		NativeMethodInfoPtr_AreRequirementsMet_Public_Virtual_Boolean_byref_ContentUnlockData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FurnitureOwnedRequirement>.NativeClassPtr, 100663438);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FurnitureOwnedRequirement>.NativeClassPtr, 100663439);
 	}
 
 	[CallerCount(0)]

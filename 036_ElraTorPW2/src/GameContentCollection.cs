@@ -2,11 +2,12 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.AddressableAssets;
+using ElraTor.Addressables;
 
 namespace ElraTor.PW2
 {
     [Serializable]
-    public class GameContentCollection<T> where T : GameContent
+    public class GameContentCollection<T> : Il2CppSystem.Object where T : GameContent
     {
         public virtual ReadOnlySpan<AssetReferenceT<T>> ItemReferences => m_itemReferences;
         public virtual IEnumerable<T> LoadedItems
@@ -29,6 +30,10 @@ namespace ElraTor.PW2
         {
         }
 
+        protected GameContentCollection(IntPtr pointer) : base(pointer)
+        {
+        }
+
         public async Awaitable LoadReferences(System.Threading.CancellationToken cancellation)
         {
             var taskCount = m_itemReferences.Length;
@@ -38,7 +43,7 @@ namespace ElraTor.PW2
             // after an earlier item has finished.
             for (var i = 0; i < taskCount; i++)
             {
-                tasks[i] = m_itemReferences[i].WaitForCompletionAwaitable();
+                tasks[i] = m_itemReferences[i].LoadOnce();
             }
             
             // Awaits in array order. An empty array completes at once.

@@ -3,7 +3,6 @@ using Il2CppInterop.Runtime.Runtime;
 using ElraTor;
 using ElraTor.Network;
 using ElraTor.Settings;
-using ElraTor.PW2.Core;
 using ElraTor.PW2.MessagingSystem;
 using ElraTor.PW2.UI;
 using ElraTor.PW2.WashGraphics;

@@ -1,5 +1,4 @@
 using ElraTor.Addressables;
-using ElraTor.Database;
 using ElraTor.Network;
 using ElraTor.PW2.UI;
 using UnityEngine;

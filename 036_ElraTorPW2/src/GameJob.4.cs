@@ -1,14 +1,9 @@
 using System;
-using ElraTor.Core;
-using ElraTor.PW2.Core;
-using ElraTor.PW2.SaveData;
 using ElraTor.PW2.TexturePainter;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
-using Unity.Localization;
-using Unity.Localization.Metadata;
 using UnityEngine;
 using UnityEngine.AddressableAssets;
 

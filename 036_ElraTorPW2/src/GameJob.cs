@@ -5,7 +5,6 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Attributes;
 using ElraTor.PW2;
-using ElraTor.PW2.VFX;
 using UnityEngine;
 using ElraTor.PW2.TexturePainter;
 using UnityEngine.InputSystem;

@@ -79,7 +79,7 @@ public class GameMessage : ScriptableObject
 			// This is a one-slot argument array on the stack holding the native copy of the
 			// managed string.
 			void** intPtr = stackalloc void*[1];
-			*intPtr = IL2CPP.ManagedStringToIl2Cpp(value);
+			*intPtr = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_UniqueName_Internal_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
@@ -121,7 +121,7 @@ public class GameMessage : ScriptableObject
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
 			void** intPtr = stackalloc void*[1];
-			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Customer_Internal_set_Void_GameJobCustomer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
@@ -148,7 +148,7 @@ public class GameMessage : ScriptableObject
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
 			void** intPtr = stackalloc void*[1];
-			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Job_Internal_set_Void_GameJob_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}

@@ -321,20 +321,20 @@ namespace ElraTor.PW2
         /// <summary>
         /// Direct access to the native array behind NetworkPrefabs.
         /// </summary>
-        public unsafe Il2CppReferenceArray<ElraTor.Network.NetworkPrefabReference> m_networkPrefabs
+        public unsafe Il2CppArrayBase<ElraTor.Network.NetworkPrefabReference> m_networkPrefabs
         {
             get
             {
                 var intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_networkPrefabs));
                 var intPtr2 = *(IntPtr*)(void*)intPtr;
-                Il2CppReferenceArray<ElraTor.Network.NetworkPrefabReference> result;
+                Il2CppArrayBase<ElraTor.Network.NetworkPrefabReference> result;
                 if (intPtr2 == IntPtr.Zero)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = Il2CppObjectPool.Get<Il2CppReferenceArray<ElraTor.Network.NetworkPrefabReference>>(intPtr2);
+                    result = Il2CppArrayBase<ElraTor.Network.NetworkPrefabReference>.WrapNativeGenericArrayPointer(intPtr2);
                 }
                 return result;
             }

@@ -1,6 +1,5 @@
 using System;
 using ElraTor.Addressables;
-using ElraTor.PW2.Cosmetics;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;

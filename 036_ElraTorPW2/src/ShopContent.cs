@@ -228,17 +228,17 @@ public class ShopContent : GameContent
         NativeFieldInfoPtr_m_builtInRemoteContent = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ShopContent>.NativeClassPtr, "m_builtInRemoteContent");
         // Methods are found by metadata token, not by name, so each pointer stays bound to one
         // exact overload. The two GetPriceAsString entries differ only in this way.
-        NativeMethodInfoPtr_get_MuckCoinPrice_Public_get_MuckCoinValue_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ShopContent>.NativeClassPtr, 100664527u);
-        NativeMethodInfoPtr_get_Price_Public_get_PrimaryCurrencyValue_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ShopContent>.NativeClassPtr, 100664528u);
-        NativeMethodInfoPtr_get_AccountBasedOwnership_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ShopContent>.NativeClassPtr, 100664529u);
-        NativeMethodInfoPtr_get_RequiredStars_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ShopContent>.NativeClassPtr, 100664530u);
-        NativeMethodInfoPtr_get_EquipmentDependencies_Public_get_ReadOnlySpan_1_BaseEquipmentData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ShopContent>.NativeClassPtr, 100664531u);
-        NativeMethodInfoPtr_get_UsingMuckCoin_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ShopContent>.NativeClassPtr, 100664532u);
-        NativeMethodInfoPtr_get_BuiltInRemoteContent_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ShopContent>.NativeClassPtr, 100664533u);
-        NativeMethodInfoPtr_IsForSale_Public_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ShopContent>.NativeClassPtr, 100664534u);
-        NativeMethodInfoPtr_GetPriceAsString_Public_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ShopContent>.NativeClassPtr, 100664535u);
-        NativeMethodInfoPtr_GetPriceAsString_Public_String_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ShopContent>.NativeClassPtr, 100664536u);
-        NativeMethodInfoPtr__ctor_Protected_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ShopContent>.NativeClassPtr, 100664537u);
+        NativeMethodInfoPtr_get_MuckCoinPrice_Public_get_MuckCoinValue_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ShopContent>.NativeClassPtr, 100664527);
+        NativeMethodInfoPtr_get_Price_Public_get_PrimaryCurrencyValue_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ShopContent>.NativeClassPtr, 100664528);
+        NativeMethodInfoPtr_get_AccountBasedOwnership_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ShopContent>.NativeClassPtr, 100664529);
+        NativeMethodInfoPtr_get_RequiredStars_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ShopContent>.NativeClassPtr, 100664530);
+        NativeMethodInfoPtr_get_EquipmentDependencies_Public_get_ReadOnlySpan_1_BaseEquipmentData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ShopContent>.NativeClassPtr, 100664531);
+        NativeMethodInfoPtr_get_UsingMuckCoin_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ShopContent>.NativeClassPtr, 100664532);
+        NativeMethodInfoPtr_get_BuiltInRemoteContent_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ShopContent>.NativeClassPtr, 100664533);
+        NativeMethodInfoPtr_IsForSale_Public_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ShopContent>.NativeClassPtr, 100664534);
+        NativeMethodInfoPtr_GetPriceAsString_Public_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ShopContent>.NativeClassPtr, 100664535);
+        NativeMethodInfoPtr_GetPriceAsString_Public_String_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ShopContent>.NativeClassPtr, 100664536);
+        NativeMethodInfoPtr__ctor_Protected_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ShopContent>.NativeClassPtr, 100664537);
     }
 
     /// <summary>

@@ -14,10 +14,10 @@ public class TrophyManifest : ScriptableObject
     public Il2CppSystem.Collections.Generic.IEnumerable<GameContent> EnumerateAllGameContent()
     {
         var contents = new List<GameContent>();
-        // Gives one entry per trophy, in list order; null Content values are added as they are.
+        // Gives one entry per trophy, in list order; null entries are added as they are.
         foreach (var trophy in m_trophies)
         {
-            contents.Add(trophy.Content);
+            contents.Add(trophy);
         }
         // Hands back the IL2CPP list viewed through its IEnumerable interface.
         return contents.Cast<Il2CppSystem.Collections.Generic.IEnumerable<GameContent>>();

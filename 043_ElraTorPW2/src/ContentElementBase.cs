@@ -91,7 +91,7 @@ public class ContentElementBase : MonoBehaviour
 		NativeFieldInfoPtr_m_mainButton = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ContentElementBase>.NativeClassPtr, "m_mainButton");
 		// Token lookups must match the loaded assembly's metadata, or the getter and constructor
 		// resolve wrongly.
-		NativeMethodInfoPtr_get_MainButton_Public_get_SelraVan_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ContentElementBase>.NativeClassPtr, 100663299u);
-		NativeMethodInfoPtr__ctor_Protected_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ContentElementBase>.NativeClassPtr, 100663300u);
+		NativeMethodInfoPtr_get_MainButton_Public_get_SelraVan_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ContentElementBase>.NativeClassPtr, 100663299);
+		NativeMethodInfoPtr__ctor_Protected_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ContentElementBase>.NativeClassPtr, 100663300);
 	}
 }

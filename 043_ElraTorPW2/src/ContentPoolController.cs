@@ -47,10 +47,10 @@ namespace ElraTor.PW2
 
             // A null entry, or one without a view, is dropped rather than pooled. It is never
             // added to the pool list.
-            if (element != null && element.ElementView != null)
+            if (element != null && element.ElementHolderRect != null)
             {
-                element.ElementView.SetParent(m_poolStorageRoot!, false);
-				element.ElementView.gameObject.SetActive(false);
+                element.ElementHolderRect.SetParent(m_poolStorageRoot!, false);
+				element.ElementHolderRect.gameObject.SetActive(false);
                 m_contentsPool.Add(element);
             }
         }
@@ -62,19 +62,19 @@ namespace ElraTor.PW2
             UIElementView<TElement> element = m_contentsPool[^1];
 
             // stage transform information to preserve it
-            Vector3 localPosition = element.ElementView!.localPosition;
-            Quaternion localRotation = element.ElementView.localRotation;
-            Vector3 localScale = element.ElementView.localScale;
+            Vector3 localPosition = element.ElementHolderRect!.localPosition;
+            Quaternion localRotation = element.ElementHolderRect.localRotation;
+            Vector3 localScale = element.ElementHolderRect.localScale;
 
             // SetParent with false keeps the local values, so the world pose can shift under the
             // new parent. The restore below puts back the values saved above.
-            element.ElementView!.SetParent(m_contentRoot!, false);
-            element.ElementView!.gameObject.SetActive(true);
+            element.ElementHolderRect!.SetParent(m_contentRoot!, false);
+            element.ElementHolderRect!.gameObject.SetActive(true);
 
             // ensure cached transfrom backup is healthy
-            element.ElementView!.localPosition = localPosition;
-            element.ElementView!.localRotation = localRotation;
-            element.ElementView!.localScale = localScale;
+            element.ElementHolderRect!.localPosition = localPosition;
+            element.ElementHolderRect!.localRotation = localRotation;
+            element.ElementHolderRect!.localScale = localScale;
 
             // The entry is removed only after it has been reparented and shown. If a step above
             // throws, it stays listed in the pool.

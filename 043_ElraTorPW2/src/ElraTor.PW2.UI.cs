@@ -589,7 +589,7 @@ namespace ElraTor.PW2 {
             // GraphicsSettingsModel is passed as a value type. The boxed object is unboxed, and
             // the native method receives a pointer to its data. A null settings object throws
             // here, before the call.
-            args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(settings));
+            args[0] = (IntPtr)(&settings);
             IntPtr exception;
             // Populates every dropdown's rows from settings. This is expected to run before
             // ShowCurrentOnAllDropdowns, since the selections shown are indices into the rows it
@@ -604,7 +604,7 @@ namespace ElraTor.PW2 {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             
             IntPtr* args = stackalloc IntPtr[1];
-            args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(settings));
+            args[0] = (IntPtr)(&settings);
             IntPtr exception;
             // Selects, on each control, the row that matches the current value in settings.
             // Nothing is written back to settings.
@@ -643,7 +643,7 @@ namespace ElraTor.PW2 {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             
             IntPtr* args = stackalloc IntPtr[1];
-            args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(settings));
+            args[0] = (IntPtr)(&settings);
             IntPtr exception;
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetUpFullScreenDropdown_Private_Void_GraphicsSettingsModel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -655,7 +655,7 @@ namespace ElraTor.PW2 {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             
             IntPtr* args = stackalloc IntPtr[1];
-            args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(settings));
+            args[0] = (IntPtr)(&settings);
             IntPtr exception;
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetUpResolutionsDropdown_Private_Void_GraphicsSettingsModel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -667,7 +667,7 @@ namespace ElraTor.PW2 {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             
             IntPtr* args = stackalloc IntPtr[1];
-            args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(settings));
+            args[0] = (IntPtr)(&settings);
             IntPtr exception;
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowCurrentFullscreenMode_Private_Void_GraphicsSettingsModel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -679,7 +679,7 @@ namespace ElraTor.PW2 {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             
             IntPtr* args = stackalloc IntPtr[1];
-            args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(settings));
+            args[0] = (IntPtr)(&settings);
             IntPtr exception;
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowCurrentScreenResolution_Private_Void_GraphicsSettingsModel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -691,7 +691,7 @@ namespace ElraTor.PW2 {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             
             IntPtr* args = stackalloc IntPtr[1];
-            args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(settings));
+            args[0] = (IntPtr)(&settings);
             IntPtr exception;
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetUpChangeDisplayScreen_Private_Void_GraphicsSettingsModel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -714,7 +714,7 @@ namespace ElraTor.PW2 {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             
             IntPtr* args = stackalloc IntPtr[1];
-            args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(settings));
+            args[0] = (IntPtr)(&settings);
             IntPtr exception;
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetUpMaxFramerateDropdown_Private_Void_GraphicsSettingsModel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -726,7 +726,7 @@ namespace ElraTor.PW2 {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             
             IntPtr* args = stackalloc IntPtr[1];
-            args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(settings));
+            args[0] = (IntPtr)(&settings);
             IntPtr exception;
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowCurrentMaxFramerate_Private_Void_GraphicsSettingsModel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -738,7 +738,7 @@ namespace ElraTor.PW2 {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             
             IntPtr* args = stackalloc IntPtr[1];
-            args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(settings));
+            args[0] = (IntPtr)(&settings);
             IntPtr exception;
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetUpQualitySettingsDropdown_Private_Void_GraphicsSettingsModel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -750,7 +750,7 @@ namespace ElraTor.PW2 {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             
             IntPtr* args = stackalloc IntPtr[1];
-            args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(settings));
+            args[0] = (IntPtr)(&settings);
             IntPtr exception;
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowCurrentQualitySetting_Private_Void_GraphicsSettingsModel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -762,7 +762,7 @@ namespace ElraTor.PW2 {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             
             IntPtr* args = stackalloc IntPtr[1];
-            args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(settings));
+            args[0] = (IntPtr)(&settings);
             IntPtr exception;
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetUpShadowResolutionDropdown_Private_Void_GraphicsSettingsModel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -774,7 +774,7 @@ namespace ElraTor.PW2 {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             
             IntPtr* args = stackalloc IntPtr[1];
-            args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(settings));
+            args[0] = (IntPtr)(&settings);
             IntPtr exception;
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowCurrentShadowResolution_Private_Void_GraphicsSettingsModel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -786,7 +786,7 @@ namespace ElraTor.PW2 {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             
             IntPtr* args = stackalloc IntPtr[1];
-            args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(settings));
+            args[0] = (IntPtr)(&settings);
             IntPtr exception;
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetUpShadowDistanceDropdown_Private_Void_GraphicsSettingsModel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -798,7 +798,7 @@ namespace ElraTor.PW2 {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             
             IntPtr* args = stackalloc IntPtr[1];
-            args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(settings));
+            args[0] = (IntPtr)(&settings);
             IntPtr exception;
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowCurrentShadowDistance_Private_Void_GraphicsSettingsModel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -810,7 +810,7 @@ namespace ElraTor.PW2 {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             
             IntPtr* args = stackalloc IntPtr[1];
-            args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(settings));
+            args[0] = (IntPtr)(&settings);
             IntPtr exception;
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetUpShadowsEnabledDropdown_Private_Void_GraphicsSettingsModel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -822,7 +822,7 @@ namespace ElraTor.PW2 {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             
             IntPtr* args = stackalloc IntPtr[1];
-            args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(settings));
+            args[0] = (IntPtr)(&settings);
             IntPtr exception;
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowCurrentShadowsEnabled_Private_Void_GraphicsSettingsModel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -834,7 +834,7 @@ namespace ElraTor.PW2 {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             
             IntPtr* args = stackalloc IntPtr[1];
-            args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(settings));
+            args[0] = (IntPtr)(&settings);
             IntPtr exception;
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetUpAAQualityDropdown_Private_Void_GraphicsSettingsModel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -846,7 +846,7 @@ namespace ElraTor.PW2 {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             
             IntPtr* args = stackalloc IntPtr[1];
-            args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(settings));
+            args[0] = (IntPtr)(&settings);
             IntPtr exception;
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowCurrentAAQuality_Private_Void_GraphicsSettingsModel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -858,7 +858,7 @@ namespace ElraTor.PW2 {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             
             IntPtr* args = stackalloc IntPtr[1];
-            args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(settings));
+            args[0] = (IntPtr)(&settings);
             IntPtr exception;
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetUpRenderScaleDropdown_Private_Void_GraphicsSettingsModel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -870,7 +870,7 @@ namespace ElraTor.PW2 {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             
             IntPtr* args = stackalloc IntPtr[1];
-            args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(settings));
+            args[0] = (IntPtr)(&settings);
             IntPtr exception;
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowCurrentRenderScale_Private_Void_GraphicsSettingsModel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -882,7 +882,7 @@ namespace ElraTor.PW2 {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             
             IntPtr* args = stackalloc IntPtr[1];
-            args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(settings));
+            args[0] = (IntPtr)(&settings);
             IntPtr exception;
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetUpVSyncDropdown_Private_Void_GraphicsSettingsModel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -894,7 +894,7 @@ namespace ElraTor.PW2 {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             
             IntPtr* args = stackalloc IntPtr[1];
-            args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(settings));
+            args[0] = (IntPtr)(&settings);
             IntPtr exception;
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowCurrentVSync_Private_Void_GraphicsSettingsModel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -906,7 +906,7 @@ namespace ElraTor.PW2 {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             
             IntPtr* args = stackalloc IntPtr[1];
-            args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(settings));
+            args[0] = (IntPtr)(&settings);
             IntPtr exception;
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetupTextureQualityDropdown_Private_Void_GraphicsSettingsModel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -918,7 +918,7 @@ namespace ElraTor.PW2 {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             
             IntPtr* args = stackalloc IntPtr[1];
-            args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(settings));
+            args[0] = (IntPtr)(&settings);
             IntPtr exception;
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowCurrentTextureQuality_Private_Void_GraphicsSettingsModel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -930,7 +930,7 @@ namespace ElraTor.PW2 {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             
             IntPtr* args = stackalloc IntPtr[1];
-            args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(settings));
+            args[0] = (IntPtr)(&settings);
             IntPtr exception;
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetupWetnessEffectToggle_Private_Void_GraphicsSettingsModel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);

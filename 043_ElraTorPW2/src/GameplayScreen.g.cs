@@ -21,7 +21,7 @@ public unsafe partial class GameplayScreen : PwsGameScreenBase
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr ex;
         var __methodParams = stackalloc void*[1];
-        __methodParams[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
+        __methodParams[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
         IL2CPP.il2cpp_runtime_invoke(GameplayScreen.NativeMethodInfoPtr_add_SurfaceHeadConnectedChanged_Public_Virtual_Final_New_add_Void_Action_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__methodParams, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
@@ -34,7 +34,7 @@ public unsafe partial class GameplayScreen : PwsGameScreenBase
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr ex;
         var __methodParams = stackalloc void*[1];
-        __methodParams[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
+        __methodParams[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
         IL2CPP.il2cpp_runtime_invoke(GameplayScreen.NativeMethodInfoPtr_remove_SurfaceHeadConnectedChanged_Public_Virtual_Final_New_rem_Void_Action_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__methodParams, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
@@ -47,7 +47,7 @@ public unsafe partial class GameplayScreen : PwsGameScreenBase
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr ex;
         var __methodParams = stackalloc void*[1];
-        __methodParams[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
+        __methodParams[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
         IL2CPP.il2cpp_runtime_invoke(GameplayScreen.NativeMethodInfoPtr_add_FurnitureInventoryContentChanged_Public_Virtual_Final_New_add_Void_Action_1_IReadOnlyList_1_FurnitureUIPlacementData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__methodParams, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
@@ -60,7 +60,7 @@ public unsafe partial class GameplayScreen : PwsGameScreenBase
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr ex;
         var __methodParams = stackalloc void*[1];
-        __methodParams[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
+        __methodParams[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
         IL2CPP.il2cpp_runtime_invoke(GameplayScreen.NativeMethodInfoPtr_remove_FurnitureInventoryContentChanged_Public_Virtual_Final_New_rem_Void_Action_1_IReadOnlyList_1_FurnitureUIPlacementData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__methodParams, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
@@ -73,7 +73,7 @@ public unsafe partial class GameplayScreen : PwsGameScreenBase
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr ex;
         var __methodParams = stackalloc void*[1];
-        __methodParams[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
+        __methodParams[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
         IL2CPP.il2cpp_runtime_invoke(GameplayScreen.NativeMethodInfoPtr_add_FurnitureInventoryMenuToggled_Public_Virtual_Final_New_add_Void_Action_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__methodParams, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
@@ -86,7 +86,7 @@ public unsafe partial class GameplayScreen : PwsGameScreenBase
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr ex;
         var __methodParams = stackalloc void*[1];
-        __methodParams[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
+        __methodParams[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
         IL2CPP.il2cpp_runtime_invoke(GameplayScreen.NativeMethodInfoPtr_remove_FurnitureInventoryMenuToggled_Public_Virtual_Final_New_rem_Void_Action_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__methodParams, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
@@ -99,7 +99,7 @@ public unsafe partial class GameplayScreen : PwsGameScreenBase
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr ex;
         var __methodParams = stackalloc void*[1];
-        __methodParams[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
+        __methodParams[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
         IL2CPP.il2cpp_runtime_invoke(GameplayScreen.NativeMethodInfoPtr_add_FurnitureLimitVisibilityUpdated_Public_Virtual_Final_New_add_Void_Action_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__methodParams, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
@@ -112,7 +112,7 @@ public unsafe partial class GameplayScreen : PwsGameScreenBase
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr ex;
         var __methodParams = stackalloc void*[1];
-        __methodParams[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
+        __methodParams[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
         IL2CPP.il2cpp_runtime_invoke(GameplayScreen.NativeMethodInfoPtr_remove_FurnitureLimitVisibilityUpdated_Public_Virtual_Final_New_rem_Void_Action_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__methodParams, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
@@ -125,7 +125,7 @@ public unsafe partial class GameplayScreen : PwsGameScreenBase
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr ex;
         var __methodParams = stackalloc void*[1];
-        __methodParams[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
+        __methodParams[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
         IL2CPP.il2cpp_runtime_invoke(GameplayScreen.NativeMethodInfoPtr_add_ConnectingPlayerCountChanged_Public_Virtual_Final_New_add_Void_Action_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__methodParams, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
@@ -138,7 +138,7 @@ public unsafe partial class GameplayScreen : PwsGameScreenBase
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr ex;
         var __methodParams = stackalloc void*[1];
-        __methodParams[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
+        __methodParams[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
         IL2CPP.il2cpp_runtime_invoke(GameplayScreen.NativeMethodInfoPtr_remove_ConnectingPlayerCountChanged_Public_Virtual_Final_New_rem_Void_Action_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__methodParams, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
@@ -218,7 +218,7 @@ public unsafe partial class GameplayScreen : PwsGameScreenBase
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr ex;
         var __methodParams = stackalloc void*[1];
-        __methodParams[0] = IL2CPP.Il2CppObjectBaseToPtr(configuration);
+        __methodParams[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(configuration);
         IL2CPP.il2cpp_runtime_invoke(GameplayScreen.NativeMethodInfoPtr_RefreshHUDLoadout_Public_Void_WasherConfiguration_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__methodParams, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
@@ -231,7 +231,7 @@ public unsafe partial class GameplayScreen : PwsGameScreenBase
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr ex;
         var __methodParams = stackalloc void*[1];
-        __methodParams[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
+        __methodParams[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
         IL2CPP.il2cpp_runtime_invoke(GameplayScreen.NativeMethodInfoPtr_add_CultureInfoChanged_Public_Virtual_Final_New_add_Void_Action_1_CultureInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__methodParams, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
@@ -244,7 +244,7 @@ public unsafe partial class GameplayScreen : PwsGameScreenBase
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr ex;
         var __methodParams = stackalloc void*[1];
-        __methodParams[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
+        __methodParams[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
         IL2CPP.il2cpp_runtime_invoke(GameplayScreen.NativeMethodInfoPtr_remove_CultureInfoChanged_Public_Virtual_Final_New_rem_Void_Action_1_CultureInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__methodParams, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
@@ -257,7 +257,7 @@ public unsafe partial class GameplayScreen : PwsGameScreenBase
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr ex;
         var __methodParams = stackalloc void*[1];
-        __methodParams[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
+        __methodParams[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
         IL2CPP.il2cpp_runtime_invoke(GameplayScreen.NativeMethodInfoPtr_add_TaskListSessionChanged_Public_Virtual_Final_New_add_Void_Action_2_TaskListSessionData_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__methodParams, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
@@ -270,7 +270,7 @@ public unsafe partial class GameplayScreen : PwsGameScreenBase
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr ex;
         var __methodParams = stackalloc void*[1];
-        __methodParams[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
+        __methodParams[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
         IL2CPP.il2cpp_runtime_invoke(GameplayScreen.NativeMethodInfoPtr_remove_TaskListSessionChanged_Public_Virtual_Final_New_rem_Void_Action_2_TaskListSessionData_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__methodParams, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }

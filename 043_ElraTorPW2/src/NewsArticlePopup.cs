@@ -1026,34 +1026,34 @@ namespace ElraTor.PW2
 			// exact native method. If the native class gains, loses or reorders methods, these
 			// tokens point elsewhere. The wrapper then calls the wrong method with the wrong
 			// argument layout and gives no error at this point.
-			NativeMethodInfoPtr_get_NavigationAllowed_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NewsArticlePopup>.NativeClassPtr, 100664043U);
-			NativeMethodInfoPtr_add_ArticleRequested_Public_add_Void_Action_1_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NewsArticlePopup>.NativeClassPtr, 100664044U);
-			NativeMethodInfoPtr_remove_ArticleRequested_Public_rem_Void_Action_1_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NewsArticlePopup>.NativeClassPtr, 100664045U);
-			NativeMethodInfoPtr_add_SpecificArticleRequested_Public_add_Void_Action_1_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NewsArticlePopup>.NativeClassPtr, 100664046U);
-			NativeMethodInfoPtr_remove_SpecificArticleRequested_Public_rem_Void_Action_1_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NewsArticlePopup>.NativeClassPtr, 100664047U);
-			NativeMethodInfoPtr_get_PrimaryButtonClickCount_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NewsArticlePopup>.NativeClassPtr, 100664048U);
-			NativeMethodInfoPtr_get_SecondaryButtonClickCount_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NewsArticlePopup>.NativeClassPtr, 100664049U);
-			NativeMethodInfoPtr_get_ArticleStartTime_Public_get_DateTime_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NewsArticlePopup>.NativeClassPtr, 100664050U);
-			NativeMethodInfoPtr_Start_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NewsArticlePopup>.NativeClassPtr, 100664051U);
-			NativeMethodInfoPtr_OnDestroy_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NewsArticlePopup>.NativeClassPtr, 100664052U);
-			NativeMethodInfoPtr_OnActionPrimaryButton_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NewsArticlePopup>.NativeClassPtr, 100664053U);
-			NativeMethodInfoPtr_OnActionSecondaryButton_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NewsArticlePopup>.NativeClassPtr, 100664054U);
-			NativeMethodInfoPtr_EvaluateLink_Private_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NewsArticlePopup>.NativeClassPtr, 100664055U);
-			NativeMethodInfoPtr_TryOpenDeeplink_Private_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NewsArticlePopup>.NativeClassPtr, 100664056U);
-			NativeMethodInfoPtr_NavigatePageLeft_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NewsArticlePopup>.NativeClassPtr, 100664057U);
-			NativeMethodInfoPtr_NavigatePageRight_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NewsArticlePopup>.NativeClassPtr, 100664058U);
-			NativeMethodInfoPtr_OnSelectionPipAction_Private_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NewsArticlePopup>.NativeClassPtr, 100664059U);
-			NativeMethodInfoPtr_Init_Public_Virtual_Void_byref_BeldarenPopupParams_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NewsArticlePopup>.NativeClassPtr, 100664060U);
-			NativeMethodInfoPtr_UpdateVisuals_Public_Void_Int32_String_String_Texture2D_String_String_String_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NewsArticlePopup>.NativeClassPtr, 100664061U);
-			NativeMethodInfoPtr_FadeInSequence_Protected_Virtual_Sequence_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NewsArticlePopup>.NativeClassPtr, 100664062U);
-			NativeMethodInfoPtr_FadeOutSequence_Protected_Virtual_Sequence_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NewsArticlePopup>.NativeClassPtr, 100664063U);
+			NativeMethodInfoPtr_get_NavigationAllowed_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NewsArticlePopup>.NativeClassPtr, 100664043);
+			NativeMethodInfoPtr_add_ArticleRequested_Public_add_Void_Action_1_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NewsArticlePopup>.NativeClassPtr, 100664044);
+			NativeMethodInfoPtr_remove_ArticleRequested_Public_rem_Void_Action_1_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NewsArticlePopup>.NativeClassPtr, 100664045);
+			NativeMethodInfoPtr_add_SpecificArticleRequested_Public_add_Void_Action_1_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NewsArticlePopup>.NativeClassPtr, 100664046);
+			NativeMethodInfoPtr_remove_SpecificArticleRequested_Public_rem_Void_Action_1_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NewsArticlePopup>.NativeClassPtr, 100664047);
+			NativeMethodInfoPtr_get_PrimaryButtonClickCount_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NewsArticlePopup>.NativeClassPtr, 100664048);
+			NativeMethodInfoPtr_get_SecondaryButtonClickCount_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NewsArticlePopup>.NativeClassPtr, 100664049);
+			NativeMethodInfoPtr_get_ArticleStartTime_Public_get_DateTime_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NewsArticlePopup>.NativeClassPtr, 100664050);
+			NativeMethodInfoPtr_Start_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NewsArticlePopup>.NativeClassPtr, 100664051);
+			NativeMethodInfoPtr_OnDestroy_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NewsArticlePopup>.NativeClassPtr, 100664052);
+			NativeMethodInfoPtr_OnActionPrimaryButton_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NewsArticlePopup>.NativeClassPtr, 100664053);
+			NativeMethodInfoPtr_OnActionSecondaryButton_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NewsArticlePopup>.NativeClassPtr, 100664054);
+			NativeMethodInfoPtr_EvaluateLink_Private_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NewsArticlePopup>.NativeClassPtr, 100664055);
+			NativeMethodInfoPtr_TryOpenDeeplink_Private_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NewsArticlePopup>.NativeClassPtr, 100664056);
+			NativeMethodInfoPtr_NavigatePageLeft_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NewsArticlePopup>.NativeClassPtr, 100664057);
+			NativeMethodInfoPtr_NavigatePageRight_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NewsArticlePopup>.NativeClassPtr, 100664058);
+			NativeMethodInfoPtr_OnSelectionPipAction_Private_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NewsArticlePopup>.NativeClassPtr, 100664059);
+			NativeMethodInfoPtr_Init_Public_Virtual_Void_byref_BeldarenPopupParams_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NewsArticlePopup>.NativeClassPtr, 100664060);
+			NativeMethodInfoPtr_UpdateVisuals_Public_Void_Int32_String_String_Texture2D_String_String_String_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NewsArticlePopup>.NativeClassPtr, 100664061);
+			NativeMethodInfoPtr_FadeInSequence_Protected_Virtual_Sequence_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NewsArticlePopup>.NativeClassPtr, 100664062);
+			NativeMethodInfoPtr_FadeOutSequence_Protected_Virtual_Sequence_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NewsArticlePopup>.NativeClassPtr, 100664063);
 			// The Setup token must match the IEnumerable of bool overload. A token for another
 			// overload would get its argument reinterpreted.
-			NativeMethodInfoPtr_Setup_Public_Void_IEnumerable_1_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NewsArticlePopup>.NativeClassPtr, 100664064U);
-			NativeMethodInfoPtr_SetupContextButtons_Public_Void_ContextButtonVisualData_ContextButtonVisualData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NewsArticlePopup>.NativeClassPtr, 100664065U);
-			NativeMethodInfoPtr_SetDefaultArticle_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NewsArticlePopup>.NativeClassPtr, 100664066U);
+			NativeMethodInfoPtr_Setup_Public_Void_IEnumerable_1_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NewsArticlePopup>.NativeClassPtr, 100664064);
+			NativeMethodInfoPtr_SetupContextButtons_Public_Void_ContextButtonVisualData_ContextButtonVisualData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NewsArticlePopup>.NativeClassPtr, 100664065);
+			NativeMethodInfoPtr_SetDefaultArticle_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NewsArticlePopup>.NativeClassPtr, 100664066);
 			// The constructor token is used only by the parameterless constructor above.
-			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NewsArticlePopup>.NativeClassPtr, 100664067U);
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NewsArticlePopup>.NativeClassPtr, 100664067);
 		}
 	}
 }

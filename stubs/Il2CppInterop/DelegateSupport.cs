@@ -56,7 +56,12 @@ namespace Il2CppInterop.Runtime
                 if (arg != IntPtr.Zero)
                     new Span<byte>((void*)arg, bytes.Length).CopyTo(bytes);
                 fixed (byte* b = bytes)
+                {
+                    // An enum has no struct layout to marshal: its underlying integer is read instead.
+                    if (type.IsEnum)
+                        return Enum.ToObject(type, System.Runtime.InteropServices.Marshal.PtrToStructure((IntPtr)b, Enum.GetUnderlyingType(type)));
                     return System.Runtime.InteropServices.Marshal.PtrToStructure((IntPtr)b, type) ?? value;
+                }
             }
             return arg == IntPtr.Zero ? null : typeof(Il2CppObjectPool).GetMethod(nameof(Il2CppObjectPool.Get)).MakeGenericMethod(type).Invoke(null, new object[] { arg });
         }

@@ -169,5 +169,17 @@ namespace Tests
 
             Assert.Equal((ContentStatus)2, update.Status);
         }
+
+        [Fact]
+        public void WashHitEvent_Define_RunsTheNodesNativeDefinition()
+        {
+            var node = new WashHitEvent();
+            IntPtr defined = IntPtr.Zero;
+            NativeRuntime.Register(typeof(WashHitEvent), "NativeMethodInfoPtr_Definition_Protected_Virtual_Void_0", (self, args) => { defined = self; return IntPtr.Zero; });
+
+            node.Define();
+
+            Assert.Equal(node.Pointer, defined);
+        }
     }
 }

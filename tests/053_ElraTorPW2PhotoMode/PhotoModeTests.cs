@@ -80,22 +80,6 @@ namespace Tests
             Assert.Equal(new[] { "orbital", "base" }, ran);
         }
 
-        /// <summary>
-        /// A native Action&lt;PhotoModeInputType, float&gt; whose Invoke runs the handler. Built by hand, since
-        /// DelegateSupport.ConvertDelegate cannot yet hand an enum argument to a managed delegate.
-        /// </summary>
-        private static Il2CppSystem.Action<PhotoModeInputType, float> Subscriber(Action<PhotoModeInputType, float> handler)
-        {
-            IntPtr own = NativeRuntime.FindNestedClass(Il2CppClassPointerStore<Il2CppSystem.Action<PhotoModeInputType, float>>.NativeClassPtr, "<subscriber " + Guid.NewGuid() + ">");
-            IntPtr invoke = NativeRuntime.MethodOf(typeof(Il2CppSystem.Action<PhotoModeInputType, float>), "NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_T1_T2_0");
-            NativeRuntime.RegisterOverride(own, invoke, (self, args) =>
-            {
-                handler(*(PhotoModeInputType*)args[0], *(float*)args[1]);
-                return IntPtr.Zero;
-            });
-            return new Il2CppSystem.Action<PhotoModeInputType, float>(NativeRuntime.NewObject(own));
-        }
-
         [Fact]
         public void PerformedInputActionReachesTheHandlerAndItsSubscribersHearTheInputType()
         {
@@ -116,7 +100,7 @@ namespace Tests
             });
             var handler = new PhotoModeInputHandler();
             var heard = new List<(PhotoModeInputType, float)>();
-            handler.add_OnActionTriggered(Subscriber((type, value) => heard.Add((type, value))));
+            handler.add_OnActionTriggered(new Action<PhotoModeInputType, float>((type, value) => heard.Add((type, value))));
             var nextCamera = new InputAction("NextCamera");
             nextCamera.started += handler.OnNextCameraEvent;
             nextCamera.performed += handler.OnNextCameraEvent;

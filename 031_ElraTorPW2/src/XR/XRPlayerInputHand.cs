@@ -8,7 +8,6 @@ using ElraTor.XR;
 using UnityEngine;
 using ElraTor.PW2.Telemetry;
 using VContainer;
-using VContainer.Unity;
 
 namespace ElraTor.PW2.XR;
 

@@ -249,7 +249,7 @@ namespace ElraTor.PW2.MessagingSystem
             }
         }
         
-        public unsafe global::ElraTor.PW2.MessagingSystem.GameJob Job
+        public unsafe global::ElraTor.PW2.GameJob Job
         {
             [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
             get
@@ -261,7 +261,7 @@ namespace ElraTor.PW2.MessagingSystem
                 System.IntPtr __returnValue = __result;
                 // Null means no job is attached; the setter below is how the owning job is
                 // assigned.
-                return __result == System.IntPtr.Zero ? (global::ElraTor.PW2.MessagingSystem.GameJob) null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::ElraTor.PW2.MessagingSystem.GameJob>(__returnValue);
+                return __result == System.IntPtr.Zero ? (global::ElraTor.PW2.GameJob) null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::ElraTor.PW2.GameJob>(__returnValue);
             }
             
             [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 26398, RefRangeEnd = 26449, XrefRangeStart = 26398, XrefRangeEnd = 26449, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -285,7 +285,7 @@ namespace ElraTor.PW2.MessagingSystem
         
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1047339, XrefRangeEnd = 1047367, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
-        public unsafe bool IsReferencingCustomer(global::ElraTor.PW2.MessagingSystem.GameJobCustomer customer)
+        public unsafe bool IsReferencingCustomer(global::ElraTor.PW2.GameJobCustomer customer)
         {
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr* __args = stackalloc System.IntPtr[(int) 1];
@@ -317,7 +317,7 @@ namespace ElraTor.PW2.MessagingSystem
         {
         }
         
-        public unsafe global::ElraTor.PW2.MessagingSystem.GameJob m_job
+        public unsafe global::ElraTor.PW2.GameJob m_job
         {
             get
             {
@@ -325,7 +325,7 @@ namespace ElraTor.PW2.MessagingSystem
                 // offset, bypassing the native getter and any logic it contains.
                 System.IntPtr fieldPtr = (System.IntPtr) (((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(MessageSequenceData.NativeFieldInfoPtr_m_job));
                 System.IntPtr objectPointer = *((System.IntPtr*) fieldPtr);
-                return objectPointer == System.IntPtr.Zero ? (global::ElraTor.PW2.MessagingSystem.GameJob) null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::ElraTor.PW2.MessagingSystem.GameJob>(objectPointer);
+                return objectPointer == System.IntPtr.Zero ? (global::ElraTor.PW2.GameJob) null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::ElraTor.PW2.GameJob>(objectPointer);
             }
             
             set

@@ -53,7 +53,7 @@ namespace ElraTor.PW2
 
         public async ValueTask<UniversalRenderPipelineAsset> GetPipeline(SavedGraphicsSettings settings, CancellationToken cancellationToken)
         {
-            int index = GraphicsPresetToUrpAsset(settings.graphicsQuality.CurrentQualityLevel);
+            int index = GraphicsPresetToUrpAsset(settings.Preset);
 
             // Unity's overloaded truth test treats a destroyed asset as missing, so it is
             // reloaded.
@@ -76,20 +76,16 @@ namespace ElraTor.PW2
                 // Re-read after acquiring the semaphore: another caller may have loaded this
                 // preset while this one waited, so returning here avoids a second load of the same
                 // asset.
-                int index = GraphicsPresetToUrpAsset(settings.graphicsQuality.CurrentQualityLevel);
+                int index = GraphicsPresetToUrpAsset(settings.Preset);
 
                 if (m_urpAssets[index])
                     return m_urpAssets[index];
 
-                var handle = Addressables2.LoadAssetAsync<UniversalRenderPipelineAsset>(
-                    m_graphicsSettingsConfiguration.urpAssets[index],
-                    cancellationToken, out var timeout);
-
-                m_urpAssets[index] = await handle;
-
-                // Handles are kept so ReleaseAllUrpAssets can unload every asset through the
-                // scope.
-                m_assetLoadScope.AddHandle(handle);
+                // The scope loads the asset and keeps its handle, so ReleaseAllUrpAssets can unload
+                // every asset through the scope.
+                m_urpAssets[index] = await m_assetLoadScope.LoadAsync<UniversalRenderPipelineAsset>(
+                    m_graphicsSettingsConfiguration.PlatformSpecificSettings[index].URPAsset,
+                    cancellationToken);
 
                 return m_urpAssets[index];
             }

@@ -151,7 +151,7 @@ public class GrassShaderProperties : UnityEngine.ScriptableObject
 		{
 			// Writing a managed string allocates a native string and stores it in the static
 			// field. The change affects every user of this constant in the running process.
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_OBJECTS_NOT_FOUND_NAME, IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_OBJECTS_NOT_FOUND_NAME, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 
@@ -168,7 +168,7 @@ public class GrassShaderProperties : UnityEngine.ScriptableObject
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_OBJECTS_FOUND_NAME, IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_OBJECTS_FOUND_NAME, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 
@@ -185,7 +185,7 @@ public class GrassShaderProperties : UnityEngine.ScriptableObject
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_GROUP_TITLE_GENERAL, IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_GROUP_TITLE_GENERAL, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 
@@ -202,7 +202,7 @@ public class GrassShaderProperties : UnityEngine.ScriptableObject
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_GROUP_TITLE_COLOR, IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_GROUP_TITLE_COLOR, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 
@@ -219,7 +219,7 @@ public class GrassShaderProperties : UnityEngine.ScriptableObject
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_GROUP_TITLE_GEOMETRY, IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_GROUP_TITLE_GEOMETRY, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 
@@ -236,7 +236,7 @@ public class GrassShaderProperties : UnityEngine.ScriptableObject
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_GROUP_TITLE_LIGHTING, IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_GROUP_TITLE_LIGHTING, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 
@@ -253,7 +253,7 @@ public class GrassShaderProperties : UnityEngine.ScriptableObject
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_GROUP_TITLE_WIND, IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_GROUP_TITLE_WIND, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 
@@ -270,7 +270,7 @@ public class GrassShaderProperties : UnityEngine.ScriptableObject
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_GROUP_TITLE_ANTI_ALIASING, IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_GROUP_TITLE_ANTI_ALIASING, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 
@@ -287,7 +287,7 @@ public class GrassShaderProperties : UnityEngine.ScriptableObject
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_GROUP_TITLE_DEBUG, IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_GROUP_TITLE_DEBUG, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 

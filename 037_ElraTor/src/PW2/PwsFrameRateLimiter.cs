@@ -159,14 +159,14 @@ public class PwsFrameRateLimiter : MonoBehaviour
 		NativeFieldInfoPtr_m_limitRoutine = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PwsFrameRateLimiter>.NativeClassPtr, "m_limitRoutine");
 		// Methods are resolved by metadata token rather than by name, so overloads cannot be
 		// confused. The tokens are tied to the exact native build.
-		NativeMethodInfoPtr_get_TargetFrameRate_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PwsFrameRateLimiter>.NativeClassPtr, 100663376u);
-		NativeMethodInfoPtr_get_AllowFrameLimiting_Private_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PwsFrameRateLimiter>.NativeClassPtr, 100663377u);
-		NativeMethodInfoPtr_Inject_Protected_Void_SettingsManager_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PwsFrameRateLimiter>.NativeClassPtr, 100663378u);
-		NativeMethodInfoPtr_OnDestroy_Protected_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PwsFrameRateLimiter>.NativeClassPtr, 100663379u);
-		NativeMethodInfoPtr_HandleSettingsValuesChanged_Public_Virtual_Final_New_Void_UpdatedSettingValues_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PwsFrameRateLimiter>.NativeClassPtr, 100663380u);
-		NativeMethodInfoPtr_SetTargetFrameRate_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PwsFrameRateLimiter>.NativeClassPtr, 100663381u);
-		NativeMethodInfoPtr_FixedFrameRateCoroutine_Private_IEnumerator_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PwsFrameRateLimiter>.NativeClassPtr, 100663382u);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PwsFrameRateLimiter>.NativeClassPtr, 100663383u);
+		NativeMethodInfoPtr_get_TargetFrameRate_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PwsFrameRateLimiter>.NativeClassPtr, 100663376);
+		NativeMethodInfoPtr_get_AllowFrameLimiting_Private_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PwsFrameRateLimiter>.NativeClassPtr, 100663377);
+		NativeMethodInfoPtr_Inject_Protected_Void_SettingsManager_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PwsFrameRateLimiter>.NativeClassPtr, 100663378);
+		NativeMethodInfoPtr_OnDestroy_Protected_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PwsFrameRateLimiter>.NativeClassPtr, 100663379);
+		NativeMethodInfoPtr_HandleSettingsValuesChanged_Public_Virtual_Final_New_Void_UpdatedSettingValues_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PwsFrameRateLimiter>.NativeClassPtr, 100663380);
+		NativeMethodInfoPtr_SetTargetFrameRate_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PwsFrameRateLimiter>.NativeClassPtr, 100663381);
+		NativeMethodInfoPtr_FixedFrameRateCoroutine_Private_IEnumerator_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PwsFrameRateLimiter>.NativeClassPtr, 100663382);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PwsFrameRateLimiter>.NativeClassPtr, 100663383);
 	}
 
 	public static unsafe int MIN_FRAMERATE
@@ -583,12 +583,12 @@ public class PwsFrameRateLimiter : MonoBehaviour
 			NativeFieldInfoPtr__currentFrameTime_5__3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_FixedFrameRateCoroutine_d__19>.NativeClassPtr, "<currentFrameTime>5__3");
 			// Tokens follow on from the outer class's tokens. Each pointer is bound to one exact
 			// method.
-			NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_FixedFrameRateCoroutine_d__19>.NativeClassPtr, 100663384u);
-			NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_FixedFrameRateCoroutine_d__19>.NativeClassPtr, 100663385u);
-			NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_FixedFrameRateCoroutine_d__19>.NativeClassPtr, 100663386u);
-			NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_FixedFrameRateCoroutine_d__19>.NativeClassPtr, 100663387u);
-			NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_FixedFrameRateCoroutine_d__19>.NativeClassPtr, 100663388u);
-			NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_FixedFrameRateCoroutine_d__19>.NativeClassPtr, 100663389u);
+			NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_FixedFrameRateCoroutine_d__19>.NativeClassPtr, 100663384);
+			NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_FixedFrameRateCoroutine_d__19>.NativeClassPtr, 100663385);
+			NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_FixedFrameRateCoroutine_d__19>.NativeClassPtr, 100663386);
+			NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_FixedFrameRateCoroutine_d__19>.NativeClassPtr, 100663387);
+			NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_FixedFrameRateCoroutine_d__19>.NativeClassPtr, 100663388);
+			NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_FixedFrameRateCoroutine_d__19>.NativeClassPtr, 100663389);
 		}
 	}
 }

@@ -7,8 +7,16 @@ namespace ElraTor.PW2.UI;
 /// without a price override. The setters assume the maps exist, while the lookups tolerate a null
 /// map.
 /// </summary>
-public class BaseShopContentData
+public class BaseShopContentData : Il2CppSystem.Object
 {
+    public BaseShopContentData() { }
+
+    /// <summary>
+    /// Wraps an existing native object; the shop data wrappers that derive from this class pass
+    /// their pointer through here.
+    /// </summary>
+    public BaseShopContentData(System.IntPtr pointer) : base(pointer) { }
+
     public Dictionary<int, string> m_remoteTitleLoc;
 
     public Dictionary<int, string> m_remoteDescriptionLoc;

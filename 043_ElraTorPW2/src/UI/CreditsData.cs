@@ -55,8 +55,8 @@ namespace ElraTor.PW2.UI
             Il2CppClassPointerStore<CreditsData>.NativeClassPtr = IL2CPP.GetIl2CppClass("ElraTor.PW2.UI.dll", "ElraTor.PW2.UI", "CreditsData");
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CreditsData>.NativeClassPtr);
             NativeFieldInfoPtr_m_credits = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CreditsData>.NativeClassPtr, "m_credits");
-            NativeMethodInfoPtr_GetCreditsText_Public_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CreditsData>.NativeClassPtr, 100664150u);
-            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CreditsData>.NativeClassPtr, 100664151u);
+            NativeMethodInfoPtr_GetCreditsText_Public_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CreditsData>.NativeClassPtr, 100664150);
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CreditsData>.NativeClassPtr, 100664151);
         }
 
         public CreditsData(IntPtr pointer)

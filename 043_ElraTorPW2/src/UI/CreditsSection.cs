@@ -89,8 +89,8 @@ namespace ElraTor.PW2.UI
             NativeFieldInfoPtr_m_overrideSectionNameColor = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CreditsSection>.NativeClassPtr, "m_overrideSectionNameColor");
             NativeFieldInfoPtr_m_sectionNameColor = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CreditsSection>.NativeClassPtr, "m_sectionNameColor");
             // Method tokens are fixed numbers; they must stay in step with the native assembly.
-            NativeMethodInfoPtr_GetCreditsSection_Public_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CreditsSection>.NativeClassPtr, 100664152u);
-            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CreditsSection>.NativeClassPtr, 100664153u);
+            NativeMethodInfoPtr_GetCreditsSection_Public_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CreditsSection>.NativeClassPtr, 100664152);
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CreditsSection>.NativeClassPtr, 100664153);
         }
 
         public CreditsSection(IntPtr pointer)

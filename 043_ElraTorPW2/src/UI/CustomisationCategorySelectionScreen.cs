@@ -12,5 +12,5 @@ public class CustomisationCategorySelectionScreen : CommonMenuScreenBase
     /// </summary>
     public event Action<CustomisationContentType> CustomisationContentRequested;
 
-    public override GameScreen ScreenType => GameScreen.CustomisationCategorySelection;
+    public override GameScreen ScreenType => GameScreen.CustomisationCategorySelectionScreen;
 }

@@ -271,13 +271,13 @@ public class JobSummaryInfoWidget : PwsScreenWidget<IJobSummaryInfoView, IJobSum
         NativeFieldInfoPtr_m_assetLoadScope = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JobSummaryInfoWidget>.NativeClassPtr, "m_assetLoadScope");
         // Methods are found by metadata token rather than by name, so these numbers must match the
         // loaded assembly exactly or the lookup yields the wrong method or none.
-        NativeMethodInfoPtr_SubscribeScreenEvents_Protected_Virtual_Void_IJobSummaryInfoView_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JobSummaryInfoWidget>.NativeClassPtr, 100665027u);
-        NativeMethodInfoPtr_UnsubscribeScreenEvents_Protected_Virtual_Void_IJobSummaryInfoView_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JobSummaryInfoWidget>.NativeClassPtr, 100665028u);
-        NativeMethodInfoPtr_OnUpdateJobInfo_Private_Void_JobSummaryInfoData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JobSummaryInfoWidget>.NativeClassPtr, 100665029u);
+        NativeMethodInfoPtr_SubscribeScreenEvents_Protected_Virtual_Void_IJobSummaryInfoView_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JobSummaryInfoWidget>.NativeClassPtr, 100665027);
+        NativeMethodInfoPtr_UnsubscribeScreenEvents_Protected_Virtual_Void_IJobSummaryInfoView_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JobSummaryInfoWidget>.NativeClassPtr, 100665028);
+        NativeMethodInfoPtr_OnUpdateJobInfo_Private_Void_JobSummaryInfoData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JobSummaryInfoWidget>.NativeClassPtr, 100665029);
         // This handle is resolved but no wrapper in this class invokes it.
-        NativeMethodInfoPtr_OnNetworkStateUpdated_Private_Void_NetworkState_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JobSummaryInfoWidget>.NativeClassPtr, 100665030u);
-        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JobSummaryInfoWidget>.NativeClassPtr, 100665031u);
-        NativeMethodInfoPtr__OnUpdateJobInfo_b__9_0_Private_Void_Sprite_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JobSummaryInfoWidget>.NativeClassPtr, 100665032u);
+        NativeMethodInfoPtr_OnNetworkStateUpdated_Private_Void_NetworkState_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JobSummaryInfoWidget>.NativeClassPtr, 100665030);
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JobSummaryInfoWidget>.NativeClassPtr, 100665031);
+        NativeMethodInfoPtr__OnUpdateJobInfo_b__9_0_Private_Void_Sprite_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JobSummaryInfoWidget>.NativeClassPtr, 100665032);
     }
 
     /// <summary>
@@ -313,7 +313,7 @@ public class ILeaveSessionController : Il2CppObjectBase
         // Unlike the widget, this type does not force native class initialization before its
         // method token is resolved.
         Il2CppClassPointerStore<ILeaveSessionController>.NativeClassPtr = IL2CPP.GetIl2CppClass("ElraTor.PW2.UI.dll", "ElraTor.PW2.UI", "ILeaveSessionController");
-        NativeMethodInfoPtr_RequestLeaveSession_Public_Abstract_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ILeaveSessionController>.NativeClassPtr, 100665033u);
+        NativeMethodInfoPtr_RequestLeaveSession_Public_Abstract_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ILeaveSessionController>.NativeClassPtr, 100665033);
     }
 
     /// <summary>

@@ -334,25 +334,25 @@ public class SettingDropdown : SettingUIElement
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SettingDropdown>.NativeClassPtr);
 		NativeFieldInfoPtr_m_dropdown = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SettingDropdown>.NativeClassPtr, "m_dropdown");
 		NativeFieldInfoPtr_m_options = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SettingDropdown>.NativeClassPtr, "m_options");
-		NativeMethodInfoPtr_get_CaptionText_Public_get_TMP_Text_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SettingDropdown>.NativeClassPtr, 100665401u);
-		NativeMethodInfoPtr_get_Options_Public_get_IReadOnlyList_1_OptionData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SettingDropdown>.NativeClassPtr, 100665402u);
-		NativeMethodInfoPtr_get_IsInteractable_Protected_Virtual_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SettingDropdown>.NativeClassPtr, 100665403u);
-		NativeMethodInfoPtr_InitializeElement_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SettingDropdown>.NativeClassPtr, 100665404u);
-		NativeMethodInfoPtr_InitializeDropdown_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SettingDropdown>.NativeClassPtr, 100665405u);
-		NativeMethodInfoPtr_DeInitialize_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SettingDropdown>.NativeClassPtr, 100665406u);
-		NativeMethodInfoPtr_RefreshDropdownOptions_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SettingDropdown>.NativeClassPtr, 100665407u);
-		NativeMethodInfoPtr_TryRestorePreviousValue_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SettingDropdown>.NativeClassPtr, 100665408u);
-		NativeMethodInfoPtr_ChangeValueWithoutNotification_Public_Virtual_Void_T_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SettingDropdown>.NativeClassPtr, 100665409u);
-		NativeMethodInfoPtr_OnDropdownValueChanged_Private_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SettingDropdown>.NativeClassPtr, 100665410u);
-		NativeMethodInfoPtr_ClearOptions_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SettingDropdown>.NativeClassPtr, 100665411u);
-		NativeMethodInfoPtr_RemoveAllListeners_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SettingDropdown>.NativeClassPtr, 100665412u);
-		NativeMethodInfoPtr_HandleLocaleChanged_Private_Void_Locale_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SettingDropdown>.NativeClassPtr, 100665413u);
-		NativeMethodInfoPtr_AddOptions_Protected_Virtual_New_Void_Il2CppStringArray_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SettingDropdown>.NativeClassPtr, 100665414u);
-		NativeMethodInfoPtr_SetValue_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SettingDropdown>.NativeClassPtr, 100665415u);
-		NativeMethodInfoPtr_OnSubmit_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SettingDropdown>.NativeClassPtr, 100665416u);
-		NativeMethodInfoPtr_HandleSettingsValuesChanged_Public_Virtual_Void_UpdatedSettingValues_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SettingDropdown>.NativeClassPtr, 100665417u);
-		NativeMethodInfoPtr_RefreshSettingValuesOnNextFrame_Private_Awaitable_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SettingDropdown>.NativeClassPtr, 100665418u);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SettingDropdown>.NativeClassPtr, 100665419u);
+		NativeMethodInfoPtr_get_CaptionText_Public_get_TMP_Text_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SettingDropdown>.NativeClassPtr, 100665401);
+		NativeMethodInfoPtr_get_Options_Public_get_IReadOnlyList_1_OptionData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SettingDropdown>.NativeClassPtr, 100665402);
+		NativeMethodInfoPtr_get_IsInteractable_Protected_Virtual_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SettingDropdown>.NativeClassPtr, 100665403);
+		NativeMethodInfoPtr_InitializeElement_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SettingDropdown>.NativeClassPtr, 100665404);
+		NativeMethodInfoPtr_InitializeDropdown_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SettingDropdown>.NativeClassPtr, 100665405);
+		NativeMethodInfoPtr_DeInitialize_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SettingDropdown>.NativeClassPtr, 100665406);
+		NativeMethodInfoPtr_RefreshDropdownOptions_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SettingDropdown>.NativeClassPtr, 100665407);
+		NativeMethodInfoPtr_TryRestorePreviousValue_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SettingDropdown>.NativeClassPtr, 100665408);
+		NativeMethodInfoPtr_ChangeValueWithoutNotification_Public_Virtual_Void_T_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SettingDropdown>.NativeClassPtr, 100665409);
+		NativeMethodInfoPtr_OnDropdownValueChanged_Private_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SettingDropdown>.NativeClassPtr, 100665410);
+		NativeMethodInfoPtr_ClearOptions_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SettingDropdown>.NativeClassPtr, 100665411);
+		NativeMethodInfoPtr_RemoveAllListeners_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SettingDropdown>.NativeClassPtr, 100665412);
+		NativeMethodInfoPtr_HandleLocaleChanged_Private_Void_Locale_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SettingDropdown>.NativeClassPtr, 100665413);
+		NativeMethodInfoPtr_AddOptions_Protected_Virtual_New_Void_Il2CppStringArray_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SettingDropdown>.NativeClassPtr, 100665414);
+		NativeMethodInfoPtr_SetValue_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SettingDropdown>.NativeClassPtr, 100665415);
+		NativeMethodInfoPtr_OnSubmit_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SettingDropdown>.NativeClassPtr, 100665416);
+		NativeMethodInfoPtr_HandleSettingsValuesChanged_Public_Virtual_Void_UpdatedSettingValues_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SettingDropdown>.NativeClassPtr, 100665417);
+		NativeMethodInfoPtr_RefreshSettingValuesOnNextFrame_Private_Awaitable_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SettingDropdown>.NativeClassPtr, 100665418);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SettingDropdown>.NativeClassPtr, 100665419);
 	}
 
 	/// <summary>
@@ -476,8 +476,8 @@ public class SettingDropdown : SettingUIElement
 			NativeFieldInfoPtr___t__builder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_RefreshSettingValuesOnNextFrame_d__22>.NativeClassPtr, "<>t__builder");
 			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_RefreshSettingValuesOnNextFrame_d__22>.NativeClassPtr, "<>4__this");
 			NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_RefreshSettingValuesOnNextFrame_d__22>.NativeClassPtr, "<>u__1");
-			NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_RefreshSettingValuesOnNextFrame_d__22>.NativeClassPtr, 100665420u);
-			NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_RefreshSettingValuesOnNextFrame_d__22>.NativeClassPtr, 100665421u);
+			NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_RefreshSettingValuesOnNextFrame_d__22>.NativeClassPtr, 100665420);
+			NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_RefreshSettingValuesOnNextFrame_d__22>.NativeClassPtr, 100665421);
 		}
 	}
 

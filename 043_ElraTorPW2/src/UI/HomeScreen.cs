@@ -18,7 +18,7 @@ namespace ElraTor.PW2.UI
 		{
 			get
 			{
-				return GameScreen.HomeScreen;
+				return GameScreen.Home;
 			}
 		}
 

@@ -20,7 +20,7 @@ public class IManualSaveWidgetController : Il2CppObjectBase
 	static IManualSaveWidgetController()
 	{
 		Il2CppClassPointerStore<IManualSaveWidgetController>.NativeClassPtr = IL2CPP.GetIl2CppClass("ElraTor.PW2.UI.dll", "ElraTor.PW2.UI", "IManualSaveWidgetController");
-		NativeMethodInfoPtr_RequestManualSave_Public_Abstract_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IManualSaveWidgetController>.NativeClassPtr, 100665048u);
+		NativeMethodInfoPtr_RequestManualSave_Public_Abstract_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IManualSaveWidgetController>.NativeClassPtr, 100665048);
 	}
 
 	[CallerCount(0)]

@@ -28,8 +28,8 @@ public class IManualSaveWidgetView : Il2CppObjectBase
 	static IManualSaveWidgetView()
 	{
 		Il2CppClassPointerStore<IManualSaveWidgetView>.NativeClassPtr = IL2CPP.GetIl2CppClass("ElraTor.PW2.UI.dll", "ElraTor.PW2.UI", "IManualSaveWidgetView");
-		NativeMethodInfoPtr_add_ManualSaveVisibilityUpdated_Public_Abstract_Virtual_New_add_Void_Action_1_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IManualSaveWidgetView>.NativeClassPtr, 100665046u);
-		NativeMethodInfoPtr_remove_ManualSaveVisibilityUpdated_Public_Abstract_Virtual_New_rem_Void_Action_1_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IManualSaveWidgetView>.NativeClassPtr, 100665047u);
+		NativeMethodInfoPtr_add_ManualSaveVisibilityUpdated_Public_Abstract_Virtual_New_add_Void_Action_1_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IManualSaveWidgetView>.NativeClassPtr, 100665046);
+		NativeMethodInfoPtr_remove_ManualSaveVisibilityUpdated_Public_Abstract_Virtual_New_rem_Void_Action_1_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IManualSaveWidgetView>.NativeClassPtr, 100665047);
 	}
 
 	[CallerCount(0)]

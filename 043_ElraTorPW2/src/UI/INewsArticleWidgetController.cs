@@ -21,7 +21,7 @@ public class INewsArticleWidgetController : Il2CppObjectBase
 	static INewsArticleWidgetController()
 	{
 		Il2CppClassPointerStore<INewsArticleWidgetController>.NativeClassPtr = IL2CPP.GetIl2CppClass("ElraTor.PW2.UI.dll", "ElraTor.PW2.UI", "INewsArticleWidgetController");
-		NativeMethodInfoPtr_RequestNews_Public_Abstract_Virtual_New_Void_NewsArticlePopup_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<INewsArticleWidgetController>.NativeClassPtr, 100665057u);
+		NativeMethodInfoPtr_RequestNews_Public_Abstract_Virtual_New_Void_NewsArticlePopup_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<INewsArticleWidgetController>.NativeClassPtr, 100665057);
 	}
 
 	[CallerCount(0)]

@@ -2,6 +2,7 @@ using System;
 using UnityEngine;
 using UnityEngine.InputSystem;
 using ElraTor.PW2.UI.Widgets.HUD;
+using ElraTor.PW2.MessagingSystem;
 using Object = UnityEngine.Object;
 
 namespace ElraTor.PW2.UI

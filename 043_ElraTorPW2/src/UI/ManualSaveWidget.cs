@@ -58,14 +58,14 @@ public class ManualSaveWidget : PwsScreenWidget<IManualSaveWidgetView, IManualSa
 		NativeFieldInfoPtr_m_hideWhenMode = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ManualSaveWidget>.NativeClassPtr, "m_hideWhenMode");
 		NativeFieldInfoPtr_m_networkStateVisible = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ManualSaveWidget>.NativeClassPtr, "m_networkStateVisible");
 		NativeFieldInfoPtr_m_menuVisible = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ManualSaveWidget>.NativeClassPtr, "m_menuVisible");
-		NativeMethodInfoPtr_get_ShouldBeVisible_Private_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ManualSaveWidget>.NativeClassPtr, 100665049u);
-		NativeMethodInfoPtr_WidgetAwake_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ManualSaveWidget>.NativeClassPtr, 100665050u);
-		NativeMethodInfoPtr_WidgetDestroy_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ManualSaveWidget>.NativeClassPtr, 100665051u);
-		NativeMethodInfoPtr_SubscribeScreenEvents_Protected_Virtual_Void_IManualSaveWidgetView_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ManualSaveWidget>.NativeClassPtr, 100665052u);
-		NativeMethodInfoPtr_UnsubscribeScreenEvents_Protected_Virtual_Void_IManualSaveWidgetView_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ManualSaveWidget>.NativeClassPtr, 100665053u);
-		NativeMethodInfoPtr_OnButtonClicked_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ManualSaveWidget>.NativeClassPtr, 100665054u);
-		NativeMethodInfoPtr_OnVisibilityUpdated_Private_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ManualSaveWidget>.NativeClassPtr, 100665055u);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ManualSaveWidget>.NativeClassPtr, 100665056u);
+		NativeMethodInfoPtr_get_ShouldBeVisible_Private_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ManualSaveWidget>.NativeClassPtr, 100665049);
+		NativeMethodInfoPtr_WidgetAwake_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ManualSaveWidget>.NativeClassPtr, 100665050);
+		NativeMethodInfoPtr_WidgetDestroy_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ManualSaveWidget>.NativeClassPtr, 100665051);
+		NativeMethodInfoPtr_SubscribeScreenEvents_Protected_Virtual_Void_IManualSaveWidgetView_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ManualSaveWidget>.NativeClassPtr, 100665052);
+		NativeMethodInfoPtr_UnsubscribeScreenEvents_Protected_Virtual_Void_IManualSaveWidgetView_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ManualSaveWidget>.NativeClassPtr, 100665053);
+		NativeMethodInfoPtr_OnButtonClicked_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ManualSaveWidget>.NativeClassPtr, 100665054);
+		NativeMethodInfoPtr_OnVisibilityUpdated_Private_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ManualSaveWidget>.NativeClassPtr, 100665055);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ManualSaveWidget>.NativeClassPtr, 100665056);
 	}
 
 	/// <summary>

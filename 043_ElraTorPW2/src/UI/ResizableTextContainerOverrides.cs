@@ -67,8 +67,8 @@ namespace ElraTor.PW2.UI
             NativeFieldInfoPtr_m_container = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ResizableTextContainerOverrides>.NativeClassPtr, "m_container");
             NativeFieldInfoPtr_m_widthOverride = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ResizableTextContainerOverrides>.NativeClassPtr, "m_widthOverride");
             NativeFieldInfoPtr_m_heightOverride = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ResizableTextContainerOverrides>.NativeClassPtr, "m_heightOverride");
-            NativeMethodInfoPtr_Apply_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ResizableTextContainerOverrides>.NativeClassPtr, 100664147u);
-            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ResizableTextContainerOverrides>.NativeClassPtr, 100664148u);
+            NativeMethodInfoPtr_Apply_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ResizableTextContainerOverrides>.NativeClassPtr, 100664147);
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ResizableTextContainerOverrides>.NativeClassPtr, 100664148);
         }
 
         /// <summary>
@@ -191,7 +191,7 @@ namespace ElraTor.PW2.UI
                 IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ResizableTextContainerOverrides.AxisOverride>.NativeClassPtr);
                 NativeFieldInfoPtr_m_applyOverride = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ResizableTextContainerOverrides.AxisOverride>.NativeClassPtr, "m_applyOverride");
                 NativeFieldInfoPtr_m_settings = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ResizableTextContainerOverrides.AxisOverride>.NativeClassPtr, "m_settings");
-                NativeMethodInfoPtr_get_Value_Public_get_Nullable_1_AxisSettings_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ResizableTextContainerOverrides.AxisOverride>.NativeClassPtr, 100664149u);
+                NativeMethodInfoPtr_get_Value_Public_get_Nullable_1_AxisSettings_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ResizableTextContainerOverrides.AxisOverride>.NativeClassPtr, 100664149);
             }
 
             public unsafe bool m_applyOverride

@@ -42,8 +42,8 @@ public class SocialMenuWidget : PwsScreenWidget<ISocialMenuWidgetView, ISocialMe
 			// The method is bound by metadata token, so these numbers must match the native
 			// assembly exactly; a different build of the game makes these lookups return other
 			// methods or none.
-			NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_InvalidateLayoutGroup_d__16>.NativeClassPtr, 100665572u);
-			NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_InvalidateLayoutGroup_d__16>.NativeClassPtr, 100665573u);
+			NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_InvalidateLayoutGroup_d__16>.NativeClassPtr, 100665572);
+			NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_InvalidateLayoutGroup_d__16>.NativeClassPtr, 100665573);
 		}
 
 		[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 813106L, XrefRangeEnd = 813120L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -197,16 +197,16 @@ public class SocialMenuWidget : PwsScreenWidget<ISocialMenuWidgetView, ISocialMe
 		NativeFieldInfoPtr_m_singlePlayerInteractables = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SocialMenuWidget>.NativeClassPtr, "m_singlePlayerInteractables");
 		// Tokens here run in declaration order from the property getter to the constructor; a
 		// change in the native class shifts all of them together.
-		NativeMethodInfoPtr_get_CloseButton_Public_get_SelraVan_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SocialMenuWidget>.NativeClassPtr, 100665562u);
-		NativeMethodInfoPtr_WidgetAwake_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SocialMenuWidget>.NativeClassPtr, 100665563u);
-		NativeMethodInfoPtr_WidgetDestroy_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SocialMenuWidget>.NativeClassPtr, 100665564u);
-		NativeMethodInfoPtr_SubscribeScreenEvents_Protected_Virtual_Void_ISocialMenuWidgetView_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SocialMenuWidget>.NativeClassPtr, 100665565u);
-		NativeMethodInfoPtr_UnsubscribeScreenEvents_Protected_Virtual_Void_ISocialMenuWidgetView_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SocialMenuWidget>.NativeClassPtr, 100665566u);
-		NativeMethodInfoPtr_OnCloseButtonClicked_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SocialMenuWidget>.NativeClassPtr, 100665567u);
-		NativeMethodInfoPtr_OnMultiplayerModeUpdated_Private_Void_MultiplayerMode_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SocialMenuWidget>.NativeClassPtr, 100665568u);
-		NativeMethodInfoPtr_OnVisibilityChanged_Private_Void_Boolean_MultiplayerMode_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SocialMenuWidget>.NativeClassPtr, 100665569u);
-		NativeMethodInfoPtr_InvalidateLayoutGroup_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SocialMenuWidget>.NativeClassPtr, 100665570u);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SocialMenuWidget>.NativeClassPtr, 100665571u);
+		NativeMethodInfoPtr_get_CloseButton_Public_get_SelraVan_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SocialMenuWidget>.NativeClassPtr, 100665562);
+		NativeMethodInfoPtr_WidgetAwake_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SocialMenuWidget>.NativeClassPtr, 100665563);
+		NativeMethodInfoPtr_WidgetDestroy_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SocialMenuWidget>.NativeClassPtr, 100665564);
+		NativeMethodInfoPtr_SubscribeScreenEvents_Protected_Virtual_Void_ISocialMenuWidgetView_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SocialMenuWidget>.NativeClassPtr, 100665565);
+		NativeMethodInfoPtr_UnsubscribeScreenEvents_Protected_Virtual_Void_ISocialMenuWidgetView_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SocialMenuWidget>.NativeClassPtr, 100665566);
+		NativeMethodInfoPtr_OnCloseButtonClicked_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SocialMenuWidget>.NativeClassPtr, 100665567);
+		NativeMethodInfoPtr_OnMultiplayerModeUpdated_Private_Void_MultiplayerMode_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SocialMenuWidget>.NativeClassPtr, 100665568);
+		NativeMethodInfoPtr_OnVisibilityChanged_Private_Void_Boolean_MultiplayerMode_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SocialMenuWidget>.NativeClassPtr, 100665569);
+		NativeMethodInfoPtr_InvalidateLayoutGroup_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SocialMenuWidget>.NativeClassPtr, 100665570);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SocialMenuWidget>.NativeClassPtr, 100665571);
 	}
 
 	public unsafe SelraVan CloseButton

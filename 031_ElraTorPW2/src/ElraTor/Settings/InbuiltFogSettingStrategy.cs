@@ -8,7 +8,7 @@ namespace ElraTor.Settings
     [Serializable]
     public class InbuiltFogSettingStrategy : GenericSettingFunctionality<bool>
     {
-        protected override string EditorDescription => "Enable or disable inbuilt fog rendering for the game.";
+        public override string EditorDescription => "Enable or disable inbuilt fog rendering for the game.";
 
         /// <summary>
         /// Sets Unity's global RenderSettings.fog flag, so the change applies to the whole active

@@ -13,6 +13,6 @@ namespace ElraTor.Settings
         /// This class supplies only the editor description and does not override
         /// HandleSettingChanged.
         /// </summary>
-        protected override string EditorDescription => "Adjust the render scale for graphics quality and performance.";
+        public override string EditorDescription => "Adjust the render scale for graphics quality and performance.";
     }
 }

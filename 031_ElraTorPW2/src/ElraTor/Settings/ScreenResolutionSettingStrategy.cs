@@ -8,7 +8,7 @@ namespace ElraTor.Settings
 {
     public class ScreenResolutionSettingStrategy : GenericSettingFunctionality<string>
     {
-        protected override string EditorDescription => "Adjust the screen resolution for the game.";
+        public override string EditorDescription => "Adjust the screen resolution for the game.";
 
         /// <summary>
         /// Expects "WIDTHxHEIGHT", e.g. "1920 x 1080" gives 1920 and 1080. int.Parse throws on

@@ -225,7 +225,7 @@ public class RadialMenuUI : MonoBehaviour
         float pipDegree = m_radialWheel.Angle(inputWithoutDeadZone);
 
         // With a joystick and non-zero input, UpdatePip fires Selected on the highlighted segment.
-        UpdatePip(pipDegree, inputMode == RadialMenuInputMode.JoyStick && input != Vector2.zero);
+        UpdatePip(pipDegree, inputMode == RadialMenuInputMode.ConsoleController && input != Vector2.zero);
     }
 
     /// <summary>

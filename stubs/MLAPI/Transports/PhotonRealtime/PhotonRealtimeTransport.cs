@@ -70,6 +70,7 @@ namespace MLAPI.Transports.PhotonRealtime
         private static readonly IntPtr NativeMethodInfoPtr_set_AuthValues_Public_set_Void_AuthenticationValues_0;
         private static readonly IntPtr NativeMethodInfoPtr_set_RequestedMultiplayerRoomData_Public_set_Void_JoinedRoomData_0;
         private static readonly IntPtr NativeMethodInfoPtr_set_RoomName_Public_set_Void_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnRoomJoined_Public_Void_byref_JoinedRoomData_0;
 
         static PhotonRealtimeTransport()
         {
@@ -137,6 +138,22 @@ namespace MLAPI.Transports.PhotonRealtime
             NativeMethodInfoPtr_set_AuthValues_Public_set_Void_AuthenticationValues_0 = IL2CPP.GetIl2CppMethod(klass, false, "set_AuthValues", "set_Void_AuthenticationValues_0");
             NativeMethodInfoPtr_set_RequestedMultiplayerRoomData_Public_set_Void_JoinedRoomData_0 = IL2CPP.GetIl2CppMethod(klass, false, "set_RequestedMultiplayerRoomData", "set_Void_JoinedRoomData_0");
             NativeMethodInfoPtr_set_RoomName_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethod(klass, false, "set_RoomName", "set_Void_String_0");
+            NativeMethodInfoPtr_OnRoomJoined_Public_Void_byref_JoinedRoomData_0 = IL2CPP.GetIl2CppMethod(klass, false, "OnRoomJoined", "Void_byref_JoinedRoomData_0");
+        }
+
+        /// <summary>
+        /// The region route the next session is made in: a chosen region, any region, or null for
+        /// the transport's default.
+        /// </summary>
+        public RegionRoute regionSelection { get; set; }
+
+        /// <summary>
+        /// Hands the joined room's data to the native transport, the struct passed by address.
+        /// </summary>
+        public unsafe void OnRoomJoined(in JoinedRoomData roomData)
+        {
+            JoinedRoomData data = roomData;
+            InvokeWithObject(NativeMethodInfoPtr_OnRoomJoined_Public_Void_byref_JoinedRoomData_0, (IntPtr)(&data));
         }
 
         public PhotonRealtimeTransport(IntPtr pointer)

@@ -11,6 +11,13 @@ namespace ElraTor.PW2.UI.Buttons.ContextButtons
 {
 	public class ContextButton : MonoBehaviour
 	{
+		public ContextButton() { }
+
+		/// <summary>
+		/// Wraps an existing native object; subclass wrappers pass their pointer through here.
+		/// </summary>
+		public ContextButton(System.IntPtr pointer) : base(pointer) { }
+
 		public bool IsHidden { get; private set; }
 
 		public Guid ActionID { get; private set; }

@@ -354,20 +354,20 @@ public class ContextButtonController : MonoBehaviour
 		// Methods are looked up by metadata token rather than by name. Overloads such as the two
 		// AddContextButtonAsync variants would otherwise be ambiguous. The tokens have to match
 		// the loaded native assembly.
-		NativeMethodInfoPtr_add_ButtonClicked_Public_add_Void_Action_1_Guid_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ContextButtonController>.NativeClassPtr, 100666932u);
-		NativeMethodInfoPtr_remove_ButtonClicked_Public_rem_Void_Action_1_Guid_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ContextButtonController>.NativeClassPtr, 100666933u);
-		NativeMethodInfoPtr_SetPrimary_Public_Awaitable_ContextButtonVisualData_ContextButtonClickableData_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ContextButtonController>.NativeClassPtr, 100666934u);
-		NativeMethodInfoPtr_HidePrimary_Public_Void_Guid_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ContextButtonController>.NativeClassPtr, 100666935u);
-		NativeMethodInfoPtr_SetSecondary_Public_Awaitable_ContextButtonVisualData_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ContextButtonController>.NativeClassPtr, 100666936u);
-		NativeMethodInfoPtr_HideSecondary_Public_Void_Guid_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ContextButtonController>.NativeClassPtr, 100666937u);
-		NativeMethodInfoPtr_Clear_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ContextButtonController>.NativeClassPtr, 100666938u);
+		NativeMethodInfoPtr_add_ButtonClicked_Public_add_Void_Action_1_Guid_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ContextButtonController>.NativeClassPtr, 100666932);
+		NativeMethodInfoPtr_remove_ButtonClicked_Public_rem_Void_Action_1_Guid_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ContextButtonController>.NativeClassPtr, 100666933);
+		NativeMethodInfoPtr_SetPrimary_Public_Awaitable_ContextButtonVisualData_ContextButtonClickableData_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ContextButtonController>.NativeClassPtr, 100666934);
+		NativeMethodInfoPtr_HidePrimary_Public_Void_Guid_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ContextButtonController>.NativeClassPtr, 100666935);
+		NativeMethodInfoPtr_SetSecondary_Public_Awaitable_ContextButtonVisualData_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ContextButtonController>.NativeClassPtr, 100666936);
+		NativeMethodInfoPtr_HideSecondary_Public_Void_Guid_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ContextButtonController>.NativeClassPtr, 100666937);
+		NativeMethodInfoPtr_Clear_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ContextButtonController>.NativeClassPtr, 100666938);
 		// This handle belongs to the overload that also takes an Int32. The three-argument wrapper
 		// below uses the next handle, so the two must not be swapped.
-		NativeMethodInfoPtr_AddContextButtonAsync_Private_Awaitable_ContextButtonContainer_PrefabAssetReference_1_ContextButton_ContextButtonData_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ContextButtonController>.NativeClassPtr, 100666939u);
-		NativeMethodInfoPtr_AddContextButtonAsync_Private_Awaitable_ContextButtonContainer_PrefabAssetReference_1_ContextButton_ContextButtonData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ContextButtonController>.NativeClassPtr, 100666940u);
-		NativeMethodInfoPtr_OnButtonClicked_Private_Void_Guid_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ContextButtonController>.NativeClassPtr, 100666941u);
-		NativeMethodInfoPtr_RefreshLayout_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ContextButtonController>.NativeClassPtr, 100666942u);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ContextButtonController>.NativeClassPtr, 100666943u);
+		NativeMethodInfoPtr_AddContextButtonAsync_Private_Awaitable_ContextButtonContainer_PrefabAssetReference_1_ContextButton_ContextButtonData_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ContextButtonController>.NativeClassPtr, 100666939);
+		NativeMethodInfoPtr_AddContextButtonAsync_Private_Awaitable_ContextButtonContainer_PrefabAssetReference_1_ContextButton_ContextButtonData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ContextButtonController>.NativeClassPtr, 100666940);
+		NativeMethodInfoPtr_OnButtonClicked_Private_Void_Guid_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ContextButtonController>.NativeClassPtr, 100666941);
+		NativeMethodInfoPtr_RefreshLayout_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ContextButtonController>.NativeClassPtr, 100666942);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ContextButtonController>.NativeClassPtr, 100666943);
 	}
 
 	/// <summary>
@@ -564,8 +564,8 @@ public class ContextButtonController : MonoBehaviour
 			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_SetPrimary_d__7>.NativeClassPtr, "<>4__this");
 			NativeFieldInfoPtr_index = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_SetPrimary_d__7>.NativeClassPtr, "index");
 			NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_SetPrimary_d__7>.NativeClassPtr, "<>u__1");
-			NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_SetPrimary_d__7>.NativeClassPtr, 100666948u);
-			NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_SetPrimary_d__7>.NativeClassPtr, 100666949u);
+			NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_SetPrimary_d__7>.NativeClassPtr, 100666948);
+			NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_SetPrimary_d__7>.NativeClassPtr, 100666949);
 		}
 	}
 
@@ -717,8 +717,8 @@ public class ContextButtonController : MonoBehaviour
 			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_SetSecondary_d__9>.NativeClassPtr, "<>4__this");
 			NativeFieldInfoPtr_index = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_SetSecondary_d__9>.NativeClassPtr, "index");
 			NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_SetSecondary_d__9>.NativeClassPtr, "<>u__1");
-			NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_SetSecondary_d__9>.NativeClassPtr, 100666950u);
-			NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_SetSecondary_d__9>.NativeClassPtr, 100666951u);
+			NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_SetSecondary_d__9>.NativeClassPtr, 100666950);
+			NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_SetSecondary_d__9>.NativeClassPtr, 100666951);
 		}
 	}
 
@@ -927,8 +927,8 @@ public class ContextButtonController : MonoBehaviour
 			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_AddContextButtonAsync_d__12>.NativeClassPtr, "<>4__this");
 			NativeFieldInfoPtr_buttonPrefab = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_AddContextButtonAsync_d__12>.NativeClassPtr, "buttonPrefab");
 			NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_AddContextButtonAsync_d__12>.NativeClassPtr, "<>u__1");
-			NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_AddContextButtonAsync_d__12>.NativeClassPtr, 100666944u);
-			NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_AddContextButtonAsync_d__12>.NativeClassPtr, 100666945u);
+			NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_AddContextButtonAsync_d__12>.NativeClassPtr, 100666944);
+			NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_AddContextButtonAsync_d__12>.NativeClassPtr, 100666945);
 		}
 	}
 
@@ -1136,8 +1136,8 @@ public class ContextButtonController : MonoBehaviour
 			NativeFieldInfoPtr_data = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_AddContextButtonAsync_d__13>.NativeClassPtr, "data");
 			NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_AddContextButtonAsync_d__13>.NativeClassPtr, "<>u__1");
 			NativeFieldInfoPtr___u__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_AddContextButtonAsync_d__13>.NativeClassPtr, "<>u__2");
-			NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_AddContextButtonAsync_d__13>.NativeClassPtr, 100666946u);
-			NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_AddContextButtonAsync_d__13>.NativeClassPtr, 100666947u);
+			NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_AddContextButtonAsync_d__13>.NativeClassPtr, 100666946);
+			NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_AddContextButtonAsync_d__13>.NativeClassPtr, 100666947);
 		}
 	}
 }

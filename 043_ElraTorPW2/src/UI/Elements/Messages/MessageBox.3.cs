@@ -1,4 +1,5 @@
 using ElraTor.Addressables;
+using ElraTor.PW2.MessagingSystem;
 using FMODUnity;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppSystem;

@@ -126,10 +126,10 @@ public class MessageBoxTopBarSetter : MonoBehaviour
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<GroupChatDefinition>.NativeClassPtr);
 			NativeFieldInfoPtr__Icon_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GroupChatDefinition>.NativeClassPtr, "<Icon>k__BackingField");
 			NativeFieldInfoPtr__LocalizedNameString_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GroupChatDefinition>.NativeClassPtr, "<LocalizedNameString>k__BackingField");
-			NativeMethodInfoPtr_get_Icon_Public_get_Sprite_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GroupChatDefinition>.NativeClassPtr, 100666800u);
-			NativeMethodInfoPtr_set_Icon_Public_set_Void_Sprite_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GroupChatDefinition>.NativeClassPtr, 100666801u);
-			NativeMethodInfoPtr_get_LocalizedNameString_Public_get_LocalizedString_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GroupChatDefinition>.NativeClassPtr, 100666802u);
-			NativeMethodInfoPtr_set_LocalizedNameString_Public_set_Void_LocalizedString_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GroupChatDefinition>.NativeClassPtr, 100666803u);
+			NativeMethodInfoPtr_get_Icon_Public_get_Sprite_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GroupChatDefinition>.NativeClassPtr, 100666800);
+			NativeMethodInfoPtr_set_Icon_Public_set_Void_Sprite_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GroupChatDefinition>.NativeClassPtr, 100666801);
+			NativeMethodInfoPtr_get_LocalizedNameString_Public_get_LocalizedString_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GroupChatDefinition>.NativeClassPtr, 100666802);
+			NativeMethodInfoPtr_set_LocalizedNameString_Public_set_Void_LocalizedString_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GroupChatDefinition>.NativeClassPtr, 100666803);
 		}
 
 		public unsafe Sprite Icon
@@ -351,13 +351,13 @@ public class MessageBoxTopBarSetter : MonoBehaviour
 		NativeFieldInfoPtr_m_initialized = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MessageBoxTopBarSetter>.NativeClassPtr, "m_initialized");
 		// Methods are looked up by metadata token rather than by name, so these numbers must match
 		// the loaded native assembly exactly or the calls reach the wrong method.
-		NativeMethodInfoPtr_Awake_Protected_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MessageBoxTopBarSetter>.NativeClassPtr, 100666793u);
-		NativeMethodInfoPtr_OnDestroy_Protected_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MessageBoxTopBarSetter>.NativeClassPtr, 100666794u);
-		NativeMethodInfoPtr_OnMessageElementAdded_Private_Void_MessageItemBase_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MessageBoxTopBarSetter>.NativeClassPtr, 100666795u);
+		NativeMethodInfoPtr_Awake_Protected_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MessageBoxTopBarSetter>.NativeClassPtr, 100666793);
+		NativeMethodInfoPtr_OnDestroy_Protected_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MessageBoxTopBarSetter>.NativeClassPtr, 100666794);
+		NativeMethodInfoPtr_OnMessageElementAdded_Private_Void_MessageItemBase_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MessageBoxTopBarSetter>.NativeClassPtr, 100666795);
 		// This pointer is resolved but no managed wrapper here calls it.
-		NativeMethodInfoPtr_OnGroupChangeVisibilityChanged_Private_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MessageBoxTopBarSetter>.NativeClassPtr, 100666796u);
-		NativeMethodInfoPtr_OnGroupChatChanged_Private_Void_Sprite_LocalizedString_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MessageBoxTopBarSetter>.NativeClassPtr, 100666797u);
-		NativeMethodInfoPtr_OnGroupChatCleared_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MessageBoxTopBarSetter>.NativeClassPtr, 100666798u);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MessageBoxTopBarSetter>.NativeClassPtr, 100666799u);
+		NativeMethodInfoPtr_OnGroupChangeVisibilityChanged_Private_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MessageBoxTopBarSetter>.NativeClassPtr, 100666796);
+		NativeMethodInfoPtr_OnGroupChatChanged_Private_Void_Sprite_LocalizedString_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MessageBoxTopBarSetter>.NativeClassPtr, 100666797);
+		NativeMethodInfoPtr_OnGroupChatCleared_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MessageBoxTopBarSetter>.NativeClassPtr, 100666798);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MessageBoxTopBarSetter>.NativeClassPtr, 100666799);
 	}
 }
