@@ -14,6 +14,7 @@ namespace ElraTor.PW2.LiveService;
 public class GetManifestResponse : LiveServiceBaseResponse
 {
     private static readonly nint NativeFieldInfoPtr_ResponseData;
+    private static readonly nint NativeFieldInfoPtr_environment;
     private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
     private static readonly nint NativeMethodInfoPtr_GetServiceOfType_Public_Service_LiveServiceType_0;
 
@@ -24,6 +25,7 @@ public class GetManifestResponse : LiveServiceBaseResponse
         // Only ResponseData is declared here. Code and Status come through the base class's own
         // field pointers.
         NativeFieldInfoPtr_ResponseData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GetManifestResponse>.NativeClassPtr, "ResponseData");
+        NativeFieldInfoPtr_environment = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GetManifestResponse>.NativeClassPtr, "environment");
         NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GetManifestResponse>.NativeClassPtr, 100663415);
         // A second method pointer is cached next to the constructor, resolved by token in the same
         // way.
@@ -63,6 +65,21 @@ public class GetManifestResponse : LiveServiceBaseResponse
             // Uses the plain conversion rather than the NotNull one, so assigning null stores a
             // zero pointer in the field.
             IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ResponseData), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    /// <summary>The environment the manifest names; null while the field is zero.</summary>
+    public unsafe EnvironmentDefinition environment
+    {
+        get
+        {
+            nint intPtr = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_environment));
+            return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<EnvironmentDefinition>(intPtr);
+        }
+        set
+        {
+            nint objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_environment), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
     /// <summary>

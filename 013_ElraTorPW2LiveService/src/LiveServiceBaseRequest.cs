@@ -12,6 +12,9 @@ namespace ElraTor.PW2.LiveService
         public GetManifestRequest(Service service) : base(service)
         {
         }
+
+        /// <summary>The manifest the request got back; null until one is read.</summary>
+        public GetManifestResponse Response;
     }
 
     public class GetActiveJobsRequest : LiveServiceBaseRequest
@@ -44,6 +47,10 @@ namespace ElraTor.PW2.LiveService
 
     public class GetActiveStoreDataRequest : LiveServiceBaseRequest
     {
+        public GetActiveStoreDataRequest(System.IntPtr pointer) : base(pointer)
+        {
+        }
+
         public GetActiveStoreDataRequest(Service service, string storeID) : base(service)
         {
             // The store ID is not checked here, so a null or empty value reaches the request
@@ -56,6 +63,10 @@ namespace ElraTor.PW2.LiveService
 
     public class GetStoreDataRequest : LiveServiceBaseRequest
     {
+        public GetStoreDataRequest(System.IntPtr pointer) : base(pointer)
+        {
+        }
+
         public GetStoreDataRequest(Service service, List<string> itemIDs) : base(service)
         {
             // The list is stored by reference, not copied, so later changes the caller makes to it
@@ -75,6 +86,10 @@ namespace ElraTor.PW2.LiveService
 
     public class AddToInventoryRequest : LiveServiceBaseRequest
     {
+        public AddToInventoryRequest(System.IntPtr pointer) : base(pointer)
+        {
+        }
+
         public AddToInventoryRequest(Service service, string referenceID) : base(service)
         {
             // The reference ID is stored without validation, so a null value is kept.

@@ -19,5 +19,8 @@ namespace ElraTor.PW2.LiveService
         public LiveServiceManager(IntPtr pointer) : base(pointer)
         {
         }
+
+        /// <summary>The manager's store of the last kept manifest (plain C#, held on the managed side).</summary>
+        public LiveServiceManifestPersistence liveServiceManifestPersistence { get; } = new LiveServiceManifestPersistence();
     }
 }

@@ -30,9 +30,9 @@ namespace ElraTor.PW2.LiveService
         {
             ManifestData result;
 
-            var request = new GetManifestRequest(this.m_playFabSession.GetKeyVersionOverride());
+            var request = new GetManifestRequest(this.m_serviceData);
 
-            var resultingResponse = await request.SendRequest(this.m_serviceData.baseUrl, cancellationToken: cancellationToken);
+            var resultingResponse = await request.SendRequest(this.m_serviceData.URL, cancellationToken: cancellationToken);
             // The send returns a (result, error) pair; both are copied back onto the request so
             // WasSuccessful and the log lines below can read them.
             request.Result = resultingResponse.Item1;
@@ -73,7 +73,7 @@ namespace ElraTor.PW2.LiveService
                             {
                                 environment = new EnvironmentDefinition()
                                 {
-                                    ApiEndpoint = this.m_serviceData.baseUrl
+                                    ApiEndpoint = this.m_serviceData.URL
                                 }
                             },
                             ClearCache = false,

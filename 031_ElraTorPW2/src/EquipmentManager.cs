@@ -5,7 +5,7 @@ using System.Threading;
 using VContainer;
 using ElraTor.PW2.GFX;
 using ElraTor.PW2.PlayFab;
-using static ElraTor.PW2.Equipment.PowerWasherAssembler;
+using static ElraTor.PW2.PowerWasherAssembler;
 using Sirenix.OdinInspector;
 using FMODUnity;
 using ElraTor.PW2.UnlockSystem;

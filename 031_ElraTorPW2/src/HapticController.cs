@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Threading;
 using System.Threading.Tasks;
-using ElraTor.PW2.GameContent;
 using UnityEngine;
 using UnityEngine.InputSystem;
 

@@ -938,7 +938,7 @@ public class Ladder : MovableItemBase
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 13479, XrefRangeEnd = 13492, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void SetCarried(PlayerCharacter player)
+	protected override unsafe void SetCarried(PlayerCharacter player)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
@@ -952,7 +952,7 @@ public class Ladder : MovableItemBase
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 13492, XrefRangeEnd = 13510, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void SetPlaced(PlayerCharacter player)
+	protected override unsafe void SetPlaced(PlayerCharacter player)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);

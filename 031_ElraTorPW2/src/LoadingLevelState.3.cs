@@ -4,7 +4,6 @@ using System.Threading.Tasks;
 using FMODUnity;
 using UnityEngine.LowLevel;
 using UnityEngine.SceneManagement;
-using ElraTor.PW2.GameContent;
 using ElraTor.PW2.UI;
 using UnityEngine;
 using UnityEngine.Scripting;

@@ -1,4 +1,3 @@
-using ElraTor.PW2.GameContent;
 using ElraTor.PW2.LiveService;
 using ElraTor.PW2.UI;
 using ElraTor.PW2.WashGraphics;

@@ -4,8 +4,6 @@ using Unity.Netcode;
 using UnityEngine;
 using System.Collections.Generic;
 using System.Linq;
-using GameContent;
-using GameContent.Persistence;
 
 namespace ElraTor.PW2 {
     public partial class MultiplayerServerSaveData : NetworkBehaviour, ILevelSaveData {

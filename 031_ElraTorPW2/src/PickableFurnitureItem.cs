@@ -144,7 +144,7 @@ public unsafe class PickableFurnitureItem : global::ElraTor.PW2.PickableItem
 
     [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
     [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 14746, XrefRangeEnd = 14788, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override void SetPlaced(global::ElraTor.PW2.PlayerCharacter player)
+    protected override void SetPlaced(global::ElraTor.PW2.PlayerCharacter player)
     {
         global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         global::System.IntPtr exception;
@@ -162,7 +162,7 @@ public unsafe class PickableFurnitureItem : global::ElraTor.PW2.PickableItem
 
     [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
     [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 14788, XrefRangeEnd = 14829, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override void SetCarried(global::ElraTor.PW2.PlayerCharacter player)
+    protected override void SetCarried(global::ElraTor.PW2.PlayerCharacter player)
     {
         global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         global::System.IntPtr exception;

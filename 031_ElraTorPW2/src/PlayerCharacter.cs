@@ -4,7 +4,6 @@ using System.Threading;
 using Cysharp.Threading.Tasks;
 using DG.Tweening;
 using FMODUnity;
-using ElraTor.PW2.GameContent;
 using ElraTor.Settings;
 using ElraTor.PW2.UI;
 using ElraTor.PW2.VisualScripting;

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using ElraTor.PW2.GameContent;
 using Unity.Netcode;
 using UnityEngine;
 using VContainer;

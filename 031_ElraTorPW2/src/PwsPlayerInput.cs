@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.IO;
 using DisruptorUnity3d;
 using ElraTor.Settings;
-using ElraTor.PW2.GameContent;
 using ElraTor.PW2.GFX;
 using ElraTor.PW2.UI;
 using FMOD;

@@ -1,4 +1,3 @@
-using ElraTor.PW2.GameContent;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;

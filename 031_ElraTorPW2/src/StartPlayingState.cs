@@ -3,7 +3,6 @@ using System.Diagnostics;
 using System.Threading.Tasks;
 using Cysharp.Threading.Tasks;
 using DG.Tweening;
-using ElraTor.PW2.GameContent;
 using UnityEngine;
 using UnityEngine.LowLevel;
 using VContainer;

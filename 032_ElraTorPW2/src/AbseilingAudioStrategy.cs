@@ -13,7 +13,7 @@ namespace ElraTor.PW2;
 /// <summary>
 /// Boxed view of a native value type; field access and calls work on the boxed object, not a copy.
 /// </summary>
-public sealed class AbseilingAudioStrategy : Il2CppSystem.ValueType
+public sealed class AbseilingAudioStrategy : Il2CppSystem.ValueType, IMovementAudioStrategy
 {
     private static readonly IntPtr NativeFieldInfoPtr_IsMovingVertically;
 

@@ -276,7 +276,7 @@ namespace ElraTor.PW2
                     // Same write-barrier rule as the other reference field: a raw store here could
                     // leave the strategy object unreachable to the collector while still
                     // referenced.
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(CharacterMoveData.NativeFieldInfoPtr_MovementAudioStrategy)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(CharacterMoveData.NativeFieldInfoPtr_MovementAudioStrategy)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
                 }
             }
         }

@@ -8,8 +8,6 @@ using FMOD;
 using FMOD.Studio;
 using FMODUnity;
 
-using ElraTor.PW2.Core;
-using ElraTor.PW2.GameContent;
 using UnityEngine.SceneManagement;
 
 namespace ElraTor.PW2;
@@ -54,10 +52,12 @@ public partial class GameplayAudioManager : SingletonMonoBehaviour<GameplayAudio
     public EventReference m_bonusTaskCompletedCont;
     public EventReference m_stageCompletedCont;
 
+#if false // repeats GameplayAudioInfoProvider of GameplayAudioManager.4.cs, the fuller copy, which is built
     public partial class GameplayAudioInfoProvider : Il2CppSystem.Object
     {
         public GameplayAudioManager m_gameplayAudioManager;
 
         public bool Enabled { get; set; }
     }
+#endif
 }

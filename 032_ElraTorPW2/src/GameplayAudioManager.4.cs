@@ -27,11 +27,11 @@ public partial class GameplayAudioManager : SingletonMonoBehaviour<GameplayAudio
             GameplayAudioInfoProvider.NativeFieldInfoPtr__Enabled_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameplayAudioInfoProvider>.NativeClassPtr, "<Enabled>k__BackingField");
             // Methods are looked up by metadata token, not by name. The tokens are fixed values
             // tied to the game build they were taken from.
-            GameplayAudioInfoProvider.NativeMethodInfoPtr__ctor_Public_Void_GameplayAudioManager_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GameplayAudioInfoProvider>.NativeClassPtr, 100663376U);
-            GameplayAudioInfoProvider.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GameplayAudioInfoProvider>.NativeClassPtr, 100663377U);
-            GameplayAudioInfoProvider.NativeMethodInfoPtr_get_Enabled_Public_Virtual_Final_New_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GameplayAudioInfoProvider>.NativeClassPtr, 100663378U);
-            GameplayAudioInfoProvider.NativeMethodInfoPtr_set_Enabled_Public_Virtual_Final_New_set_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GameplayAudioInfoProvider>.NativeClassPtr, 100663379U);
-            GameplayAudioInfoProvider.NativeMethodInfoPtr_AppendInfo_Public_Virtual_Final_New_Void_StringBuilder_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GameplayAudioInfoProvider>.NativeClassPtr, 100663380U);
+            GameplayAudioInfoProvider.NativeMethodInfoPtr__ctor_Public_Void_GameplayAudioManager_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GameplayAudioInfoProvider>.NativeClassPtr, 100663376);
+            GameplayAudioInfoProvider.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GameplayAudioInfoProvider>.NativeClassPtr, 100663377);
+            GameplayAudioInfoProvider.NativeMethodInfoPtr_get_Enabled_Public_Virtual_Final_New_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GameplayAudioInfoProvider>.NativeClassPtr, 100663378);
+            GameplayAudioInfoProvider.NativeMethodInfoPtr_set_Enabled_Public_Virtual_Final_New_set_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GameplayAudioInfoProvider>.NativeClassPtr, 100663379);
+            GameplayAudioInfoProvider.NativeMethodInfoPtr_AppendInfo_Public_Virtual_Final_New_Void_StringBuilder_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GameplayAudioInfoProvider>.NativeClassPtr, 100663380);
         }
 
         [CallerCount(99)]
@@ -167,8 +167,8 @@ public partial class GameplayAudioManager : SingletonMonoBehaviour<GameplayAudio
             _Start_d__65.NativeFieldInfoPtr___t__builder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Start_d__65>.NativeClassPtr, "<>t__builder");
             _Start_d__65.NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Start_d__65>.NativeClassPtr, "<>4__this");
             _Start_d__65.NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Start_d__65>.NativeClassPtr, "<>u__1");
-            _Start_d__65.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_Start_d__65>.NativeClassPtr, 100663381U);
-            _Start_d__65.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_Start_d__65>.NativeClassPtr, 100663382U);
+            _Start_d__65.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_Start_d__65>.NativeClassPtr, 100663381);
+            _Start_d__65.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_Start_d__65>.NativeClassPtr, 100663382);
         }
 
         [CallerCount(0)]

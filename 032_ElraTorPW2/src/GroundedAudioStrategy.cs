@@ -34,11 +34,11 @@ public struct GroundedAudioStrategy : IMovementAudioStrategy
     {
         return new GroundedAudioStrategy
         {
-            IsLocalPlayer = moveData.isLocalPlayer,
-            GroundMaterialId = moveData.groundMaterialId,
-            CharacterPosition = moveData.gameObject,
-            DeltaPosition = moveData.deltaPosMagnitude,
-            InputVelocityMagnitude = moveData.inputVelocity.magnitude
+            IsLocalPlayer = moveData.IsLocalPlayer,
+            GroundMaterialId = moveData.GroundMaterialId,
+            CharacterPosition = moveData.CharacterPosition,
+            DeltaPosition = moveData.DeltaPosition,
+            InputVelocityMagnitude = moveData.InputVelocityMagnitude
         };
     }
     

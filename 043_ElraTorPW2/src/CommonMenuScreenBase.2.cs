@@ -165,7 +165,7 @@ public partial class CommonMenuScreenBase : PwsGameScreenBase
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var ptr = stackalloc nint[1];
-        *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(eventData));
+        *ptr = (nint)(&eventData);
         var ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdatePlayerPartyVisuals_Public_Void_PlayerPartyWidgetVisualUpdateEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }

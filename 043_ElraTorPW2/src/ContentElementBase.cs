@@ -19,6 +19,8 @@ public class ContentElementBase : MonoBehaviour
 
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
 
+	private static readonly IntPtr NativeMethodInfoPtr_Start_Protected_Void_0;
+
 	public unsafe SelraVan MainButton
 	{
 		[CallerCount(857)]
@@ -79,6 +81,12 @@ public class ContentElementBase : MonoBehaviour
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
+	public unsafe void Start()
+	{
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
 	public ContentElementBase(IntPtr pointer)
 		: base(pointer)
 	{
@@ -93,5 +101,6 @@ public class ContentElementBase : MonoBehaviour
 		// resolve wrongly.
 		NativeMethodInfoPtr_get_MainButton_Public_get_SelraVan_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ContentElementBase>.NativeClassPtr, 100663299);
 		NativeMethodInfoPtr__ctor_Protected_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ContentElementBase>.NativeClassPtr, 100663300);
+		NativeMethodInfoPtr_Start_Protected_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ContentElementBase>.NativeClassPtr, false, "Start", "System.Void");
 	}
 }

@@ -55,7 +55,7 @@ namespace ElraTor.PW2
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
             IntPtr intPtr3 = ContentElementGenerator.NativeMethodInfoPtr_add_CellReady_Public_add_Void_Action_2_Int32_ContentElementBase_0;
             IntPtr intPtr4 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr5 = IL2CPP.il2cpp_runtime_invoke(intPtr3, (void*)intPtr4, (void**)intPtr2, out intPtr);
+            IntPtr intPtr5 = IL2CPP.il2cpp_runtime_invoke(intPtr3, intPtr4, (void**)intPtr2, out intPtr);
             // A managed exception thrown in native code comes back through the out pointer. It is
             // rethrown here, so callers see failures as ordinary exceptions.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -71,7 +71,7 @@ namespace ElraTor.PW2
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
             IntPtr intPtr3 = ContentElementGenerator.NativeMethodInfoPtr_remove_CellReady_Public_rem_Void_Action_2_Int32_ContentElementBase_0;
             IntPtr intPtr4 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr5 = IL2CPP.il2cpp_runtime_invoke(intPtr3, (void*)intPtr4, (void**)intPtr2, out intPtr);
+            IntPtr intPtr5 = IL2CPP.il2cpp_runtime_invoke(intPtr3, intPtr4, (void**)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -130,7 +130,7 @@ namespace ElraTor.PW2
             *ptr = IL2CPP.ManagedStringToIl2Cpp(cellName);
             IntPtr intPtr2 = ContentElementGenerator.NativeMethodInfoPtr_GetCell_Public_ContentElementBase_String_0;
             IntPtr intPtr3 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(intPtr2, (void*)intPtr3, (void**)ptr, out intPtr);
+            IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(intPtr2, intPtr3, (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             IntPtr intPtr5 = intPtr4;
             // A zero pointer means no entry had that name, so null is returned instead of a
@@ -150,7 +150,7 @@ namespace ElraTor.PW2
             // for T, or the runtime has no concrete type to return.
             IntPtr ptr2 = ContentElementGenerator.MethodInfoStoreGeneric_GetCell_Public_T_String_0<T>.Pointer;
             IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ptr2, (void*)intPtr2, (void**)ptr, out intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ptr2, intPtr2, (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The result is converted through the generic helper because T is only known here as a
             // type parameter. A null native result is passed through to it rather than checked
@@ -363,7 +363,7 @@ namespace ElraTor.PW2
                 *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(c);
                 IntPtr intPtr3 = ContentElementGenerator.GetCellClosure.NativeMethodInfoPtr_IsMatchingCell_Internal_Boolean_ContentElementBase_0;
                 IntPtr intPtr4 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr5 = IL2CPP.il2cpp_runtime_invoke(intPtr3, (void*)intPtr4, (void**)intPtr2, out intPtr);
+                IntPtr intPtr5 = IL2CPP.il2cpp_runtime_invoke(intPtr3, intPtr4, (void**)intPtr2, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // The native invoke hands back a boxed bool. It is unboxed and read, so a null
                 // return here would fault rather than yield false.

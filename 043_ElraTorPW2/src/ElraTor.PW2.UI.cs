@@ -702,7 +702,7 @@ namespace ElraTor.PW2 {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             
             IntPtr* args = stackalloc IntPtr[1];
-            args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(graphicsSettings));
+            args[0] = (IntPtr)(&graphicsSettings);
             IntPtr exception;
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowCurrentDisplayScreen_Private_Void_GraphicsSettingsModel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -128,7 +128,7 @@ namespace ElraTor.PW2
 
 		public virtual unsafe void RequestGoToPlacementMode()
 		{
-			InvokeNative(NativeMethodInfoPtr_RequestGoToPlacementMode_Public_Virtual_Final_New_Void_0, null);
+			InvokeNative(NativeMethodInfoPtr_RequestGoToPlacementMode_Public_Virtual_Final_New_Void_0, (IntPtr*)null);
 		}
 
 		/// <summary>
@@ -143,7 +143,7 @@ namespace ElraTor.PW2
 
 		public unsafe void ShowFurnitureInventoryHUDEnterPlacementModePrompt()
 		{
-			InvokeNative(NativeMethodInfoPtr_ShowFurnitureInventoryHUDEnterPlacementModePrompt_Public_Void_0, null);
+			InvokeNative(NativeMethodInfoPtr_ShowFurnitureInventoryHUDEnterPlacementModePrompt_Public_Void_0, (IntPtr*)null);
 		}
 
 		public virtual unsafe void UpdateHoveredFurniture(FurnitureInventoryItem data)
@@ -165,7 +165,7 @@ namespace ElraTor.PW2
 
 		public virtual unsafe void RequestCloseInventory()
 		{
-			InvokeNative(NativeMethodInfoPtr_RequestCloseInventory_Public_Virtual_Final_New_Void_0, null);
+			InvokeNative(NativeMethodInfoPtr_RequestCloseInventory_Public_Virtual_Final_New_Void_0, (IntPtr*)null);
 		}
 
 		public unsafe void UpdateExitPlacementPromptGlyph(Sprite glyph)

@@ -198,7 +198,7 @@ public unsafe partial class GameplayScreen : PwsGameScreenBase
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr ex;
         var __methodParams = stackalloc void*[1];
-        __methodParams[0] = IL2CPP.ManagedStringToIl2Cpp(playerName);
+        __methodParams[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(playerName);
         IL2CPP.il2cpp_runtime_invoke(GameplayScreen.NativeMethodInfoPtr_UpdatePlayerName_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__methodParams, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }

@@ -14,8 +14,13 @@ namespace Il2CppInterop.Runtime
             if (type.IsPrimitive || type == typeof(string) || type == typeof(IntPtr) || type == typeof(UIntPtr) || type == typeof(void) || type == typeof(decimal))
                 NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", type.Name);
             else if (!type.IsGenericParameter)
+            {
                 // The wrapper's static constructor sets the pointer.
                 RuntimeHelpers.RunClassConstructor(type.TypeHandle);
+                // An enum has no static constructor: its native class is found by its own name.
+                if (nativeClassPtr == IntPtr.Zero && type.IsEnum)
+                    NativeClassPtr = IL2CPP.GetIl2CppClass(type.Assembly.GetName().Name + ".dll", type.Namespace ?? "", type.Name);
+            }
         }
 
         /// <summary>Set by the wrapper's static constructor; setting it binds the native class to T.</summary>

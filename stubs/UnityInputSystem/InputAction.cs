@@ -35,6 +35,11 @@ namespace UnityEngine.InputSystem
 
         public string name => m_Name ?? "";
 
+        // Like the package's, the id is made on first read and kept.
+        private Guid m_Id;
+
+        public Guid id => m_Id == Guid.Empty ? (m_Id = Guid.NewGuid()) : m_Id;
+
         public bool enabled { get; private set; }
 
         public InputActionPhase phase { get; private set; } = InputActionPhase.Waiting;

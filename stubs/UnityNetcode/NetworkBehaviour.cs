@@ -65,6 +65,11 @@ namespace Unity.Netcode
         {
         }
 
+        /// <summary>Called when this peer becomes the owner of the behaviour's object.</summary>
+        public virtual void OnGainedOwnership()
+        {
+        }
+
         /// <summary>The engine's destroy message; the behaviour's own cleanup runs in overrides.</summary>
         public virtual void OnDestroy()
         {

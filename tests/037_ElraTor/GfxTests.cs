@@ -17,18 +17,18 @@ using Xunit;
 
 namespace Tests
 {
-    public unsafe class GfxTests
+    public class GfxTests
     {
-        private static IntPtr BoxInt(int value) => IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<int>.NativeClassPtr, (IntPtr)(&value));
+        private static unsafe IntPtr BoxInt(int value) => IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<int>.NativeClassPtr, (IntPtr)(&value));
 
-        private static IntPtr BoxBool(bool value) => IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<bool>.NativeClassPtr, (IntPtr)(&value));
+        private static unsafe IntPtr BoxBool(bool value) => IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<bool>.NativeClassPtr, (IntPtr)(&value));
 
-        private static IntPtr BoxPreset(GraphicsPreset value) => IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<byte>.NativeClassPtr, (IntPtr)(&value));
+        private static unsafe IntPtr BoxPreset(GraphicsPreset value) => IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<byte>.NativeClassPtr, (IntPtr)(&value));
 
         /// <summary>The native saved settings: each answers its own preset.</summary>
         private static readonly Dictionary<IntPtr, GraphicsPreset> Presets = new Dictionary<IntPtr, GraphicsPreset>();
 
-        private static SavedGraphicsSettings Saved(GraphicsPreset preset)
+        private static unsafe SavedGraphicsSettings Saved(GraphicsPreset preset)
         {
             NativeRuntime.Register(typeof(SavedGraphicsSettings), "NativeMethodInfoPtr_get_Preset_Public_get_GraphicsPreset_0", (self, args) => BoxPreset(Presets[self]));
             var settings = new SavedGraphicsSettings();
@@ -64,6 +64,17 @@ namespace Tests
             Assert.Same(assets[0], GraphicsSettings.defaultRenderPipeline);
         }
 
+        private static unsafe void RegisterProfiles(GraphicsSettingsProfile[] profiles, Dictionary<IntPtr, AssetReferenceT<UniversalRenderPipelineAsset>> references, List<int> asked)
+        {
+            var profileArray = new Il2CppReferenceArray<GraphicsSettingsProfile>(profiles);
+            NativeRuntime.Register(typeof(GraphicsSettingsConfiguration), "NativeMethodInfoPtr_get_PlatformSpecificSettings_Public_get_Il2CppReferenceArray_1_GraphicsSettingsProfile_0", (self, args) => profileArray.Pointer);
+            NativeRuntime.Register(typeof(GraphicsSettingsProfile), "NativeMethodInfoPtr_get_URPAsset_Public_get_AssetReferenceT_1_UniversalRenderPipelineAsset_0", (self, args) =>
+            {
+                asked.Add(Array.FindIndex(profiles, p => p.Pointer == self));
+                return references[self].Pointer;
+            });
+        }
+
         [Fact]
         public async Task ADestroyedPipelineIsLoadedFromThePresetsProfileAndTheLoadLockIsFreedAfter()
         {
@@ -76,13 +87,7 @@ namespace Tests
                 profiles[i] = new GraphicsSettingsProfile();
                 references[profiles[i].Pointer] = new AssetReferenceT<UniversalRenderPipelineAsset>("urp-" + i);
             }
-            var profileArray = new Il2CppReferenceArray<GraphicsSettingsProfile>(profiles);
-            NativeRuntime.Register(typeof(GraphicsSettingsConfiguration), "NativeMethodInfoPtr_get_PlatformSpecificSettings_Public_get_Il2CppReferenceArray_1_GraphicsSettingsProfile_0", (self, args) => profileArray.Pointer);
-            NativeRuntime.Register(typeof(GraphicsSettingsProfile), "NativeMethodInfoPtr_get_URPAsset_Public_get_AssetReferenceT_1_UniversalRenderPipelineAsset_0", (self, args) =>
-            {
-                asked.Add(Array.FindIndex(profiles, p => p.Pointer == self));
-                return references[self].Pointer;
-            });
+            RegisterProfiles(profiles, references, asked);
             manager.m_graphicsSettingsConfiguration = new GraphicsSettingsConfiguration();
             UnityEngine.Object.DestroyImmediate(assets[1]);
 
@@ -145,7 +150,7 @@ namespace Tests
         }
 
         [Fact]
-        public void ShellNativeCallsCarryTheComponentAndTheSettingsValueAndRaiseNativeFailures()
+        public unsafe void ShellNativeCallsCarryTheComponentAndTheSettingsValueAndRaiseNativeFailures()
         {
             var grass = new ShellTextureGeometry();
             var changed = new UpdatedSettingValues(NativeRuntime.NewObject(Il2CppClassPointerStore<UpdatedSettingValues>.NativeClassPtr));
@@ -167,7 +172,7 @@ namespace Tests
         }
 
         [Fact]
-        public void PostProcessingConfigReadsItsPassEventAndMaterialFromNative()
+        public unsafe void PostProcessingConfigReadsItsPassEventAndMaterialFromNative()
         {
             var material = new Material(Shader.Find("Hidden/PostProcess"));
             var withMaterial = new PostProcessingConfig();
@@ -181,7 +186,7 @@ namespace Tests
         }
 
         [Fact]
-        public void FrameRateLimiterReadsTheNativeTargetAndHandsItsSettingsManagerOver()
+        public unsafe void FrameRateLimiterReadsTheNativeTargetAndHandsItsSettingsManagerOver()
         {
             var limiter = new PwsFrameRateLimiter();
             var settings = new SettingsManager(NativeRuntime.NewObject(Il2CppClassPointerStore<SettingsManager>.NativeClassPtr));
@@ -196,7 +201,7 @@ namespace Tests
         }
 
         [Fact]
-        public void RenderFeatureLookupsHandThePipelineAssetToNativeAndWrapTheList()
+        public unsafe void RenderFeatureLookupsHandThePipelineAssetToNativeAndWrapTheList()
         {
             var asset = ScriptableObject.CreateInstance<UniversalRenderPipelineAsset>();
             var aoFeatures = new Il2CppSystem.Collections.Generic.List<ScreenSpaceAmbientOcclusion>();

@@ -10,6 +10,7 @@ namespace ElraTor
         /// write in place.
         /// </summary>
         private static readonly IntPtr NativeClassPtr = IL2CPP.GetIl2CppClass("ElraTor.dll", "ElraTor", "BeldarenExtensions");
+        private static readonly IntPtr NativeMethodInfoPtr_AnchorDifference_Public_Static_Vector2_RectTransform_RectTransform_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "AnchorDifference", "UnityEngine.Vector2", "UnityEngine.RectTransform", "UnityEngine.RectTransform");
 
         private static readonly IntPtr NativeFieldInfoPtr_s_stringBuilder = IL2CPP.GetIl2CppField(NativeClassPtr, "s_stringBuilder");
 

@@ -115,6 +115,9 @@ namespace ElraTor
             InvokeString(MethodInfoStoreGeneric_JoinStr_Public_Static_String_Dictionary_2_T1_T2_String_0<T1, T2>.Pointer,
                 IL2CPP.Il2CppObjectBaseToPtr(dictionary), IL2CPP.ManagedStringToIl2Cpp(separator));
 
+        public static unsafe UnityEngine.Vector2 AnchorDifference(this UnityEngine.RectTransform rectTransform, UnityEngine.RectTransform other) =>
+            *(UnityEngine.Vector2*)IL2CPP.il2cpp_object_unbox(Invoke(NativeMethodInfoPtr_AnchorDifference_Public_Static_Vector2_RectTransform_RectTransform_0, IL2CPP.Il2CppObjectBaseToPtr(rectTransform), IL2CPP.Il2CppObjectBaseToPtr(other)));
+
 #pragma warning restore CS1591
 
         #endregion

@@ -22,6 +22,10 @@ namespace ElraTor
     {
         private static readonly nint NativeFieldInfoPtr_m_settings;
 
+        private static readonly nint NativeFieldInfoPtr_applyArabicTextShaping;
+
+        private static readonly nint NativeMethodInfoPtr_FixInputText_Public_Void_0;
+
         private static readonly nint NativeFieldInfoPtr_m_label;
 
         private static readonly nint NativeFieldInfoPtr_m_replaceFontsOnLanguageChange;
@@ -62,6 +66,8 @@ namespace ElraTor
             FontReplacer.NativeFieldInfoPtr_m_originalFontStyle = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FontReplacer>.NativeClassPtr, "m_originalFontStyle");
             FontReplacer.NativeFieldInfoPtr_m_assetLoadScope = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FontReplacer>.NativeClassPtr, "m_assetLoadScope");
             FontReplacer.NativeFieldInfoPtr_FontChanged = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FontReplacer>.NativeClassPtr, "FontChanged");
+            FontReplacer.NativeFieldInfoPtr_applyArabicTextShaping = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FontReplacer>.NativeClassPtr, "applyArabicTextShaping");
+            FontReplacer.NativeMethodInfoPtr_FixInputText_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FontReplacer>.NativeClassPtr, false, "FixInputText", "System.Void");
             // Methods are found by metadata token rather than by name; the tokens must match the
             // loaded assembly, or the handle points at the wrong method or at none.
             FontReplacer.NativeMethodInfoPtr_Start_Protected_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FontReplacer>.NativeClassPtr, 100665102);
@@ -197,6 +203,19 @@ namespace ElraTor
                 nint intPtr = (nint)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
                 IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((void*)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(FontReplacer.NativeFieldInfoPtr_m_label))), (nint)((void*)IL2CPP.Il2CppObjectBaseToPtr(value)));
             }
+        }
+
+        public unsafe void FixInputText()
+        {
+            nint intPtr = (nint)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
+            IL2CPP.il2cpp_runtime_invoke(FontReplacer.NativeMethodInfoPtr_FixInputText_Public_Void_0, intPtr, null, out intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        }
+
+        public unsafe bool applyArabicTextShaping
+        {
+            get => *(sbyte*)((void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FontReplacer.NativeFieldInfoPtr_applyArabicTextShaping))) != 0;
+            set => *(sbyte*)((void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FontReplacer.NativeFieldInfoPtr_applyArabicTextShaping))) = (sbyte)(value ? 1 : 0);
         }
 
         public unsafe bool m_replaceFontsOnLanguageChange

@@ -16,6 +16,7 @@ public class SaveSpinner : UnityEngine.MonoBehaviour
     private static readonly nint NativeMethodInfoPtr_ToggleSpinning_Public_Void_Boolean_Single_0;
     private static readonly nint NativeMethodInfoPtr_ToggleSpinningAnimation_Private_IEnumerator_Boolean_Single_0;
     private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly nint NativeMethodInfoPtr_StateChanged_Protected_Virtual_New_Void_Boolean_0;
 
     static SaveSpinner()
     {
@@ -43,6 +44,7 @@ public class SaveSpinner : UnityEngine.MonoBehaviour
         NativeMethodInfoPtr_ToggleSpinning_Public_Void_Boolean_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(classPtr, 100667289);
         NativeMethodInfoPtr_ToggleSpinningAnimation_Private_IEnumerator_Boolean_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(classPtr, 100667290);
         NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(classPtr, 100667291);
+        NativeMethodInfoPtr_StateChanged_Protected_Virtual_New_Void_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "StateChanged", "System.Void", "System.Boolean");
     }
 
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -84,6 +86,15 @@ public class SaveSpinner : UnityEngine.MonoBehaviour
         nint self = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint method = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(self, NativeMethodInfoPtr_OnDestroy_Protected_Virtual_New_Void_0);
         Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(method, self, null, out nint exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+    public virtual unsafe void StateChanged(bool toggle)
+    {
+        nint self = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        nint* arguments = stackalloc nint[1];
+        arguments[0] = (nint)(&toggle);
+        nint method = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(self, NativeMethodInfoPtr_StateChanged_Protected_Virtual_New_Void_Boolean_0);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(method, self, (void**)arguments, out nint exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     [Il2CppInterop.Common.Attributes.CallerCount(7)]

@@ -1,5 +1,4 @@
 using System;
-using ElraTor.PW2.GameContent;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;

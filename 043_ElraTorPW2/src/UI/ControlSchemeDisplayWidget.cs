@@ -35,13 +35,13 @@ public class ControlSchemeDisplayWidget : PwsScreenWidget<IControlSchemeDisplayW
         m_controlSchemeDictionary = new();
         m_allDisplayMaps = new();
         
-        foreach (var deviceMap in m_manifest.m_deviceMap)
+        foreach (var deviceMap in m_manifest.ControlSchemeMaps)
         {
             var deviceDict = new Dictionary<ControlScheme, GameObject>();
 
-            foreach (var schemeMap in deviceMap.controlScheme)
+            foreach (var schemeMap in deviceMap.Maps)
             {
-                var option = schemeMap.DisplayOption.InstantiateAsync(m_instantiationParent);
+                var option = schemeMap.ObjToInstantiate.InstantiateAsync(m_instantiationParent);
                 await option;
                 await Awaitable.NextFrameAsync();
                 // A failed load is only logged, so that scheme never gets an overlay.
@@ -49,7 +49,7 @@ public class ControlSchemeDisplayWidget : PwsScreenWidget<IControlSchemeDisplayW
                 {
                     var instance = option.Result;
                     instance.SetActive(false);
-                    deviceDict.Add(schemeMap.controlScheme, instance);
+                    deviceDict.Add(schemeMap.Scheme, instance);
                     m_allDisplayMaps.Add(instance);
                 }
                 else
@@ -60,7 +60,7 @@ public class ControlSchemeDisplayWidget : PwsScreenWidget<IControlSchemeDisplayW
 
             // A device listed twice in the manifest throws here; a scheme repeated within one
             // device throws at the inner Add.
-            m_controlSchemeDictionary.Add(deviceMap.device, deviceDict);
+            m_controlSchemeDictionary.Add(deviceMap.Type, deviceDict);
         }
 
         m_initialized = true;

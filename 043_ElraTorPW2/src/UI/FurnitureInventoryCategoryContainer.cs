@@ -26,7 +26,7 @@ namespace ElraTor.PW2.UI
     /// Wraps a native inventory category component; the fields hold its item prefab, the parent
     /// transform for items, the title text and the first entry.
     /// </summary>
-    public class FurnitureInventoryCategoryContainer : MonoBehaviour
+    public partial class FurnitureInventoryCategoryContainer : MonoBehaviour
     {
         /// <summary>
         /// The Setup method pointer is resolved, but no managed wrapper calls it.

@@ -8,7 +8,7 @@ namespace ElraTor.PW2.UI;
 /// <summary>
 /// Managed wrapper over one native furniture entry of the furniture inventory menu; the inventory widget, its category containers and the gameplay screen pass it on.
 /// </summary>
-public class FurnitureInventoryItem : MonoBehaviour
+public partial class FurnitureInventoryItem : MonoBehaviour
 {
 	static FurnitureInventoryItem()
 	{

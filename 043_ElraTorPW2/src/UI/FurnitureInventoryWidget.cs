@@ -11,24 +11,24 @@ namespace ElraTor.PW2.UI
         {
             base.WidgetAwake();
             
-            m_fadeStrategy.WidgetAwake();
+            m_fadeStrategy.Value?.WidgetAwake();
         }
         
         public override void WidgetDestroy()
         {
             base.WidgetDestroy();
-            m_fadeStrategy.WidgetDestroy();
+            m_fadeStrategy.Value?.WidgetDestroy();
             
         } 
         
         public override void SubscribeScreenEvents(IFurnitureInventoryWidgetView screenView)
         {
-            screenView.Toggle += OnToggleInventory;
+            screenView.add_FurnitureInventoryMenuToggled((System.Action<bool>)OnToggleInventory);
         }
 
         public override void UnsubscribeScreenEvents(IFurnitureInventoryWidgetView screenView)
         {
-            screenView.Toggle -= OnToggleInventory;
+            screenView.remove_FurnitureInventoryMenuToggled((System.Action<bool>)OnToggleInventory);
         }
 
         private void HideAndUnloadAllPreviewImages()
@@ -92,7 +92,7 @@ namespace ElraTor.PW2.UI
             {
                 // Items are grouped by this category string; items sharing a category go into one
                 // container, so two items of "chair" create only one container instance.
-                var type = furnitureData.category;
+                var type = furnitureData.FurnitureData.m_furnitureCategory;
                 var container = m_furnitureCategories.ContainsKey(type)
                     ? m_furnitureCategories[type]
                     : Instantiate(m_inventoryContainerItemPrefab, m_inventoryItemsParent);
@@ -122,12 +122,12 @@ namespace ElraTor.PW2.UI
 
         private void OnPlacementModeButtonClicked()
         {
-            Controller.TogglePlacementMode();
+            ScreenController.RequestGoToPlacementMode();
         }
         
         private void OnFurnitureItemClicked(FurnitureUIPlacementData furnitureData)
         {
-            Controller.ToPlacementMode(furnitureData);
+            ScreenController.RequestSpawnFurniture(furnitureData);
         }
 
         private void OnFurnitureItemHovered(FurnitureInventoryItem furnitureItem)

@@ -24,7 +24,7 @@ public class PlacementModeOverlayWidget : PwsHudWidgetBase<IPlacementModeOverlay
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exception;
 		nint* arguments = stackalloc nint[1];
-		*arguments = IL2CPP.Il2CppObjectBaseToPtr(screenView);
+		*arguments = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)screenView);
 		// The method is looked up on the object's actual native class, so an override in a native
 		// subclass runs instead of this declaration.
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlacementModeOverlayWidget.NativeMethodInfoPtr_SubscribeScreenEvents_Protected_Virtual_Void_IPlacementModeOverlayWidgetView_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
@@ -40,7 +40,7 @@ public class PlacementModeOverlayWidget : PwsHudWidgetBase<IPlacementModeOverlay
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exception;
 		nint* arguments = stackalloc nint[1];
-		*arguments = IL2CPP.Il2CppObjectBaseToPtr(screenView);
+		*arguments = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)screenView);
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlacementModeOverlayWidget.NativeMethodInfoPtr_UnsubscribeScreenEvents_Protected_Virtual_Void_IPlacementModeOverlayWidgetView_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}

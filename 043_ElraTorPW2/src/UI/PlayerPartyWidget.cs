@@ -155,7 +155,7 @@ namespace ElraTor.PW2.UI
             IntPtr* args = stackalloc IntPtr[1];
             // The event data is a native value type, so the boxed object is unboxed and the raw
             // value pointer is passed. A null event throws here before the call.
-            args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(eventData));
+            args[0] = (IntPtr)(&eventData);
             // Invoked directly, without a vtable lookup, so only this class's native
             // implementation runs.
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateVisuals, self, (void**)args, out IntPtr exception);
@@ -170,7 +170,7 @@ namespace ElraTor.PW2.UI
         {
             IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* args = stackalloc IntPtr[1];
-            args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(eventData));
+            args[0] = (IntPtr)(&eventData);
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleCouchPlaySession, self, (void**)args, out IntPtr exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -179,7 +179,7 @@ namespace ElraTor.PW2.UI
         {
             IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* args = stackalloc IntPtr[1];
-            args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(eventData));
+            args[0] = (IntPtr)(&eventData);
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleSinglePlayer, self, (void**)args, out IntPtr exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -191,7 +191,7 @@ namespace ElraTor.PW2.UI
         {
             IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* args = stackalloc IntPtr[1];
-            args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(eventData));
+            args[0] = (IntPtr)(&eventData);
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleMultiplayerSession, self, (void**)args, out IntPtr exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }

@@ -219,7 +219,7 @@ namespace ElraTor.PW2.UI
                     intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_settings));
                     // Returns a boxed copy of the settings struct; edits to it are not written
                     // back into this override.
-                    return new ElraTor.PW2.UI.ResizableContainers.ResizableContainer<string>.AxisSettings(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ElraTor.PW2.UI.ResizableContainers.ResizableContainer<string>.AxisSettings>.NativeClassPtr, intPtr));
+                    return IL2CPP.PointerToValueGeneric<ElraTor.PW2.UI.ResizableContainers.ResizableContainer<string>.AxisSettings>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ElraTor.PW2.UI.ResizableContainers.ResizableContainer<string>.AxisSettings>.NativeClassPtr, intPtr), false, true);
                 }
             }
         }

@@ -18,13 +18,13 @@ namespace ElraTor.PW2.UI {
 
 
 		public override void SubscribeScreenEvents(ISocialMenuDisplayWidgetView screenView) {
-			screenView.EventTargetSocialDisplayStateUpdatedEvent += OnSocialDisplayStateUpdated;
-			screenView.EventTargetPlayerCountChangedEvent += OnPlayerCountChanged;
+			screenView.add_SocialDisplayStateUpdated((Action<SocialDisplayState>)OnSocialDisplayStateUpdated);
+			screenView.add_PlayerCountChanged((Action<int>)OnPlayerCountChanged);
 		}
 
 		public override void UnsubscribeScreenEvents(ISocialMenuDisplayWidgetView screenView) {
-			screenView.EventTargetSocialDisplayStateUpdatedEvent -= OnSocialDisplayStateUpdated;
-			screenView.EventTargetPlayerCountChangedEvent -= OnPlayerCountChanged;
+			screenView.remove_SocialDisplayStateUpdated((Action<SocialDisplayState>)OnSocialDisplayStateUpdated);
+			screenView.remove_PlayerCountChanged((Action<int>)OnPlayerCountChanged);
 		}
 
 		/// <summary>

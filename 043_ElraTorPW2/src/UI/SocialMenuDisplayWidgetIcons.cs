@@ -13,7 +13,7 @@ namespace ElraTor.PW2.UI
     /// object, so field and method handles must resolve in the static constructor before any
     /// instance is used.
     /// </summary>
-    public class SocialMenuDisplayWidgetIcons : UnityEngine.ScriptableObject
+    public partial class SocialMenuDisplayWidgetIcons : UnityEngine.ScriptableObject
     {
         [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 813099, XrefRangeEnd = 813106, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe SocialMenuDisplayWidgetIcons() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SocialMenuDisplayWidgetIcons>.NativeClassPtr))

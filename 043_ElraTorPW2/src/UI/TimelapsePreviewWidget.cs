@@ -15,7 +15,7 @@ namespace ElraTor.PW2.UI {
         /// thumbnails already shown.
         /// </summary>
         public override void WidgetDestroy() {
-            m_assetLoadScope.ReleaseAssets();
+            m_assetLoadScope.ReleaseAll();
             base.WidgetDestroy();
         }
         
@@ -42,9 +42,7 @@ namespace ElraTor.PW2.UI {
                 return;
             }
 
-            var sprite = await AddressableLoadingExtensions.GetAssetAsync<Sprite>(
-                AddressableTextureArchivesReferences.ARCHIVE_TIMELAPSE_THUMBNAILS,
-                job.GetThumbnailPath(), m_assetLoadScope, true);
+            var sprite = await m_assetLoadScope.LoadAsync(job.TimelapseStaticThumbnail);
             
             // Skip a failed or missing load so the image keeps its previous sprite.
             if (sprite == null) {

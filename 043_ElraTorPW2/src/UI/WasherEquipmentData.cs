@@ -31,7 +31,7 @@ public class WasherEquipmentData : BaseShopContentData
             // into a fresh native object, so the returned proxy is a copy and changing it leaves
             // this object unchanged.
             nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WasherStatus));
-            return new ShopContentStatus(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ShopContentStatus>.NativeClassPtr, num));
+            return IL2CPP.PointerToValueGeneric<ShopContentStatus>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ShopContentStatus>.NativeClassPtr, num), false, true);
         }
     }
 

@@ -17,6 +17,21 @@ namespace UnityEngine.Networking
         {
         }
 
+        /// <summary>A GET request for uri (the stand-in keeps no address: it sends nothing).</summary>
+        public static UnityWebRequest Get(string uri) => new UnityWebRequest(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UnityWebRequest>.NativeClassPtr));
+
+        /// <summary>Sends nothing: the stand-in reaches no host, so the request ends at once with a connection error.</summary>
+        public AsyncOperation SendWebRequest()
+        {
+            result = Result.ConnectionError;
+            error = "Cannot connect to destination host";
+            return AsyncOperation.Done();
+        }
+
+        public Result result { get; private set; } = Result.InProgress;
+
+        public string error { get; private set; }
+
         public enum Result
         {
             InProgress,

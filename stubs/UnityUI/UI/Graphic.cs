@@ -28,5 +28,7 @@ namespace UnityEngine.UI
             get => m_Color;
             set => m_Color = value;
         }
+
+        public virtual Material material { get; set; }
     }
 }

@@ -22,5 +22,9 @@ namespace UnityEngine.UI
         }
 
         public virtual bool ignoreLayout { get; set; }
+
+        public virtual float preferredWidth { get; set; }
+
+        public virtual float preferredHeight { get; set; }
     }
 }

@@ -499,9 +499,17 @@ public class PlayFabSession : SingletonMonoBehaviour<PlayFabSession>
         }
 
         /// <summary>
-        /// The ticket handle is a struct field, exposed as a read-only box of its address.
+        /// The ticket handle is a struct field, read out as a copy. GetAuthTicketResult is a plain
+        /// struct, so its native fields (the ticket string, then the handle) are read into a new value.
         /// </summary>
-        public SteamPlatformInitializer.GetAuthTicketResult _ticketHandle_5__4 => new SteamPlatformInitializer.GetAuthTicketResult(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<SteamPlatformInitializer.GetAuthTicketResult>.NativeClassPtr, (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ticketHandle_5__4)));
+        public unsafe SteamPlatformInitializer.GetAuthTicketResult _ticketHandle_5__4
+        {
+            get
+            {
+                byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ticketHandle_5__4);
+                return new SteamPlatformInitializer.GetAuthTicketResult { Ticket = IL2CPP.Il2CppStringToManaged(*(IntPtr*)field), Handle = *(uint*)(field + IntPtr.Size) };
+            }
+        }
 
         /// <summary>
         /// Awaiter over GetAuthTicketResult.

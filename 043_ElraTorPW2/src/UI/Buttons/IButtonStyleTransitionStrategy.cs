@@ -20,6 +20,7 @@ public unsafe class IButtonStyleTransitionStrategy : global::Il2CppInterop.Runti
 {
     
     private static readonly global::System.IntPtr NativeMethodInfoPtr_DoTransition_Public_Abstract_Virtual_New_Void_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_ValidForUse_Public_Abstract_Virtual_New_Boolean_0;
     
     /// <summary>
     /// Only the class and the single method handle are resolved here. DoTransition cannot be called
@@ -29,6 +30,7 @@ public unsafe class IButtonStyleTransitionStrategy : global::Il2CppInterop.Runti
     {
         Il2CppInterop.Runtime.Il2CppClassPointerStore<global::ElraTor.PW2.UI.Buttons.IButtonStyleTransitionStrategy>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass(@"ElraTor.PW2.UI.dll", @"ElraTor.PW2.UI.Buttons", @"IButtonStyleTransitionStrategy");
         global::ElraTor.PW2.UI.Buttons.IButtonStyleTransitionStrategy.NativeMethodInfoPtr_DoTransition_Public_Abstract_Virtual_New_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::ElraTor.PW2.UI.Buttons.IButtonStyleTransitionStrategy>.NativeClassPtr, 100666860);
+        global::ElraTor.PW2.UI.Buttons.IButtonStyleTransitionStrategy.NativeMethodInfoPtr_ValidForUse_Public_Abstract_Virtual_New_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::ElraTor.PW2.UI.Buttons.IButtonStyleTransitionStrategy>.NativeClassPtr, false, "ValidForUse", "System.Boolean");
     }
     
     [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -47,6 +49,13 @@ public unsafe class IButtonStyleTransitionStrategy : global::Il2CppInterop.Runti
     /// Wraps an existing native object, which must implement this contract. Nothing here checks
     /// that it does.
     /// </summary>
+    public virtual bool ValidForUse()
+    {
+        nint var_returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::ElraTor.PW2.UI.Buttons.IButtonStyleTransitionStrategy.NativeMethodInfoPtr_ValidForUse_Public_Abstract_Virtual_New_Boolean_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint var_exception);
+        global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(var_exception);
+        return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(var_returnValue);
+    }
+    
     public IButtonStyleTransitionStrategy(global::System.IntPtr pointer) : base(pointer)
     {
     }

@@ -17,8 +17,8 @@ public class MaterialTransitionData : IDisposable
     {
         // The await resumes later, so the target may have changed or been destroyed by the time
         // the material arrives.
-        var material = await m_materialAsset.AsAwaitable();
-        LocalMaterial.AutoAssign(m_target, material);
+        var material = await m_materialAsset.LoadOnce<Material>();
+        m_target.material = material;
     }
 
     public void Dispose()

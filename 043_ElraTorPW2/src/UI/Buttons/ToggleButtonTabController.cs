@@ -37,7 +37,7 @@ public class ToggleButtonTabController : MonoBehaviour
         // We iterate backwards so the first toggle is always selected by default.
         for (var i = m_toggleButtons.Count - 1; i >= 0; i--)
         {
-            m_toggleButtons[i].toggle.group = m_toggleGroup;
+            m_toggleButtons[i].Toggle.group = m_toggleGroup;
         }
     }
 
@@ -49,7 +49,7 @@ public class ToggleButtonTabController : MonoBehaviour
         // The toggle is switched on first without sending its value-changed event, so registering
         // the group afterwards keeps this tab as the one that stays on. The index must be in
         // range.
-        m_toggleButtons[tabIndex].toggle.Set(true, false);
+        m_toggleButtons[tabIndex].Toggle.Set(true, false);
         RegisterTogglesToGroup();
     }
 
@@ -59,7 +59,7 @@ public class ToggleButtonTabController : MonoBehaviour
     public void SetInteractivity(int index, bool value)
     {
         // A disabled tab keeps its current on or off state; only player input is blocked.
-        m_toggleButtons[index].toggle.interactable = value;
+        m_toggleButtons[index].Toggle.interactable = value;
     }
 
     /// <summary>

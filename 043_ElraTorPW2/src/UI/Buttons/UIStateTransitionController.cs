@@ -42,7 +42,7 @@ public class UIStateTransitionController : MonoBehaviour
         // Assignment replaces any other handler on the element, so only one controller can listen
         // to it at a time. This runs only in play mode, so editor changes rewire the callback
         // live.
-        m_changeableElement.onStateChanged = OnButtonStateChanged;
+        m_changeableElement.StateChanged = (System.Action<UIState>)OnButtonStateChanged;
     }
 
     public void Awake()
@@ -50,7 +50,7 @@ public class UIStateTransitionController : MonoBehaviour
         if (!m_changeableElement)
             return;
         
-        m_changeableElement.onStateChanged = OnButtonStateChanged;
+        m_changeableElement.StateChanged = (System.Action<UIState>)OnButtonStateChanged;
     }
 
     public void OnDestroy()
@@ -59,7 +59,7 @@ public class UIStateTransitionController : MonoBehaviour
             return;
         
         // Cleared so the element never calls back into a destroyed controller.
-        m_changeableElement.onStateChanged = null!;
+        m_changeableElement.StateChanged = null;
     }
 
     /// <summary>

@@ -63,7 +63,7 @@ public class ProgressDisplayList : UnityEngine.MonoBehaviour
             IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ProgressDisplayList.NativeFieldInfoPtr_ProgressDisplays));
             // The field is read as an inline value and boxed, so the returned StrategyList holds a
             // copy of it.
-            return new ElraTor.StrategyList<ElraTor.PW2.UI.ProgressDisplays.IProgressDisplayStrategy>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ElraTor.StrategyList<ElraTor.PW2.UI.ProgressDisplays.IProgressDisplayStrategy>>.NativeClassPtr, intPtr));
+            return IL2CPP.PointerToValueGeneric<ElraTor.StrategyList<ElraTor.PW2.UI.ProgressDisplays.IProgressDisplayStrategy>>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ElraTor.StrategyList<ElraTor.PW2.UI.ProgressDisplays.IProgressDisplayStrategy>>.NativeClassPtr, intPtr), false, true);
         }
     }
 }

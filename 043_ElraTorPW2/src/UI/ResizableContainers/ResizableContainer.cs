@@ -95,7 +95,7 @@ public abstract class ResizableContainer<T> : MonoBehaviour
     public void SetContent(T value) { }
     public void SetContent(T value, AxisSettings? widthSettings, AxisSettings? heightSettings) { }
 
-    protected abstract void SetContent(T value, AxisSettings widthSettings, AxisSettings heightSettings);
+    protected virtual void SetContent(T value, AxisSettings widthSettings, AxisSettings heightSettings) { }
 
-    public abstract void Clear();
+    public virtual void Clear() { }
 }

@@ -50,7 +50,7 @@ public class UIElementView<TElement> : Il2CppSystem.Object where TElement : Unit
 			// The returned pointer is treated as a boxed value when TElement is a value type.
 			// Since TElement is constrained to MonoBehaviour, it normally comes back as an object
 			// reference.
-			return IL2CPP.PointerToValueGeneric<TElement>(result, isFieldPointer: false, valueTypeWasBoxed: true);
+			return IL2CPP.PointerToValueGeneric<TElement>(result, isFieldPointer: false, valueTypeWouldBeBoxed: true);
 		}
 	}
 
@@ -81,7 +81,7 @@ public class UIElementView<TElement> : Il2CppSystem.Object where TElement : Unit
 			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Target_k__BackingField);
 			// Reads the backing field in place (isFieldPointer: true), unlike Target, which goes
 			// through the native getter.
-			return IL2CPP.PointerToValueGeneric<TElement>(fieldAddress, isFieldPointer: true, valueTypeWasBoxed: false);
+			return IL2CPP.PointerToValueGeneric<TElement>(fieldAddress, isFieldPointer: true, valueTypeWouldBeBoxed: false);
 		}
 	}
 

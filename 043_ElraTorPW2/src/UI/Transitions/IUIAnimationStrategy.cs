@@ -7,7 +7,7 @@ namespace ElraTor.PW2.UI.Transitions;
 /// <summary>
 /// Managed handle for the native interface that UI animation strategies implement, the strategy kind ElraTor.Strategy fields hold. It holds no state of its own and wraps whatever native object pointer it is given.
 /// </summary>
-public class IUIAnimationStrategy : Il2CppObjectBase
+public partial class IUIAnimationStrategy : Il2CppObjectBase
 {
 	static IUIAnimationStrategy()
 	{

@@ -42,7 +42,7 @@ public class CouchPlayHudControlWidget : PwsHudWidgetBase<ICouchPlaySetupWidgetV
             IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_strategies));
             // Boxing copies the struct at that address into a new native object, which the wrapper
             // then holds.
-            return new StrategyList<ICouchPlayUIChangeStrategy>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<StrategyList<ICouchPlayUIChangeStrategy>>.NativeClassPtr, intPtr));
+            return IL2CPP.PointerToValueGeneric<StrategyList<ICouchPlayUIChangeStrategy>>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<StrategyList<ICouchPlayUIChangeStrategy>>.NativeClassPtr, intPtr), false, true);
         }
     }
 

@@ -30,8 +30,8 @@ namespace ElraTor.PW2.UI.Widgets
 		{
 			base.WidgetAwake();
 		
-			m_backButton.onClick.AddListener(OnBack);
-			m_closeButton.onClick.AddListener(OnClose);
+			m_backButton.add_Clicked(new Action(OnBack));
+			m_closeButton.add_Clicked(new Action(OnClose));
 		}
 
 		public override void WidgetDestroy()
@@ -40,8 +40,8 @@ namespace ElraTor.PW2.UI.Widgets
 		
 			// Uses the same method groups as WidgetAwake, so the delegates compare equal and are
 			// removed.
-			m_backButton.onClick.RemoveListener(OnBack);
-			m_closeButton.onClick.RemoveListener(OnClose);
+			m_backButton.remove_Clicked(new Action(OnBack));
+			m_closeButton.remove_Clicked(new Action(OnClose));
 		}
 
 		public override void SubscribeScreenEvents(ICommonMenuScreenNavigationView screenView)
@@ -64,25 +64,25 @@ namespace ElraTor.PW2.UI.Widgets
 
 		private void OnVisibilityChanged(bool obj)
 		{
-			SetVisibility(obj);
+			gameObject.SetActive(obj);
 		}
 
 		private void OnNavigationButtonChanged(NavigationButtonType buttonType)
 		{
 			// Both buttons are set on each change, so exactly one shows for Back or Close; any
 			// other type hides both.
-			m_backButton.transform.SetObjectActive(buttonType == NavigationButtonType.Back);
-			m_closeButton.transform.SetObjectActive(buttonType == NavigationButtonType.Close);
+			m_backButton.gameObject.SetActive(buttonType == NavigationButtonType.Back);
+			m_closeButton.gameObject.SetActive(buttonType == NavigationButtonType.Close);
 		}
 		
 		private void OnBack()
 		{
-			PwsScreenController.RequestGoBack();
+			ScreenController.RequestGoBack();
 		}
 	
 		private void OnClose()
 		{
-			PwsScreenController.RequestClose();
+			ScreenController.RequestClose();
 		}
 	}
 }

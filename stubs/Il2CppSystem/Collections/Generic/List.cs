@@ -36,6 +36,13 @@ namespace Il2CppSystem.Collections.Generic
 
         public void Add(T item) => Items.Add(item);
 
+        public void AddRange(IEnumerable<T> collection)
+        {
+            IEnumerator<T> items = collection.GetEnumerator();
+            while (items.MoveNext())
+                Items.Add(items.Current);
+        }
+
         public bool Remove(T item)
         {
             int index = IndexOf(item);

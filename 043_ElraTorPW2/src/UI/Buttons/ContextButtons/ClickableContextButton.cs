@@ -98,7 +98,7 @@ public class ClickableContextButton : ContextButton
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_data);
 				// Boxed copy of the struct field; editing the returned data does not change the
 				// state machine.
-				return new ContextButtonData(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ContextButtonData>.NativeClassPtr, intPtr));
+				return IL2CPP.PointerToValueGeneric<ContextButtonData>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ContextButtonData>.NativeClassPtr, intPtr), false, true);
 			}
 		}
 
@@ -510,7 +510,7 @@ public class ClickableContextButton : ContextButton
 		IntPtr* ptr = stackalloc IntPtr[1];
 		// ContextButtonData is a native value type, so its unboxed data pointer is passed. data
 		// must not be null, since the NotNull conversion rejects it.
-		ptr[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(data));
+		ptr[0] = (IntPtr)(&data);
 		IntPtr exc = default(IntPtr);
 		// Resolved through the object's virtual method table so a native subclass override runs.
 		// The non-virtual methods in this class call the exact method instead.
@@ -585,7 +585,7 @@ public class ClickableContextButton : ContextButton
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* ptr = stackalloc IntPtr[1];
-		ptr[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(data));
+		ptr[0] = (IntPtr)(&data);
 		IntPtr exc = default(IntPtr);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___n__0_Private_Void_ContextButtonData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);

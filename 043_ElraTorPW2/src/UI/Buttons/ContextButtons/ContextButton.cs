@@ -28,15 +28,15 @@ namespace ElraTor.PW2.UI.Buttons.ContextButtons
 		/// </summary>
 		public virtual void FromData(ContextButtonData data)
 		{
-			if (this.ActionID != data.actionID)
+			if (this.ActionID != data.ContextButtonVisualData.Action.id)
 			{
-				this.ActionID = data.actionID;
+				this.ActionID = data.ContextButtonVisualData.Action.id;
 				// Alpha is zeroed first so the 0.25 second fade always runs from fully
 				// transparent.
 				this.m_canvasGroup.alpha = 0f;
 				this.m_canvasGroup.DOFade(1f, 0.25f);
 			}
-			GlyphUtils.SetGlyph(this.m_ActionGlyph, data.actionGlyph);
+			this.m_ActionGlyph.sprite = data.ContextButtonVisualData.Glyph;
 		}
 
 		public virtual void Hide()

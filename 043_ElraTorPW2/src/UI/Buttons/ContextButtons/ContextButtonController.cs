@@ -282,7 +282,7 @@ public class ContextButtonController : MonoBehaviour
 		// ContextButtonData is a value type. The native method expects a pointer to the raw value,
 		// not the boxed object, so the box is unboxed first. Because the NotNull conversion is
 		// used, data must not be null, while container and buttonPrefab may be.
-		args[2] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)data));
+		args[2] = (IntPtr)(&data);
 		IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddContextButtonAsync_Private_Awaitable_ContextButtonContainer_PrefabAssetReference_1_ContextButton_ContextButtonData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// An exception has already been raised above, so a zero result here means the native
@@ -817,7 +817,7 @@ public class ContextButtonController : MonoBehaviour
 			get
 			{
 				nint fieldAddress = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_data);
-				return new ContextButtonData(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ContextButtonData>.NativeClassPtr, fieldAddress));
+				return IL2CPP.PointerToValueGeneric<ContextButtonData>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ContextButtonData>.NativeClassPtr, fieldAddress), false, true);
 			}
 		}
 
@@ -1061,7 +1061,7 @@ public class ContextButtonController : MonoBehaviour
 			get
 			{
 				nint fieldAddress = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_data);
-				return new ContextButtonData(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ContextButtonData>.NativeClassPtr, fieldAddress));
+				return IL2CPP.PointerToValueGeneric<ContextButtonData>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ContextButtonData>.NativeClassPtr, fieldAddress), false, true);
 			}
 		}
 

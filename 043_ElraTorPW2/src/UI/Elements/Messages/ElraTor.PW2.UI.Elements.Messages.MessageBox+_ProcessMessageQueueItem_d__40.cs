@@ -29,5 +29,6 @@ public partial class MessageBox : UnityEngine.MonoBehaviour
         private static readonly IntPtr NativeFieldInfoPtr__sequenceItem_5__5;
         private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
         private static readonly IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+        public _ProcessMessageQueueItem_d__40(IntPtr pointer) : base(pointer) { }
     }
 }

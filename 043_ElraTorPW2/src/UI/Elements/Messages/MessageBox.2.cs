@@ -101,7 +101,7 @@ public partial class MessageBox : MonoBehaviour
 		// The queue item is a value type held in a boxed managed wrapper; unboxing passes a
 		// pointer to its raw data, which is what the native call expects for a struct argument. A
 		// null wrapper throws here rather than reaching native code.
-		args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(messageQueueItem));
+		args[0] = (IntPtr)(&messageQueueItem);
 		// The cancellation token is a struct too, so it is unboxed the same way; its wrapper must
 		// not be null even when no cancellation is wanted.
 		args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
