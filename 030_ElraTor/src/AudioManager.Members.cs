@@ -6,6 +6,15 @@ public partial class AudioManager
 	/// <summary>The manager that woke last.</summary>
 	public static AudioManager Instance { get; private set; }
 
+	/// <summary>Plays the FMOD event once with the trigger parameter set to the value.</summary>
+	public static void PlayOneShot(FMODUnity.EventReference eventReference, string triggerParameter, float value)
+	{
+		FMOD.Studio.EventInstance instance = FMODUnity.RuntimeManager.CreateInstance(eventReference);
+		instance.setParameterByName(triggerParameter, value);
+		instance.start();
+		instance.release();
+	}
+
 	/// <summary>The silent placeholder clip given to sources whose effect is not loaded yet.</summary>
 	[SerializeField] public AudioClip m_audioClipNull;
 

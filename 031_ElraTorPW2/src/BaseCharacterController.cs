@@ -615,12 +615,50 @@ public class BaseCharacterController : NetworkBehaviour
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
-			// Only the getter is bound; the runtime also has a setter for this point whose handle
-			// is resolved above but not exposed here.
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), NativeMethodInfoPtr_get_AimAtPoint_Public_Abstract_Virtual_New_get_Vector3_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(Vector3*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
+		// PhysicalCharacterController overrides the setter too, so it is bound as well.
+		[CallerCount(0)]
+		set
+		{
+			void** args = stackalloc void*[1];
+			args[0] = &value;
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), NativeMethodInfoPtr_set_AimAtPoint_Public_Abstract_Virtual_New_set_Void_Vector3_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), args, out var exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
+	}
+
+	// The virtual methods PhysicalCharacterController overrides, forwarding to the handles resolved above.
+	[CallerCount(0)]
+	public virtual unsafe bool CanPerformInteraction(ItemInteraction interaction)
+	{
+		void** args = stackalloc void*[1];
+		args[0] = &interaction;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), NativeMethodInfoPtr_CanPerformInteraction_Public_Virtual_New_Boolean_ItemInteraction_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), args, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+	}
+
+	[CallerCount(0)]
+	protected virtual unsafe bool CheckNewCrouchState(CharacterStance newStance, bool upgradedCheck = false)
+	{
+		void** args = stackalloc void*[2];
+		args[0] = &newStance;
+		args[1] = &upgradedCheck;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), NativeMethodInfoPtr_CheckNewCrouchState_Protected_Virtual_New_Boolean_CharacterStance_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), args, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+	}
+
+	[CallerCount(0)]
+	public virtual unsafe void TeleportTo(Vector3 point)
+	{
+		void** args = stackalloc void*[1];
+		args[0] = &point;
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), NativeMethodInfoPtr_TeleportTo_Public_Virtual_New_Void_Vector3_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), args, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	public unsafe float LastJumpTime

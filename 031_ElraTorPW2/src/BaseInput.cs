@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using ElraTor.PW2.Settings;
+using ElraTor.PW2.Injection;
 using ElraTor.Settings;
 using Unity.Netcode;
 using UnityEngine;

@@ -251,7 +251,7 @@ public unsafe class CursorInput : BaseInput
 
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]
 	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 39040, XrefRangeEnd = 39047, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	protected override unsafe global::Il2CppSystem.Collections.Generic.List<global::ElraTor.Settings.SettingType> GetExpectedSettingValueTypes()
+	protected override unsafe global::System.Collections.Generic.List<global::ElraTor.Settings.SettingType> GetExpectedSettingValueTypes()
 	{
 		// Virtual dispatch. The returned list may be null, and callers must handle that.
 		System.IntPtr val = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), CursorInput.NativeMethodInfoPtr_GetExpectedSettingValueTypes_Protected_Virtual_List_1_SettingType_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ___exception_ptr);
@@ -267,7 +267,10 @@ public unsafe class CursorInput : BaseInput
 		{
 			result = null;
 		}
-		return result;
+		// BaseInput declares it with a managed list, so the native list's items are copied into one.
+		global::System.Collections.Generic.List<global::ElraTor.Settings.SettingType> managed = result == null ? null : new global::System.Collections.Generic.List<global::ElraTor.Settings.SettingType>();
+		if (managed != null) foreach (global::ElraTor.Settings.SettingType settingType in result) managed.Add(settingType);
+		return managed;
 	}
 
 	private static readonly System.IntPtr NativeMethodInfoPtr_HandleSettingsValuesChanged_Public_Virtual_Void_UpdatedSettingValues_0;
@@ -303,6 +306,16 @@ public unsafe class CursorInput : BaseInput
 	}
 
 	private static readonly System.IntPtr NativeMethodInfoPtr_SetBlockedInput_Public_Virtual_Void_Boolean_0;
+
+	// BaseInput declares it abstract; it forwards to the native method this class already binds.
+	[Il2CppInterop.Common.Attributes.CallerCount(0)]
+	public override unsafe void SetBlockedInput(bool inputEnabled = true)
+	{
+		void** ptr = stackalloc void*[1];
+		*ptr = &inputEnabled;
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), CursorInput.NativeMethodInfoPtr_SetBlockedInput_Public_Virtual_Void_Boolean_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out var ___exception_ptr);
+		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exception_ptr);
+	}
 
 	private static readonly System.IntPtr NativeMethodInfoPtr_OnGamepadNavigate_Private_Void_CallbackContext_0;
 

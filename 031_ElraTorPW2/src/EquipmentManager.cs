@@ -75,12 +75,13 @@ namespace ElraTor.PW2
         public event Action<PowerWasherAssembler> WasherAssembled;
 
         // Equipment state
-        public event WashEquipmentRaycastHitAction WashEquipmentRaycastHit;
-        public event WashEquipmentNonFiringRaycastHitAction WashEquipmentNonFiringRaycastHit;
+        // Fields, not events: their types are native delegate wrappers, which join with + and - and run with Invoke.
+        public WashEquipmentRaycastHitAction WashEquipmentRaycastHit;
+        public WashEquipmentNonFiringRaycastHitAction WashEquipmentNonFiringRaycastHit;
 
-        public event WashEquipmentRaycastMissedAction WashEquipmentNonFiringRaycastMissed;
-        public event WashEquipmentStateChangedAction WashEquipmentStarted;
-        public event WashEquipmentStateChangedAction WashEquipmentStopped;
+        public WashEquipmentRaycastMissedAction WashEquipmentNonFiringRaycastMissed;
+        public WashEquipmentStateChangedAction WashEquipmentStarted;
+        public WashEquipmentStateChangedAction WashEquipmentStopped;
 
         // Config
         public event Action NozzleWidthChanged;

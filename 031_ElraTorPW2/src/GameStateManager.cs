@@ -61,9 +61,10 @@ namespace ElraTor.PW2
         /// <summary>
         /// Handlers must match the delegate signatures declared on PlayingState.
         /// </summary>
-        public event PlayingState.WashProgressFracChangedAction      WashProgressFracChanged;
-        public event PlayingState.WashProgressPercentageChangedAction WashProgressPercentageChanged;
-        public event PlayingState.WashTargetProgressChangedAction     WashTargetProgressChanged;
-        public event PlayingState.WashTargetHitAction                 WashTargetHit;
+        // Fields, not events: their types are native delegate wrappers, which join with + and - and run with Invoke.
+        public PlayingState.WashProgressFracChangedAction      WashProgressFracChanged;
+        public PlayingState.WashProgressPercentageChangedAction WashProgressPercentageChanged;
+        public PlayingState.WashTargetProgressChangedAction     WashTargetProgressChanged;
+        public PlayingState.WashTargetHitAction                 WashTargetHit;
     }
 }

@@ -6,7 +6,8 @@ using System.Collections.Generic;
 using System.Linq;
 
 namespace ElraTor.PW2 {
-    public partial class MultiplayerServerSaveData : NetworkBehaviour, ILevelSaveData {
+    // Natively it also implements ILevelSaveData, which 040 holds as a wrapper class, so it cannot be a second base here.
+    public partial class MultiplayerServerSaveData : NetworkBehaviour {
         private const NetworkVariableReadPermission READ_PERMISSION = NetworkVariableReadPermission.Everyone;
         private const NetworkVariableWritePermission WRITE_PERMISSION = NetworkVariableWritePermission.Server;
 

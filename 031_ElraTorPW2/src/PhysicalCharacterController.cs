@@ -292,7 +292,8 @@ namespace ElraTor.PW2
 
         [PublicAPI]
         [field: NonSerialized]
-        public event PhysicalCharacterMovedAction Moved;
+        // A field, not an event: its type is a native delegate wrapper, which joins with + and - and runs with Invoke.
+        public PhysicalCharacterMovedAction Moved;
         
         #endregion
 

@@ -12,7 +12,7 @@ namespace ElraTor.PW2
         /// Handlers receive both the old and the new state, so they can react to specific
         /// transitions rather than only to the state they land in.
         /// </summary>
-        public delegate void StateChangedAction(NetworkState previousState, NetworkState newState);
+        // StateChangedAction(NetworkState previousState, NetworkState newState) is the native delegate wrapper of PwsNetworkManager.4.cs, which is built.
 
         /// <summary>
         /// NonSerialized keeps Unity from saving this reference with the scene or prefab, so it
@@ -43,7 +43,8 @@ namespace ElraTor.PW2
         public event Action<ulong> ClientDisconnected;
         public event Action<ulong> ClientReadyToSpawn;
         public event Action<ulong> ClientEnteredPlayingState;
-        public event StateChangedAction StateChanged;
+        // A field, not an event: its type is a native delegate wrapper, which joins with + and - and runs with Invoke.
+        public StateChangedAction StateChanged;
         public event Action<MultiplayerJoinType> JoinTypeChanged;
         public event Action<SceneEvent> SceneEventRaised;
         public event Action KeepAliveReceived;

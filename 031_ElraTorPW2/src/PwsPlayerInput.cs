@@ -660,7 +660,7 @@ namespace ElraTor.PW2
 			StartCoroutine(EnablePauseInputAfterDelay(m_timeBeforePauseIsActiveAgain));
 		}
 
-		public virtual void SetBlockedInput(bool isBlocked)
+		public override void SetBlockedInput(bool isBlocked)
 		{
 			m_blockedInput = isBlocked;
 		}

@@ -8,5 +8,6 @@ namespace ElraTor.PW2;
 public enum ScissorLiftDirection : Int32
 {
 	UP = 0,
-	DOWN = 1
+	DOWN = 1,
+	STOP = 2
 }

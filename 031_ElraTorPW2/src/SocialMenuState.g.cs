@@ -15,7 +15,7 @@ using UnityEngine.InputSystem;
 #nullable disable
 namespace ElraTor.PW2;
 
-public class SocialMenuState<T> : SocialMenuState where T : CommonMenuScreenBase
+public class SocialMenuState<T> : PwsGameStateBase where T : CommonMenuScreenBase
 {
     public unsafe InputAction SubmitAction {
         [CallerCount(18)]

@@ -112,6 +112,14 @@ namespace UnityEngine
         public static BackgroundThreadAwaitable BackgroundThreadAsync() => new BackgroundThreadAwaitable();
 
         /// <summary>Completes once every one of the awaitables has; with the first failure where one failed.</summary>
+        public static Awaitable WhenAll(Il2CppSystem.Collections.Generic.List<Awaitable> awaitables)
+        {
+            var copy = new List<Awaitable>();
+            for (int i = 0; i < awaitables.Count; i++)
+                copy.Add(awaitables[i]);
+            return WhenAll(copy);
+        }
+
         public static Awaitable WhenAll(IEnumerable<Awaitable> awaitables)
         {
             var all = new Awaitable();

@@ -14,6 +14,12 @@ namespace ElraTor
             return value?.ToString() ?? string.Empty;
         }
 
+        /// <summary>The value with the other appended.</summary>
+        public static string Append(string value, string other)
+        {
+            return value + other;
+        }
+
         /// <summary>True for a null or empty string.</summary>
         public static bool NullOrEmpty(this string value)
         {

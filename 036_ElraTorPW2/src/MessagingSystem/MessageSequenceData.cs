@@ -40,6 +40,7 @@ namespace ElraTor.PW2.MessagingSystem
         private static readonly System.IntPtr NativeMethodInfoPtr_get_TargetChatName_Public_get_LocalizedString_0;
         
         private static readonly System.IntPtr NativeMethodInfoPtr_get_ChatID_Public_get_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_SenderID_Public_get_Int32_0;
         
         private static readonly System.IntPtr NativeMethodInfoPtr_get_IsGroupChat_Public_get_Boolean_0;
         
@@ -84,6 +85,7 @@ namespace ElraTor.PW2.MessagingSystem
             MessageSequenceData.NativeMethodInfoPtr_get_PreviewImage_Public_Virtual_get_AssetReferenceSprite_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::ElraTor.PW2.MessagingSystem.MessageSequenceData>.NativeClassPtr, 100664635);
             MessageSequenceData.NativeMethodInfoPtr_get_TargetChatName_Public_get_LocalizedString_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::ElraTor.PW2.MessagingSystem.MessageSequenceData>.NativeClassPtr, 100664636);
             MessageSequenceData.NativeMethodInfoPtr_get_ChatID_Public_get_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::ElraTor.PW2.MessagingSystem.MessageSequenceData>.NativeClassPtr, 100664637);
+            MessageSequenceData.NativeMethodInfoPtr_get_SenderID_Public_get_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::ElraTor.PW2.MessagingSystem.MessageSequenceData>.NativeClassPtr, false, "get_SenderID", "System.Int32");
             MessageSequenceData.NativeMethodInfoPtr_get_IsGroupChat_Public_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::ElraTor.PW2.MessagingSystem.MessageSequenceData>.NativeClassPtr, 100664638);
             MessageSequenceData.NativeMethodInfoPtr_get_Sequence_Public_get_IReadOnlyList_1_MessageSequenceItem_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::ElraTor.PW2.MessagingSystem.MessageSequenceData>.NativeClassPtr, 100664639);
             MessageSequenceData.NativeMethodInfoPtr_get_DisableMessageTemporarily_Public_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::ElraTor.PW2.MessagingSystem.MessageSequenceData>.NativeClassPtr, 100664640);
@@ -181,6 +183,16 @@ namespace ElraTor.PW2.MessagingSystem
                 // The returned LocalizedString is a wrapper over the native object, so changes
                 // made through it affect the shared native data, not a copy.
                 return __result == System.IntPtr.Zero ? (global::UnityEngine.Localization.LocalizedString) null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<UnityEngine.Localization.LocalizedString>(__returnValue);
+            }
+        }
+        
+        public unsafe int SenderID
+        {
+            get
+            {
+                System.IntPtr __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MessageSequenceData.NativeMethodInfoPtr_get_SenderID_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out System.IntPtr __exception);
+                global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
+                return *(int*) Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__result);
             }
         }
         

@@ -42,7 +42,7 @@ public class ControlSchemeDisplayWidget : PwsScreenWidget<IControlSchemeDisplayW
             foreach (var schemeMap in deviceMap.Maps)
             {
                 var option = schemeMap.ObjToInstantiate.InstantiateAsync(m_instantiationParent);
-                await option;
+                await option.Task;
                 await Awaitable.NextFrameAsync();
                 // A failed load is only logged, so that scheme never gets an overlay.
                 if (option.Status == UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationStatus.Succeeded)

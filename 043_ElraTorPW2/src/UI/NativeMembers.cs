@@ -29,6 +29,19 @@ internal static unsafe class NativeMembers
         }
     }
 
+    /// <summary>A class of this assembly, for the static classes whose calls are resolved by name.</summary>
+    public static IntPtr Class(string namespaze, string name) => IL2CPP.GetIl2CppClass("ElraTor.PW2.UI.dll", namespaze, name);
+
+    public static IntPtr CallStatic(IntPtr method, params IntPtr[] args)
+    {
+        fixed (IntPtr* argPtrs = args)
+        {
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IntPtr.Zero, args.Length == 0 ? null : (void**)argPtrs, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return result;
+        }
+    }
+
     /// <summary>A native result as T: a boxed value is copied out, an object is wrapped, zero is default.</summary>
     public static T Result<T>(IntPtr result) => IL2CPP.PointerToValueGeneric<T>(result, false, true);
 

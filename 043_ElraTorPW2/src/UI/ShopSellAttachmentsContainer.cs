@@ -28,22 +28,22 @@ namespace ElraTor.PW2.UI
         // Unity lifecycle methods
         protected void Awake()
         {
-            m_confirmActionButton.onPointerClick += OnConfirmActionButton;
-            m_denyActionButton.onPointerClick += OnDenyActionButton;
+            m_confirmActionButton.add_Clicked(new Action(OnConfirmActionButton));
+            m_denyActionButton.add_Clicked(new Action(OnDenyActionButton));
         }
 
         protected void Start()
         {
-            var soundManager = Container.instance.GetInstance<SoundManager>();
-            m_confirmActionButton.onPointerEnter += soundManager.PlayMenuSelection;
-            m_denyActionButton.onPointerEnter += soundManager.PlayMenuSelection;
+            var soundManager = ServiceLocator.instance.Get<SoundManager>();
+            m_confirmActionButton.add_Highlighted(new Action(soundManager.PlayMenuSelection));
+            m_denyActionButton.add_Highlighted(new Action(soundManager.PlayMenuSelection));
         }
 
         protected void OnDestroy()
         {
             // Remove the Awake handlers so the buttons stop calling into this destroyed component.
-            m_confirmActionButton.onPointerClick -= OnConfirmActionButton;
-            m_denyActionButton.onPointerClick -= OnDenyActionButton;
+            m_confirmActionButton.remove_Clicked(new Action(OnConfirmActionButton));
+            m_denyActionButton.remove_Clicked(new Action(OnDenyActionButton));
         }
 
         // Button callbacks
@@ -69,7 +69,7 @@ namespace ElraTor.PW2.UI
             // the caller's source changes or is a lazy query that would run again.
             m_shopContent = shopContent.ToList();
 
-            m_contentPriceLabel.text = TextHelpers.FormatNumberForUser(totalSellValue.quantity.amount);
+            m_contentPriceLabel.text = $"{totalSellValue._Value_k__BackingField:N0}";
             // Re-resolve the confirmation text every time new data is set.
             m_sellConfirmationText.StringReference.RefreshString();
 

@@ -9,7 +9,7 @@ using UnityEngine.UI;
 
 namespace ElraTor.PW2.UI
 {
-    public class ToastMessageItem : MonoBehaviour
+    public partial class ToastMessageItem : MonoBehaviour
     {
         private static readonly nint NativeFieldInfoPtr_m_canvasGroup;
         private static readonly nint NativeFieldInfoPtr_m_icon;

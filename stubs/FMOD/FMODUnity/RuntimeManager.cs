@@ -12,6 +12,11 @@ namespace FMODUnity
 
         public static EventInstance CreateInstance(EventReference eventReference) => EventInstance.Create();
 
+        /// <summary>Plays the event once; nothing plays.</summary>
+        public static void PlayOneShot(EventReference eventReference)
+        {
+        }
+
         /// <summary>An instance of the event at the path; nothing plays.</summary>
         public static EventInstance CreateInstance(string path) => EventInstance.Create();
 

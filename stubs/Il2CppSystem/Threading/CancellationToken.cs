@@ -32,6 +32,14 @@ namespace Il2CppSystem.Threading
 
         public bool IsCancellationRequested => (System.Threading.CancellationToken)this is { IsCancellationRequested: true };
 
+        /// <summary>A native token cancelled with the managed one: its source is linked to it.</summary>
+        public static implicit operator CancellationToken(System.Threading.CancellationToken token)
+        {
+            var source = new CancellationTokenSource();
+            ManagedStore.Set(source.Pointer, System.Threading.CancellationTokenSource.CreateLinkedTokenSource(token));
+            return source.Token;
+        }
+
         /// <summary>The managed token of the same source; none for a null or default token.</summary>
         public static explicit operator System.Threading.CancellationToken(CancellationToken token)
         {

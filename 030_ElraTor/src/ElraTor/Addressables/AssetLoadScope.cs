@@ -80,6 +80,14 @@ public partial class AssetLoadScope : Il2CppSystem.Object, IDisposable
         VerboseLog($"AssetLoadScope: Released {assetReference.RuntimeKey}");
     }
 
+    /// <summary>Loads by address; the handle is kept, so ReleaseAll releases it.</summary>
+    public AsyncOperationHandle<T> LoadScopedAsync<T>(string key)
+    {
+        AsyncOperationHandle<T> handle = Addressables.LoadAssetAsync<T>(key);
+        m_handles.Add(new object(), handle);
+        return handle;
+    }
+
     public void ReleaseAll()
     {
         foreach (var byKey in m_handles) Addressables.Release(byKey.Value);

@@ -6,7 +6,7 @@ using UnityEngine.UI;
 
 namespace ElraTor.PW2.UI.RadialMenu;
 
-public class RadialMenuEntry : RadialMenuEntryBase
+public partial class RadialMenuEntry : RadialMenuEntryBase
 {
     private static readonly nint NativeFieldInfoPtr_m_entryIconImage;
 

@@ -11,7 +11,7 @@ namespace ElraTor.PW2.UI.RadialMenu;
 /// native side through pointers resolved once in the static constructor, so the managed object
 /// holds no copies of the settings and each read goes to native memory.
 /// </summary>
-public class RadialMenuSettings : ScriptableObject
+public partial class RadialMenuSettings : ScriptableObject
 {
     /// <summary>
     /// Field and method handles below are resolved once in the static constructor and never change

@@ -49,7 +49,7 @@ public class RadialMenuUI : MonoBehaviour
 
     protected void OnDestroy()
     {
-        m_assetLoadScope?.Release();
+        m_assetLoadScope?.ReleaseAll();
     }
 
     /// <summary>
@@ -64,7 +64,7 @@ public class RadialMenuUI : MonoBehaviour
 
         var instance = new RadialMenuOptionData
         {
-            EquipmentData = radialMenuData.CurrentPref.CurrentEquipmentData
+            EquipmentData = radialMenuData.CurrentEquipmentData
         };
 
         CurrentSelection = instance.EquipmentData;
@@ -90,7 +90,7 @@ public class RadialMenuUI : MonoBehaviour
 
         m_radialWheel.GenerateSegments(m_segmentCount);
         // Stays -1 when no entry's data is the current selection.
-        m_previousEntryIndex = m_menuEntries.FindIndex(entry => entry.data.OptionData == CurrentSelection);
+        m_previousEntryIndex = m_menuEntries.FindIndex(entry => entry.data.EquipmentData == CurrentSelection);
         ArrangeContent();
         
         SetEquippedEntryHovered();
@@ -106,8 +106,8 @@ public class RadialMenuUI : MonoBehaviour
         
         // The authored scale is stored before zeroing, because OpenMenu's bump animation needs the
         // size it grows back to.
-        entry.OriginalScale = entry.rectTransform.localScale;
-        entry.TargetScale = entry.rectTransform.localScale;
+        entry.OriginalScale = entry.RectTransform.localScale;
+        entry.TargetScale = entry.RectTransform.localScale;
         entry.transform.localScale = Vector3.zero;
         entry.gameObject.SetActive(false);
 
@@ -122,21 +122,21 @@ public class RadialMenuUI : MonoBehaviour
     /// </summary>
     private async void SetRadialEntryIcon(RadialMenuEntry entry, AssetReferenceSprite spriteAsset)
     {
-        Sprite sprite = await ResourcesLocalLoadAsset<Sprite>.LoadAssetAsync(spriteAsset);
+        Sprite sprite = await spriteAsset.LoadOnce<Sprite>();
         if (sprite == null)
             return;
 
         if (m_assetLoadScope == null)
             m_assetLoadScope = new AssetLoadScope();
 
-        entry.SetIconObject(new AddressableAssetReference<Sprite>(sprite, spriteAsset.AssetGUID, m_assetLoadScope));
+        entry.SetIcon(sprite, entry.EntryMaterial);
     }
 
     public void OpenMenu()
     {
         // Cubic easing: at half the duration the root is only at 0.125.
-        Faders.FadeIn(m_entriesRoot, m_config.RichOutDuration, (x) => x * x * x);
-        Faders.FadeIn(m_radialMenuGroup, m_config.RichOutDuration * 2f);
+        Faders.FadeIn(m_entriesRoot, m_config.FadeInTime, (x) => x * x * x);
+        Faders.FadeIn(m_radialMenuGroup, m_config.FadeInTime * 2f);
         m_radialWheel.OpenWheel();
 
         for (int i = 0; i < m_menuEntries.Count; i++)
@@ -145,7 +145,7 @@ public class RadialMenuUI : MonoBehaviour
             int delayIndex = i;
             var entry = m_menuEntries[i];
             
-            entry.rectTransform.localScale = Vector3.zero;
+            entry.RectTransform.localScale = Vector3.zero;
             entry.gameObject.SetActive(true);
 
             float EmptyDelay() => 0f;
@@ -154,8 +154,8 @@ public class RadialMenuUI : MonoBehaviour
             // The delay is ChildBumpDelay * (count - i + 1). With 5 entries and 0.05, entry 0
             // waits 0.3 and entry 4 waits 0.1, so the last entry bumps first.
             Timers.CountdownWithDelay(
-                    m_config.ChildBumpTime,
-                    m_config.ChildBumpDelay * (m_segmentCount - delayIndex + 1),
+                    m_config.EntryScaleInTime,
+                    m_config.EntryScaleInDelay * (m_segmentCount - delayIndex + 1),
                     EmptyDelay, FadeEntry)
                 .SetPersistent();
         }
@@ -174,15 +174,15 @@ public class RadialMenuUI : MonoBehaviour
             Vector2 position = m_entriesRoot.rect.center * 0.5f;
             Vector2 currentSelectionPosition = position.RadialPoint(degree, position);
 
-            m_menuEntries[i].rectTransform.anchoredPosition = currentSelectionPosition;
+            m_menuEntries[i].RectTransform.anchoredPosition = currentSelectionPosition;
             m_menuEntries[i].MenuPoint = degree;
         }
     }
 
     public void CloseMenu()
     {
-        Faders.FadeOut(m_entriesRoot, m_config.RichInDuration);
-        Faders.FadeOut(m_radialMenuGroup, m_config.RichInDuration);
+        Faders.FadeOut(m_entriesRoot, m_config.FadeOutTime);
+        Faders.FadeOut(m_radialMenuGroup, m_config.FadeOutTime);
         m_radialWheel.CloseWheel();
 
         // Destruction waits for the next game loop, so indexing into m_menuEntries right after
@@ -285,7 +285,7 @@ public class RadialMenuUI : MonoBehaviour
     /// </summary>
     void UpdatePip(float degree, bool performAction = false)
     {
-        Vector2 size = m_radialWheel.rectTransform.rect.size;
+        Vector2 size = m_radialWheel.RectTransform.rect.size;
         Vector2 selection = size.RadialPoint(degree);
         m_radialPipAnchor.anchoredPosition = selection;
         m_radialPipVisual.localEulerAngles = Vector3.forward * degree;
@@ -314,11 +314,11 @@ public class RadialMenuUI : MonoBehaviour
         {
             if (CurrentSelection)
             {
-                m_entryRootMaterial.name = StringExtensions.Append(this.name, CurrentSelection.Name);
+                m_entryRootMaterial.name = StringExtensions.Append(this.name, CurrentSelection.name);
                     
                 // Raised with the type of the previous selection, before it is replaced. It is
                 // skipped when there was none.
-                EquipmentTypeChanged?.Invoke(CurrentSelection.Type);
+                EquipmentTypeChanged?.Invoke(CurrentSelection.EquipmentType);
             }
 
             AudioManager.PlayOneShot(m_config.OnSelectedAudio, "SelectionEmitter/Selection", 1f);

@@ -13,7 +13,7 @@ namespace ElraTor.PW2.UI.RadialMenu;
 /// through pointers that the static constructor resolves once, so nothing here works before that
 /// constructor has run.
 /// </summary>
-public class RadialWheel : MonoBehaviour
+public partial class RadialWheel : MonoBehaviour
 {
 	private static readonly IntPtr NativeFieldInfoPtr_m_config;
 

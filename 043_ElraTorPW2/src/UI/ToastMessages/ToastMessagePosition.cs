@@ -7,5 +7,9 @@ public enum ToastMessagePosition
 {
 	Default = -728703673,
 	CommonMenu = -391549852,
-	FurnitureMenu = -1999411329
+	FurnitureMenu = -1999411329,
+	TopLeft,
+	TopRight,
+	BottomLeft,
+	BottomRight
 }

@@ -5,7 +5,7 @@ namespace ElraTor.PW2.UI.ToastMessages;
 /// writes go through field offsets or runtime method calls.
 /// </summary>
 [System.Serializable]
-public class ToastMessagesSettings : Il2CppSystem.Object
+public partial class ToastMessagesSettings : Il2CppSystem.Object
 {
 	public ToastMessagesSettings(System.IntPtr pointer) : base(pointer) { }
 

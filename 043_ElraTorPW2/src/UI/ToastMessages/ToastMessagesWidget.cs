@@ -28,7 +28,7 @@ namespace ElraTor.PW2.UI.ToastMessages
             public async Awaitable Start(CancellationToken cancellationToken)
             {
                 var showTask = ShowItem(cancellationToken);
-                var timeoutTime = Time.time + m_controller.m_settings.m_timeoutInSeconds;
+                var timeoutTime = Time.time + m_controller.m_settings.DisplayDismissDelay;
 
                 // Returns when the show finishes, when the settings timeout passes, or on
                 // cancellation, whichever comes first. Because it polls once per frame, the
@@ -43,19 +43,19 @@ namespace ElraTor.PW2.UI.ToastMessages
             {
                 // The token is copied before the wait so HideItem receives the caller's token.
                 CancellationToken token = cancellationToken;
-                float endTime = Time.time + m_controller.m_settings.m_timeoutInSeconds;
+                float endTime = Time.time + m_controller.m_settings.DisplayDismissDelay;
                 // Waits until the item has no attributes left, capped by the same timeout, before
                 // hiding it. An item with an empty list hides at once.
                 while (m_item.m_attributes.Count > 0 && !cancellationToken.IsCancellationRequested && Time.time < endTime)
                 {
                     await Awaitable.NextFrameAsync(cancellationToken);
                 }
-                await m_item.HideItem(token);
+                await m_item.Hide(token);
             }
 
             private async Awaitable ShowItem(CancellationToken cancellationToken)
             {
-                await m_item.ShowItem(cancellationToken);
+                await m_item.Show(cancellationToken);
             }
         }
 
@@ -75,7 +75,7 @@ namespace ElraTor.PW2.UI.ToastMessages
         {
             base.WidgetAwake();
             // The scope is tied to this widget, and every icon is loaded through it.
-            m_assetLoadScope = new ElraTor.Addressables.AssetLoadScope(this);
+            m_assetLoadScope = new ElraTor.Addressables.AssetLoadScope();
             m_itemCompletionQueue = new Queue<ToastMessageData>();
             m_availableToastItems = new Queue<ToastMessageItem>();
             m_currentDisplayProcesses = new Queue<ToastMessageDisplayProcess>();
@@ -86,15 +86,15 @@ namespace ElraTor.PW2.UI.ToastMessages
         public override void SubscribeScreenEvents(IToastMessagesWidgetView screenView)
         {
             base.SubscribeScreenEvents(screenView);
-            screenView.OnToastMessagePositionChanged += OnToastMessagePositionChanged;
-            screenView.OnToastMessageAdded += OnToastMessageAdded;
+            screenView.add_ToastMessagePositionChanged(new Action<ToastMessagePosition>(OnToastMessagePositionChanged));
+            screenView.add_ToastMessageAdded(new Action<ToastMessageData>(OnToastMessageAdded));
         }
 
         public override void UnsubscribeScreenEvents(IToastMessagesWidgetView screenView)
         {
             base.UnsubscribeScreenEvents(screenView);
-            screenView.OnToastMessagePositionChanged -= OnToastMessagePositionChanged;
-            screenView.OnToastMessageAdded -= OnToastMessageAdded;
+            screenView.remove_ToastMessagePositionChanged(new Action<ToastMessagePosition>(OnToastMessagePositionChanged));
+            screenView.remove_ToastMessageAdded(new Action<ToastMessageData>(OnToastMessageAdded));
         }
 
         private void CreatePoolStorage()
@@ -121,7 +121,7 @@ namespace ElraTor.PW2.UI.ToastMessages
             // either.
             if (m_contentTransform == null)
                 return;
-            RectTransform rect = m_pip.m_rectTransform;
+            RectTransform rect = m_pip.GetComponent<RectTransform>();
             switch (position)
             {
                 case ToastMessagePosition.TopLeft:
@@ -233,7 +233,7 @@ namespace ElraTor.PW2.UI.ToastMessages
                 ToastMessageData itemData = m_itemCompletionQueue.Dequeue();
                 // The loaded sprite is discarded; the await only makes sure the icon is loaded
                 // into m_assetLoadScope before a slot displays the message.
-                await GetIcon(itemData.iconType, cancellationToken);
+                await GetIcon(itemData.IconType, cancellationToken);
                 ProcessVisibleDisplays(cancellationToken);
             }
 
@@ -242,7 +242,7 @@ namespace ElraTor.PW2.UI.ToastMessages
 
         private async Task<Sprite> GetIcon(ToastMessageIconType iconType, CancellationToken cancellationToken)
         {
-            Sprite returnValue = await m_assetLoadScope.LoadAssetAsync<Sprite>(iconType.ToString(), m_settings.m_icons.m_module);
+            Sprite returnValue = await m_assetLoadScope.LoadAsync(m_settings.GetIconReference(iconType), cancellationToken);
             return returnValue;
         }
 
@@ -260,7 +260,7 @@ namespace ElraTor.PW2.UI.ToastMessages
             while (m_availableToastItems.Count > 0 && m_itemCompletionQueue.Count > 0)
             {
                 ToastMessageItem item = m_availableToastItems.Dequeue();
-                item.m_view.transform.SetAsLastSibling();
+                item.transform.SetAsLastSibling();
                 item.gameObject.SetActive(true);
                 item.OnWashMessageItemAdded(m_itemCompletionQueue.Dequeue(), cancellationToken);
 
@@ -286,8 +286,8 @@ namespace ElraTor.PW2.UI.ToastMessages
         {
             // The offset grows linearly with depth. With m_containerOffset (10, 40), depth 2 gives
             // (20, 80) before the corner signs are applied.
-            float x = depth * m_settings.m_containerOffset.x;
-            float y = depth * m_settings.m_containerOffset.y;
+            float x = depth * m_settings.ItemStackOffset.x;
+            float y = depth * m_settings.ItemStackOffset.y;
             // Top corners stack downwards (negative y) and bottom corners stack upwards. Any other
             // value falls back to the top-left signs.
             float ny = m_settings.m_position switch
@@ -325,13 +325,13 @@ namespace ElraTor.PW2.UI.ToastMessages
                 // Sibling index counts down as depth rises, so items nearer the corner draw above
                 // the ones stacked behind them.
                 fi.transform.SetSiblingIndex(m_toastItems.Count - i);
-                fi.m_rectTransform.DOAnchorPos(nextPosition, m_settings.m_animationDuration);
+                fi.GetComponent<RectTransform>().DOAnchorPos(nextPosition, m_settings.ItemStackAnimDuration);
             }
 
             // Waits out the tween duration so m_isProcessingDisplays stays set until the move has
             // finished. A cancelled token makes Task.Delay throw, and then the flag is not
             // cleared.
-            await Task.Delay(TimeSpan.FromSeconds(m_settings.m_animationDuration), cancellationToken);
+            await Task.Delay(TimeSpan.FromSeconds(m_settings.ItemStackAnimDuration), cancellationToken);
         }
     }
 }

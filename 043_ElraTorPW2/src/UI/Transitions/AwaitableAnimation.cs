@@ -13,7 +13,7 @@ namespace ElraTor.PW2.UI.Transitions
     /// the native object; this class keeps no fields of its own beyond the cached lookup handles.
     /// </summary>
     [Serializable]
-    public class AwaitableAnimation : Il2CppSystem.Object
+    public partial class AwaitableAnimation : Il2CppSystem.Object
     {
         /// <summary>
         /// Field and method handles resolved once in the static constructor. Every accessor relies

@@ -4,7 +4,7 @@ namespace ElraTor.PW2.UI.Widgets;
 /// Managed wrapper over the game's native radial menu category value type; every property forwards
 /// to the native getter, setter or field, so state lives only on the native side.
 /// </summary>
-public sealed class RadialMenuCategoryData : Il2CppSystem.ValueType
+public sealed partial class RadialMenuCategoryData : Il2CppSystem.ValueType
 {
     private static readonly System.IntPtr NativeFieldInfoPtr__TitleLocalizedString_k__BackingField;
 

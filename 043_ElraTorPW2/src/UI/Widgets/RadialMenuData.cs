@@ -7,7 +7,7 @@ using Il2CppSystem.Collections.Generic;
 
 namespace ElraTor.PW2.UI.Widgets;
 
-public sealed class RadialMenuData : Il2CppSystem.ValueType
+public sealed partial class RadialMenuData : Il2CppSystem.ValueType
 {
 	private static readonly IntPtr NativeFieldInfoPtr__CurrentEquipmentData_k__BackingField;
 

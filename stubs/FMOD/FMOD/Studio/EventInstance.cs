@@ -43,6 +43,8 @@ namespace FMOD.Studio
 
         public RESULT start() => isValid() ? RESULT.OK : RESULT.ERR_INVALID_HANDLE;
 
+        public RESULT setParameterByName(string name, float value, bool ignoreseekspeed = false) => isValid() ? RESULT.OK : RESULT.ERR_INVALID_HANDLE;
+
         public RESULT stop(STOP_MODE mode) => isValid() ? RESULT.OK : RESULT.ERR_INVALID_HANDLE;
 
         public RESULT set3DAttributes(ATTRIBUTES_3D attributes) => isValid() ? RESULT.OK : RESULT.ERR_INVALID_HANDLE;

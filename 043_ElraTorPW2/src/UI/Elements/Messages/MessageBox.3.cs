@@ -86,7 +86,7 @@ namespace ElraTor.PW2.UI.Elements.Messages
 
             using (var assetLoadScope = new AssetLoadScope())
             {
-                AsyncOperationHandle<MessageTextSequenceAsset> asset = assetLoadScope.LoadAsync<MessageTextSequenceAsset>(sequenceAssetPath);
+                AsyncOperationHandle<MessageTextSequenceAsset> asset = assetLoadScope.LoadScopedAsync<MessageTextSequenceAsset>(sequenceAssetPath);
 
                 await asset.Task;
 
@@ -250,8 +250,8 @@ namespace ElraTor.PW2.UI.Elements.Messages
         protected async Awaitable SpawnSequenceMessage(MessageSequenceData sequence, CancellationToken cancellationToken = default)
         {
 
-            bool isSameSender = m_templateManifest.IsSameSender(m_lastSenderId, sequence.SenderID) && m_templateManifest.IsSamePartcipantConvo(m_lastChatID, sequence.PartcipantConvoId);
-            bool hasSenderChanged = m_lastSenderId != sequence.SenderID || m_lastChatID != sequence.PartcipantConvoId;
+            bool isSameSender = m_templateManifest.IsSameSender(m_lastSenderId, sequence.SenderID) && m_templateManifest.IsSamePartcipantConvo(m_lastChatID, sequence.ChatID);
+            bool hasSenderChanged = m_lastSenderId != sequence.SenderID || m_lastChatID != sequence.ChatID;
 
             // Dismissing the oldest item starts once the count reaches one less than the cap. With
             // a cap of 10, it starts when 9 items are spawned, so the new item keeps the total
@@ -408,7 +408,7 @@ namespace ElraTor.PW2.UI.Elements.Messages
         #region Sounds
         private void PlayReceivedSound()
         {
-            m_messageReceivedEvent.PlayEvent();
+            FMODUnity.RuntimeManager.PlayOneShot(m_messageReceivedEvent);
         }
         #endregion
     }

@@ -9,7 +9,7 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Common.Attributes;
 #nullable disable
 namespace ElraTor.PW2.UI.Elements.Messages{
-    public class MessageItemBase : UnityEngine.MonoBehaviour
+    public partial class MessageItemBase : UnityEngine.MonoBehaviour
     {
         #region Memory skip
         private static readonly nint NativeFieldInfoPtr_CanvasGroup;

@@ -7,7 +7,7 @@ namespace ElraTor.PW2.UI.Elements.Messages;
 /// <summary>
 /// Managed wrapper over the native message item that shows the someone-is-typing indicator in the message box.
 /// </summary>
-public class MessageItemTypingIndicator : MessageItemBase
+public partial class MessageItemTypingIndicator : MessageItemBase
 {
 	static MessageItemTypingIndicator()
 	{

@@ -7,7 +7,7 @@ namespace ElraTor.PW2.UI.Elements.Messages;
 /// or writes the native object through the interop runtime, so the wrapper itself keeps no template
 /// state.
 /// </summary>
-public unsafe class MessageTemplateManifest : global::UnityEngine.ScriptableObject
+public unsafe partial class MessageTemplateManifest : global::UnityEngine.ScriptableObject
 {
     private static readonly nint NativeFieldInfoPtr__SenderBarTemplate_k__BackingField;
 

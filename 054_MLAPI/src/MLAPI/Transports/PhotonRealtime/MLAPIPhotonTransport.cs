@@ -16,6 +16,17 @@ namespace MLAPI.Transports.PhotonRealtime
         public bool CrossplayEnabled { get; }
         public string ServiceName { get; }
         public int MaxPlayerCount { get; }
+
+        // The state of the join that the game's network manager fills in when it joins a room.
+        public string blockedReason;
+        public bool isKickedFromRoom;
+        public bool isOpenLobby;
+        public bool isFriendsOnly;
+        public bool isMaintenance;
+        public int connectionAttemptResult;
+        public bool isAllowedAccessInGame;
+        // The platform session that was joined; its type is the platform's.
+        public object session;
     }
 
     /// <summary>

@@ -1,0 +1,223 @@
+using System;
+using System.Reflection;
+using ElraTor;
+using ElraTor.PW2;
+using ElraTor.PW2.UI;
+using ElraTor.PW2.UI.RadialMenu;
+using ElraTor.PW2.UI.ScrollableCulling;
+using ElraTor.PW2.UI.ToastMessages;
+using ElraTor.PW2.UI.Widgets;
+using Il2CppInterop.Runtime;
+using UnityEngine;
+using UnityEngine.UI;
+using Xunit;
+
+namespace Tests
+{
+    public class UiWidgetTests
+    {
+        private static readonly System.Collections.Generic.Dictionary<IntPtr, RectTransform> Holders = new System.Collections.Generic.Dictionary<IntPtr, RectTransform>();
+
+        /// <summary>A view whose native ElementHolderRect answers its own rect.</summary>
+        private static unsafe UIElementView<Image> View(string name)
+        {
+            NativeRuntime.Register(typeof(UIElementView<Image>), "NativeMethodInfoPtr_get_ElementHolderRect_Public_get_RectTransform_0",
+                (self, args) => Holders.TryGetValue(self, out RectTransform rect) ? rect.Pointer : IntPtr.Zero);
+            var view = new UIElementView<Image>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UIElementView<Image>>.NativeClassPtr));
+            Holders[view.Pointer] = new GameObject(name).AddComponent<RectTransform>();
+            return view;
+        }
+
+        private static ContentPoolController<Image> Pool(bool reuse)
+        {
+            return new ContentPoolController<Image>
+            {
+                m_reuseElements = reuse,
+                m_contentRoot = new GameObject("Content").transform,
+                m_poolStorageRoot = new GameObject("Pool").AddComponent<RectTransform>(),
+                m_contents = new Il2CppSystem.Collections.Generic.List<UIElementView<Image>>(),
+                m_contentsPool = new Il2CppSystem.Collections.Generic.List<UIElementView<Image>>(),
+            };
+        }
+
+        [Fact]
+        public void ContentPoolHandsBackTheLastPooledElementUnderTheContentRootWithItsPose()
+        {
+            var pool = Pool(true);
+            var first = View("First");
+            var second = View("Second");
+
+            pool.InsertIntoPool(first);
+            pool.InsertIntoPool(second);
+            Assert.Same(pool.m_poolStorageRoot, second.ElementHolderRect.parent);
+            Assert.False(second.ElementHolderRect.gameObject.activeSelf);
+
+            second.ElementHolderRect.localPosition = new Vector3(1, 2, 3);
+            UIElementView<Image> taken = pool.TakeFromPool();
+
+            Assert.Same(second, taken);
+            Assert.Same(pool.m_contentRoot, taken.ElementHolderRect.parent);
+            Assert.True(taken.ElementHolderRect.gameObject.activeSelf);
+            Assert.Equal(new Vector3(1, 2, 3), taken.ElementHolderRect.localPosition);
+            Assert.False(pool.IsPoolEmpty());
+            Assert.Same(first, pool.TakeFromPool());
+            Assert.True(pool.IsPoolEmpty());
+        }
+
+        [Fact]
+        public void ClearingContentPoolsItOnlyWhenElementsAreReused()
+        {
+            var reusing = Pool(true);
+            var discarding = Pool(false);
+            reusing.m_contents.Add(View("Reused"));
+            discarding.m_contents.Add(View("Discarded"));
+
+            reusing.ClearContent();
+            discarding.ClearContent();
+
+            Assert.Equal(0, reusing.m_contents.Count);
+            Assert.Equal(1, reusing.m_contentsPool.Count);
+            Assert.Equal(0, discarding.m_contents.Count);
+            Assert.True(discarding.IsPoolEmpty());
+        }
+
+        [Fact]
+        public void ElementWithoutAViewIsNotPooled()
+        {
+            var pool = Pool(true);
+            var orphan = new UIElementView<Image>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UIElementView<Image>>.NativeClassPtr));
+
+            pool.InsertIntoPool(orphan);
+            pool.InsertIntoPool(null);
+
+            Assert.True(pool.IsPoolEmpty());
+        }
+
+        private sealed class NavigationView : ICommonMenuScreenNavigationView
+        {
+            public event Action<NavigationButtonType> NavigationButtonChanged;
+
+            public event Action<bool> NavigationButtonVisibilityChanged;
+
+            public void Show(NavigationButtonType type) => NavigationButtonChanged?.Invoke(type);
+
+            public void SetVisible(bool visible) => NavigationButtonVisibilityChanged?.Invoke(visible);
+        }
+
+        [Fact]
+        public void ScreenNavigationShowsOnlyTheButtonTheViewAsksFor()
+        {
+            var widget = new GameObject("Navigation").AddComponent<ScreenNavigationWidget>();
+            widget.m_backButton = new GameObject("Back").AddComponent<SelraVan>();
+            widget.m_closeButton = new GameObject("Close").AddComponent<SelraVan>();
+            var view = new NavigationView();
+            widget.SubscribeScreenEvents(view);
+
+            view.Show(NavigationButtonType.Back);
+            Assert.True(widget.m_backButton.gameObject.activeSelf);
+            Assert.False(widget.m_closeButton.gameObject.activeSelf);
+
+            view.Show(NavigationButtonType.Close);
+            Assert.False(widget.m_backButton.gameObject.activeSelf);
+            Assert.True(widget.m_closeButton.gameObject.activeSelf);
+
+            view.SetVisible(false);
+            Assert.False(widget.gameObject.activeSelf);
+
+            widget.UnsubscribeScreenEvents(view);
+            view.Show(NavigationButtonType.Back);
+            Assert.False(widget.m_backButton.gameObject.activeSelf);
+        }
+
+        private static unsafe Vector2 StackPosition(ToastMessagePosition corner, int depth)
+        {
+            NativeRuntime.Register(typeof(ToastMessagesSettings), "NativeMethodInfoPtr_get_ItemStackOffset_Public_get_Vector2_0", (self, args) =>
+            {
+                Vector2 offset = new Vector2(10, 40);
+                return IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Vector2>.NativeClassPtr, (IntPtr)(&offset));
+            });
+            var settings = new ToastMessagesSettings();
+            IntPtr field = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ToastMessagesSettings>.NativeClassPtr, "m_position");
+            *(ToastMessagePosition*)(settings.Pointer + (int)IL2CPP.il2cpp_field_get_offset(field)) = corner;
+
+            var widget = new GameObject("Toasts").AddComponent<ToastMessagesWidget>();
+            widget.m_settings = settings;
+            MethodInfo position = typeof(ToastMessagesWidget).GetMethod("GetDisplayPositionFor", BindingFlags.NonPublic | BindingFlags.Instance);
+            return (Vector2)position.Invoke(widget, new object[] { depth });
+        }
+
+        [Fact]
+        public void ToastsStackAwayFromTheirCorner()
+        {
+            Assert.Equal(new Vector2(20, -80), StackPosition(ToastMessagePosition.TopLeft, 2));
+            Assert.Equal(new Vector2(-20, -80), StackPosition(ToastMessagePosition.TopRight, 2));
+            Assert.Equal(new Vector2(20, 80), StackPosition(ToastMessagePosition.BottomLeft, 2));
+            Assert.Equal(new Vector2(-20, 80), StackPosition(ToastMessagePosition.BottomRight, 2));
+            Assert.Equal(Vector2.zero, StackPosition(ToastMessagePosition.BottomRight, 0));
+        }
+
+        private static void SetPrivate(object target, string field, object value) =>
+            target.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).SetValue(target, value);
+
+        /// <summary>A radial menu of three entries whose wheel reports the stick as over segment 2.</summary>
+        private static unsafe (RadialMenuUI menu, RadialMenuEntry[] entries) Radial()
+        {
+            var menu = new GameObject("Radial").AddComponent<RadialMenuUI>();
+            var wheel = new GameObject("Wheel").AddComponent<RadialWheel>();
+            RectTransform wheelRect = new GameObject("WheelRect").AddComponent<RectTransform>();
+            NativeRuntime.Register(typeof(RadialWheel), "NativeMethodInfoPtr_get_RectTransform_Public_get_RectTransform_0", (self, args) => wheelRect.Pointer);
+            NativeRuntime.Register(typeof(RadialWheel).GetNestedType("Handles", BindingFlags.NonPublic), "GetIndexOfSegment", (self, args) =>
+            {
+                int segment = 2;
+                return IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<int>.NativeClassPtr, (IntPtr)(&segment));
+            });
+            var config = ScriptableObject.CreateInstance<RadialMenuSettings>();
+            IntPtr deadZone = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RadialMenuSettings>.NativeClassPtr, "MaxDeadZoneRange");
+            *(float*)(config.Pointer + (int)IL2CPP.il2cpp_field_get_offset(deadZone)) = 0.2f;
+
+            var entries = new RadialMenuEntry[3];
+            var list = new System.Collections.Generic.List<RadialMenuEntry>();
+            for (int i = 0; i < entries.Length; i++)
+                list.Add(entries[i] = new GameObject("Entry" + i).AddComponent<RadialMenuEntry>());
+
+            SetPrivate(menu, "m_radialWheel", wheel);
+            SetPrivate(menu, "m_radialPipAnchor", new GameObject("PipAnchor").AddComponent<RectTransform>());
+            SetPrivate(menu, "m_radialPipVisual", new GameObject("PipVisual").AddComponent<RectTransform>());
+            SetPrivate(menu, "m_config", config);
+            SetPrivate(menu, "m_menuEntries", list);
+            return (menu, entries);
+        }
+
+        [Fact]
+        public void RadialMenuHighlightsTheSegmentUnderTheStickAndAStickConfirmSelectsIt()
+        {
+            var (menu, entries) = Radial();
+            int selected = 0;
+            entries[2].Selected = _ => selected++;
+
+            menu.UpdateInput(new Vector2(0.9f, 0f), RadialMenuInputMode.Keyboard);
+
+            Assert.Equal(RadialMenuEntry.RadialMenuEntryState.Default, entries[0].EntryState);
+            Assert.Equal(RadialMenuEntry.RadialMenuEntryState.Default, entries[1].EntryState);
+            Assert.Equal(RadialMenuEntry.RadialMenuEntryState.Highlighted, entries[2].EntryState);
+            Assert.Equal(0, selected);
+
+            menu.UpdateInput(new Vector2(0.9f, 0f), RadialMenuInputMode.ConsoleController);
+            Assert.Equal(1, selected);
+        }
+
+        [Fact]
+        public void RadialMenuReleasedStickHighlightsWithoutSelecting()
+        {
+            var (menu, entries) = Radial();
+            int selected = 0;
+            foreach (var entry in entries)
+                entry.Selected = _ => selected++;
+
+            menu.UpdateInput(Vector2.zero, RadialMenuInputMode.ConsoleController);
+
+            Assert.Equal(0, selected);
+            Assert.Equal(RadialMenuEntry.RadialMenuEntryState.Highlighted, entries[2].EntryState);
+        }
+    }
+}
