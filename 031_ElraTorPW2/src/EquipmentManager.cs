@@ -373,12 +373,12 @@ namespace ElraTor.PW2
         #endregion
 
 
-        private void OnWashEquipmentStarted(WashEquipment equipment, WashEquipment.PowerWasherData data)
+        private void OnWashEquipmentStarted(WashEquipment equipment, PowerWasherData data)
         {
             WashEquipmentStarted?.Invoke(equipment, data);
         }
 
-        private void OnWashEquipmentStopped(WashEquipment equipment, WashEquipment.PowerWasherData data)
+        private void OnWashEquipmentStopped(WashEquipment equipment, PowerWasherData data)
         {
             WashEquipmentStopped?.Invoke(equipment, data);
         }

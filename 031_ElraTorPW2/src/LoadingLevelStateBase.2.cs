@@ -9,6 +9,17 @@ namespace ElraTor.PW2;
 
 public partial class LoadingLevelStateBase : LoadingStateBase
 {
+    // The override of LoadingStateBase's abstract Load; the most-derived native override runs.
+    [CallerCount(0)]
+    public override unsafe Il2CppSystem.Threading.Tasks.Task Load(Il2CppSystem.Threading.CancellationToken cancellationToken)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_Load_Public_Virtual_Task_CancellationToken_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Threading.Tasks.Task>(result);
+    }
+
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 81819, XrefRangeEnd = 81820, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [CallerCount(0)]
     public unsafe LoadingLevelStateBase(Campaign campaign)

@@ -115,6 +115,7 @@ namespace ElraTor.PW2
             return ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<List<AssetReferenceT<JobPackManifest>>>(ret);
         }
         
+#if REPEATED_COPY // left out: repeats GetLoadedGameJobs of GameDataManifest.5.cs, whose plain body is built
         /// <summary>
         /// Returns a lazily evaluated native sequence when non-null; what "loaded" covers is
         /// decided on the native side.
@@ -130,6 +131,7 @@ namespace ElraTor.PW2
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<IEnumerable<GameJob>>(ret);
         }
+#endif
         
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1044635, XrefRangeEnd = 1044675, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]

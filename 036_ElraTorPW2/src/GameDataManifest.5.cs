@@ -17,9 +17,9 @@ namespace ElraTor.PW2
         /// </summary>
         public IEnumerable<GameJob> GetLoadedGameJobs()
         {
-            foreach (var campaign in _orderedCampaigns)
+            foreach (var campaign in m_campaigns)
             {
-                var resolveCampaign = campaign.Resolve();
+                var resolveCampaign = campaign;
 
                 foreach (var job in resolveCampaign.GetLoadedGameJobs())
                 {
@@ -31,12 +31,12 @@ namespace ElraTor.PW2
         /// <summary>
         /// playerIndex is ignored; the glyph set depends only on familyType.
         /// </summary>
-        public async Task<InputTemplateGlyphs> LoadControllerTemplateGlyphs(int playerIndex, ControllerFamilyType familyType)
+        public async Task<ControllerTemplateGlyphs> LoadControllerTemplateGlyphs(int playerIndex, Rewired.ControllerType familyType)
         {
             // The key embeds the enum's numeric value, so renumbering ControllerFamilyType changes
             // which addressable asset loads.
             var glyphKey = $"InputTigersTemplateGlyphs/ControllerType_{(int)familyType}";
-            return await LoadKeyAsync<InputTemplateGlyphs>(glyphKey);
+            return await LoadKeyAsync<ControllerTemplateGlyphs>(glyphKey);
         }
     }
 }

@@ -25,5 +25,8 @@ namespace Il2CppSystem.Collections.Generic
             ManagedStore.Find<System.Collections.Generic.IReadOnlyCollection<T>>(Pointer) is { } items
                 ? items.Count
                 : Native.Result<int>(Native.Invoke(NativeMethodInfoPtr_get_Count_Public_Abstract_Virtual_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null));
+
+        /// <summary>The collection is an IEnumerable&lt;T&gt;: enumerates it as one.</summary>
+        public IEnumerator<T> GetEnumerator() => new IEnumerable<T>(Pointer).GetEnumerator();
     }
 }
