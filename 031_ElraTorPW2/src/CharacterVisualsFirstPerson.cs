@@ -340,7 +340,7 @@ public class CharacterVisualsFirstPerson : BaseCharacterVisuals
     /// </summary>
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 58551, XrefRangeEnd = 58555, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe void Awake()
+    public virtual unsafe void Awake()
     {
         // Checked first so a null or destroyed proxy throws before anything is invoked.
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
@@ -380,7 +380,7 @@ public class CharacterVisualsFirstPerson : BaseCharacterVisuals
     /// </summary>
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 58664, XrefRangeEnd = 58673, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe void Update()
+    public virtual unsafe void Update()
     {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
         nint exc = default(nint);
@@ -394,7 +394,7 @@ public class CharacterVisualsFirstPerson : BaseCharacterVisuals
     /// </summary>
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 58673, XrefRangeEnd = 58677, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe void Init()
+    public virtual unsafe void Init()
     {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
         nint exc = default(nint);

@@ -1,6 +1,6 @@
 using System.Collections.Concurrent;
 using FMODUnity;
-using ElraTor.PW2.Core.Telemetry;
+using ElraTor.PW2.Telemetry;
 using ElraTor.PW2.TexturePainter;
 using ElraTor.PW2.WashGraphics;
 using UnityEngine;

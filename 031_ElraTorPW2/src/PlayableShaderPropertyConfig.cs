@@ -122,6 +122,16 @@ namespace ElraTor.PW2
             }
         }
 
+        // PlayableConfig declares it abstract; it forwards to the native method this class already binds.
+        public override unsafe void ProcessInput(float seconds, float deltaSeconds)
+        {
+            void** args = stackalloc void*[2];
+            args[0] = &seconds;
+            args[1] = &deltaSeconds;
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), ElraTor.PW2.PlayableShaderPropertyConfig.NativeMethodInfoPtr_ProcessInput_Public_Virtual_Void_Single_Single_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out var exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 4390, XrefRangeEnd = 4407, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public override unsafe void ApplyToBehaviour()

@@ -80,7 +80,7 @@ public sealed class PlayerListMessage : Il2CppSystem.ValueType
 
 	[CallerCount(1)]
 	[CachedScanResults(RefRangeStart = 52888, RefRangeEnd = 52889, XrefRangeStart = 52838, XrefRangeEnd = 52888, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe void NetworkSerialize<T>(BufferSerializer<T> serializer)
+	public unsafe void NetworkSerialize<T>(BufferSerializer<T> serializer) where T : IReaderWriter
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);

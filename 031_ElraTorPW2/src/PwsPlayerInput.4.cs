@@ -1,17 +1,17 @@
 using System;
 using FMOD.Studio;
 using FMODUnity;
-using ElraTor.Core;
-using ElraTor.Core.AttributeBehaviours;
-using ElraTor.Core.Input;
+// using ElraTor.Core; -- dropped: no file declares this namespace and nothing here uses it
+// using ElraTor.Core.AttributeBehaviours; -- dropped: no file declares this namespace and nothing here uses it
+// using ElraTor.Core.Input; -- dropped: no file declares this namespace and nothing here uses it
 using ElraTor.PW2.Audio;
-using ElraTor.PW2.Content;
+// using ElraTor.PW2.Content; -- dropped: no file declares this namespace and nothing here uses it
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Linq;
 using UnityEngine;
 using UnityEngine.InputSystem;
-using UnityEngine.InputSystem.LowLevel;
+// using UnityEngine.InputSystem.LowLevel; -- dropped: no file declares this namespace and nothing here uses it
 using Object = UnityEngine.Object;
 
 namespace ElraTor.PW2

@@ -92,17 +92,17 @@ public partial class SaveManagerWashMap : Il2CppSystem.Object
             }
         }
         
-        public unsafe global::ElraTor.GameJob job
+        public unsafe global::ElraTor.PW2.GameJob job
         {
             get
             {
                 var ptr = (IntPtr)((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::ElraTor.PW2.SaveManagerWashMap._Save_d__18.NativeFieldInfoPtr_job));
                 var objectPointer2 = *(IntPtr*) ptr;
-                global::ElraTor.GameJob returnValue;
+                global::ElraTor.PW2.GameJob returnValue;
                 if (objectPointer2 == global::System.IntPtr.Zero)
                     returnValue = null;
                 else
-                    returnValue = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::ElraTor.GameJob>(objectPointer2);
+                    returnValue = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::ElraTor.PW2.GameJob>(objectPointer2);
                 return returnValue;
             }
             set

@@ -31,7 +31,7 @@ namespace ElraTor.PW2
         /// <summary>
         /// playerIndex is ignored; the glyph set depends only on familyType.
         /// </summary>
-        public async Task<ControllerTemplateGlyphs> LoadControllerTemplateGlyphs(int playerIndex, Rewired.ControllerType familyType)
+        public async Task<ControllerTemplateGlyphs> LoadControllerTemplateGlyphs(int playerIndex, global::Rewired.ControllerType familyType)
         {
             // The key embeds the enum's numeric value, so renumbering ControllerFamilyType changes
             // which addressable asset loads.

@@ -21,6 +21,13 @@ namespace ElraTor.PW2.XR
         public XRPlayerInputHand RightInputHand { get; private set; }
         public bool Initialized { get; private set; }
 
+        // What BaseInput declares abstract and XRPlayerInputHand reads: SetBlockedInput(true) blocks
+        // the input until it is called with false.
+        public bool InputBlocked { get; private set; }
+        public bool MovementBlocked { get; private set; }
+        public override bool BlockedInput => InputBlocked;
+        public override void SetBlockedInput(bool inputEnabled = true) => InputBlocked = inputEnabled;
+
         public enum XRInputConfig
         {
             /// <summary>

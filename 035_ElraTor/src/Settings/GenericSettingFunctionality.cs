@@ -88,6 +88,24 @@ public class GenericSettingFunctionality<T> : Il2CppSystem.Object
 	}
 
 	/// <summary>
+	/// Applies a changed setting value; each strategy of the game part overrides it. The value goes
+	/// over as the native runtime takes a T: a string as a native string, a wrapped object as its
+	/// pointer, a value type as a pointer to its data.
+	/// </summary>
+	[CallerCount(0)]
+	public unsafe virtual void HandleSettingChanged(T typedValue, VContainer.IObjectResolver container = null)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		void** ptr = stackalloc void*[2];
+		object boxed = typedValue;
+		*ptr = boxed is string text ? (void*)IL2CPP.ManagedStringToIl2Cpp(text) : boxed is Il2CppObjectBase wrapped ? (void*)IL2CPP.Il2CppObjectBaseToPtr(wrapped) : &typedValue;
+		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(container);
+		// The native method is abstract, so the derived class's override is looked up and run.
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, GenericSettingFunctionality<T>.NativeMethodInfoPtr_HandleSettingChanged_Protected_Abstract_Virtual_New_Void_T_IObjectResolver_0), ((Il2CppObjectBase)this).Pointer, ptr, out IntPtr intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+
+	/// <summary>
 	/// Allocates the native object for this closed generic class, then invokes its native
 	/// constructor with no arguments.
 	/// </summary>

@@ -102,6 +102,19 @@ public class MultiplayerPlatform<TSession> : MultiplayerPlatformBase
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
+    // The platform's own game side overrides it (PwsSteamMultiplayerPlatform); the session goes over
+    // as its native pointer, or as a pointer to its data where TSession is a value type.
+    [CallerCount(0)]
+    public virtual unsafe void AdvertiseGameSession(TSession session)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        nint* ptr = stackalloc nint[1];
+        *ptr = session is Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase wrapped ? IL2CPP.Il2CppObjectBaseToPtr(wrapped) : (nint)(&session);
+        nint exc;
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AdvertiseGameSession_Public_Abstract_Virtual_New_Void_TSession_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
     [CallerCount(0)]
     public virtual unsafe Il2CppSystem.Threading.Tasks.Task GetFriendGameSessions(Il2CppSystem.Collections.Generic.List<TSession> sessionsOut)
     {

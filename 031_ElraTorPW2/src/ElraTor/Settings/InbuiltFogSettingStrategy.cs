@@ -14,7 +14,7 @@ namespace ElraTor.Settings
         /// Sets Unity's global RenderSettings.fog flag, so the change applies to the whole active
         /// scene.
         /// </summary>
-        protected override void HandleSettingChanged(bool typedValue, IObjectResolver container)
+        public override void HandleSettingChanged(bool typedValue, IObjectResolver container)
         {
             RenderSettings.fog = typedValue;
         }

@@ -1,6 +1,6 @@
 using System;
-using PW2;
-using PW2.Options;
+// using PW2; -- dropped: no file declares this namespace and nothing here uses it
+// using PW2.Options; -- dropped: no file declares this namespace and nothing here uses it
 using UnityEngine.Rendering.Universal;
 using VContainer;
 

@@ -14,7 +14,7 @@ namespace ElraTor.Settings
         /// Expects "WIDTHxHEIGHT", e.g. "1920 x 1080" gives 1920 and 1080. int.Parse throws on
         /// non-numeric parts, and a value without 'x' fails at bits[1].
         /// </summary>
-        protected override void HandleSettingChanged(string typedValue, IObjectResolver container)
+        public override void HandleSettingChanged(string typedValue, IObjectResolver container)
         {
             // split the resolution string into width and height
             var bits = typedValue.Split('x');

@@ -22,6 +22,8 @@ namespace Il2CppSystem.Collections.Generic
         public List()
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<List<T>>.NativeClassPtr))
         {
+            // A new list holds its (empty) items from the start, so it enumerates as a managed collection before any Add.
+            _ = Items;
         }
 
         internal System.Collections.Generic.List<T> Items => ManagedStore.GetOrAdd(Pointer, () => new System.Collections.Generic.List<T>());
