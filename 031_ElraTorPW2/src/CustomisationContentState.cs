@@ -41,13 +41,13 @@ namespace ElraTor.PW2
             AudioManager.Instance.PlayUISound(AudioManager.AudioEventType.UI_ButtonSwapPlayer, 0.05f);
         }
 
-        protected override void Start(CustomisationContentScreen screen)
+        public override void Start(CustomisationContentScreen screen)
         {
             base.Start(screen);
             SetContentType(m_currentCustomisationContentType);
         }
 
-        protected override void Stop(PwsGameStateBase toState, CustomisationContentScreen screen)
+        public override void Stop(PwsGameStateBase toState, CustomisationContentScreen screen)
         {
             base.Stop(toState, screen);
             // Before leaving, the screen is reset to show what each player actually has equipped

@@ -4,7 +4,7 @@ using FMODUnity;
 // using ElraTor.Core; -- dropped: no file declares this namespace and nothing here uses it
 // using ElraTor.Core.AttributeBehaviours; -- dropped: no file declares this namespace and nothing here uses it
 // using ElraTor.Core.Input; -- dropped: no file declares this namespace and nothing here uses it
-using ElraTor.PW2.Audio;
+// using ElraTor.PW2.Audio; -- dropped: 032's audio classes are in namespace ElraTor.PW2, no file declares this one
 // using ElraTor.PW2.Content; -- dropped: no file declares this namespace and nothing here uses it
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Runtime;

@@ -75,6 +75,27 @@ public class ScreenStateBase<TScreen> : ScreenStateBase where TScreen : global::
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
+	// The TScreen forms, which the screen states override; each runs the native TScreen overload
+	// resolved on the object's class.
+	[CallerCount(0)]
+	public virtual unsafe void Start(TScreen screen)
+	{
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)screen);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_Start_Protected_Virtual_New_Void_TScreen_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out nint exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	[CallerCount(0)]
+	public virtual unsafe void Stop(PwsGameStateBase toState, TScreen screen)
+	{
+		IntPtr* args = stackalloc IntPtr[2];
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)toState);
+		args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)screen);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_Stop_Protected_Virtual_New_Void_PwsGameStateBase_TScreen_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out nint exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
 	[CallerCount(0)]
 	public unsafe ScreenStateBase()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ScreenStateBase<TScreen>>.NativeClassPtr))

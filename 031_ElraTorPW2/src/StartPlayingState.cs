@@ -39,7 +39,7 @@ public class StartPlayingState : GameplayStateBase
         Time.timeScale = 0;
     }
 
-    protected override void Start(GameplayScreen screen)
+    public override void Start(GameplayScreen screen)
     {
         LogLightmapInfo();
 

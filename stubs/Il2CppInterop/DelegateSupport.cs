@@ -63,7 +63,13 @@ namespace Il2CppInterop.Runtime
                     return System.Runtime.InteropServices.Marshal.PtrToStructure((IntPtr)b, type) ?? value;
                 }
             }
-            return arg == IntPtr.Zero ? null : typeof(Il2CppObjectPool).GetMethod(nameof(Il2CppObjectPool.Get)).MakeGenericMethod(type).Invoke(null, new object[] { arg });
+            if (arg == IntPtr.Zero)
+                return null;
+            // A wrapped native value type arrives as its data: it is boxed before it is wrapped.
+            IntPtr klass = (IntPtr)typeof(Il2CppClassPointerStore<>).MakeGenericType(type).GetProperty("NativeClassPtr").GetValue(null);
+            if (NativeRuntime.IsValueType(klass))
+                arg = IL2CPP.il2cpp_value_box(klass, arg);
+            return typeof(Il2CppObjectPool).GetMethod(nameof(Il2CppObjectPool.Get)).MakeGenericMethod(type).Invoke(null, new object[] { arg });
         }
 
         private static IntPtr ToNative(Type type, object value)

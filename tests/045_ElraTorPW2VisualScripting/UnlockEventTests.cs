@@ -75,5 +75,23 @@ namespace Tests
             Assert.Equal(ContentStatus.Hidden, node.GetCurrentStatus(rules, new ContentUnlockData { _CurrentJobId_k__BackingField = 3 }));
             Assert.Throws<NullReferenceException>(() => node.GetCurrentStatus(rules, null));
         }
+
+        [Fact]
+        public void UnlockEvent_ListenerHandlerHearsTheParamsOfTheEvent()
+        {
+            var data = new UnlockEvent.Data();
+            NativeRuntime.Register(typeof(EventListenerData<UnlockEvent.UnlockEventParams>), "s_startListeningMethod", (self, args) =>
+            {
+                Il2CppObjectPool.Get<UnlockEvent.Data>(self).m_handler = Il2CppObjectPool.Get<Il2CppSystem.Action<UnlockEvent.UnlockEventParams>>((IntPtr)args[1]);
+                return IntPtr.Zero;
+            });
+            UnlockableRuleType heard = UnlockableRuleType.NONE;
+            data.StartListening("content-status-update", new Action<UnlockEvent.UnlockEventParams>(p => heard = p.RuleType));
+
+            // The game raises the event with the params by value.
+            data.m_handler.Invoke(new UnlockEvent.UnlockEventParams { RuleType = UnlockableRuleType.EQUIPMENT });
+
+            Assert.Equal(UnlockableRuleType.EQUIPMENT, heard);
+        }
     }
 }
