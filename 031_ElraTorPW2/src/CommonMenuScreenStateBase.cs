@@ -47,7 +47,7 @@ public class CommonMenuScreenStateBase<T> : ScreenStateBase<T> where T : CommonM
         m_restoredFromPopup = false;
     }
 
-    public override bool CanNavigateBack(InputAction.CallbackContext? context)
+    public override bool CanNavigateBack(Il2CppSystem.Nullable<InputAction.CallbackContext> context)
     {
         // Back navigation needs both the base rule and a cleared popup flag, so a screen restored
         // from a popup refuses back input even when the base allows it.
@@ -62,6 +62,8 @@ public class CommonMenuScreenStateBase<T> : ScreenStateBase<T> where T : CommonM
         => IsCouchPlaySession ? CouchPlayPlayerJobStateBase.GetRootStateObject() : PlayerJobStateBase.GetRootStateObject();
 
     protected virtual void OnInputDeviceChanged(InputDevice device) { }
+    // The screen states override it to set their context buttons for the screen and device.
+    public virtual void UpdateOtherContextButtons(T screen, InputDevice device) { }
     void OnToggleSocialMenuVisibility() => Screen.ToggleSocialMenuVisibility();
     void OnGameMenuPressed() => Screen.OpenGameMenu();
     protected void RefreshContextButtons() => Screen.RefreshContextButtons();

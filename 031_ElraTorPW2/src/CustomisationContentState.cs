@@ -61,7 +61,7 @@ namespace ElraTor.PW2
             m_currentTargetPlayer = 0;
         }
 
-        protected override void UpdateOtherContextButtons(CustomisationContentScreen screen, InputDevice device)
+        public override void UpdateOtherContextButtons(CustomisationContentScreen screen, InputDevice device)
         {
             base.UpdateOtherContextButtons(screen, device);
 

@@ -53,7 +53,7 @@ public partial class LoadingLevelState : LoadingLevelStateBase
     /// </summary>
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 80686, XrefRangeEnd = 80728, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    protected unsafe override void Enter(PwsGameStateBase fromState)
+    public unsafe override void Enter(PwsGameStateBase fromState)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr il2cppException;

@@ -210,7 +210,7 @@ public partial class LoadingLevelStateBase : LoadingStateBase
 
     [CachedScanResults(RefRangeStart = 82010, RefRangeEnd = 82012, XrefRangeStart = 81998, XrefRangeEnd = 82010, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [CallerCount(2)]
-    protected unsafe override void Enter(PwsGameStateBase fromState)
+    public unsafe override void Enter(PwsGameStateBase fromState)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;

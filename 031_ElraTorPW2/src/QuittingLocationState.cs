@@ -118,7 +118,7 @@ public class QuittingLocationState : LoadingStateBase
 
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 84656, XrefRangeEnd = 84685, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[CallerCount(0)]
-	protected unsafe override void Enter(PwsGameStateBase fromState)
+	public unsafe override void Enter(PwsGameStateBase fromState)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr;

@@ -86,7 +86,7 @@ public class QuittingMultiplayerState : LoadingStateBase
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 84783, XrefRangeEnd = 84802, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	protected override unsafe void Enter(PwsGameStateBase fromState)
+	public override unsafe void Enter(PwsGameStateBase fromState)
 	{
 		// The result is discarded. The call only makes the method throw early if the wrapper has
 		// no native object.

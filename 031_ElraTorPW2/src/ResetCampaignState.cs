@@ -75,7 +75,7 @@ namespace ElraTor.PW2
         
         [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 84868, XrefRangeEnd = 84887, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        protected override unsafe void Enter(ElraTor.PW2.PwsGameStateBase fromState)
+        public override unsafe void Enter(ElraTor.PW2.PwsGameStateBase fromState)
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr returnValue;

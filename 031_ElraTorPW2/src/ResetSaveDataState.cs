@@ -589,7 +589,7 @@ public class ResetSaveDataState : LoadingStateBase
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 85877, XrefRangeEnd = 85906, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	protected override unsafe void Enter(PwsGameStateBase fromState)
+	public override unsafe void Enter(PwsGameStateBase fromState)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);

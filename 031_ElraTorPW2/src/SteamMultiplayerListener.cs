@@ -209,13 +209,25 @@ public class SteamMultiplayerListener : BaseMultiplayerEventListener
         DebugLog(message, new Il2CppReferenceArray<Object>(args));
     }
 
+    // BaseMultiplayerEventListener's Initialize takes the managed task and token; this override
+    // runs it (it waits for the dependencies), then the native form below.
+    public override async System.Threading.Tasks.Task Initialize(System.Threading.Tasks.Task dependencies, System.Threading.CancellationToken cancellationToken)
+    {
+        await base.Initialize(dependencies, cancellationToken);
+        Task native = Initialize(new Task(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Task>.NativeClassPtr)), cancellationToken);
+        if (native != null)
+        {
+            await native;
+        }
+    }
+
     /// <summary>
     /// Forwards to the native async Initialize and returns its task wrapped. The result may be null
     /// if the native method returns no task.
     /// </summary>
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 47978, XrefRangeEnd = 47990, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe Task Initialize(Task dependencies, CancellationToken cancellationToken)
+    public virtual unsafe Task Initialize(Task dependencies, CancellationToken cancellationToken)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr;
