@@ -117,7 +117,7 @@ namespace ElraTor.PW2
             // or controller is not rejected on this side and reaches the native constructor as it
             // is.
             var __params = stackalloc IntPtr[2] { IL2CPP.Il2CppObjectBaseToPtr(player), IL2CPP.Il2CppObjectBaseToPtr(abseilingController) };
-            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_PlayerCharacter_AbseilingController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, out var __exception);
+            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_PlayerCharacter_AbseilingController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out var __exception);
             // If the native constructor throws, the managed wrapper still exists but points at a
             // partly initialized object, so it should not be used after this exception.
             if (__exception != null) throw new global::Il2CppInterop.Runtime.Il2CppException(__exception);
@@ -129,7 +129,7 @@ namespace ElraTor.PW2
         {
             var __thiz = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __params = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(fromState) };
-            var __result0 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Enter_Public_Virtual_Void_PlayerMovementState_0), __thiz, __params, out var __exception);
+            var __result0 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Enter_Public_Virtual_Void_PlayerMovementState_0), __thiz, (void**)__params, out var __exception);
                         if (__exception != null) throw new global::Il2CppInterop.Runtime.Il2CppException(__exception);
         }
 
@@ -138,7 +138,7 @@ namespace ElraTor.PW2
         {
             var __thiz = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __params = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(toState) };
-            var __result0 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Exit_Public_Virtual_Void_PlayerMovementState_0), __thiz, __params, out var __exception);
+            var __result0 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Exit_Public_Virtual_Void_PlayerMovementState_0), __thiz, (void**)__params, out var __exception);
                         if (__exception != null) throw new global::Il2CppInterop.Runtime.Il2CppException(__exception);
         }
 
@@ -158,7 +158,7 @@ namespace ElraTor.PW2
             // groundNormal must be a non-null wrapper object. A null wrapper throws before the
             // call, even when the intent is to pass "no normal".
             var __params = stackalloc IntPtr[1] { IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(groundNormal)) };
-            var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetGroundNormal_Public_Virtual_Vector3_Nullable_1_Vector3_0), __thiz, __params, out var exc); if (exc != null) throw new global::Il2CppInterop.Runtime.Il2CppException(exc); return *(UnityEngine.Vector3*) IL2CPP.il2cpp_object_unbox(ret);        }
+            var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetGroundNormal_Public_Virtual_Vector3_Nullable_1_Vector3_0), __thiz, (void**)__params, out var exc); if (exc != null) throw new global::Il2CppInterop.Runtime.Il2CppException(exc); return *(UnityEngine.Vector3*) IL2CPP.il2cpp_object_unbox(ret);        }
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 60278, XrefRangeEnd = 60281, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]

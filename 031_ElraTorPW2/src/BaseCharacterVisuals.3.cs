@@ -14,6 +14,10 @@ public partial class BaseCharacterVisuals : MonoBehaviour
 {
 	public sealed partial class _ApplyMaterial_d__85 : ValueType
 	{
+		public _ApplyMaterial_d__85(System.IntPtr pointer) : base(pointer)
+		{
+		}
+
 		public unsafe Il2CppSystem.Threading.CancellationToken _cancelToken_5__2
 		{
 			get

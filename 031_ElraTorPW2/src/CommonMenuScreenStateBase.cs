@@ -38,6 +38,17 @@ public class CommonMenuScreenStateBase<T> : ScreenStateBase<T> where T : CommonM
     /// </summary>
     bool m_restoredFromPopup;
 
+    public CommonMenuScreenStateBase()
+    {
+    }
+
+    /// <summary>
+    /// Wraps an existing native state; the native-wrapper states built on this class pass their pointer here.
+    /// </summary>
+    public CommonMenuScreenStateBase(System.IntPtr pointer) : base(pointer)
+    {
+    }
+
     public override void Enter(PwsGameStateBase fromState)
     {
         base.Enter(fromState);

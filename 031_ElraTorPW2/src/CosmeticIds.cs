@@ -79,8 +79,8 @@ public struct CosmeticIds
 		NativeFieldInfoPtr_VanSkinId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CosmeticIds>.NativeClassPtr, "VanSkinId");
 		// Native methods are found by metadata token rather than by name, so these numbers stay
 		// valid only while the game's assembly stays the same.
-		NativeMethodInfoPtr__ctor_Public_Void_Int32_Int32_Int32_Int32_Int32_Int32_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CosmeticIds>.NativeClassPtr, 100664241u);
-		NativeMethodInfoPtr_NetworkSerialize_Public_Virtual_Final_New_Void_BufferSerializer_1_T_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CosmeticIds>.NativeClassPtr, 100664242u);
+		NativeMethodInfoPtr__ctor_Public_Void_Int32_Int32_Int32_Int32_Int32_Int32_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CosmeticIds>.NativeClassPtr, 100664241);
+		NativeMethodInfoPtr_NetworkSerialize_Public_Virtual_Final_New_Void_BufferSerializer_1_T_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CosmeticIds>.NativeClassPtr, 100664242);
 	}
 
 	/// <summary>

@@ -277,17 +277,17 @@ namespace ElraTor.PW2
 			DeviceProvider.NativeFieldInfoPtr_m_lastActiveInputDevice = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceProvider>.NativeClassPtr, "m_lastActiveInputDevice");
 			// Method handles are looked up by metadata token, so these must match the loaded
 			// assembly exactly.
-			DeviceProvider.NativeMethodInfoPtr_get_LastKeyboard_Public_Virtual_Final_New_get_Keyboard_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DeviceProvider>.NativeClassPtr, 100666792U);
-			DeviceProvider.NativeMethodInfoPtr_get_LastMouse_Public_Virtual_Final_New_get_Mouse_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DeviceProvider>.NativeClassPtr, 100666793U);
-			DeviceProvider.NativeMethodInfoPtr_get_LastGamepad_Public_Virtual_Final_New_get_Gamepad_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DeviceProvider>.NativeClassPtr, 100666794U);
-			DeviceProvider.NativeMethodInfoPtr_get_LastActiveInputDevice_Public_Virtual_Final_New_get_InputDevice_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DeviceProvider>.NativeClassPtr, 100666795U);
-			DeviceProvider.NativeMethodInfoPtr__ctor_Public_Void_PlayerInput_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DeviceProvider>.NativeClassPtr, 100666796U);
-			DeviceProvider.NativeMethodInfoPtr_SetLastInputDevice_Public_Void_Keyboard_Mouse_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DeviceProvider>.NativeClassPtr, 100666797U);
-			DeviceProvider.NativeMethodInfoPtr_SetLastInputDevice_Public_Void_Gamepad_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DeviceProvider>.NativeClassPtr, 100666798U);
-			DeviceProvider.NativeMethodInfoPtr_GetLastKeyboard_Public_Keyboard_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DeviceProvider>.NativeClassPtr, 100666799U);
-			DeviceProvider.NativeMethodInfoPtr_GetLastMouse_Public_Mouse_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DeviceProvider>.NativeClassPtr, 100666800U);
-			DeviceProvider.NativeMethodInfoPtr_GetLastGamepad_Public_Gamepad_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DeviceProvider>.NativeClassPtr, 100666801U);
-			DeviceProvider.NativeMethodInfoPtr_GetLastActiveInputDevice_Public_InputDevice_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DeviceProvider>.NativeClassPtr, 100666802U);
+			DeviceProvider.NativeMethodInfoPtr_get_LastKeyboard_Public_Virtual_Final_New_get_Keyboard_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DeviceProvider>.NativeClassPtr, 100666792);
+			DeviceProvider.NativeMethodInfoPtr_get_LastMouse_Public_Virtual_Final_New_get_Mouse_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DeviceProvider>.NativeClassPtr, 100666793);
+			DeviceProvider.NativeMethodInfoPtr_get_LastGamepad_Public_Virtual_Final_New_get_Gamepad_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DeviceProvider>.NativeClassPtr, 100666794);
+			DeviceProvider.NativeMethodInfoPtr_get_LastActiveInputDevice_Public_Virtual_Final_New_get_InputDevice_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DeviceProvider>.NativeClassPtr, 100666795);
+			DeviceProvider.NativeMethodInfoPtr__ctor_Public_Void_PlayerInput_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DeviceProvider>.NativeClassPtr, 100666796);
+			DeviceProvider.NativeMethodInfoPtr_SetLastInputDevice_Public_Void_Keyboard_Mouse_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DeviceProvider>.NativeClassPtr, 100666797);
+			DeviceProvider.NativeMethodInfoPtr_SetLastInputDevice_Public_Void_Gamepad_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DeviceProvider>.NativeClassPtr, 100666798);
+			DeviceProvider.NativeMethodInfoPtr_GetLastKeyboard_Public_Keyboard_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DeviceProvider>.NativeClassPtr, 100666799);
+			DeviceProvider.NativeMethodInfoPtr_GetLastMouse_Public_Mouse_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DeviceProvider>.NativeClassPtr, 100666800);
+			DeviceProvider.NativeMethodInfoPtr_GetLastGamepad_Public_Gamepad_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DeviceProvider>.NativeClassPtr, 100666801);
+			DeviceProvider.NativeMethodInfoPtr_GetLastActiveInputDevice_Public_InputDevice_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DeviceProvider>.NativeClassPtr, 100666802);
 		}
 
 		private static readonly IntPtr NativeFieldInfoPtr_m_player;

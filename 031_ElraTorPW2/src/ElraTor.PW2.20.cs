@@ -426,6 +426,10 @@ public partial class LoadingLevelState : LoadingLevelStateBase
     [Il2CppInterop.Common.Attributes.ObfuscatedName("ElraTor.PW2.LoadingLevelState+<LoadWashMapsFromStream>d__68")]
     public sealed partial class _LoadWashMapsFromStream_d__68 : Il2CppSystem.ValueType
     {
+        public _LoadWashMapsFromStream_d__68(System.IntPtr pointer) : base(pointer)
+        {
+        }
+
         /// <summary>
         /// These are resolved once in the static constructor below and reused for every access.
         /// </summary>

@@ -362,6 +362,10 @@ public partial class WashEquipment : MonoBehaviour
 
 	public sealed partial class Data : Il2CppSystem.ValueType
 	{
+		public Data(System.IntPtr pointer) : base(pointer)
+		{
+		}
+
 		private static readonly nint NativeFieldInfoPtr__NozzleLocatorsRoot_k__BackingField;
 
 		private static readonly nint NativeFieldInfoPtr__MirrorNozzleLocatorsRoot_k__BackingField;

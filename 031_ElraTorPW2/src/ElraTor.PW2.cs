@@ -94,9 +94,9 @@ public class AddressablesTester : global::UnityEngine.MonoBehaviour
         NativeFieldInfoPtr_m_instances = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::ElraTor.PW2.AddressablesTester>.NativeClassPtr, "m_instances");
         // Methods are found by metadata token, not by name, so these numbers must match the loaded
         // native assembly; a mismatch resolves the wrong method or none.
-        NativeMethodInfoPtr_Instantiate_Private_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::ElraTor.PW2.AddressablesTester>.NativeClassPtr, 100663556u);
-        NativeMethodInfoPtr_DestroyOneInstance_Private_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::ElraTor.PW2.AddressablesTester>.NativeClassPtr, 100663557u);
-        NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::ElraTor.PW2.AddressablesTester>.NativeClassPtr, 100663558u);
+        NativeMethodInfoPtr_Instantiate_Private_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::ElraTor.PW2.AddressablesTester>.NativeClassPtr, 100663556);
+        NativeMethodInfoPtr_DestroyOneInstance_Private_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::ElraTor.PW2.AddressablesTester>.NativeClassPtr, 100663557);
+        NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::ElraTor.PW2.AddressablesTester>.NativeClassPtr, 100663558);
     }
 
     [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -312,11 +312,11 @@ public class TransformConstraint : global::UnityEngine.MonoBehaviour
         NativeFieldInfoPtr_m_locked = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::ElraTor.PW2.TransformConstraint>.NativeClassPtr, "m_locked");
         NativeFieldInfoPtr_m_lockPosition = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::ElraTor.PW2.TransformConstraint>.NativeClassPtr, "m_lockPosition");
         NativeFieldInfoPtr_m_lockRotation = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::ElraTor.PW2.TransformConstraint>.NativeClassPtr, "m_lockRotation");
-        NativeMethodInfoPtr_LateUpdate_Private_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::ElraTor.PW2.TransformConstraint>.NativeClassPtr, 100663559u);
-        NativeMethodInfoPtr_ToggleLock_Private_Void_Boolean_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::ElraTor.PW2.TransformConstraint>.NativeClassPtr, 100663560u);
-        NativeMethodInfoPtr_LockTransform_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::ElraTor.PW2.TransformConstraint>.NativeClassPtr, 100663561u);
-        NativeMethodInfoPtr_UnlockTransform_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::ElraTor.PW2.TransformConstraint>.NativeClassPtr, 100663562u);
-        NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::ElraTor.PW2.TransformConstraint>.NativeClassPtr, 100663563u);
+        NativeMethodInfoPtr_LateUpdate_Private_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::ElraTor.PW2.TransformConstraint>.NativeClassPtr, 100663559);
+        NativeMethodInfoPtr_ToggleLock_Private_Void_Boolean_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::ElraTor.PW2.TransformConstraint>.NativeClassPtr, 100663560);
+        NativeMethodInfoPtr_LockTransform_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::ElraTor.PW2.TransformConstraint>.NativeClassPtr, 100663561);
+        NativeMethodInfoPtr_UnlockTransform_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::ElraTor.PW2.TransformConstraint>.NativeClassPtr, 100663562);
+        NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::ElraTor.PW2.TransformConstraint>.NativeClassPtr, 100663563);
     }
 
     [global::Il2CppInterop.Common.Attributes.CallerCount(0)]

@@ -14,6 +14,10 @@ public partial class HubGameplayStateBase : GameplayStateBase
 {
 	public sealed partial class _StartAutoSave_d__32 : Il2CppSystem.ValueType
 	{
+		public _StartAutoSave_d__32(System.IntPtr pointer) : base(pointer)
+		{
+		}
+
 		public unsafe HubGameplayStateBase __4__this
 		{
 			get

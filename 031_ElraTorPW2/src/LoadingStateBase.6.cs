@@ -5,6 +5,10 @@ namespace ElraTor.PW2
 
         public sealed partial class _WarmUpSceneShaders_d__72 : Il2CppSystem.ValueType
         {
+            public _WarmUpSceneShaders_d__72(System.IntPtr pointer) : base(pointer)
+            {
+            }
+
             public unsafe UnityEngine.AddressableAssets.AssetReferenceT<UnityEngine.ShaderVariantCollection> shaderVariants
             {
                 get

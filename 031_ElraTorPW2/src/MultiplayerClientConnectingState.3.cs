@@ -341,6 +341,10 @@ namespace ElraTor.PW2
         [Il2CppInterop.Common.Attributes.ObfuscatedName("ElraTor.PW2.MultiplayerClientConnectingState+<Load>d__36")]
         public sealed partial class _Load_d__36 : Il2CppSystem.ValueType
         {
+            public _Load_d__36(System.IntPtr pointer) : base(pointer)
+            {
+            }
+
             private static readonly nint NativeFieldInfoPtr___1__state;
             private static readonly nint NativeFieldInfoPtr___t__builder;
             private static readonly nint NativeFieldInfoPtr___4__this;

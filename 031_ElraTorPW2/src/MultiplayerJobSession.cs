@@ -43,17 +43,17 @@ public class MultiplayerJobSession : MultiplayerSession
     MultiplayerJobSession.NativeFieldInfoPtr_m_playingState = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MultiplayerJobSession>.NativeClassPtr, nameof (m_playingState));
     // Methods are looked up by metadata token, not by name, so these numbers must match the loaded
     // native assembly exactly or the lookup fails.
-    MultiplayerJobSession.NativeMethodInfoPtr__ctor_Public_Void_PlayingState_MultiplayerMode_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MultiplayerJobSession>.NativeClassPtr, 100667454U);
-    MultiplayerJobSession.NativeMethodInfoPtr_Init_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MultiplayerJobSession>.NativeClassPtr, 100667455U);
-    MultiplayerJobSession.NativeMethodInfoPtr_Start_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MultiplayerJobSession>.NativeClassPtr, 100667456U);
-    MultiplayerJobSession.NativeMethodInfoPtr_Stop_Public_Virtual_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MultiplayerJobSession>.NativeClassPtr, 100667457U);
-    MultiplayerJobSession.NativeMethodInfoPtr_OnProgressChangedByServer_Private_Void_Single_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MultiplayerJobSession>.NativeClassPtr, 100667458U);
-    MultiplayerJobSession.NativeMethodInfoPtr_OnWashTargetCompletedServer_Private_Void_ServerWashTargetCompletedEvent_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MultiplayerJobSession>.NativeClassPtr, 100667459U);
-    MultiplayerJobSession.NativeMethodInfoPtr_OnWashTargetCleanedByClient_Private_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MultiplayerJobSession>.NativeClassPtr, 100667460U);
-    MultiplayerJobSession.NativeMethodInfoPtr_OnWashTargetCompletedClient_Private_Void_ServerWashTargetCompletedEvent_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MultiplayerJobSession>.NativeClassPtr, 100667461U);
-    MultiplayerJobSession.NativeMethodInfoPtr_OnServerSaveDataDespawned_Private_Void_MultiplayerServerSaveData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MultiplayerJobSession>.NativeClassPtr, 100667462U);
-    MultiplayerJobSession.NativeMethodInfoPtr_ClearSession_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MultiplayerJobSession>.NativeClassPtr, 100667463U);
-    MultiplayerJobSession.NativeMethodInfoPtr_OnMultiplayerHostStarted_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MultiplayerJobSession>.NativeClassPtr, 100667464U);
+    MultiplayerJobSession.NativeMethodInfoPtr__ctor_Public_Void_PlayingState_MultiplayerMode_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MultiplayerJobSession>.NativeClassPtr, 100667454);
+    MultiplayerJobSession.NativeMethodInfoPtr_Init_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MultiplayerJobSession>.NativeClassPtr, 100667455);
+    MultiplayerJobSession.NativeMethodInfoPtr_Start_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MultiplayerJobSession>.NativeClassPtr, 100667456);
+    MultiplayerJobSession.NativeMethodInfoPtr_Stop_Public_Virtual_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MultiplayerJobSession>.NativeClassPtr, 100667457);
+    MultiplayerJobSession.NativeMethodInfoPtr_OnProgressChangedByServer_Private_Void_Single_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MultiplayerJobSession>.NativeClassPtr, 100667458);
+    MultiplayerJobSession.NativeMethodInfoPtr_OnWashTargetCompletedServer_Private_Void_ServerWashTargetCompletedEvent_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MultiplayerJobSession>.NativeClassPtr, 100667459);
+    MultiplayerJobSession.NativeMethodInfoPtr_OnWashTargetCleanedByClient_Private_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MultiplayerJobSession>.NativeClassPtr, 100667460);
+    MultiplayerJobSession.NativeMethodInfoPtr_OnWashTargetCompletedClient_Private_Void_ServerWashTargetCompletedEvent_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MultiplayerJobSession>.NativeClassPtr, 100667461);
+    MultiplayerJobSession.NativeMethodInfoPtr_OnServerSaveDataDespawned_Private_Void_MultiplayerServerSaveData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MultiplayerJobSession>.NativeClassPtr, 100667462);
+    MultiplayerJobSession.NativeMethodInfoPtr_ClearSession_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MultiplayerJobSession>.NativeClassPtr, 100667463);
+    MultiplayerJobSession.NativeMethodInfoPtr_OnMultiplayerHostStarted_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MultiplayerJobSession>.NativeClassPtr, 100667464);
   }
 
   /// <summary>

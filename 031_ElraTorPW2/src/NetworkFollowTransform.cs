@@ -48,14 +48,14 @@ public class NetworkFollowTransform : NetworkHelper
 		NativeFieldInfoPtr_m_localRotCache = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NetworkFollowTransform>.NativeClassPtr, "m_localRotCache");
 		// Methods are found by metadata token rather than by name; each token must match the
 		// loaded assembly or the pointer will refer to the wrong method.
-		NativeMethodInfoPtr_Awake_Protected_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkFollowTransform>.NativeClassPtr, 100667617u);
-		NativeMethodInfoPtr_Start_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkFollowTransform>.NativeClassPtr, 100667618u);
-		NativeMethodInfoPtr_LateUpdate_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkFollowTransform>.NativeClassPtr, 100667619u);
-		NativeMethodInfoPtr_MatchTransform_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkFollowTransform>.NativeClassPtr, 100667620u);
-		NativeMethodInfoPtr_GetPosition_Protected_Virtual_New_Vector3_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkFollowTransform>.NativeClassPtr, 100667621u);
-		NativeMethodInfoPtr_GetRotation_Protected_Virtual_New_Quaternion_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkFollowTransform>.NativeClassPtr, 100667622u);
-		NativeMethodInfoPtr_ToggleMatchRotation_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkFollowTransform>.NativeClassPtr, 100667623u);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkFollowTransform>.NativeClassPtr, 100667624u);
+		NativeMethodInfoPtr_Awake_Protected_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkFollowTransform>.NativeClassPtr, 100667617);
+		NativeMethodInfoPtr_Start_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkFollowTransform>.NativeClassPtr, 100667618);
+		NativeMethodInfoPtr_LateUpdate_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkFollowTransform>.NativeClassPtr, 100667619);
+		NativeMethodInfoPtr_MatchTransform_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkFollowTransform>.NativeClassPtr, 100667620);
+		NativeMethodInfoPtr_GetPosition_Protected_Virtual_New_Vector3_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkFollowTransform>.NativeClassPtr, 100667621);
+		NativeMethodInfoPtr_GetRotation_Protected_Virtual_New_Quaternion_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkFollowTransform>.NativeClassPtr, 100667622);
+		NativeMethodInfoPtr_ToggleMatchRotation_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkFollowTransform>.NativeClassPtr, 100667623);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkFollowTransform>.NativeClassPtr, 100667624);
 	}
 
 	[CallerCount(0)]

@@ -11,6 +11,14 @@ public partial class PhysicalCharacterController : BaseCharacterController
 {
 	public partial class PhysicalCharacterControllerInfoProvider : Il2CppSystem.Object
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr_m_controller;
+		private static readonly System.IntPtr NativeFieldInfoPtr__Enabled_k__BackingField;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_PhysicalCharacterController_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_Enabled_Public_Virtual_Final_New_get_Boolean_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_set_Enabled_Public_Virtual_Final_New_set_Void_Boolean_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_AppendInfo_Public_Virtual_Final_New_Void_StringBuilder_0;
+
 		static PhysicalCharacterControllerInfoProvider()
 		{
 			// The nested type is looked up through the outer class pointer, so

@@ -12,6 +12,10 @@ public partial class PowerWasherAssembler : MonoBehaviour
 {
     public sealed partial class _Assemble_d__71 : Il2CppSystem.ValueType
     {
+        public _Assemble_d__71(System.IntPtr pointer) : base(pointer)
+        {
+        }
+
         public unsafe UnityEngine.GameObject _previousPressureGun_5__2
         {
             get

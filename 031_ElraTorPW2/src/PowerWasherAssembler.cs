@@ -116,17 +116,17 @@ namespace ElraTor.PW2
 
         public Transform NozzleAnchor
         {
-            get => nozzleAnchor;
+            get => m_nozzleAnchor;
         }
 
         public Transform NozzleAnchorTridentLeft
         {
-            get => nozzleAnchorTridentLeft;
+            get => m_nozzleAnchorTridentLeft;
         }
 
         public Transform NozzleAnchorTridentRight
         {
-            get => nozzleAnchorTridentRight;
+            get => m_nozzleAnchorTridentRight;
         }
 
         public PlayerCharacter PlayerCharacter
@@ -135,15 +135,15 @@ namespace ElraTor.PW2
             {
                 // Unity's overloaded bool test means a destroyed player character is looked up
                 // again through the surface cleaner head's controller.
-                return _playerCharacter
-                    ? _playerCharacter
-                    : _playerCharacter = ReferenceEquals(SurfaceCleanerHead, null)
+                return m_playerCharacter
+                    ? m_playerCharacter
+                    : m_playerCharacter = ReferenceEquals(SurfaceCleanerHead, null)
                         ? null
                         : SurfaceCleanerHead.controller.playerCharacter;
             }
         }
         
-        public SurfaceCleanerHead SurfaceCleanerHead => surfaceCleanerHead;
+        public SurfaceCleanerHead SurfaceCleanerHead => m_surfaceCleanerHead;
         
         public event System.Action<Renderer> WasherRendererModified;
 
@@ -168,10 +168,10 @@ namespace ElraTor.PW2
 
         public void SetMirroringAssembler(PowerWasherAssembler mirroringAssembler)
         {
-            this.mirroringAssembler = mirroringAssembler;
+            this.m_mirroringAssembler = mirroringAssembler;
             // Marks the linked copy as the mirror before locators are assigned, so the later
             // assignment can see which side is mirrored.
-            this.mirroringAssembler.isMirroringAssembler = true;
+            this.m_mirroringAssembler.isMirroringAssembler = true;
 
             // Keeps an already assigned mirroring head and only takes the linked assembler's head
             // when none is set.

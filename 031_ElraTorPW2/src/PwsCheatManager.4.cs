@@ -485,6 +485,10 @@ public partial class PwsCheatManager : Il2CppSystem.Object
 	[ObfuscatedName("ElraTor.PW2.PwsCheatManager+<<InitialiseMiscCheats>b__63_26>d")]
 	public sealed partial class __InitialiseMiscCheats_b__63_26_d : Il2CppSystem.ValueType
 	{
+		public __InitialiseMiscCheats_b__63_26_d(System.IntPtr pointer) : base(pointer)
+		{
+		}
+
 		/// <summary>
 		/// These fields mirror the compiler-generated async state machine: state, builder, owning
 		/// instance and awaiter.

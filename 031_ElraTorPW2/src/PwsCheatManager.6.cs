@@ -89,9 +89,9 @@ public partial class PwsCheatManager : Il2CppSystem.Object
 			NativeFieldInfoPtr_settingsManifest = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass170_0>.NativeClassPtr, "settingsManifest");
 			// Methods are resolved by metadata token, so these numbers must match the loaded game
 			// assembly; the three tokens for this class are consecutive.
-			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c__DisplayClass170_0>.NativeClassPtr, 100663989u);
-			NativeMethodInfoPtr__AddExposeVideoSettingsCheat_b__0_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c__DisplayClass170_0>.NativeClassPtr, 100663990u);
-			NativeMethodInfoPtr__AddExposeVideoSettingsCheat_b__1_Internal_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c__DisplayClass170_0>.NativeClassPtr, 100663991u);
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c__DisplayClass170_0>.NativeClassPtr, 100663989);
+			NativeMethodInfoPtr__AddExposeVideoSettingsCheat_b__0_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c__DisplayClass170_0>.NativeClassPtr, 100663990);
+			NativeMethodInfoPtr__AddExposeVideoSettingsCheat_b__1_Internal_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c__DisplayClass170_0>.NativeClassPtr, 100663991);
 		}
 
 		[CallerCount(0)]
@@ -176,8 +176,8 @@ public partial class PwsCheatManager : Il2CppSystem.Object
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PwsCheatManager.__c__DisplayClass172_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PwsCheatManager>.NativeClassPtr, "<>c__DisplayClass172_0"));
 			NativeFieldInfoPtr_width = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass172_0>.NativeClassPtr, "width");
 			NativeFieldInfoPtr_height = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass172_0>.NativeClassPtr, "height");
-			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c__DisplayClass172_0>.NativeClassPtr, 100663992u);
-			NativeMethodInfoPtr__AddResolutionCheatButtons_b__2_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c__DisplayClass172_0>.NativeClassPtr, 100663993u);
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c__DisplayClass172_0>.NativeClassPtr, 100663992);
+			NativeMethodInfoPtr__AddResolutionCheatButtons_b__2_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c__DisplayClass172_0>.NativeClassPtr, 100663993);
 		}
 
 		[CallerCount(0)]
@@ -248,8 +248,8 @@ public partial class PwsCheatManager : Il2CppSystem.Object
 		{
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PwsCheatManager.__c__DisplayClass172_1>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PwsCheatManager>.NativeClassPtr, "<>c__DisplayClass172_1"));
 			NativeFieldInfoPtr_height = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass172_1>.NativeClassPtr, "height");
-			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c__DisplayClass172_1>.NativeClassPtr, 100663994u);
-			NativeMethodInfoPtr__AddResolutionCheatButtons_b__3_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c__DisplayClass172_1>.NativeClassPtr, 100663995u);
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c__DisplayClass172_1>.NativeClassPtr, 100663994);
+			NativeMethodInfoPtr__AddResolutionCheatButtons_b__3_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c__DisplayClass172_1>.NativeClassPtr, 100663995);
 		}
 
 		[CallerCount(0)]
@@ -301,8 +301,8 @@ public partial class PwsCheatManager : Il2CppSystem.Object
 		{
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PwsCheatManager.__c__DisplayClass175_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PwsCheatManager>.NativeClassPtr, "<>c__DisplayClass175_0"));
 			NativeFieldInfoPtr_mat = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass175_0>.NativeClassPtr, "mat");
-			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c__DisplayClass175_0>.NativeClassPtr, 100663996u);
-			NativeMethodInfoPtr__InitializeNatureSceneMaterials_b__0_Internal_Boolean_NatureMaterials_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c__DisplayClass175_0>.NativeClassPtr, 100663997u);
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c__DisplayClass175_0>.NativeClassPtr, 100663996);
+			NativeMethodInfoPtr__InitializeNatureSceneMaterials_b__0_Internal_Boolean_NatureMaterials_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c__DisplayClass175_0>.NativeClassPtr, 100663997);
 		}
 
 		[CallerCount(0)]

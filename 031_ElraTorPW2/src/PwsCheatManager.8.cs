@@ -1,6 +1,10 @@
 namespace ElraTor.PW2 {
     public partial class PwsCheatManager : Il2CppSystem.Object {
         public sealed partial class _GenerateFakeTimelapseForCurrentStage_d__73 : Il2CppSystem.ValueType {
+            public _GenerateFakeTimelapseForCurrentStage_d__73(System.IntPtr pointer) : base(pointer)
+            {
+            }
+
     
             public unsafe float _timeout_5__8
             {
@@ -335,6 +339,10 @@ namespace ElraTor.PW2 {
     
         [Il2CppInterop.Common.Attributes.ObfuscatedName("ElraTor.PW2.PwsCheatManager+<UnlockCampaignJobs>d__83")]
         public sealed partial class _UnlockCampaignJobs_d__83 : Il2CppSystem.ValueType {
+            public _UnlockCampaignJobs_d__83(System.IntPtr pointer) : base(pointer)
+            {
+            }
+
     
             private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
     

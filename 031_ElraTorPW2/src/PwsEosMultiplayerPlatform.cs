@@ -20,7 +20,7 @@ public class PwsEosMultiplayerPlatform : EosMultiplayerPlatform<MultiplayerSessi
   {
     Il2CppClassPointerStore<PwsEosMultiplayerPlatform>.NativeClassPtr = IL2CPP.GetIl2CppClass("ElraTor.PW2.dll", "ElraTor.PW2", nameof (PwsEosMultiplayerPlatform));
     IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PwsEosMultiplayerPlatform>.NativeClassPtr);
-    PwsEosMultiplayerPlatform.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PwsEosMultiplayerPlatform>.NativeClassPtr, 100667467U);
+    PwsEosMultiplayerPlatform.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PwsEosMultiplayerPlatform>.NativeClassPtr, 100667467);
   }
 
   public PwsEosMultiplayerPlatform(IntPtr pointer) : base(pointer)

@@ -28,6 +28,11 @@ namespace ElraTor.PW2
     {
         public sealed partial class StateChangedAction : Il2CppSystem.MulticastDelegate
         {
+            private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_NetworkState_NetworkState_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_NetworkState_NetworkState_AsyncCallback_Object_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0;
+
             static StateChangedAction()
             {
                 // The outer class pointer must be set up before this, since the delegate type is

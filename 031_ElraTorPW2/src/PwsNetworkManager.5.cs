@@ -17,6 +17,10 @@ public partial class PwsNetworkManager : SingletonMonoBehaviour<PwsNetworkManage
 {
 	public sealed partial class _DelayedSpawnRemotePlayers_d__202 : Il2CppSystem.ValueType
 	{
+		public _DelayedSpawnRemotePlayers_d__202(System.IntPtr pointer) : base(pointer)
+		{
+		}
+
 		/// <summary>
 		/// Reads the managed wrapper for the object reference stored in the native state machine at
 		/// the offset resolved for the playerCharacter field.

@@ -19,7 +19,7 @@ namespace ElraTor.PW2
         {
             // The TextMeshPro and DOTween calls below have to run on the main thread.
             await Awaitable.MainThreadAsync();
-            var isHost = this.isHost;
+            var isHost = this.IsHost;
             var startHost = InviteFriendsButton && startHostText;
             if (startHost)
             {

@@ -27,7 +27,7 @@ public class PwsOculusMultiplayerPlatform : OculusMultiplayerPlatform<Multiplaye
     IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PwsOculusMultiplayerPlatform>.NativeClassPtr);
     PwsOculusMultiplayerPlatform.NativeFieldInfoPtr_m_gameDataManifest = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PwsOculusMultiplayerPlatform>.NativeClassPtr, nameof (m_gameDataManifest));
     PwsOculusMultiplayerPlatform.NativeFieldInfoPtr_m_serializerOptions = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PwsOculusMultiplayerPlatform>.NativeClassPtr, nameof (m_serializerOptions));
-    PwsOculusMultiplayerPlatform.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PwsOculusMultiplayerPlatform>.NativeClassPtr, 100667468U);
+    PwsOculusMultiplayerPlatform.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PwsOculusMultiplayerPlatform>.NativeClassPtr, 100667468);
   }
 
   public PwsOculusMultiplayerPlatform(IntPtr pointer) : base(pointer)

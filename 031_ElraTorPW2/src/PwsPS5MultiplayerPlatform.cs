@@ -21,7 +21,7 @@ public class PwsPS5MultiplayerPlatform : DummyMultiplayerPlatform<MultiplayerSes
   {
     Il2CppClassPointerStore<PwsPS5MultiplayerPlatform>.NativeClassPtr = IL2CPP.GetIl2CppClass("ElraTor.PW2.dll", "ElraTor.PW2", nameof (PwsPS5MultiplayerPlatform));
     IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PwsPS5MultiplayerPlatform>.NativeClassPtr);
-    PwsPS5MultiplayerPlatform.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PwsPS5MultiplayerPlatform>.NativeClassPtr, 100667469U);
+    PwsPS5MultiplayerPlatform.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PwsPS5MultiplayerPlatform>.NativeClassPtr, 100667469);
   }
 
   /// <summary>

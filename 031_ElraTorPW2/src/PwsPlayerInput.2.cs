@@ -7,7 +7,7 @@ using ElraTor.StateMachine;
 using PlayStationFramework.Unity;
 using UnityEngine;
 using UnityEngine.InputSystem;
-using Event = FMODUnity.Event;
+using Event = FMOD.Studio.EventInstance;
 using Random = System.Random;
 
 namespace ElraTor.PW2;

@@ -9,6 +9,10 @@ public partial class SaveManager : SingletonMonoBehaviour<SaveManager>
     [ObfuscatedName("ElraTor.PW2.SaveManager+<SaveData>d__46`1")]
     public sealed partial class _SaveData_d__46<T> : Il2CppSystem.ValueType
     {
+        public _SaveData_d__46(System.IntPtr pointer) : base(pointer)
+        {
+        }
+
 		/// <summary>
 		/// Field handles for the generic SaveData state machine; it also tracks a stopwatch and a
 		/// mount request alongside the same mount, file and awaiter slots.

@@ -8,6 +8,10 @@ public partial class SaveManager : SingletonMonoBehaviour<SaveManager>
 {
     public sealed partial class _ResetSaveData_d__49 : Il2CppSystem.ValueType
     {
+        public _ResetSaveData_d__49(System.IntPtr pointer) : base(pointer)
+        {
+        }
+
 		/// <summary>
 		/// Returns a boxed copy of the awaiter read from the native field, so changes to the
 		/// returned object are not written back to the state machine.

@@ -299,6 +299,10 @@ public partial class SaveManagerWashMap : Il2CppSystem.Object
 	[ObfuscatedName("ElraTor.PW2.SaveManagerWashMap+<CreateOrUpdateSaveFile>d__19")]
 	public sealed partial class _CreateOrUpdateSaveFile_d__19 : Il2CppSystem.ValueType
 	{
+		public _CreateOrUpdateSaveFile_d__19(System.IntPtr pointer) : base(pointer)
+		{
+		}
+
 		/// <summary>
 		/// Cached field handles, filled in once by the static constructor below. They stay zero
 		/// until that constructor has run.

@@ -131,6 +131,17 @@ public partial class ShopManager : Il2CppSystem.Object
 		/// Resolves the nested native class first and runs its static initializer before any field
 		/// or method lookup; the lookups below depend on that class pointer.
 		/// </summary>
+		private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
+		private static readonly System.IntPtr NativeFieldInfoPtr___t__builder;
+		private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly System.IntPtr NativeFieldInfoPtr_shopContent;
+		private static readonly System.IntPtr NativeFieldInfoPtr_campaign;
+		private static readonly System.IntPtr NativeFieldInfoPtr_gameMode;
+		private static readonly System.IntPtr NativeFieldInfoPtr__remotePrice_5__2;
+		private static readonly System.IntPtr NativeFieldInfoPtr___u__1;
+		private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
 		static _BuyGameContent_d__59()
 		{
 			Il2CppClassPointerStore<_BuyGameContent_d__59>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ShopManager>.NativeClassPtr, "<BuyGameContent>d__59");

@@ -12,6 +12,10 @@ public partial class ShopManager : Object
 {
 	public sealed partial class _SellGameContent_d__66 : Il2CppSystem.ValueType
 	{
+		public _SellGameContent_d__66(System.IntPtr pointer) : base(pointer)
+		{
+		}
+
 		public unsafe ShopContent shopContent
 		{
 			get

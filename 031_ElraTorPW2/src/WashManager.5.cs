@@ -433,6 +433,10 @@ public partial class WashManager : Il2CppSystem.Object
     [Il2CppInterop.Common.Attributes.ObfuscatedName("ElraTor.PW2.WashManager+<CheatRecountDirtiness>d__32")]
     public sealed partial class _CheatRecountDirtiness_d__32 : Il2CppSystem.ValueType
     {
+        public _CheatRecountDirtiness_d__32(System.IntPtr pointer) : base(pointer)
+        {
+        }
+
         /// <summary>
         /// These are only the field and method handles of the async state machine that recounts
         /// dirtiness; they hold the state number, the method builder, the owner, the level save

@@ -357,6 +357,10 @@ public partial class WashMapSerializer : Il2CppSystem.Object
 	[ObfuscatedName("ElraTor.PW2.WashMapSerializer+<AsyncReadbackTextureToBuffer>d__38")]
 	public sealed partial class _AsyncReadbackTextureToBuffer_d__38 : Il2CppSystem.ValueType
 	{
+		public _AsyncReadbackTextureToBuffer_d__38(System.IntPtr pointer) : base(pointer)
+		{
+		}
+
 		private static readonly nint NativeFieldInfoPtr___1__state;
 
 		private static readonly nint NativeFieldInfoPtr___t__builder;

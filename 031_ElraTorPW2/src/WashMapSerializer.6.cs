@@ -29,6 +29,34 @@ public partial class WashMapSerializer
         /// method handles before any instance member runs; each accessor below reads its offset
         /// from these handles, so they must be set here first.
         /// </summary>
+        private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
+        private static readonly System.IntPtr NativeFieldInfoPtr___t__builder;
+        private static readonly System.IntPtr NativeFieldInfoPtr_washTargets;
+        private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+        private static readonly System.IntPtr NativeFieldInfoPtr_ignoreAlphaOverride;
+        private static readonly System.IntPtr NativeFieldInfoPtr_cancellationToken;
+        private static readonly System.IntPtr NativeFieldInfoPtr_output;
+        private static readonly System.IntPtr NativeFieldInfoPtr_compressionMethod;
+        private static readonly System.IntPtr NativeFieldInfoPtr_progress;
+        private static readonly System.IntPtr NativeFieldInfoPtr_maxPixelsPerRead;
+        private static readonly System.IntPtr NativeFieldInfoPtr__serializeFormat_5__2;
+        private static readonly System.IntPtr NativeFieldInfoPtr__bufferPixelSize_5__3;
+        private static readonly System.IntPtr NativeFieldInfoPtr__completedCount_5__4;
+        private static readonly System.IntPtr NativeFieldInfoPtr__totalReadbackCount_5__5;
+        private static readonly System.IntPtr NativeFieldInfoPtr__batchCount_5__6;
+        private static readonly System.IntPtr NativeFieldInfoPtr__stopwatch_5__7;
+        private static readonly System.IntPtr NativeFieldInfoPtr___u__1;
+        private static readonly System.IntPtr NativeFieldInfoPtr__bufPixelCount_5__8;
+        private static readonly System.IntPtr NativeFieldInfoPtr__readbacks_5__9;
+        private static readonly System.IntPtr NativeFieldInfoPtr__readbackCount_5__10;
+        private static readonly System.IntPtr NativeFieldInfoPtr__i_5__11;
+        private static readonly System.IntPtr NativeFieldInfoPtr__washTarget_5__12;
+        private static readonly System.IntPtr NativeFieldInfoPtr__header_5__13;
+        private static readonly System.IntPtr NativeFieldInfoPtr__rtPixelCount_5__14;
+        private static readonly System.IntPtr NativeFieldInfoPtr___u__2;
+        private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
         static _SerializeBatch_d__33()
         {
             // The lookup goes through the outer WashMapSerializer class pointer, so that type's

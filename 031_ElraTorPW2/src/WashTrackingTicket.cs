@@ -209,23 +209,23 @@ public class WashTrackingTicket : Il2CppSystem.Object
 		NativeFieldInfoPtr_m_dynamicBounds = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WashTrackingTicket>.NativeClassPtr, "m_dynamicBounds");
 		// Methods are found by metadata token. Each token must match the loaded ElraTor.PW2
 		// assembly, otherwise a lookup can fail or resolve to a different method.
-		NativeMethodInfoPtr_get_WashTarget_Public_get_WashTarget_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WashTrackingTicket>.NativeClassPtr, 100666478u);
-		NativeMethodInfoPtr_set_WashTarget_Private_set_Void_WashTarget_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WashTrackingTicket>.NativeClassPtr, 100666479u);
-		NativeMethodInfoPtr_get_TexelBounds_Public_get_int4_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WashTrackingTicket>.NativeClassPtr, 100666480u);
-		NativeMethodInfoPtr_set_TexelBounds_Private_set_Void_int4_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WashTrackingTicket>.NativeClassPtr, 100666481u);
-		NativeMethodInfoPtr_get_SoapActive_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WashTrackingTicket>.NativeClassPtr, 100666482u);
-		NativeMethodInfoPtr_set_SoapActive_Private_set_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WashTrackingTicket>.NativeClassPtr, 100666483u);
-		NativeMethodInfoPtr_get_TicketExpiredWithSoap_Private_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WashTrackingTicket>.NativeClassPtr, 100666484u);
-		NativeMethodInfoPtr_get_BoundsEmpty_Private_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WashTrackingTicket>.NativeClassPtr, 100666485u);
-		NativeMethodInfoPtr_Init_Public_Void_WashTarget_Single_Boolean_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WashTrackingTicket>.NativeClassPtr, 100666486u);
-		NativeMethodInfoPtr_ResetTime_Public_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WashTrackingTicket>.NativeClassPtr, 100666487u);
-		NativeMethodInfoPtr_UpdateBounds_Public_Void_int4_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WashTrackingTicket>.NativeClassPtr, 100666488u);
-		NativeMethodInfoPtr_ShouldStillUpdate_Public_Boolean_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WashTrackingTicket>.NativeClassPtr, 100666489u);
-		NativeMethodInfoPtr_StretchBounds_Private_Void_int4_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WashTrackingTicket>.NativeClassPtr, 100666490u);
-		NativeMethodInfoPtr_ShouldRecalculateAfterRemovingExpiredBounds_Private_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WashTrackingTicket>.NativeClassPtr, 100666491u);
-		NativeMethodInfoPtr_IsBoundsAtEdge_Private_Boolean_int4_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WashTrackingTicket>.NativeClassPtr, 100666492u);
-		NativeMethodInfoPtr_RecalculateBounds_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WashTrackingTicket>.NativeClassPtr, 100666493u);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WashTrackingTicket>.NativeClassPtr, 100666494u);
+		NativeMethodInfoPtr_get_WashTarget_Public_get_WashTarget_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WashTrackingTicket>.NativeClassPtr, 100666478);
+		NativeMethodInfoPtr_set_WashTarget_Private_set_Void_WashTarget_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WashTrackingTicket>.NativeClassPtr, 100666479);
+		NativeMethodInfoPtr_get_TexelBounds_Public_get_int4_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WashTrackingTicket>.NativeClassPtr, 100666480);
+		NativeMethodInfoPtr_set_TexelBounds_Private_set_Void_int4_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WashTrackingTicket>.NativeClassPtr, 100666481);
+		NativeMethodInfoPtr_get_SoapActive_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WashTrackingTicket>.NativeClassPtr, 100666482);
+		NativeMethodInfoPtr_set_SoapActive_Private_set_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WashTrackingTicket>.NativeClassPtr, 100666483);
+		NativeMethodInfoPtr_get_TicketExpiredWithSoap_Private_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WashTrackingTicket>.NativeClassPtr, 100666484);
+		NativeMethodInfoPtr_get_BoundsEmpty_Private_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WashTrackingTicket>.NativeClassPtr, 100666485);
+		NativeMethodInfoPtr_Init_Public_Void_WashTarget_Single_Boolean_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WashTrackingTicket>.NativeClassPtr, 100666486);
+		NativeMethodInfoPtr_ResetTime_Public_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WashTrackingTicket>.NativeClassPtr, 100666487);
+		NativeMethodInfoPtr_UpdateBounds_Public_Void_int4_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WashTrackingTicket>.NativeClassPtr, 100666488);
+		NativeMethodInfoPtr_ShouldStillUpdate_Public_Boolean_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WashTrackingTicket>.NativeClassPtr, 100666489);
+		NativeMethodInfoPtr_StretchBounds_Private_Void_int4_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WashTrackingTicket>.NativeClassPtr, 100666490);
+		NativeMethodInfoPtr_ShouldRecalculateAfterRemovingExpiredBounds_Private_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WashTrackingTicket>.NativeClassPtr, 100666491);
+		NativeMethodInfoPtr_IsBoundsAtEdge_Private_Boolean_int4_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WashTrackingTicket>.NativeClassPtr, 100666492);
+		NativeMethodInfoPtr_RecalculateBounds_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WashTrackingTicket>.NativeClassPtr, 100666493);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WashTrackingTicket>.NativeClassPtr, 100666494);
 	}
 
 	public unsafe TexturePainter.WashTarget _WashTarget_k__BackingField
@@ -412,7 +412,7 @@ public class WashTrackingTicket : Il2CppSystem.Object
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BoundsTimeData>.NativeClassPtr);
 			NativeFieldInfoPtr_Expiration = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BoundsTimeData>.NativeClassPtr, "Expiration");
 			NativeFieldInfoPtr_Bounds = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BoundsTimeData>.NativeClassPtr, "Bounds");
-			NativeMethodInfoPtr__ctor_Public_Void_int4_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BoundsTimeData>.NativeClassPtr, 100666495u);
+			NativeMethodInfoPtr__ctor_Public_Void_int4_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BoundsTimeData>.NativeClassPtr, 100666495);
 		}
 	}
 }

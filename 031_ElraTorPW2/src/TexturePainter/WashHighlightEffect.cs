@@ -125,7 +125,7 @@ namespace ElraTor.PW2.TexturePainter
         {
             if (m_taskTracker==null)
                 return;
-            if (highlightedObject.washTarget == m_taskTracker.ClosestWashTarget)
+            if (highlightedObject.WashTarget == m_taskTracker.ClosestWashTarget)
             {
                 ApplyHighlightColor(highlightedObject);
             }
@@ -140,21 +140,21 @@ namespace ElraTor.PW2.TexturePainter
                 && m_taskTracker != null
                 && m_taskTracker.AnyActiveTargetsInCleanupRadius)
             {
-                m_highlightedObjects[highlightedObject.washTarget.GetInstanceID()] = highlightedObject;
+                m_highlightedObjects[highlightedObject.WashTarget.GetInstanceID()] = highlightedObject;
                 SetRendererColor(highlightedObject.meshRenderer, highlightedObject.materialIndex, WashShaderProp.WashTargetHighlightColor, m_runtimeRenderProfile.InActiveWashTargetHighlightColor);
                 WashTargetHighlightVisible = true;
             }
             else
             {
-                m_highlightedObjects.Remove(highlightedObject.washTarget.GetInstanceID());
+                m_highlightedObjects.Remove(highlightedObject.WashTarget.GetInstanceID());
                 // Stays clear when the target can't be cleaned, which hides its tint.
                 Color highlightColor = Color.clear;
-                if (highlightedObject.washTarget.CanBeCleaned)
+                if (highlightedObject.WashTarget.CanBeCleaned)
                 {
                     highlightColor = m_runtimeRenderProfile.ActiveWashTargetHighlightColor;
                     WashTargetHighlightVisible = true;
                 }
-                else if (highlightedObject.washTarget.IsCurrentlyCompleted)
+                else if (highlightedObject.WashTarget.IsCurrentlyCompleted)
                 {
                     WashTargetHighlightVisible = false;
 
@@ -170,9 +170,9 @@ namespace ElraTor.PW2.TexturePainter
             if (washTarget != null && m_highlightedObjects.TryGetValue(washTarget.GetInstanceID(), out ObjectHighlight previousHighlightedObject))
             {
                 m_highlightedObjects.Remove(washTarget.GetInstanceID());
-                if (m_taskTracker != null && m_taskTracker.ClosestWashTarget == previousHighlightedObject.washTarget)
+                if (m_taskTracker != null && m_taskTracker.ClosestWashTarget == previousHighlightedObject.WashTarget)
                 {
-                    OnClosestWashTargetChanged(previousHighlightedObject.washTarget, null);
+                    OnClosestWashTargetChanged(previousHighlightedObject.WashTarget, null);
                 }
             }
         }

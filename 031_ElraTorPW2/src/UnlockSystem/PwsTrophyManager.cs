@@ -89,7 +89,7 @@ public class PwsTrophyManager
         m_localPlayerCharacters.Add(characterInstance);
         // Handlers are added per character. If the same instance arrives twice, each event fires
         // these handlers twice.
-        characterInstance._CharacterController.OnLanded += CharacterControllerOnLanded;
+        characterInstance.CharacterController.OnLanded += CharacterControllerOnLanded;
         characterInstance._WashController.OnWashTargetWashed += OnWashTargetWashed;
         characterInstance._WashController._hose.Target.OnWashTargetHit += OnWashTargetHit;
     }

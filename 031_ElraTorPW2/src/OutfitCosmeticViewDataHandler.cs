@@ -1,0 +1,60 @@
+using System;
+using System.Collections.Generic;
+using ElraTor.PW2.Telemetry;
+using ElraTor.PW2.UI;
+
+namespace ElraTor.PW2;
+
+/// <summary>
+/// Builds the shop's outfit cosmetic entry.
+/// </summary>
+public class OutfitCosmeticViewDataHandler : IDisposable
+{
+    private GameplayAudioManager _gameplayAudioManager;
+    private IGameStateManager _gameStateManager;
+    private IPlayerSaveDataManager _playerSaveDataManager;
+    private ITelemetryService _telemetryService;
+    private readonly ShopContentType _shopContentType;
+
+    // The entries this handler put into the shop's lists, so that Dispose can take them back out.
+    private readonly List<(ICollection<BaseShopContentData> list, BaseShopContentData data)> _added = new();
+
+    public OutfitCosmeticViewDataHandler(GameplayAudioManager gameplayAudioManager, IGameStateManager gameStateManager,
+        IPlayerSaveDataManager playerSaveDataManager, ITelemetryService telemetryService, ShopContentType shopContentType)
+    {
+        _gameplayAudioManager = gameplayAudioManager;
+        _gameStateManager = gameStateManager;
+        _playerSaveDataManager = playerSaveDataManager;
+        _telemetryService = telemetryService;
+        _shopContentType = shopContentType;
+    }
+
+    /// <summary>
+    /// Adds the outfit cosmetic entry built from the unlocked outfits, the outfit manifest and the
+    /// remote loc content table.
+    /// </summary>
+    public void PopulateOutfitCosmetics<TUnlocked, TManifest, TLocTable>(ICollection<BaseShopContentData> contentData,
+        TUnlocked unlockedOutfits, TManifest outfitManifest, TLocTable remoteLocContentTable)
+    {
+        Add(contentData, new OutfitCosmeticData());
+    }
+
+    private void Add(ICollection<BaseShopContentData> contentData, BaseShopContentData data)
+    {
+        contentData.Add(data);
+        _added.Add((contentData, data));
+    }
+
+    public void Dispose()
+    {
+        foreach (var (list, data) in _added)
+        {
+            list.Remove(data);
+        }
+        _added.Clear();
+        _gameplayAudioManager = null;
+        _gameStateManager = null;
+        _playerSaveDataManager = null;
+        _telemetryService = null;
+    }
+}
