@@ -14,7 +14,7 @@ namespace ElraTor.PW2;
 /// through the class, field and method handles resolved in the static constructor, so those handles
 /// must be valid before any other member is used.
 /// </summary>
-public class AbseilingController : NetworkBehaviour
+public partial class AbseilingController : NetworkBehaviour
 {
 	private static readonly nint NativeFieldInfoPtr_PLAYER_Y_POSITION_OFFSET;
 	private static readonly nint NativeFieldInfoPtr_m_trackLength;

@@ -17,6 +17,10 @@ public partial class PlayingState
         Il2CppClassPointerStore<PlayingState>.NativeClassPtr = IL2CPP.GetIl2CppClass("ElraTor.PW2.dll", "ElraTor.PW2", "PlayingState");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PlayingState>.NativeClassPtr);
         NativeMethodInfoPtr_CompleteJob = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayingState>.NativeClassPtr, false, "CompleteJob", "System.Void");
+        NativeFieldInfoPtr_WashProgressFracChanged = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayingState>.NativeClassPtr, "WashProgressFracChanged");
+        NativeFieldInfoPtr_WashProgressPercentageChanged = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayingState>.NativeClassPtr, "WashProgressPercentageChanged");
+        NativeFieldInfoPtr_WashTargetHit = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayingState>.NativeClassPtr, "WashTargetHit");
+        NativeFieldInfoPtr_WashTargetProgressChanged = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayingState>.NativeClassPtr, "WashTargetProgressChanged");
     }
 
     public virtual unsafe void CompleteJob()

@@ -144,7 +144,7 @@ public partial class PwsCheatManager : Il2CppSystem.Object
 		{
 			// Only the array reference is replaced. Native code already holding the old array
 			// keeps using it.
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_collisionModes, IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_collisionModes, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -159,7 +159,7 @@ public partial class PwsCheatManager : Il2CppSystem.Object
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_fixedTimeFramerates, IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_fixedTimeFramerates, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -266,7 +266,7 @@ public partial class PwsCheatManager : Il2CppSystem.Object
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_frameRateLimitOptions, IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_frameRateLimitOptions, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -281,7 +281,7 @@ public partial class PwsCheatManager : Il2CppSystem.Object
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_washMapSaveFramesToRead4KOptions, IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_washMapSaveFramesToRead4KOptions, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -296,7 +296,7 @@ public partial class PwsCheatManager : Il2CppSystem.Object
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_skyboxMaterial, IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_skyboxMaterial, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -341,7 +341,7 @@ public partial class PwsCheatManager : Il2CppSystem.Object
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_sprayVfxCategories, IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_sprayVfxCategories, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

@@ -1,0 +1,70 @@
+// The field and method handles the wrapper pieces PwsNetworkManager.cs and .2 read and no piece declares (resolved by name in the static constructor of PwsNetworkManager.BootSystem.cs), and the native class and field handles of the state machine in PwsNetworkManager.5.cs, resolved here by name.
+using System;
+using Il2CppInterop.Runtime;
+
+namespace ElraTor.PW2;
+
+public partial class PwsNetworkManager
+{
+	private static readonly IntPtr NativeFieldInfoPtr_MAX_PLAYERS;
+	private static readonly IntPtr NativeFieldInfoPtr__OverrideCrossplayPermissionValue_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__OverrideCrossplayPermission_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr_m_container;
+	private static readonly IntPtr NativeFieldInfoPtr_m_gameDataManifest;
+	private static readonly IntPtr NativeFieldInfoPtr_m_networkConfig;
+	private static readonly IntPtr NativeFieldInfoPtr_m_networkManager;
+	private static readonly IntPtr NativeFieldInfoPtr_m_platformInitializer;
+	private static readonly IntPtr NativeFieldInfoPtr_m_playFabSession;
+	private static readonly IntPtr NativeFieldInfoPtr_m_playerList;
+	private static readonly IntPtr NativeFieldInfoPtr_m_saveManager;
+	private static readonly IntPtr NativeFieldInfoPtr_m_saveManagerWashMaps;
+	private static readonly IntPtr NativeFieldInfoPtr_m_screenManager;
+	private static readonly IntPtr NativeFieldInfoPtr_m_settingsManager;
+	private static readonly IntPtr NativeFieldInfoPtr_m_washSystem;
+	private static readonly IntPtr NativeMethodInfoPtr_DelayedSpawnRemotePlayers_Public_Void_PlayerCharacter_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnMultiplayerServerSaveDataDespawned_Private_Void_MultiplayerServerSaveData_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnMultiplayerServerSaveDataSpawned_Private_Void_NetworkObject_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnPlayerObjectDespawned_Private_Void_PlayerCharacter_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnPlayerObjectSpawned_Private_Void_NetworkObject_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnSceneEvent_Private_Void_SceneEvent_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SendKeepAlive_Public_Void_IReadOnlyList_1_UInt64_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_Config_Public_get_PwsNetworkConfig_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_ConnectedClients_Public_get_IReadOnlyDictionary_2_UInt64_NetworkClient_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_ConnectedHostname_Public_get_String_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_CrossplayEnabled_Public_get_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_CustomMessagingManager_Internal_get_CustomMessagingManager_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_IsClient_Public_get_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_IsConnectedClient_Public_get_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_IsConnectedHost_Public_get_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_IsConnected_Public_get_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_IsConnectingOrConnected_Public_get_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_IsHost_Public_get_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_IsListening_Public_get_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_IsNetworkReachable_Public_get_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_IsServer_Public_get_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_LocalClientId_Public_get_UInt64_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_MaxPlayerCount_Public_get_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_NetworkConfig_Public_get_NetworkConfig_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_NetworkState_Public_get_NetworkState_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_OverrideCrossplayPermissionValue_Public_get_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_OverrideCrossplayPermission_Public_get_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_SceneManager_Public_get_NetworkSceneManager_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_ServerClientId_Public_get_UInt64_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_SpawnManager_Public_get_NetworkSpawnManager_0;
+
+	public sealed partial class _DelayedSpawnRemotePlayers_d__202
+	{
+		private static readonly IntPtr NativeFieldInfoPtr___u__1;
+		private static readonly IntPtr NativeFieldInfoPtr_playerCharacter;
+
+		static _DelayedSpawnRemotePlayers_d__202()
+		{
+			Il2CppClassPointerStore<PwsNetworkManager._DelayedSpawnRemotePlayers_d__202>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PwsNetworkManager>.NativeClassPtr, "<DelayedSpawnRemotePlayers>d__202");
+			IntPtr klass = Il2CppClassPointerStore<PwsNetworkManager._DelayedSpawnRemotePlayers_d__202>.NativeClassPtr;
+			IL2CPP.il2cpp_runtime_class_init(klass);
+			NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(klass, "<>u__1");
+			NativeFieldInfoPtr_playerCharacter = IL2CPP.GetIl2CppField(klass, "playerCharacter");
+		}
+	}
+}
