@@ -111,7 +111,7 @@ namespace UnityEngine
 
         public static BackgroundThreadAwaitable BackgroundThreadAsync() => new BackgroundThreadAwaitable();
 
-        /// <summary>Completes once every one of the awaitables has; with the first failure where one failed.</summary>
+        /// <summary>The native list's awaitables, as below.</summary>
         public static Awaitable WhenAll(Il2CppSystem.Collections.Generic.List<Awaitable> awaitables)
         {
             var copy = new List<Awaitable>();
@@ -120,6 +120,7 @@ namespace UnityEngine
             return WhenAll(copy);
         }
 
+        /// <summary>Completes once every one of the awaitables has; with the first failure where one failed.</summary>
         public static Awaitable WhenAll(IEnumerable<Awaitable> awaitables)
         {
             var all = new Awaitable();
