@@ -1,9 +1,12 @@
 // The engine's part of the start: the native bodies that the host runs for the boot classes,
 // and the lifecycle calls that the engine makes on them.
 using System;
+using System.Collections.Generic;
+using System.Threading;
 using ElraTor.PW2;
 using Il2CppInterop.Runtime;
 using UnityEngine;
+using VContainer;
 
 namespace Start
 {
@@ -26,10 +29,31 @@ namespace Start
             });
         }
 
+        /// <summary>
+        /// Loads the boot systems as the loading state does: the objects' boot systems are registered in the
+        /// container, which is built and initialises them in order.
+        /// </summary>
+        public static void Boot(Action<string> log)
+        {
+            NativeRuntime.Register(typeof(PwsNetworkManager), "NativeMethodInfoPtr_ElraTor_PW2_IBootSystem_Initialize_Private_Virtual_Final_New_Task_Task_CancellationToken_0", (self, args) =>
+            {
+                log("PwsNetworkManager.Initialize");
+                return IntPtr.Zero;
+            });
+            var network = new GameObject("Network");
+            network.AddComponent<PwsNetworkManager>();
+            var builder = new ContainerBuilder();
+            List<IBootSystem> systems = ContainerUtil.RegisterBootSystems(new List<GameObject> { network, new GameObject("Boot scenery") }, builder);
+            IObjectResolver container = builder.Build();
+            container.InitializeBootSystems(systems, CancellationToken.None).GetAwaiter().GetResult();
+            log($"boot systems initialised: {systems.Count}, network manager resolved: {container.Resolve<PwsNetworkManager>() != null}");
+        }
+
         /// <summary>Creates the boot classes as the engine would, starts them and steps the frames.</summary>
         public static void Run(int frames, Action<string> log)
         {
             RegisterBootBodies(log);
+            Boot(log);
             var boot = new GameObject("Boot");
             var telemetry = boot.AddComponent<PW2TelemetryService>();
             log($"created {telemetry.GetType().FullName} on {boot.name} at native object {telemetry.Pointer}");

@@ -6,6 +6,15 @@ namespace ElraTor.PW2;
 
 public partial class BaseCharacterVisuals : MonoBehaviour
 {
+    public BaseCharacterVisuals()
+    {
+    }
+
+    // Wraps an existing native object; the first-person visuals wrapper derives through it.
+    public BaseCharacterVisuals(System.IntPtr pointer) : base(pointer)
+    {
+    }
+
     /// <summary>
     /// Selects which character visuals this component represents; the shown code only stores it.
     /// </summary>

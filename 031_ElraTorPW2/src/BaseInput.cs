@@ -27,6 +27,10 @@ public abstract partial class BaseInput : MonoBehaviour
 
     private bool m_blockFireOverride;
 
+    // The power GetLookScaled raises each stick axis to (its summary's example: 2).
+    [SerializeField]
+    private float m_stickLookPower = 2f;
+
     public virtual Vector2 MovementRaw { get; set; }
 
     public virtual Vector2 UiMovementRaw { get; set; }
@@ -45,7 +49,7 @@ public abstract partial class BaseInput : MonoBehaviour
 
     public virtual bool DisableSoapRecall { get; set; }
 
-    public ChangeStanceMode ChangeStanceMode { get; protected set; }
+    public ChangeStanceMode ChangeStanceMode { get; protected set; } = ChangeStanceMode.None;
 
     public virtual bool GamepadActive { get; }
 
@@ -121,6 +125,17 @@ public abstract partial class BaseInput : MonoBehaviour
 
     public event Action UiSubmit;
 
+    protected BaseInput()
+    {
+    }
+
+    /// <summary>
+    /// Wraps an existing native object (the wrapper subclasses pass it on).
+    /// </summary>
+    protected BaseInput(IntPtr pointer) : base(pointer)
+    {
+    }
+
     protected virtual void Start()
     {
         NetworkObject = GetComponent<NetworkObject>();
@@ -172,19 +187,19 @@ public abstract partial class BaseInput : MonoBehaviour
     }
 
     /// <summary>
-    /// Overrides that need more settings should include HALF_TOGGLE_FIRING, or
+    /// Overrides that need more settings should include RadialMenuInput, or
     /// HandleSettingsValuesChanged here never receives it.
     /// </summary>
     protected virtual List<SettingType> GetExpectedSettingValueTypes()
     {
-        return new List<SettingType> { SettingType.HALF_TOGGLE_FIRING };
+        return new List<SettingType> { SettingType.RadialMenuInput };
     }
 
     public virtual void HandleSettingsValuesChanged(UpdatedSettingValues updatedSettingValues)
     {
         // The setting is null when this update does not contain it. In that case the previous
         // toggle-binding value is kept.
-        SettingBoolean settingBoolean = (SettingBoolean)updatedSettingValues.GetSetting(SettingType.HALF_TOGGLE_FIRING);
+        BoolSettingValue settingBoolean = (BoolSettingValue)updatedSettingValues.GetSetting(SettingType.RadialMenuInput);
         if (settingBoolean != null)
         {
             m_radialWheelUseToggleBinding = settingBoolean.Value;
@@ -223,7 +238,7 @@ public abstract partial class BaseInput : MonoBehaviour
         {
             return Vector2.zero;
         }
-        float config = GameManager.Instance.ConfigAsset.aimInputScalars.stickLookPower;
+        float config = m_stickLookPower;
         float num = Mathf.Pow(Mathf.Abs(lookRaw.x), config) * Mathf.Sign(lookRaw.x);
         float num2 = Mathf.Pow(Mathf.Abs(lookRaw.y), config) * Mathf.Sign(lookRaw.y);
         return new Vector2(num, num2);
@@ -274,7 +289,7 @@ public abstract partial class BaseInput : MonoBehaviour
     {
         // Recall is suppressed while a ragdoll is carried and its pool still has elements, while
         // DisableSoapRecall is set, or while a stance change is in progress.
-        InteractionState state = InteractionManager.StateMachine.state;
+        PlayerInteractionState state = InteractionManager.InteractionState;
         if ((!(state is CarryRagdollState) || !((CarryRagdollState)state).RagdollPool.hasElements) && !DisableSoapRecall && ChangeStanceMode == ChangeStanceMode.None)
         {
             this.RecallSoap?.Invoke();

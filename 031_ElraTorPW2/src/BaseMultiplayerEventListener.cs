@@ -49,6 +49,14 @@ public class BaseMultiplayerEventListener : MonoBehaviour
     {
     }
 
+    /// <summary>
+    /// Wraps an existing native object; the platform listeners that derive from this class wrap
+    /// their native objects through it.
+    /// </summary>
+    protected BaseMultiplayerEventListener(System.IntPtr pointer) : base(pointer)
+    {
+    }
+
     protected virtual void OnDestroy()
     {
     }

@@ -116,7 +116,12 @@ public class UIClearCamera : UnityEngine.MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr* intPtr0 = stackalloc IntPtr[1];
-        *intPtr0 = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(stateTransition));
+        // StateTransition is a plain struct here: its native data (the two states and the kind) is laid out on the stack.
+        IntPtr* transitionData = stackalloc IntPtr[3];
+        transitionData[0] = IL2CPP.Il2CppObjectBaseToPtr(stateTransition.PreviousState);
+        transitionData[1] = IL2CPP.Il2CppObjectBaseToPtr(stateTransition.NextState);
+        transitionData[2] = (IntPtr)(int)stateTransition.Kind;
+        *intPtr0 = (IntPtr)transitionData;
         var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnStateChanged_Private_Void_StateTransition_1_PwsGameStateBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr0, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }

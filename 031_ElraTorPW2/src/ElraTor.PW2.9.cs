@@ -61,6 +61,11 @@ public unsafe partial class WashManager : Il2CppSystem.Object
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
+	public WashManager(System.IntPtr pointer)
+		: base(pointer)
+	{
+	}
+
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 32822, XrefRangeEnd = 32886, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public WashManager(SettingsManager settingsManager, WashConfiguration washConfiguration)

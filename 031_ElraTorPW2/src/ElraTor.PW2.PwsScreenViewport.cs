@@ -667,7 +667,12 @@ public class PwsScreenViewport : ElraTor.UI.ScreenManagerViewportBase<GameScreen
     {
         global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint* ptr = stackalloc nint[1];
-        *ptr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(stateTransition));
+        // StateTransition is a plain struct here: its native data (the two states and the kind) is laid out on the stack.
+        nint* transitionData = stackalloc nint[3];
+        transitionData[0] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(stateTransition.PreviousState);
+        transitionData[1] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(stateTransition.NextState);
+        transitionData[2] = (nint)(int)stateTransition.Kind;
+        *ptr = (nint)transitionData;
         nint maybeRaisedException;
         nint value2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnBeforeStateChange_Private_Void_StateTransition_1_PwsGameStateBase_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out maybeRaisedException);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(maybeRaisedException);
@@ -683,7 +688,12 @@ public class PwsScreenViewport : ElraTor.UI.ScreenManagerViewportBase<GameScreen
     {
         global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint* ptr = stackalloc nint[1];
-        *ptr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(stateTransition));
+        // StateTransition is a plain struct here: its native data (the two states and the kind) is laid out on the stack.
+        nint* transitionData = stackalloc nint[3];
+        transitionData[0] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(stateTransition.PreviousState);
+        transitionData[1] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(stateTransition.NextState);
+        transitionData[2] = (nint)(int)stateTransition.Kind;
+        *ptr = (nint)transitionData;
         nint maybeRaisedException;
         nint value2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnStateChanged_Private_Void_StateTransition_1_PwsGameStateBase_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out maybeRaisedException);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(maybeRaisedException);

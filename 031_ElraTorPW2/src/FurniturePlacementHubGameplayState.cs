@@ -79,7 +79,7 @@ public class FurniturePlacementHubGameplayState : HubGameplayStateBase
 			// The reference is stored through the GC write barrier so the native collector sees
 			// the new link. Writing the pointer straight into the field could let the referenced
 			// object be collected while it is still in use. A null value stores a zero pointer.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(value: IL2CPP.Il2CppObjectBaseToPtr(value), obj: intPtr, targetAddress: intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_pickableFurniture));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(gcObj: IL2CPP.Il2CppObjectBaseToPtr(value), obj: intPtr, targetAddress: intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_pickableFurniture));
 		}
 	}
 

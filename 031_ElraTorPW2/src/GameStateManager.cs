@@ -1,19 +1,36 @@
 using System;
 using ElraTor.Network;
+using Il2CppInterop.Runtime;
 using ElraTor.StateMachine;
 using UnityEngine;
 
 namespace ElraTor.PW2
 {
-    public sealed partial class GameStateManager : IDisposable
+    public sealed partial class GameStateManager : IGameStateManager, IDisposable
     {
+        static GameStateManager()
+        {
+            Il2CppClassPointerStore<GameStateManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("ElraTor.PW2.dll", "ElraTor.PW2", nameof(GameStateManager));
+        }
+
+        /// <summary>Wraps an existing native instance, as the wrappers that hold one hand it out.</summary>
+        public GameStateManager(IntPtr pointer) : base(pointer)
+        {
+        }
+
         private readonly PwsScreenManager m_screenManager;
         private readonly PwsNetworkManager m_networkManager;
+        private readonly PwsStateMachine m_rootStateMachine;
+
+        /// <summary>The game state manager last made (PwsTrophyManager reads it).</summary>
+        public static GameStateManager Instance { get; private set; }
 
         public GameStateManager(PwsScreenManager screenManager, PwsNetworkManager networkManager)
+            : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GameStateManager>.NativeClassPtr))
         {
             m_screenManager = screenManager;
             m_networkManager = networkManager;
+            Instance = this;
 
             m_rootStateMachine = new PwsStateMachine(OnStateChanged);
         }
@@ -42,20 +59,20 @@ namespace ElraTor.PW2
         /// <summary>
         /// The as-cast gives null for any other root state instead of throwing.
         /// </summary>
-        public GameplayStateBase   CurrentGameplayState  => (CurrentRootState as PlayingState)?.CurrentGameplayState;
-        public Campaign            CurrentCampaign       => (CurrentRootState as PlayingState)?.CurrentGameplayState?.CurrentCampaign;
+        public GameplayStateBase   CurrentGameplayState  => CurrentRootState as PlayingState;
+        public Campaign            CurrentCampaign       => (CurrentRootState as PlayingState)?.CurrentCampaign;
         /// <summary>
         /// Outside a PlayingState this yields the default GameMode rather than null, so callers
         /// cannot tell "not playing" apart from the default mode.
         /// </summary>
-        public GameMode            CurrentGameMode       => (CurrentRootState as PlayingState)?.CurrentGameplayState?.CurrentGameplayMode ?? default;
+        public override GameMode   CurrentGameMode       => (CurrentRootState as PlayingState)?.CurrentGameplayMode ?? default;
         /// <summary>
         /// Null when not playing or when no campaign is active.
         /// </summary>
-        public GameJob             CurrentGameJob        => CurrentCampaign?.CurrentGameJob;
-        public ILevelSaveData      GetCurrentLevelSaveData()
+        public override GameJob    CurrentGameJob        => CurrentGameplayState?.Job;
+        public override ILevelSaveData GetCurrentLevelSaveData()
         {
-            return (CurrentRootState as PlayingState)?.GetCurrentLevelSaveData();
+            return (CurrentRootState as PlayingState)?.GetLevelSaveData();
         }
 
         /// <summary>

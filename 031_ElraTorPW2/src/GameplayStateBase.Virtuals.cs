@@ -16,6 +16,7 @@ public partial class GameplayStateBase
     private static readonly IntPtr NativeMethodInfoPtr_get_InputBlockOnRestore;
     private static readonly IntPtr NativeMethodInfoPtr_CloneForCouchPlayer;
     private static readonly IntPtr NativeMethodInfoPtr_StopMultiplayerSession;
+    private static readonly IntPtr NativeMethodInfoPtr_get_CurrentCampaign;
 
     // No other piece binds the class, so this static constructor does.
     static GameplayStateBase()
@@ -28,6 +29,7 @@ public partial class GameplayStateBase
         NativeMethodInfoPtr_get_InputBlockOnRestore = IL2CPP.GetIl2CppMethod(klass, false, "get_InputBlockOnRestore", "ElraTor.PW2.GameplayStateBase.InputBlockPolicy");
         NativeMethodInfoPtr_CloneForCouchPlayer = IL2CPP.GetIl2CppMethod(klass, false, "CloneForCouchPlayer", "ElraTor.PW2.GameplayStateBase");
         NativeMethodInfoPtr_StopMultiplayerSession = IL2CPP.GetIl2CppMethod(klass, false, "StopMultiplayerSession", "System.Void", "ElraTor.PW2.PwsGameStateBase");
+        NativeMethodInfoPtr_get_CurrentCampaign = IL2CPP.GetIl2CppMethod(klass, false, "get_CurrentCampaign", "ElraTor.PW2.Campaign");
     }
 
     private unsafe IntPtr InvokeVirtual(IntPtr method, void** args)
@@ -39,6 +41,19 @@ public partial class GameplayStateBase
     }
 
     public virtual unsafe MultiplayerMode MultiplayerMode => *(MultiplayerMode*)IL2CPP.il2cpp_object_unbox(InvokeVirtual(NativeMethodInfoPtr_get_MultiplayerMode, null));
+
+    // The campaign of the job this state plays (IGameJobScope.CurrentCampaign), which GameStateManager reads.
+    public unsafe Campaign CurrentCampaign
+    {
+        get
+        {
+            IntPtr result = InvokeVirtual(NativeMethodInfoPtr_get_CurrentCampaign, null);
+            return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Campaign>(result);
+        }
+    }
+
+    // The game mode this state plays in (its Mode), which GameStateManager reads.
+    public GameMode CurrentGameplayMode => _Mode_k__BackingField;
 
     public virtual unsafe bool IsNetworkJoinAllowed => *(bool*)IL2CPP.il2cpp_object_unbox(InvokeVirtual(NativeMethodInfoPtr_get_IsNetworkJoinAllowed, null));
 

@@ -6,8 +6,13 @@ using UnityEngine.InputSystem;
 
 namespace ElraTor.PW2 {
 
-    public abstract class HapticController {
+    public abstract class HapticController : Il2CppSystem.Object {
         public HapticController(AnimationCurve[] curves) => m_curves = curves;
+
+        /// <summary>
+        /// Wraps an existing native object (XRHapticController is a native wrapper).
+        /// </summary>
+        protected HapticController(System.IntPtr pointer) : base(pointer) { }
 
         [SerializeField] private List<(VibrationTrigger trigger, Task vibrationTask, CancellationTokenSource
             cancelTokenSource)> m_vibrationTasks = new();
@@ -75,12 +80,12 @@ namespace ElraTor.PW2 {
         /// <summary>
         /// trigger vibration
         /// </summary>
-        public void TriggerVibration(VibrationTrigger vibrationTrigger) {
+        public void TriggerVibration(VibrationTrigger vibrationTrigger, float strength = 1.0f, float overrideTime = 0.0f) {
             // cancel any other task running this vibration type 
             CancelVibrationTask(vibrationTrigger);
 
             var tokenSource = new CancellationTokenSource();
-            var task = TriggerVibrationOverTime(vibrationTrigger, tokenSource.Token);
+            var task = TriggerVibrationOverTime(vibrationTrigger, strength, overrideTime, tokenSource.Token);
 
             m_vibrationTasks.Add((vibrationTrigger, task, tokenSource));
         }
@@ -103,7 +108,7 @@ namespace ElraTor.PW2 {
                 // only cancel and remove from m_vibrationTasks if its the spray task
                 if (!m_vibrationTasks[i].vibrationTask.IsCompleted) {
                     // Only the spraying state is stopped; other running curves keep playing.
-                    if(m_vibrationTasks[i].trigger.state == HapticState.SPRAY_TIGGER) {
+                    if(m_vibrationTasks[i].trigger <= VibrationTrigger.SprayingSoap) {
                         m_vibrationTasks[i].cancelTokenSource.Cancel();
                         m_vibrationTasks.RemoveAt(i);
                     }
@@ -122,7 +127,7 @@ namespace ElraTor.PW2 {
             for (int k = m_vibrationTasks.Count - 1; k >= 0; k--) {
                 var (trigger, task, cts) = m_vibrationTasks[k];
                 // The cancelled entry stays in the list until Update sees its task complete.
-                if (trigger.state == vibrationTrigger.state && !task.IsCompleted)
+                if (trigger == vibrationTrigger && !task.IsCompleted)
                     cts.Cancel();
             }
         }
@@ -131,22 +136,22 @@ namespace ElraTor.PW2 {
         /// trigger vibration over a given time period based on vibration cure
         /// the rumble bag tool can help create this curve data
         /// </summary>
-        private async Task TriggerVibrationOverTime(VibrationTrigger vibrationTrigger, CancellationToken cancellationToken) {
-            // The trigger state indexes the curve array directly, so every state value needs a
+        private async Task TriggerVibrationOverTime(VibrationTrigger vibrationTrigger, float strength, float overrideTime, CancellationToken cancellationToken) {
+            // The trigger indexes the curve array directly, so every trigger value needs a
             // curve in that slot; the curve's length is the time of its last key.
-            var vibrationConfig = m_curves[(int)vibrationTrigger.state];
+            var vibrationConfig = m_curves[(int)vibrationTrigger];
             var length = vibrationConfig.keys[vibrationConfig.keys.Length - 1].time;
             var startTime = Time.fixedTime;
 
             // if its a trigger have the strength determining the time the could will be played
-            if (vibrationTrigger.overrideTime > 0.0f && vibrationTrigger.overrideTime <= 1.0f) {
-                length = vibrationTrigger.overrideTime * length;
+            if (overrideTime > 0.0f && overrideTime <= 1.0f) {
+                length = overrideTime * length;
             }
 
             while (Time.fixedTime < startTime + length && cancellationToken.IsCancellationRequested == false) {
                 const float curveOffset = 0.0f;
                 var vibrationLevel = vibrationConfig.Evaluate(Time.fixedTime - startTime + curveOffset) *
-                                     vibrationTrigger.strength;
+                                     strength;
 
                 if (vibrationLevel > 0) {
                     // Levels from all running curves accumulate until Update zeroes the sum at the

@@ -165,6 +165,10 @@ namespace ElraTor.PW2
             {
                 InvokeVirtual(NativeMethodInfoPtr_OnP_Hat_Right_Public_Abstract_Virtual_New_Void_CallbackContext_0, context);
             }
+
+            public IPhotoModeActions(IntPtr pointer) : base(pointer)
+            {
+            }
         }
 
         public partial class IUIActions : Il2CppObjectBase

@@ -60,6 +60,13 @@ public partial class MoveAbseilingPoint : MonoBehaviour
         }
     }
 
+    // The track ends are read from the seat track points once, on start.
+    private void CalculateEndPoints()
+    {
+        m_trackLeft = m_seatTrackPointLeft.position;
+        m_trackRight = m_seatTrackPointRight.position;
+    }
+
     private void UpdateSeatPosition(Vector3 seatPosition)
     {
         Vector3 val = ClampPointToTrack(seatPosition);

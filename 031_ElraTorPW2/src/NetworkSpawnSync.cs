@@ -60,8 +60,8 @@ namespace ElraTor.PW2
                 component.Index = index;
                 // A duplicate Id overwrites the earlier entry in the lookup, yet both ids stay in
                 // the list.
-                m_syncObjectsByHashCode[component.Id] = component;
-                m_enabledObjects.Add(component.Id);
+                m_syncObjectsByHashCode[component.ObjectHash] = component;
+                m_enabledObjects.Add(component.ObjectHash);
                 m_objectsToSync.Add(component);
             }
         }

@@ -19,6 +19,11 @@ namespace ElraTor.PW2
             set => *(int*)GetFieldAddress(ObjectHashField) = value;
         }
 
+        /// <summary>
+        /// This part's position in NetworkSpawnSync's list, set when that list is built.
+        /// </summary>
+        public int Index { get; set; }
+
         public unsafe Il2CppSystem.Action<int, bool> ActiveStateChanged
         {
             get
@@ -110,6 +115,15 @@ namespace ElraTor.PW2
         public unsafe void OnDisable()
         {
             InvokeNative(OnDisableMethod, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null);
+        }
+
+        /// <summary>
+        /// Applies an enabled state that NetworkSpawnSync received through its synced list: shows
+        /// or hides this part's game object. The first argument is not read.
+        /// </summary>
+        public void OnEnabledChanged(int change, bool enabled)
+        {
+            gameObject.SetActive(enabled);
         }
 
         private unsafe System.IntPtr GetFieldAddress(System.IntPtr field)

@@ -1,4 +1,3 @@
-using ElraTor.Characters;
 using UnityEngine;
 using UnityEngine.Rendering;
 using UnityEngine.Rendering.Universal;

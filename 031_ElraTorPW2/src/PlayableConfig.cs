@@ -7,6 +7,17 @@ namespace ElraTor.PW2;
 /// </summary>
 public abstract class PlayableConfig : ScriptableObject
 {
+    protected PlayableConfig()
+    {
+    }
+
+    /// <summary>
+    /// Wraps an existing native config (the native-wrapper subclasses use it).
+    /// </summary>
+    protected PlayableConfig(System.IntPtr pointer) : base(pointer)
+    {
+    }
+
     /// <summary>
     /// Name shown in the timeline track
     /// </summary>

@@ -1,9 +1,5 @@
 using FMODUnity;
-using ElraTor.PW2.Core;
-using ElraTor.PW2.Core.EventSystem;
-using ElraTor.PW2.File_IO;
 using ElraTor.PW2.GFX;
-using ElraTor.PW2.SaveData;
 using ElraTor.PW2.WashGraphics;
 using System;
 using System.Runtime.CompilerServices;

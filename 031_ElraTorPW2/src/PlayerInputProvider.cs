@@ -8,9 +8,20 @@ namespace ElraTor.PW2
     /// <summary>
     /// Owns InputActions and must be disposed to release them.
     /// </summary>
-    public class PlayerInputProvider : IDisposable
+    public class PlayerInputProvider : Il2CppSystem.Object, IDisposable
     {
         protected readonly string ClassLogName = nameof(PlayerInputProvider);
+
+        public PlayerInputProvider()
+        {
+        }
+
+        /// <summary>
+        /// Wraps an existing native object (the input wrappers hold the provider as a native field).
+        /// </summary>
+        public PlayerInputProvider(IntPtr pointer) : base(pointer)
+        {
+        }
         [SerializeField] protected PlayerInput m_player;
 
         [SerializeField] protected Dictionary<Guid, InputEntry> m_registeredInputActions;

@@ -475,10 +475,12 @@ namespace ElraTor.PW2
         [CallerCount(0)]
         public void OnInteractionStateChanged(ElraTor.StateMachine.StateTransition<ElraTor.PW2.PlayerInteractionState> transition)
         {
-            // The transition is a value type held boxed on the managed side, so its unboxed data
-            // pointer is what the native method receives, not the box itself. The argument must
-            // not be null: the NotNull conversion throws before any native call is made.
-            var __arg0 = stackalloc IntPtr[1]; *(IntPtr*) __arg0 = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(transition));
+            // StateTransition is a plain struct here: its native data (the two states and the kind) is laid out on the stack.
+            var transitionData = stackalloc IntPtr[3];
+            transitionData[0] = IL2CPP.Il2CppObjectBaseToPtr(transition.PreviousState);
+            transitionData[1] = IL2CPP.Il2CppObjectBaseToPtr(transition.NextState);
+            transitionData[2] = (IntPtr)(int)transition.Kind;
+            var __arg0 = stackalloc IntPtr[1]; *(IntPtr*) __arg0 = (IntPtr)transitionData;
             var ___retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnInteractionStateChanged_Private_Void_StateTransition_1_PlayerInteractionState_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __arg0, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }

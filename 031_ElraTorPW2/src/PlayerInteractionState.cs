@@ -31,7 +31,7 @@ namespace ElraTor.PW2
         public PlayerCharacter PlayerCharacter { get; }
 
         [HideFromIl2Cpp]
-        public virtual PlayerMovementType MovementType => PlayerMovementType.Normal;
+        public virtual PlayerMovementType MovementType => PlayerMovementType.Default;
 
         public virtual bool IsInventoryBlocked => false;
 
@@ -108,7 +108,7 @@ namespace ElraTor.PW2
         protected void Replace(PlayerInteractionState nextState)
         {
             NextState = nextState;
-            NextTransition = StateTransitionKind.Transition;
+            NextTransition = StateTransitionKind.Replace;
         }
 
         /// <summary>

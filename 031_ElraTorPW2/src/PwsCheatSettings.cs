@@ -120,6 +120,14 @@ public class PwsCheatSettings : BaseCheatSettings
 	public static string NatureWindLowVegetationLeaves { get; set; }
 
 	/// <summary>
+	/// Reports a cheat setting's change under its key, with the value before and after.
+	/// </summary>
+	private static void OnValueChanged<T>(string key, T oldValue, T newValue)
+	{
+		Debug.Log($"{key}: {oldValue} -> {newValue}");
+	}
+
+	/// <summary>
 	/// Each entry starts at false or index 0, so every multiplier reads its first increment until a
 	/// tester changes it.
 	/// </summary>

@@ -272,4 +272,22 @@ public unsafe partial class PwsPlayerInput : BaseInput {
 		set => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lookLocked)) = value;
 	}
 
+	// The members BaseInput declares abstract or virtual, as the plain class PwsPlayerInput.cs (left out) has them,
+	// on the native fields above.
+	public override bool BlockedInput => m_blockedInput;
+
+	public override bool GamepadActive => m_gamepadActive;
+
+	public override void SetBlockedInput(bool isBlocked)
+	{
+		m_blockedInput = isBlocked;
+	}
+
+	/// <summary>
+	/// Wraps an existing native object.
+	/// </summary>
+	public PwsPlayerInput(IntPtr pointer) : base(pointer)
+	{
+	}
+
 }

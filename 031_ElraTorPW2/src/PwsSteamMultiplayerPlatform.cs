@@ -136,7 +136,12 @@ public class PwsSteamMultiplayerPlatform : ElraTor.Multiplayer.SteamMultiplayerP
     {
         var objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr* param = stackalloc IntPtr[1];
-        *param = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(ticketResult));
+        // GetAuthTicketResult is a plain struct: its native layout (the ticket string, then the
+        // handle) is laid out here and passed by address.
+        IntPtr* ticketData = stackalloc IntPtr[2];
+        ticketData[0] = IL2CPP.ManagedStringToIl2Cpp(ticketResult.Ticket);
+        *(uint*)(ticketData + 1) = ticketResult.Handle;
+        *param = (IntPtr)ticketData;
         // Called directly, without a virtual lookup, so this runs this class's own implementation.
         var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TimeOutAuthToken_Private_IEnumerator_GetAuthTicketResult_0, objectPointer, (void**)param, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -889,7 +894,7 @@ public class PwsSteamMultiplayerPlatform : ElraTor.Multiplayer.SteamMultiplayerP
         }
 
         /// <summary>
-        /// Returns a boxed copy of the captured ticket result. Changes to it do not affect the
+        /// Returns a copy of the captured ticket result. Changes to it do not affect the
         /// running coroutine.
         /// </summary>
         public unsafe ElraTor.SteamPlatformInitializer.GetAuthTicketResult ticketResult
@@ -898,8 +903,7 @@ public class PwsSteamMultiplayerPlatform : ElraTor.Multiplayer.SteamMultiplayerP
             {
                 var zero = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                            (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ticketResult);
-                return new ElraTor.SteamPlatformInitializer.GetAuthTicketResult(
-                    IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ElraTor.SteamPlatformInitializer.GetAuthTicketResult>.NativeClassPtr, zero));
+                return new ElraTor.SteamPlatformInitializer.GetAuthTicketResult { Ticket = IL2CPP.Il2CppStringToManaged(*(IntPtr*)zero), Handle = *(uint*)(zero + IntPtr.Size) };
             }
         }
     }

@@ -18,7 +18,7 @@ namespace ElraTor.PW2
 		/// <summary>
 		/// Falls back to 0 when m_uniqueId is unassigned, so triggers without an id all report 0.
 		/// </summary>
-		public int UniqueId => m_uniqueId?.IntValue ?? 0;
+		public int UniqueId => m_uniqueId?.Id ?? 0;
 
 		public bool m_playerTriggerQueued = false;
 		public bool m_objectTriggerQueued = false;

@@ -50,5 +50,6 @@ namespace ElraTor.PW2
         /// A plain delegate field stays null until a handler is added, so invoke it with a null
         /// check.
         /// </summary>
+        public Action LoadCompleted;
     }
 }

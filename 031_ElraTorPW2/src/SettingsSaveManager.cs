@@ -24,7 +24,7 @@ namespace ElraTor.PW2
             m_gameDataManager = gameDataManager;
 
             LoadCompleted = false;
-            saveManager.OnLoadCompleted += OnLoadCompleted;
+            saveManager.LoadCompleted += OnLoadCompleted;
         }
 
         public static string SettingsPlayerPrefsKey = "settings_key";
@@ -46,7 +46,7 @@ namespace ElraTor.PW2
         {
             // Unsubscribes first so a load completing during disposal cannot start a new apply on
             // a disposed manager.
-            m_saveManager.OnLoadCompleted -= OnLoadCompleted;
+            m_saveManager.LoadCompleted -= OnLoadCompleted;
             m_loadPlayerSaveCancellationTokenSource?.Cancel();
             m_loadPlayerSaveCancellationTokenSource?.Dispose();
             m_loadPlayerSaveCancellationTokenSource = null;

@@ -1,19 +1,12 @@
 using System;
 using DG.Tweening;
-using ElraTor.PW2.DataStores;
-using ElraTor.PW2.Localization;
-using ElraTor.PW2.Modals;
-using ElraTor.PW2.SaveData;
-using ElraTor.PW2.SaveData.Data;
 using ElraTor.PW2.Telemetry;
-using ElraTor.PW2.Telemetry.Types;
 using Il2CppInterop.Runtime.Attributes;
 using Newtonsoft.Json;
 using PlayFab;
 using PlayFab.ClientModels;
 using UnityEngine;
 using UnityEngine.UI;
-using VContainer.Unity;
 using Action = System.Action;
 using Object = UnityEngine.Object;
 

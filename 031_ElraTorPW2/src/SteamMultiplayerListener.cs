@@ -277,7 +277,7 @@ public class SteamMultiplayerListener : BaseMultiplayerEventListener
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr;
         var array = stackalloc IntPtr[1];
-        *array = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(param));
+        *array = (IntPtr)(&param);
         var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnRichPresenceJoinRequested_Private_Void_GameRichPresenceJoinRequested_t_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
@@ -293,7 +293,7 @@ public class SteamMultiplayerListener : BaseMultiplayerEventListener
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr;
         var array = stackalloc IntPtr[1];
-        *array = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(param));
+        *array = (IntPtr)(&param);
         var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGameServerChangeRequested_Private_Void_GameServerChangeRequested_t_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }

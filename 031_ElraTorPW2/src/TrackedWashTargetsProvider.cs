@@ -13,7 +13,7 @@ public class TrackedWashTargetsProvider : IWashTargetsProvider
     public TrackedWashTargetsProvider(WashTaskTracker tracker) => m_tracker = tracker;
     private readonly WashTaskTracker m_tracker;
 
-    public IReadOnlyList<WashTarget> TrackedWashTargets => m_tracker.TrackedWashTargets;
+    public IReadOnlyList<WashTarget> TrackedWashTargets => m_tracker.TrackedTasks is { } tasks ? new List<WashTarget>(System.Linq.Enumerable.Select(System.Linq.Enumerable.Range(0, tasks.Count), i => tasks[i])) : null;
 
     /// <summary>
     /// Handlers attach directly to the tracker's event, so removing one here detaches it from the

@@ -227,7 +227,6 @@ namespace ElraTor.PW2.PhotoMode
             }
         }
 
-#if PART_031
         public unsafe PlayerInputProvider m_inputProvider
         {
             get
@@ -251,7 +250,6 @@ namespace ElraTor.PW2.PhotoMode
                 IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_inputProvider)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
-#endif
 
         /// <summary>
         /// Native one-byte bool field, read and written in place.

@@ -270,7 +270,6 @@ namespace ElraTor.PW2.PhotoMode
 			set { *(int*)FieldAddress(s_currentCameraIndexField) = value; }
 		}
 
-#if PART_031
 		public PlayerCharacter m_mainPlayerCharacter
 		{
 			get { return GetReferenceField<PlayerCharacter>(s_mainPlayerCharacterField); }
@@ -282,7 +281,6 @@ namespace ElraTor.PW2.PhotoMode
 			get { return GetReferenceField<PwsPlayerInput>(s_playerInputField); }
 			set { SetReferenceField(s_playerInputField, value); }
 		}
-#endif
 
 		private unsafe nint InvokeMethod(nint method, void** arguments)
 		{

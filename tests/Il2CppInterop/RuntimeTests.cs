@@ -19,7 +19,8 @@ namespace Tests
         {
             var ran = new System.Collections.Generic.List<string>();
             Start.Engine.Run(2, ran.Add);
-            Assert.Equal(new[] { "PW2TelemetryService.Start", "PW2TelemetryService.Update frame 1, dt 0.017s", "PW2TelemetryService.Update frame 2, dt 0.017s" }, ran.GetRange(1, 3));
+            Assert.Equal(new[] { "PwsNetworkManager.Initialize", "boot systems initialised: 1, network manager resolved: True" }, ran.GetRange(0, 2));
+            Assert.Equal(new[] { "PW2TelemetryService.Start", "PW2TelemetryService.Update frame 1, dt 0.017s", "PW2TelemetryService.Update frame 2, dt 0.017s" }, ran.GetRange(3, 3));
         }
 
         [Fact]

@@ -301,6 +301,33 @@ namespace ElraTor
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
 
+        /// <summary>
+        /// Forwards to the native GetInt; the default is passed by address, as value arguments are.
+        /// </summary>
+        public unsafe int GetInt(string key, int defaultValue = 0)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr* ptr = stackalloc IntPtr[2];
+            *ptr = IL2CPP.ManagedStringToIl2Cpp(key);
+            *(IntPtr*)((nint)ptr + (nint)1 * (nint)sizeof(IntPtr)) = (IntPtr)(&defaultValue);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInt_Public_Int32_String_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var ex);
+            Il2CppException.RaiseExceptionIfNecessary(ex);
+            return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+        }
+
+        /// <summary>
+        /// Forwards to the native Save, which writes the preferences out; the flag is passed by
+        /// address.
+        /// </summary>
+        public unsafe void Save(bool immediate = true)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr* ptr = stackalloc IntPtr[1];
+            *ptr = (IntPtr)(&immediate);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Save_Public_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var ex);
+            Il2CppException.RaiseExceptionIfNecessary(ex);
+        }
+
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 599685, XrefRangeEnd = 599687, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         [CallerCount(0)]
         public unsafe string GetString(string key, string defaultValue = null)

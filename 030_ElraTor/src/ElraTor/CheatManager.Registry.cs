@@ -107,6 +107,32 @@ namespace ElraTor
             m_instance.AddValueChangeInternal(name, category, valueChange, data, dataIsValid);
         }
 
+        /// <summary>
+        /// Registers a Settings entry that flips a flag, starting at defaultValue, and hands each new
+        /// value to onChanged. key names the setting for the caller; it may be null.
+        /// </summary>
+        public void AddToggle(string name, string key, bool defaultValue, Action<bool> onChanged)
+        {
+            bool value = defaultValue;
+            AddValueChangeInternal(name, CheatCategory.Settings,
+                (Action<int>)(step => { value = !value; onChanged?.Invoke(value); }),
+                (Func<string>)(() => value ? "On" : "Off"),
+                (Func<bool>)(() => true));
+        }
+
+        /// <summary>
+        /// Registers a Settings entry that steps through labels, starting at defaultIndex and
+        /// wrapping at both ends, and hands each new index to onChanged. key may be null.
+        /// </summary>
+        public void AddIntGrid(string name, string[] labels, string key, int defaultIndex, Action<int> onChanged)
+        {
+            int index = defaultIndex;
+            AddValueChangeInternal(name, CheatCategory.Settings,
+                (Action<int>)(step => { index = ((index + step) % labels.Length + labels.Length) % labels.Length; onChanged?.Invoke(index); }),
+                (Func<string>)(() => labels[index]),
+                (Func<bool>)(() => true));
+        }
+
         private void AddCheatInternal(string name, CheatCategory category, Il2CppSystem.Action function, Func<bool> enabled)
         {
             using var m = s_markerAddCheatInternal.Auto();

@@ -10,5 +10,11 @@ namespace ElraTor
         {
             Debug.LogWarningFormat(format, args);
         }
+
+        /// <summary>Logs a message under its category; the level ranks it (the couch-play listener logs at 20).</summary>
+        public static void Log(int level, string category, string message, Object context = null)
+        {
+            Debug.Log($"[{category}] {message}", context);
+        }
     }
 }

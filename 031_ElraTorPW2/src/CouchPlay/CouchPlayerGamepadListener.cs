@@ -13,8 +13,15 @@ namespace ElraTor.PW2.CouchPlay
     /// Pairs gamepads with free PlayerInput slots and keeps the device ids of paired pads in
     /// m_assignedGamepads, so an unplugged pad can be matched to its player and released.
     /// </summary>
-    public class CouchPlayerGamepadListener : IDisposable
+    public class CouchPlayerGamepadListener : Il2CppSystem.Object, IDisposable
     {
+        /// <summary>
+        /// Wraps an existing native object (CouchPlayPopupState holds the listener as a native field).
+        /// </summary>
+        public CouchPlayerGamepadListener(IntPtr pointer) : base(pointer)
+        {
+        }
+
         /// <summary>
         /// Device ids of pads this listener has paired; an id is added on assign and removed on
         /// unassign.

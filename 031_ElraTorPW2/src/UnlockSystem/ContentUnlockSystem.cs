@@ -182,9 +182,8 @@ namespace ElraTor.PW2.UnlockSystem
         public unsafe void OnStateChanged(ElraTor.StateMachine.StateTransition<PwsGameStateBase> stateTransition)
         {
             // StateTransition is passed unboxed, so the native method receives a pointer to the
-            // value's data rather than to an object. Il2CppObjectBaseToPtrNotNull throws on null
-            // here, unlike the reference arguments of the other methods, which pass zero for null.
-            var ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this); void** ptr2 = stackalloc void*[1]; *(ptr2 + 0) = (void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(stateTransition)); Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnStateChanged_Private_Void_StateTransition_1_PwsGameStateBase_0, ptr, ptr2, out var exception); Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+            // value's data rather than to an object: the two states and the kind, laid out on the stack.
+            var ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this); void** ptr2 = stackalloc void*[1]; nint* transitionData = stackalloc nint[3]; transitionData[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(stateTransition.PreviousState); transitionData[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(stateTransition.NextState); transitionData[2] = (nint)(int)stateTransition.Kind; *(ptr2 + 0) = transitionData; Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnStateChanged_Private_Void_StateTransition_1_PwsGameStateBase_0, ptr, ptr2, out var exception); Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         [Il2CppInterop.Common.Attributes.CallerCount(0)]

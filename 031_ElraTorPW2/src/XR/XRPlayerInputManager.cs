@@ -10,7 +10,7 @@ namespace ElraTor.PW2.XR
         public bool m_showBindingLogs = false;
         public bool m_showAxisLogs = false;
         
-        private ElraTor.XR.XRInputManager m_inputManager;
+        private ElraTor.XR.XRManager m_inputManager; // ElraTor.XR.XRInputManager: its only copy (XRInputManager_1.cs) is written against another API and left out; the field is never read
         /// <summary>
         /// Never assigned in the code shown, so it holds whatever the constructor sets; callers
         /// read the active input options from it, keyed by option.
@@ -27,6 +27,21 @@ namespace ElraTor.PW2.XR
         public bool MovementBlocked { get; private set; }
         public override bool BlockedInput => InputBlocked;
         public override void SetBlockedInput(bool inputEnabled = true) => InputBlocked = inputEnabled;
+
+        // What XRPlayerInputHand reads: whether hand interaction is on (it is unless blocked), and the hand
+        // interactions in force, each saying whether it claims the lower face quadrant.
+        public bool HandInteractionEnabled { get; private set; } = true;
+        public HandInteractionSet HandInteractions { get; } = new HandInteractionSet();
+
+        public class HandInteractionSet
+        {
+            public List<HandInteraction> AList { get; } = new List<HandInteraction>();
+        }
+
+        public class HandInteraction
+        {
+            public bool LowerFaceQuadrant { get; set; }
+        }
 
         public enum XRInputConfig
         {

@@ -6,6 +6,10 @@ namespace ElraTor.PW2
 	public enum ChangeStanceMode
 	{
 		/// <summary>
+		/// No stance change under way (what the player input reads; not a saved choice).
+		/// </summary>
+		None = -1,
+		/// <summary>
 		/// While the player holds the stance changing button, they will change stance.
 		/// </summary>
 		Hold,

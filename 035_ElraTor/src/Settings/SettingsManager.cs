@@ -325,6 +325,20 @@ public class SettingsManager : Il2CppSystem.Object
 	{
 	}
 
+	// Plain listeners that plain code registers beside the native subscribers (the input classes of part 031, with
+	// the setting types each expects); a listener stays registered until it is removed.
+	private readonly System.Collections.Generic.Dictionary<object, System.Collections.Generic.List<SettingType>> m_settingListeners = new System.Collections.Generic.Dictionary<object, System.Collections.Generic.List<SettingType>>();
+
+	public void AddSettingListener(object listener, System.Collections.Generic.List<SettingType> expectedSettingTypes)
+	{
+		m_settingListeners[listener] = expectedSettingTypes;
+	}
+
+	public void RemoveSettingListener(object listener)
+	{
+		m_settingListeners.Remove(listener);
+	}
+
 	/// <summary>
 	/// Converts between native and managed strings on every access, so each read yields a new
 	/// managed string. Assigning null stores a null native string.

@@ -15,5 +15,10 @@ namespace UnityEngine.Playables
             : base(pointer)
         {
         }
+
+        /// <summary>A behaviour the game's plain C# makes (a timeline clip's template); its native object is made for it.</summary>
+        public PlayableBehaviour()
+        {
+        }
     }
 }

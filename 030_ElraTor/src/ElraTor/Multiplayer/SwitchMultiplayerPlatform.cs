@@ -7,6 +7,13 @@ using System;
 /// </summary>
 public class SwitchMultiplayerPlatform<TSession> : MultiplayerPlatform<TSession>
 {
+	/// <summary>
+	/// Wraps an existing native object without running any native constructor.
+	/// </summary>
+	public SwitchMultiplayerPlatform(IntPtr pointer) : base(pointer)
+	{
+	}
+
 	public event Action NetworkConnectionLost;
 
 	private bool m_checkedNsoSub;

@@ -17,6 +17,11 @@ namespace Il2CppSystem.Collections.Generic
         {
         }
 
+        public HashSet()
+            : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<HashSet<T>>.NativeClassPtr))
+        {
+        }
+
         /// <summary>The native struct enumerator, boxed; the formatters hand it over by pointer.</summary>
         public sealed class Enumerator : ValueType
         {

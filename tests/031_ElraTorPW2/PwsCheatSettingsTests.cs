@@ -1,0 +1,42 @@
+using ElraTor;
+using ElraTor.PW2;
+using UnityEngine;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>The game's cheat settings, registered on the cheat manager as the cheat menu shows them.</summary>
+    public class PwsCheatSettingsTests
+    {
+        private static CheatData Entry(CheatManager manager, string name)
+        {
+            var list = manager.m_cheatsByCategory[CheatCategory.Settings];
+            for (int i = 0; i < list.Count; i++)
+                if (list[i].Name == name)
+                    return list[i];
+            return null;
+        }
+
+        [Fact]
+        public void CheatEntriesSetTheGameSettingsAndGridsWrapAtBothEnds()
+        {
+            var manager = new GameObject("Cheats").AddComponent<CheatManager>();
+            new PwsCheatSettings().Initialise(manager);
+
+            var clean = Entry(manager, "PW 2: Instant clean toggle");
+            Assert.Equal("Off", clean.GetValueFunction.Invoke());
+            clean.ValueChange.Invoke(1);
+            Assert.True(PwsCheatSettings.CheatInstantCleanOn);
+            clean.ValueChange.Invoke(1);
+            Assert.False(PwsCheatSettings.CheatInstantCleanOn);
+
+            var jump = Entry(manager, "PW 2: Jump Force");
+            Assert.Equal(CheatManager.CheatButtonType.ValueChange, jump.CheatButtonType);
+            jump.ValueChange.Invoke(-1);
+            Assert.Equal("10x", jump.GetValueFunction.Invoke());
+            Assert.Equal(4, PwsCheatSettings.JumpForceIndex);
+            jump.ValueChange.Invoke(1);
+            Assert.Equal(0, PwsCheatSettings.JumpForceIndex);
+        }
+    }
+}
