@@ -1,0 +1,62 @@
+using System.Reflection;
+using ElraTor.PW2;
+using UnityEngine;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>Spawn sync: the parts under it are listed by object hash and shown or hidden as the synced list changes.</summary>
+    public class NetworkSpawnSyncTests
+    {
+        private static void Call(NetworkSpawnSync sync, string method) =>
+            typeof(NetworkSpawnSync).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(sync, null);
+
+        private static ObjectEnabledSync Part(GameObject root, int hash, bool active)
+        {
+            var go = new GameObject("Part" + hash);
+            go.transform.SetParent(root.transform);
+            go.SetActive(active);
+            var part = go.AddComponent<ObjectEnabledSync>();
+            part.ObjectHash = hash;
+            return part;
+        }
+
+        [Fact]
+        public void OfflineAwakeListsThePartsAndTheirHashesSetTheirState()
+        {
+            var root = new GameObject("Spawn");
+            var on = Part(root, 7, false);
+            var off = Part(root, 8, true);
+            var sync = root.AddComponent<NetworkSpawnSync>();
+
+            Call(sync, "Awake");
+
+            // Hidden parts are listed too, in order; an odd hash shows its part, an even one hides it.
+            Assert.Equal(new[] { 0, 1 }, new[] { on.Index, off.Index });
+            Assert.Equal(new[] { 7, 8 }, sync.m_enabledObjects);
+            Assert.True(on.gameObject.activeSelf);
+            Assert.False(off.gameObject.activeSelf);
+
+            // A later spawn does not list the parts again.
+            Call(sync, "OnNetworkPostSpawn");
+            Assert.Equal(2, sync.m_objectsToSync.Count);
+            Assert.Equal(2, sync.m_enabledObjects.Count);
+        }
+
+        [Fact]
+        public void ListChangesReachOnlyTheRegisteredPart()
+        {
+            var root = new GameObject("Spawn");
+            var on = Part(root, 7, true);
+            var sync = root.AddComponent<NetworkSpawnSync>();
+            Call(sync, "Awake");
+            on.gameObject.SetActive(false);
+
+            sync.m_enabledObjects.Add(9);
+            Assert.False(on.gameObject.activeSelf);
+
+            sync.m_enabledObjects[1] = 7;
+            Assert.True(on.gameObject.activeSelf);
+        }
+    }
+}
