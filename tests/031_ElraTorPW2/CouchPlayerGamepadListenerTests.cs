@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Reflection;
+using ElraTor.PW2;
 using ElraTor.PW2.CouchPlay;
 using UnityEngine.InputSystem;
 using UnityEngine.InputSystem.Users;
@@ -13,8 +14,9 @@ namespace Tests
         [Fact]
         public void UnpluggingAPadItPairedReleasesThatPlayerOnly()
         {
-            var listener = new CouchPlayerGamepadListener(null, null);
-            // The pads the listener paired on join (the join action is not wired in this class, so recorded here).
+            var actions = new InputSystem_Actions { m_UI_CouchPlayJoin = new InputAction("CouchPlayJoin") };
+            var listener = new CouchPlayerGamepadListener(null, actions);
+            // The pads the listener pairs on join, recorded here as if joined.
             var assigned = (List<int>)typeof(CouchPlayerGamepadListener)
                 .GetField("m_assignedGamepads", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(listener);
 
@@ -42,8 +44,7 @@ namespace Tests
             {
                 InputUser.FindUserByDevice(other)?.UnpairDevicesAndRemoveUser();
                 InputUser.FindUserByDevice(keyboard)?.UnpairDevicesAndRemoveUser();
-                // Dispose unsubscribes from device changes first, then throws on the join action it never got.
-                Record.Exception(listener.Dispose);
+                listener.Dispose();
             }
         }
     }

@@ -39,6 +39,8 @@ namespace ElraTor.PW2.CouchPlay
         {
             m_couchPlayerManager = couchPlayerManager;
             m_inputActions = inputActions;
+            m_joinAction = inputActions.m_UI_CouchPlayJoin;
+            m_joinAction.performed += OnPlayerJoined;
             
             // Subscribed for the object's lifetime, so device changes are seen even while
             // disabled; Dispose must run to unsubscribe.
