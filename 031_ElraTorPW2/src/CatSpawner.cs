@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using ElraTor.PW2.Cat;
 using Il2CppInterop.Runtime.Attributes;
 using UnityEngine;
 

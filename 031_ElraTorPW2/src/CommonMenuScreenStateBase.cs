@@ -38,17 +38,6 @@ public class CommonMenuScreenStateBase<T> : ScreenStateBase<T> where T : CommonM
     /// </summary>
     bool m_restoredFromPopup;
 
-    public CommonMenuScreenStateBase()
-    {
-    }
-
-    /// <summary>
-    /// Wraps an existing native state; the native-wrapper states built on this class pass their pointer here.
-    /// </summary>
-    public CommonMenuScreenStateBase(System.IntPtr pointer) : base(pointer)
-    {
-    }
-
     public override void Enter(PwsGameStateBase fromState)
     {
         base.Enter(fromState);
@@ -58,7 +47,7 @@ public class CommonMenuScreenStateBase<T> : ScreenStateBase<T> where T : CommonM
         m_restoredFromPopup = false;
     }
 
-    public override bool CanNavigateBack(Il2CppSystem.Nullable<InputAction.CallbackContext> context)
+    public override bool CanNavigateBack(InputAction.CallbackContext? context)
     {
         // Back navigation needs both the base rule and a cleared popup flag, so a screen restored
         // from a popup refuses back input even when the base allows it.
@@ -73,8 +62,6 @@ public class CommonMenuScreenStateBase<T> : ScreenStateBase<T> where T : CommonM
         => IsCouchPlaySession ? CouchPlayPlayerJobStateBase.GetRootStateObject() : PlayerJobStateBase.GetRootStateObject();
 
     protected virtual void OnInputDeviceChanged(InputDevice device) { }
-    // The screen states override it to set their context buttons for the screen and device.
-    public virtual void UpdateOtherContextButtons(T screen, InputDevice device) { }
     void OnToggleSocialMenuVisibility() => Screen.ToggleSocialMenuVisibility();
     void OnGameMenuPressed() => Screen.OpenGameMenu();
     protected void RefreshContextButtons() => Screen.RefreshContextButtons();

@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Threading;
+using ElraTor.PW2.Audio;
+using ElraTor.PW2.DataSystem.GameData;
 using ElraTor.PW2.UI;
 using ElraTor.PW2.UnlockSystem;
 using UnityEngine;
@@ -41,13 +43,13 @@ namespace ElraTor.PW2
             AudioManager.Instance.PlayUISound(AudioManager.AudioEventType.UI_ButtonSwapPlayer, 0.05f);
         }
 
-        public override void Start(CustomisationContentScreen screen)
+        protected override void Start(CustomisationContentScreen screen)
         {
             base.Start(screen);
             SetContentType(m_currentCustomisationContentType);
         }
 
-        public override void Stop(PwsGameStateBase toState, CustomisationContentScreen screen)
+        protected override void Stop(PwsGameStateBase toState, CustomisationContentScreen screen)
         {
             base.Stop(toState, screen);
             // Before leaving, the screen is reset to show what each player actually has equipped
@@ -61,7 +63,7 @@ namespace ElraTor.PW2
             m_currentTargetPlayer = 0;
         }
 
-        public override void UpdateOtherContextButtons(CustomisationContentScreen screen, InputDevice device)
+        protected override void UpdateOtherContextButtons(CustomisationContentScreen screen, InputDevice device)
         {
             base.UpdateOtherContextButtons(screen, device);
 

@@ -1,5 +1,6 @@
 using System;
 using ElraTor.PW2;
+using ElraTor.PW2.Audio;
 using Il2CppInterop.Runtime.Injection;
 
 namespace ElraTor.PW2

@@ -1,14 +1,18 @@
 using UnityEngine;
+using ElraTor.Launch;
+using ElraTor.PW2.Loading;
 using Unity.Netcode;
 using System;
 using System.Threading;
 using VContainer;
+using ElraTor.PW2.Core;
 using ElraTor.PW2.GFX;
 using ElraTor.PW2.PlayFab;
-using static ElraTor.PW2.PowerWasherAssembler;
+using ElraTor.PW2.SaveData;
+using static ElraTor.PW2.Equipment.PowerWasherAssembler;
 using Sirenix.OdinInspector;
 using FMODUnity;
-using ElraTor.PW2.UnlockSystem;
+using ElraTor.PW2.Audio;
 using UnityEngine.Jobs;
 
 namespace ElraTor.PW2
@@ -35,7 +39,7 @@ namespace ElraTor.PW2
         [HideInEditorMode, Inject] private GameDataManager m_gameDataManager;
         [HideInEditorMode, Inject] private UnlockManager m_unlockManager;
         [HideInEditorMode, Inject] private HapticManager m_hapticManager;
-        [HideInEditorMode, Inject] private PwsScreenManager m_screenManager;
+        [HideInEditorMode, Inject] private ScreenManager m_screenManager;
         [HideInEditorMode, Inject] private ShopManager m_shopManager;
 
         [HideInInspector] public PlayerCharacter m_playerCharacter;
@@ -75,13 +79,12 @@ namespace ElraTor.PW2
         public event Action<PowerWasherAssembler> WasherAssembled;
 
         // Equipment state
-        // Fields, not events: their types are native delegate wrappers, which join with + and - and run with Invoke.
-        public WashEquipmentRaycastHitAction WashEquipmentRaycastHit;
-        public WashEquipmentNonFiringRaycastHitAction WashEquipmentNonFiringRaycastHit;
+        public event WashEquipmentRaycastHitAction WashEquipmentRaycastHit;
+        public event WashEquipmentNonFiringRaycastHitAction WashEquipmentNonFiringRaycastHit;
 
-        public WashEquipmentRaycastMissedAction WashEquipmentNonFiringRaycastMissed;
-        public WashEquipmentStateChangedAction WashEquipmentStarted;
-        public WashEquipmentStateChangedAction WashEquipmentStopped;
+        public event WashEquipmentRaycastMissedAction WashEquipmentNonFiringRaycastMissed;
+        public event WashEquipmentStateChangedAction WashEquipmentStarted;
+        public event WashEquipmentStateChangedAction WashEquipmentStopped;
 
         // Config
         public event Action NozzleWidthChanged;
@@ -373,12 +376,12 @@ namespace ElraTor.PW2
         #endregion
 
 
-        private void OnWashEquipmentStarted(WashEquipment equipment, PowerWasherData data)
+        private void OnWashEquipmentStarted(WashEquipment equipment, WashEquipment.PowerWasherData data)
         {
             WashEquipmentStarted?.Invoke(equipment, data);
         }
 
-        private void OnWashEquipmentStopped(WashEquipment equipment, PowerWasherData data)
+        private void OnWashEquipmentStopped(WashEquipment equipment, WashEquipment.PowerWasherData data)
         {
             WashEquipmentStopped?.Invoke(equipment, data);
         }

@@ -1,6 +1,7 @@
 using System.Collections;
 using FMODUnity;
 using ElraTor.Network;
+using ElraTor.Serialization;
 using Unity.Netcode;
 using UnityEngine;
 

@@ -1,6 +1,8 @@
 using System.Threading;
 using System.Threading.Tasks;
 using Cysharp.Threading.Tasks;
+using ElraTor.PW2.Core;
+using ElraTor.PW2.Telemetry.Metrics;
 using ElraTor.PW2.UI;
 using UnityEngine;
 using UnityEngine.Rendering.Universal;
@@ -10,6 +12,14 @@ namespace ElraTor.PW2;
 
 public partial class LoadingStateBase : ScreenStateBase<LoadingScreen>
 {
+    public enum ProgressSegment
+    {
+        PreWash = 0,
+        PreWashToGame = 1,
+        Game = 2,
+        GameToPostWash = 3,
+        PostWash = 4
+    }
 
     public enum UnloadSceneMode
     {

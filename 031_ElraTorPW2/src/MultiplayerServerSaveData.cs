@@ -4,10 +4,12 @@ using Unity.Netcode;
 using UnityEngine;
 using System.Collections.Generic;
 using System.Linq;
+using GameContent;
+using GameContent.Persistence;
+using SaveData;
 
 namespace ElraTor.PW2 {
-    // Natively it also implements ILevelSaveData, which 040 holds as a wrapper class, so it cannot be a second base here.
-    public partial class MultiplayerServerSaveData : NetworkBehaviour {
+    public partial class MultiplayerServerSaveData : NetworkBehaviour, ILevelSaveData {
         private const NetworkVariableReadPermission READ_PERMISSION = NetworkVariableReadPermission.Everyone;
         private const NetworkVariableWritePermission WRITE_PERMISSION = NetworkVariableWritePermission.Server;
 

@@ -139,7 +139,7 @@ namespace ElraTor.PW2
             }
         }
 
-        public override void OnJumpPressed()
+        protected override void OnJumpPressed()
         {
             base.OnJumpPressed();
             
@@ -176,7 +176,7 @@ namespace ElraTor.PW2
             m_MotController.OnJump(TranstitonState);
         }
 
-        public override Vector3 GetCurrentMovement()
+        protected override Vector3 GetCurrentMovement()
         {
             return m_sprintModifier * m_speedMultipliers.GetCurrentValue() * base.GetCurrentMovement();
         }

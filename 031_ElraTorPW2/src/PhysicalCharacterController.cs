@@ -2,6 +2,9 @@ using System;
 using System.Diagnostics;
 using DG.Tweening;
 using FMODUnity;
+using ElraTor.Core;
+using ElraTor.Utilities;
+using ElraTor.Utilities.Predictions;
 using JetBrains.Annotations;
 using Sirenix.OdinInspector;
 using Unity.Mathematics;
@@ -150,7 +153,7 @@ namespace ElraTor.PW2
         
         private Collider[] m_tempColliders;
         
-        private PhysicalCharacterControllerInfoProvider m_infoProvider;
+        private PhysicalInfoProvider m_infoProvider;
 
         private Vector3 m_lastForward;
 
@@ -292,14 +295,13 @@ namespace ElraTor.PW2
 
         [PublicAPI]
         [field: NonSerialized]
-        // A field, not an event: its type is a native delegate wrapper, which joins with + and - and runs with Invoke.
-        public PhysicalCharacterMovedAction Moved;
+        public event PhysicalCharacterMovedAction Moved;
         
         #endregion
 
         #region Events
 
-        public override void Awake()
+        protected override void Awake()
         {
             base.Awake();
             
@@ -308,7 +310,7 @@ namespace ElraTor.PW2
             m_body = transform;
         }
         
-        public override void Start()
+        protected override void Start()
         {
             // Five slots are enough for the standing obstruction overlap query.
             m_tempColliders = new Collider[5];
@@ -526,7 +528,7 @@ namespace ElraTor.PW2
             Profiler.EndSample();
         }
 
-        public override void FixedUpdate()
+        protected override void FixedUpdate()
         {
             if (!IsPlayer && !IsServer)
             {

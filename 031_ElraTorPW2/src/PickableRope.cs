@@ -1,5 +1,6 @@
 using System;
 using FMODUnity;
+using ElraTor.PW2.FMOD;
 using Unity.Netcode;
 using UnityEngine;
 

@@ -4,7 +4,10 @@ using System.Threading;
 using Cysharp.Threading.Tasks;
 using DG.Tweening;
 using FMODUnity;
-using ElraTor.Settings;
+using ElraTor.PW2.Audio;
+using ElraTor.PW2.Core;
+using ElraTor.PW2.GameContent;
+using ElraTor.PW2.SaveData;
 using ElraTor.PW2.UI;
 using ElraTor.PW2.VisualScripting;
 using ElraTor.PW2.WashGraphics;
@@ -37,7 +40,7 @@ namespace ElraTor.PW2
   [SerializeField]
   private BaseInput m_input;
   [SerializeField]
-  private GameplayAudioManager.CharacterType m_audioCharacterType;
+  private CharacterManager.CharacterType m_audioCharacterType;
   [SerializeField]
   private RopeController m_ropeController;
 
@@ -47,7 +50,7 @@ namespace ElraTor.PW2
   private WasherInputHandler m_washerInputHandler;
   private GameDataManifest m_gameDataManifest;
   private SettingsManager m_settingsManager;
-  private CouchPlay.CouchPlayerManager m_couchPlayerManager;
+  private CouchPlayerManager m_couchPlayerManager;
   private GameplayAudioManager m_gameplayAudioManager;
 
   public BaseCharacterController CharacterController { get; private set; }
@@ -88,7 +91,7 @@ namespace ElraTor.PW2
   public ConfigurationManager ConfigurationManager => m_equipmentManager.ConfigurationManager;
   public PlayerInteractionManager InteractionManager => m_playerInteractionManager;
   public WashEquipment WashEquipment => m_equipmentManager.WashEquipment;
-  public GameplayAudioManager.CharacterType AudioCharacterType => m_audioCharacterType;
+  public CharacterManager.CharacterType AudioCharacterType => m_audioCharacterType;
   /// <summary>
   /// Hides NetworkBehaviour.NetworkManager; code that needs the Netcode manager must use
   /// base.NetworkManager or NetworkManager.Singleton.

@@ -2,6 +2,8 @@ using System;
 using System.Threading;
 using System.Threading.Tasks;
 using Cysharp.Threading.Tasks;
+using ElraTor.PW2.Core;
+using ElraTor.Utilities;
 using UnityEngine;
 using Logger = ElraTor.Utilities.Logger;
 

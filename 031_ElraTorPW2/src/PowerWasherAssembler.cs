@@ -1,5 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
+using ElraTor.PW2.Audio;
+using ElraTor.PW2.GameContent;
 using Unity.Netcode;
 using UnityEngine;
 using VContainer;
@@ -116,17 +118,17 @@ namespace ElraTor.PW2
 
         public Transform NozzleAnchor
         {
-            get => m_nozzleAnchor;
+            get => nozzleAnchor;
         }
 
         public Transform NozzleAnchorTridentLeft
         {
-            get => m_nozzleAnchorTridentLeft;
+            get => nozzleAnchorTridentLeft;
         }
 
         public Transform NozzleAnchorTridentRight
         {
-            get => m_nozzleAnchorTridentRight;
+            get => nozzleAnchorTridentRight;
         }
 
         public PlayerCharacter PlayerCharacter
@@ -135,15 +137,15 @@ namespace ElraTor.PW2
             {
                 // Unity's overloaded bool test means a destroyed player character is looked up
                 // again through the surface cleaner head's controller.
-                return m_playerCharacter
-                    ? m_playerCharacter
-                    : m_playerCharacter = ReferenceEquals(SurfaceCleanerHead, null)
+                return _playerCharacter
+                    ? _playerCharacter
+                    : _playerCharacter = ReferenceEquals(SurfaceCleanerHead, null)
                         ? null
                         : SurfaceCleanerHead.controller.playerCharacter;
             }
         }
         
-        public SurfaceCleanerHead SurfaceCleanerHead => m_surfaceCleanerHead;
+        public SurfaceCleanerHead SurfaceCleanerHead => surfaceCleanerHead;
         
         public event System.Action<Renderer> WasherRendererModified;
 
@@ -168,10 +170,10 @@ namespace ElraTor.PW2
 
         public void SetMirroringAssembler(PowerWasherAssembler mirroringAssembler)
         {
-            this.m_mirroringAssembler = mirroringAssembler;
+            this.mirroringAssembler = mirroringAssembler;
             // Marks the linked copy as the mirror before locators are assigned, so the later
             // assignment can see which side is mirrored.
-            this.m_mirroringAssembler.isMirroringAssembler = true;
+            this.mirroringAssembler.isMirroringAssembler = true;
 
             // Keeps an already assigned mirroring head and only takes the linked assembler's head
             // when none is set.

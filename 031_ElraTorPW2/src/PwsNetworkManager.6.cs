@@ -1,5 +1,6 @@
 using DG.Tweening;
 using ElraTor.Multiplayer;
+using ElraTor.Utilities;
 using MLAPI.Transports.PhotonRealtime;
 using System;
 using System.Threading.Tasks;
@@ -19,7 +20,7 @@ namespace ElraTor.PW2
         {
             // The TextMeshPro and DOTween calls below have to run on the main thread.
             await Awaitable.MainThreadAsync();
-            var isHost = this.IsHost;
+            var isHost = this.isHost;
             var startHost = InviteFriendsButton && startHostText;
             if (startHost)
             {

@@ -7,7 +7,7 @@ using ElraTor.StateMachine;
 using PlayStationFramework.Unity;
 using UnityEngine;
 using UnityEngine.InputSystem;
-using Event = FMOD.Studio.EventInstance;
+using Event = FMODUnity.Event;
 using Random = System.Random;
 
 namespace ElraTor.PW2;
@@ -104,6 +104,14 @@ public partial class PwsPlayerInput : BaseInput
         }
     }
 
+    public void DisablePlaystationSpecialFeatures()
+    {
+        DualsenseController controller = Singleton<InputManager>.Instance.Controller;
+        controller.RemoveSettingsApplyingAction(new Action(HandleSettingsValuesChangedPlaystation));
+        PwsStateMachine.Instance.onStateChanged.RemoveListener(
+            new Action<StateTransition<PwsGameStateBase>>(OnStateChanged));
+        DisableAdaptiveTriggers();
+    }
 
     public void HandleSettingsValuesChangedPlaystation()
     {
@@ -164,6 +172,11 @@ public partial class PwsPlayerInput : BaseInput
         }
     }
 
+    public void DisableAdaptiveTriggers()
+    {
+        DualsenseController controller = Singleton<InputManager>.Instance.Controller;
+        controller.ClearAdaptiveTriggers();
+    }
 
     public void SetVibrationFeedback()
     {
@@ -359,6 +372,25 @@ public partial class PwsPlayerInput : BaseInput
         }
     }
 
+    public void SetupControllerFMOD()
+    {
+        if (!IsPlayStationController)
+        {
+            return;
+        }
+
+        DualsenseController controller = Singleton<InputManager>.Instance.Controller;
+        // m_settingsManager must already be set by InitPlayStationSpecialFeatures, since there is
+        // no null check here.
+        AudioSettingsControl settingsAudio = m_settingsManager.settingsAudio;
+        // Speaker volume fills the first two arguments and haptics volume fills the last three.
+        controller.SetAudioSettings(settingsAudio.speakerVolume.ToNormal(),
+            settingsAudio.speakerVolume.ToNormal(),
+            settingsAudio.hapticsVolume.ToNormal(), settingsAudio.hapticsVolume.ToNormal(),
+            settingsAudio.hapticsVolume.ToNormal());
+        SetControllerHaptics();
+        SetControllerSpeaker();
+    }
 
     public void SetControllerHaptics()
     {

@@ -3,7 +3,9 @@ using System.Collections;
 using System.Collections.Generic;
 using System.IO;
 using DisruptorUnity3d;
-using ElraTor.Settings;
+using ElraTor.Core;
+using ElraTor.PW2.Audio;
+using ElraTor.PW2.GameContent;
 using ElraTor.PW2.GFX;
 using ElraTor.PW2.UI;
 using FMOD;
@@ -71,11 +73,11 @@ namespace ElraTor.PW2
 
 		void Inject(
 			PwsCheatManager cheatManager,
-			SettingsManager settingsManager,
+			PwsSettingsManager settingsManager,
 			PwsScreenManager screenManager,
-			SaveManager saveManager,
-			CursorManager cursorManager,
-			GameplayAudioManager gameplayAudioManager
+			PwsSaveManager saveManager,
+			PwsCursorManager cursorManager,
+			IGameplayAudioManager gameplayAudioManager
 		)
 		{
 			m_cheatManager = cheatManager;
@@ -660,7 +662,7 @@ namespace ElraTor.PW2
 			StartCoroutine(EnablePauseInputAfterDelay(m_timeBeforePauseIsActiveAgain));
 		}
 
-		public override void SetBlockedInput(bool isBlocked)
+		public virtual void SetBlockedInput(bool isBlocked)
 		{
 			m_blockedInput = isBlocked;
 		}
@@ -1438,10 +1440,73 @@ namespace ElraTor.PW2
 			Disrupt.warning(ClassLogName + " Don't use old cheats!", this);
 		}
 
+		public GamePadEffects GamePadEffects
+		{
+			get; private set;
+		}
 
+		/// <summary>
+		/// Hold-to-fire with no crouch pending. This decides the right-trigger resistance.
+		/// </summary>
+		private bool IsWashSetToTrigger
+		{
+			get { return !m_toggleFire && !m_startCrouch; }
+		}
 
+		/// <summary>
+		/// Toggle-fire or a pending crouch. This is the complement of IsWashSetToTrigger and
+		/// decides the left-trigger resistance.
+		/// </summary>
+		private bool IsToggleWashSetToTrigger
+		{
+			get { return m_toggleFire || m_startCrouch; }
+		}
 
+		void PlayStationSpecialFeaturesUpdate()
+		{
+			// Adaptive triggers are updated every frame on PlayStation when enabled, whatever the
+			// fire mode.
+			if (SystemInfo.deviceModel.Contains("PlayStation") && m_adaptiveTriggersEnabled &&
+				(IsWashSetToTrigger || firing || IsToggleWashSetToTrigger))
+			{
+				ReactToAdaptiveTriggersInput();
+			}
+		}
 
+		void InitPlayStationSpecialFeatures()
+		{
+			if (SystemInfo.deviceModel.Contains("PlayStation"))
+			{
+				var functionReady = PlayStationSound.DualSenseSpeakerMode != null;
+				Disrupt.warning(string.Format("InitPlayStationSpecialFeatures = speaker function ready = {0}", functionReady));
+
+				// Vibration and triggers are stopped before the new modes are applied, so stale
+				// effects don't linger after a settings change.
+				PlayStationFeatures.DualSense.StopVibration();
+
+				PlayStationFeatures.DualSense.StopAdaptiveTriggers();
+
+				var type1 = IsWashSetToTrigger ? (byte)PSFeatures.AdaptiveTriggers.OperationMode.ContinuousResistance :
+					(byte)PSFeatures.AdaptiveTriggers.OperationMode.Disabled;
+
+				var type2 = IsToggleWashSetToTrigger ? (byte)PSFeatures.AdaptiveTriggers.OperationMode.ContinuousResistance :
+					(byte)PSFeatures.AdaptiveTriggers.OperationMode.Disabled;
+
+				// The right trigger always gets a mode: resistance in hold-to-fire, otherwise
+				// disabled. The left trigger is set only in toggle mode.
+				PlayStationFeatures.DualSense.SetAdaptiveTrigger(PSFeatures.Trigger.Right, type1, 0, 255);
+
+				if (IsToggleWashSetToTrigger)
+				{
+					PlayStationFeatures.DualSense.SetAdaptiveTrigger(PSFeatures.Trigger.Left, type2, 0, 255);
+				}
+			}
+
+			if (SystemInfo.deviceModel.Contains("Xbox"))
+			{
+				Disrupt.warning(ClassLoggingTags.XBOX + "Haptic settings changed on Xbox");
+			}
+		}
 
 		void DisablePlaystationSpecialFeatures()
 		{
@@ -1460,8 +1525,25 @@ namespace ElraTor.PW2
 			PlayStationFeatures.DualSense.StopVibration();
 		}
 
+		void HandleSettingsValuesChangedPlaystation()
+		{
+			InitPlayStationSpecialFeatures();
+		}
 
+		/// <summary>
+		/// Entering the tutorial state rechecks how fire is assigned.
+		/// </summary>
+		void OnStateChanged(StateTransition<PwsGameStateBase> transition)
+		{
+			if (transition.ToState?.StateType == PwsGameState.GameStateType.RunTutorial)
+			{
+				CheckFireAssignment();
+			}
+		}
 
+		void CheckFireAssignment()
+		{
+		}
 
 		void DisableAdaptiveTriggers()
 		{
@@ -1476,8 +1558,47 @@ namespace ElraTor.PW2
 			}
 		}
 
+		/// <summary>
+		/// The vibration event plays only on PlayStation or Switch and only when vibration is
+		/// enabled in settings.
+		/// </summary>
+		void SetVibrationFeedback()
+		{
+			if ((SystemInfo.deviceModel.Contains("PlayStation") || SwitchPlatform) && m_controllerVibrationEnabled)
+			{
+				m_vibrationInstance.start();
+			}
+		}
 
+		void SetWeaponFeedback()
+		{
+			if ((SystemInfo.deviceModel.Contains("PlayStation")
+					|| SystemInfo.deviceModel.Contains("Xbox")) && m_gamepadActive)
+			{
+				if (m_gameplayAudioManager == null)
+				{
+					Disrupt.warning(ClassLogName + ".SetWeaponFeedback: Gameplay Audio Manager is null!");
+					return;
+				}
 
+				Disrupt.assertion(m_gameplayAudioManager.WeaponEmitter != null, "NULL Weapon Emitter on Player Input!");
+
+				var weaponEquipmentAudio = m_gameplayAudioManager.WeaponEmitter?.GetComponentInChildren<PwsWeaponEquipmentAudio>();
+
+				if(weaponEquipmentAudio == null)
+				{
+					Disrupt.warning(ClassLogName + ".SetWeaponFeedback: No Composite Haptics Player!");
+				}
+			}
+		}
+
+		void SetTriggerFeedback()
+		{
+			if (PlayStationPlatform && m_gamepadActive && m_adaptiveTriggersEnabled)
+			{
+				ReactToAdaptiveTriggersInput();
+			}
+		}
 
 		/// <summary>
 		/// Existing instances are stopped with fade-out and released before new ones are created,
@@ -1507,6 +1628,16 @@ namespace ElraTor.PW2
 			m_speakerInstance.set3DAttributes(RuntimeUtils.To3DAttributes(m_player.gameObject.transform));
 		}
 
+		void SetControllerHaptics()
+		{
+		}
 
+		void SetControllerSpeaker()
+		{
+			if (m_controllerSpeakerEnabled)
+			{
+				m_speakerInstance.start();
+			}
+		}
 	}
 }

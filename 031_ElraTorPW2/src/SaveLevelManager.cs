@@ -2,6 +2,8 @@ using System;
 using System.Threading;
 using FMODUnity;
 using ElraTor.Filesystem;
+using ElraTor.SaveData;
+using ElraTor.Telemetry;
 using UnityEngine;
 
 namespace ElraTor.PW2

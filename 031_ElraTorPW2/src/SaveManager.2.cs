@@ -3,6 +3,7 @@ using System.Runtime.CompilerServices;
 using System.Threading;
 using System.Threading.Tasks;
 using Cysharp.Threading.Tasks;
+using Cysharp.Threading.Tasks.Linq;
 using JetBrains.Annotations;
 using MessagePack;
 using MessagePack.Resolvers;
@@ -27,7 +28,13 @@ namespace ElraTor.PW2
             private set;
         }
         
+        public bool SaveInProgress { get; private set; }
         public virtual bool Initialized { get; private set; }
+        /// <summary>
+        /// Valid only after Awake has created PlayerSaveData; reading it before then throws a null
+        /// reference exception.
+        /// </summary>
+        public byte CurrentSlot => PlayerSaveData.CurrentSlot;
         
         public event Action LoadCompleted;
         

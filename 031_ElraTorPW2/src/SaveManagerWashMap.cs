@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Threading;
 using ElraTor.Filesystem;
+using ElraTor.PW2.GameContent;
 using ElraTor.PW2.TexturePainter;
 using UnityEngine;
 

@@ -1,6 +1,9 @@
+using ElraTor.PW2.Audio;
+using ElraTor.PW2.Core;
 using ElraTor.Settings;
 using UnityEngine;
 using VContainer;
+using VContainer.Unity;
 
 namespace ElraTor.PW2
 {
@@ -30,16 +33,16 @@ namespace ElraTor.PW2
 			}
 		}
 
-		public override bool CanInteract(PlayerCharacter playerCharacter, ItemInteraction itemInteraction, float manualDistanceToItem)
+		public override bool CanInteract(PlayerCharacter playerCharacter, PlayerCharacter.ItemInteraction itemInteraction, float manualDistanceToItem)
 		{
 			return this.IsInteractionReady() && base.CanInteract(playerCharacter, itemInteraction, manualDistanceToItem);
 		}
 
-		public override bool InteractWithItem(PlayerCharacter player, ItemInteraction itemInteraction, out PlayerInteractionState resultingState)
+		public override bool InteractWithItem(PlayerCharacter player, PlayerCharacter.ItemInteraction itemInteraction, out PlayerInteractionState resultingState)
 		{
 			// Sends DOWN only when this panel is set to UP and the lift is fully extended; every
 			// other case sends UP.
-			ScissorLiftDirection direction = this.m_direction == ScissorLiftDirection.UP && ScissorLift.IsFullyExtended ? ScissorLiftDirection.DOWN : ScissorLiftDirection.UP;
+			ScissorLiftDirection direction = this.m_direction == ScissorLiftDirection.UP && ScissorLift.isFullyExtended ? ScissorLiftDirection.DOWN : ScissorLiftDirection.UP;
 
 			// Toggle mode only: a press while stopped starts the lift, a press while moving stops
 			// it. In press-and-hold mode no command is set here.
@@ -55,7 +58,7 @@ namespace ElraTor.PW2
 			return base.InteractWithItem(player, itemInteraction, out resultingState);
 		}
 
-		public override void CancelInteract(PlayerCharacter playerCharacter, ItemInteraction itemInteraction, out PlayerInteractionState resultingState)
+		public override void CancelInteract(PlayerCharacter playerCharacter, PlayerCharacter.ItemInteraction itemInteraction, out PlayerInteractionState resultingState)
 		{
 			if (itemInteraction != null)
 			{

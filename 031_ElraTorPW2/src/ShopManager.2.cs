@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
+using ElraTor.PW2.Core.Config;
+using ElraTor.PW2.GameContent;
 using ElraTor.PW2.LiveService;
 using ElraTor.PW2.Telemetry;
 using ElraTor.PW2.UI;

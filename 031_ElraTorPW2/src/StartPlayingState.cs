@@ -3,9 +3,13 @@ using System.Diagnostics;
 using System.Threading.Tasks;
 using Cysharp.Threading.Tasks;
 using DG.Tweening;
+using ElraTor.Cinema;
+using ElraTor.PW2.Core;
+using ElraTor.PW2.GameContent;
 using UnityEngine;
 using UnityEngine.LowLevel;
 using VContainer;
+using VContainer.Unity;
 using Object = UnityEngine.Object;
 
 namespace ElraTor.PW2;
@@ -39,7 +43,7 @@ public class StartPlayingState : GameplayStateBase
         Time.timeScale = 0;
     }
 
-    public override void Start(GameplayScreen screen)
+    protected override void Start(GameplayScreen screen)
     {
         LogLightmapInfo();
 

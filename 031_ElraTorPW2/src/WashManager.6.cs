@@ -1,5 +1,9 @@
+using ElraTor.GraphicsContent;
+using ElraTor.PW2.Audio;
 using ElraTor.PW2.GFX;
+using ElraTor.PW2.Networking;
 using ElraTor.PW2.TexturePainter;
+using ElraTor.PW2.Utils;
 using Sirenix.OdinInspector;
 using System;
 using System.Collections.Generic;

@@ -1,13 +1,19 @@
 using System;
 using System.Collections.Generic;
 using FMODUnity;
+using ElraTor.Core.Lists;
+using ElraTor.Core.LogicSystems;
+using ElraTor.Inventory;
 using ElraTor.Network;
+using ElraTor.PW2.Audio;
+using ElraTor.PW2.Save;
 using ElraTor.PW2.TexturePainter;
 using ElraTor.StateMachine;
 using Unity.Netcode;
 using UnityEngine;
 using UnityEngine.Serialization;
 using VContainer;
+using VContainer.Unity;
 
 namespace ElraTor.PW2
 {

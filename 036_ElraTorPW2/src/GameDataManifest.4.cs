@@ -1,4 +1,5 @@
 using ElraTor.Addressables;
+using ElraTor.Database;
 using ElraTor.Network;
 using ElraTor.PW2.UI;
 using UnityEngine;

@@ -1,6 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Globalization;
+using ElraTor.PW2.Character;
+using ElraTor.PW2.GameContent;
+using ElraTor.PW2.UI.Common;
+using ElraTor.PW2.UI.Controls;
 using UnityEngine;
 
 namespace ElraTor.PW2;

@@ -55,7 +55,7 @@ public class AnimationEvent : Unit, IEventUnit
 
     bool IEventUnit.coroutine => false;
 
-    public override void Definition()
+    protected override void Definition()
     {
         Exit = ControlOutput(nameof(Exit));
         EventName = ValueInput(nameof(EventName), string.Empty);

@@ -386,7 +386,7 @@ namespace Unity.Netcode.Components
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception = default;
                 // The method takes no arguments, so the argument list is null.
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Remove_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Remove_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
                 // Any exception thrown on the native side is rethrown here as a managed exception.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
@@ -399,7 +399,7 @@ namespace Unity.Netcode.Components
                 nint exception = default;
                 // Same invoke pattern as Remove. The method takes no arguments, and a native
                 // exception comes back through the out pointer.
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TickUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TickUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
@@ -425,7 +425,7 @@ namespace Unity.Netcode.Components
                 nint* arguments = stackalloc nint[1];
                 // A null networkManager is passed as a zero pointer rather than throwing here.
                 arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(networkManager);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_NetworkManager_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_NetworkManager_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }

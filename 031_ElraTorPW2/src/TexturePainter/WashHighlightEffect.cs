@@ -125,7 +125,7 @@ namespace ElraTor.PW2.TexturePainter
         {
             if (m_taskTracker==null)
                 return;
-            if (highlightedObject.WashTarget == m_taskTracker.ClosestWashTarget)
+            if (highlightedObject.washTarget == m_taskTracker.ClosestWashTarget)
             {
                 ApplyHighlightColor(highlightedObject);
             }
@@ -140,21 +140,21 @@ namespace ElraTor.PW2.TexturePainter
                 && m_taskTracker != null
                 && m_taskTracker.AnyActiveTargetsInCleanupRadius)
             {
-                m_highlightedObjects[highlightedObject.WashTarget.GetInstanceID()] = highlightedObject;
+                m_highlightedObjects[highlightedObject.washTarget.GetInstanceID()] = highlightedObject;
                 SetRendererColor(highlightedObject.meshRenderer, highlightedObject.materialIndex, WashShaderProp.WashTargetHighlightColor, m_runtimeRenderProfile.InActiveWashTargetHighlightColor);
                 WashTargetHighlightVisible = true;
             }
             else
             {
-                m_highlightedObjects.Remove(highlightedObject.WashTarget.GetInstanceID());
+                m_highlightedObjects.Remove(highlightedObject.washTarget.GetInstanceID());
                 // Stays clear when the target can't be cleaned, which hides its tint.
                 Color highlightColor = Color.clear;
-                if (highlightedObject.WashTarget.CanBeCleaned)
+                if (highlightedObject.washTarget.CanBeCleaned)
                 {
                     highlightColor = m_runtimeRenderProfile.ActiveWashTargetHighlightColor;
                     WashTargetHighlightVisible = true;
                 }
-                else if (highlightedObject.WashTarget.IsCurrentlyCompleted)
+                else if (highlightedObject.washTarget.IsCurrentlyCompleted)
                 {
                     WashTargetHighlightVisible = false;
 
@@ -170,9 +170,9 @@ namespace ElraTor.PW2.TexturePainter
             if (washTarget != null && m_highlightedObjects.TryGetValue(washTarget.GetInstanceID(), out ObjectHighlight previousHighlightedObject))
             {
                 m_highlightedObjects.Remove(washTarget.GetInstanceID());
-                if (m_taskTracker != null && m_taskTracker.ClosestWashTarget == previousHighlightedObject.WashTarget)
+                if (m_taskTracker != null && m_taskTracker.ClosestWashTarget == previousHighlightedObject.washTarget)
                 {
-                    OnClosestWashTargetChanged(previousHighlightedObject.WashTarget, null);
+                    OnClosestWashTargetChanged(previousHighlightedObject.washTarget, null);
                 }
             }
         }

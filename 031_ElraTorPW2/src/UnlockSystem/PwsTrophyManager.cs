@@ -3,6 +3,9 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
 using DG.Tweening;
+using ElraTor.PW2.Audio;
+using ElraTor.PW2.Core;
+using ElraTor.PW2.GameContent.Banking;
 using ElraTor.PW2.GFX;
 using ElraTor.PW2.TexturePainter;
 using Newtonsoft.Json;
@@ -89,7 +92,7 @@ public class PwsTrophyManager
         m_localPlayerCharacters.Add(characterInstance);
         // Handlers are added per character. If the same instance arrives twice, each event fires
         // these handlers twice.
-        characterInstance.CharacterController.OnLanded += CharacterControllerOnLanded;
+        characterInstance._CharacterController.OnLanded += CharacterControllerOnLanded;
         characterInstance._WashController.OnWashTargetWashed += OnWashTargetWashed;
         characterInstance._WashController._hose.Target.OnWashTargetHit += OnWashTargetHit;
     }

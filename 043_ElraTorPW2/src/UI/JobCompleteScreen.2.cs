@@ -1,8 +1,10 @@
 using System;
+using Unity.Localization;
 using UnityEngine;
 using UnityEngine.UI;
 using TMPro;
 using UnityEngine.InputSystem;
+using ElraTor.PW2.SaveData;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 

@@ -3,6 +3,7 @@ using System.Runtime.CompilerServices;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
+using ElraTor.PW2.SaveData;
 
 namespace ElraTor.PW2.UI;
 
