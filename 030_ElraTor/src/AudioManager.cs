@@ -78,7 +78,7 @@ public partial class AudioManager : MonoBehaviour
 		{
 			// With a count of zero or less, the bank and both lists are never created, while the
 			// loop below still runs and does nothing for a count of zero.
-			m_sourceBank = new Il2CppReferenceArray<AudioSoundSource>(m_maxAudioSources);
+			m_sourceBank = new Il2CppReferenceArray<AudioSoundSource>((long)m_maxAudioSources);
 			m_sourceBankFreeList = new Stack<AudioSoundSource>(m_maxAudioSources);
 			m_sourceBankPlayList = new List<AudioSoundSource>(m_maxAudioSources);
 		}
@@ -87,11 +87,13 @@ public partial class AudioManager : MonoBehaviour
 		for (int i = 0; i < m_maxAudioSources; ++i)
 		{
 			// All sources are built up front, one per slot, so playing a sound never creates
-			// objects; slot i is named with its index, e.g. "AudioSoundEffect3".
-			GameObject _newObject = new GameObject("AudioSoundEffect" + i, Il2CppType.Of<AudioSoundSource>());
+			// objects; slot i is named with its index, e.g. "AudioSoundEffect3", and holds the
+			// engine source the sound plays through.
+			GameObject _newObject = new GameObject("AudioSoundEffect" + i, Il2CppType.Of<AudioSource>());
 			_newObject.transform.parent = m_audioSourceRoot;
 
-			AudioSoundSource _newSource = _newObject.GetComponent<AudioSoundSource>();
+			AudioSoundSource _newSource = new AudioSoundSource();
+			_newSource.Initialise(this, _newObject);
 			
 			m_sourceBank[i] = _newSource;
 			AddToFreelist(_newSource);

@@ -57,6 +57,8 @@ public partial class AudioSoundSource : AudioSoundBase
 
     public void Initialise(AudioManager _audioManager, GameObject _gameObject)
     {
+        base.Initialise(_audioManager, _gameObject);
+        m_source = _gameObject.GetComponent<AudioSource>();
         SetClip(null, false);
     }
 

@@ -7,7 +7,7 @@ using Il2CppSystem.Internal;
 
 namespace Il2CppSystem.Collections.Generic
 {
-    public class List<T> : Object
+    public partial class List<T> : Object
     {
         static List()
         {

@@ -6,7 +6,7 @@ using Il2CppSystem.Internal;
 
 namespace Il2CppSystem.Collections.Generic
 {
-    public class Stack<T> : Object
+    public partial class Stack<T> : Object
     {
         static Stack()
         {
