@@ -40,6 +40,7 @@ public partial class ScreenProvider<T> : Il2CppSystem.Object where T : new()
     public ScreenProvider(ScreenManagerViewportBase<T> viewport)
     {
         m_viewport = viewport;
+        m_viewport.add_GameScreenStateWillStart(new System.Action<GameScreenBase<T>>(OnGameScreenStateWillStart));
     }
 
     /// <summary>
@@ -92,8 +93,10 @@ public partial class ScreenProvider<T> : Il2CppSystem.Object where T : new()
             if (m_activeRequests[i] == null) continue;
             
             // Only a Request with the exact same TView and TController closes can match here;
-            // NamedRequest entries are never removed by this method.
-            if (m_activeRequests[i] is Request<TView, TController> request && request.ScreenFound != null && request.ScreenFound.Equals(callback))
+            // NamedRequest entries are never removed by this method. ScreenFound holds the
+            // constructor's no-op plus the callback, so it matches when taking the callback out
+            // changes it.
+            if (m_activeRequests[i] is Request<TView, TController> request && request.ScreenFound != null && !request.ScreenFound.Equals(request.ScreenFound - callback))
             {
                 m_activeRequests.Remove(request);
                 // Disposing nulls the callback, so a reference to the request held elsewhere can
@@ -120,7 +123,7 @@ public partial class ScreenProvider<T> : Il2CppSystem.Object where T : new()
             if (m_activeRequests[i] is NamedRequest<TView, TController> namedRequest && 
                 namedRequest.ScreenName.Contains(screenTypeName) && 
                 namedRequest.ScreenFound != null &&
-                namedRequest.ScreenFound.Equals(callback))
+                !namedRequest.ScreenFound.Equals(namedRequest.ScreenFound - callback))
             {
                 m_activeRequests.Remove(namedRequest);
                 namedRequest.Dispose();
