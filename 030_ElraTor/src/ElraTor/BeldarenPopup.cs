@@ -67,6 +67,15 @@ public partial class BeldarenPopup : Screenable
     // =========================================================
     // UNITY EVENTS
     // =========================================================
+    public override void Awake()
+    {
+        base.Awake();
+
+        // Listen to our own appear / disappear animations
+        add_AnimatedIn( new Action<Screenable>( OnAnimatedIn ) );
+        add_AnimatedOut( new Action<Screenable>( OnAnimatedOut ) );
+    }
+
     public override void Start()
     {
         base.Start();

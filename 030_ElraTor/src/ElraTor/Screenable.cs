@@ -287,9 +287,11 @@ public partial class Screenable : MonoBehaviour
 
     private void OnAnimateOutCompleted()
     {
+        AnimatedOut?.Invoke(this);
     }
 
     private void OnAnimateInCompleted()
     {
+        AnimatedIn?.Invoke(this);
     }
 }
