@@ -75,23 +75,42 @@ public class BaseMultiplayerEventListener : MonoBehaviour
         NetworkManager = PwsNetworkManager.Instance;
     }
     
+    /// <summary>
+    /// Keeps the session to join as the launch session, which the game's connecting state takes
+    /// from the listener.
+    /// </summary>
     public void JoinGame(string sessionId)
     {
+        LaunchSessionId = sessionId;
     }
 
     public virtual void LeftSession()
     {
     }
 
+    /// <summary>
+    /// A session a platform listener holds as pending (its launch session) is joined now.
+    /// </summary>
     public void ProcessPendingSession()
     {
+        if (HasPendingSession)
+        {
+            ProcessSessionInfo(LaunchSessionId);
+        }
     }
 
     private void ProcessSessionInfo(string sessionId)
     {
+        // Session info with no session in it joins nothing.
+        if (!string.IsNullOrEmpty(sessionId))
+        {
+            JoinGame(sessionId);
+        }
     }
 
     private void OnStateChanged(StateTransition<PwsGameStateBase> transition)
     {
+        // A change of the game's state gives a pending session its chance to be joined.
+        ProcessPendingSession();
     }
 }

@@ -46,6 +46,23 @@ namespace ElraTor.PW2
 
         private void OnStateChanged(StateTransition<PwsGameStateBase> transition)
         {
+            // The wash events' handlers are joined to the playing state while it is the root state,
+            // and taken off it when it stops being so.
+            if (transition.PreviousState is PlayingState previous)
+            {
+                previous.WashProgressFracChanged -= WashProgressFracChanged;
+                previous.WashProgressPercentageChanged -= WashProgressPercentageChanged;
+                previous.WashTargetProgressChanged -= WashTargetProgressChanged;
+                previous.WashTargetHit -= WashTargetHit;
+            }
+            // The delegate wrappers' + does not take two nulls, so only handlers there are joined.
+            if (transition.NextState is PlayingState next)
+            {
+                if (WashProgressFracChanged != null) next.WashProgressFracChanged += WashProgressFracChanged;
+                if (WashProgressPercentageChanged != null) next.WashProgressPercentageChanged += WashProgressPercentageChanged;
+                if (WashTargetProgressChanged != null) next.WashTargetProgressChanged += WashTargetProgressChanged;
+                if (WashTargetHit != null) next.WashTargetHit += WashTargetHit;
+            }
         }
 
         // ==================================================================================

@@ -71,8 +71,8 @@ namespace ElraTor.PW2
             // Values with no registered part are ignored.
             if (!m_syncObjectsByHashCode.TryGetValue(changeEvent.Value, out ObjectEnabledSync sync)) return;
             if (sync == null) return;
-            // An odd value counts as switched on, so 7 enables the part and 8 disables it.
-            sync.OnEnabledChanged(1, changeEvent.Value % 2 == 1);
+            // A part is shown while its hash is in the enabled list, and hidden once it is not.
+            sync.OnEnabledChanged(1, m_enabledObjects.Contains(changeEvent.Value));
         }
     }
 }

@@ -43,8 +43,21 @@ namespace ElraTor.PW2
         public event Action<ulong> ClientDisconnected;
         public event Action<ulong> ClientReadyToSpawn;
         public event Action<ulong> ClientEnteredPlayingState;
-        // A field, not an event: its type is a native delegate wrapper, which joins with + and - and runs with Invoke.
-        public StateChangedAction StateChanged;
+        // Not an event: its type is a native delegate wrapper, which joins with + and - and runs with Invoke.
+        // It is the native manager's own StateChanged field, which the native side raises when the state changes.
+        public unsafe StateChangedAction StateChanged
+        {
+            get
+            {
+                nint intPtr = *(nint*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PwsNetworkManager.NativeFieldInfoPtr_StateChanged));
+                return ((!(intPtr == IntPtr.Zero)) ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<StateChangedAction>(intPtr) : null);
+            }
+
+            set
+            {
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)((byte*)(void*)this.Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PwsNetworkManager.NativeFieldInfoPtr_StateChanged)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            }
+        }
         public event Action<MultiplayerJoinType> JoinTypeChanged;
         public event Action<SceneEvent> SceneEventRaised;
         public event Action KeepAliveReceived;

@@ -51,6 +51,7 @@ public partial class PwsNetworkManager : IBootSystem
         NativeMethodInfoPtr_get_OverrideCrossplayPermissionValue_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(klass, false, "get_OverrideCrossplayPermissionValue", "System.Boolean");
         NativeMethodInfoPtr_get_CrossplayEnabled_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(klass, false, "get_CrossplayEnabled", "System.Boolean");
         NativeMethodInfoPtr_get_IsNetworkReachable_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(klass, false, "get_IsNetworkReachable", "System.Boolean");
+        NativeFieldInfoPtr_StateChanged = IL2CPP.GetIl2CppField(klass, "StateChanged");
         NativeFieldInfoPtr_MAX_PLAYERS = IL2CPP.GetIl2CppField(klass, "MAX_PLAYERS");
         NativeFieldInfoPtr__OverrideCrossplayPermissionValue_k__BackingField = IL2CPP.GetIl2CppField(klass, "<OverrideCrossplayPermissionValue>k__BackingField");
         NativeFieldInfoPtr__OverrideCrossplayPermission_k__BackingField = IL2CPP.GetIl2CppField(klass, "<OverrideCrossplayPermission>k__BackingField");

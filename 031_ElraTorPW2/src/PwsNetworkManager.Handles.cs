@@ -1,4 +1,4 @@
-// The field and method handles the wrapper pieces PwsNetworkManager.cs and .2 read and no piece declares (resolved by name in the static constructor of PwsNetworkManager.BootSystem.cs), and the native class and field handles of the state machine in PwsNetworkManager.5.cs, resolved here by name.
+// The field and method handles the wrapper pieces PwsNetworkManager.cs, .2 and .3 read and no piece declares (resolved by name in the static constructor of PwsNetworkManager.BootSystem.cs), and the native class and field handles of the state machine in PwsNetworkManager.5.cs, resolved here by name.
 using System;
 using Il2CppInterop.Runtime;
 
@@ -6,6 +6,7 @@ namespace ElraTor.PW2;
 
 public partial class PwsNetworkManager
 {
+	private static readonly IntPtr NativeFieldInfoPtr_StateChanged;
 	private static readonly IntPtr NativeFieldInfoPtr_MAX_PLAYERS;
 	private static readonly IntPtr NativeFieldInfoPtr__OverrideCrossplayPermissionValue_k__BackingField;
 	private static readonly IntPtr NativeFieldInfoPtr__OverrideCrossplayPermission_k__BackingField;

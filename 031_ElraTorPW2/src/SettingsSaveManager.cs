@@ -6,6 +6,8 @@ using System.Collections.Generic;
 using System.Threading;
 using System.Threading.Tasks;
 using ElraTor.Settings;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
 using Newtonsoft.Json;
 using UnityEngine;
 
@@ -92,7 +94,12 @@ namespace ElraTor.PW2
 
             try
             {
-                data = JsonConvert.DeserializeObject<Il2CppSystem.Collections.Generic.Dictionary<SettingType, Il2CppSystem.Object>>(serializedData, m_serializerSettings);
+                var entries = JsonConvert.DeserializeObject<Dictionary<SettingType, object>>(serializedData, m_serializerSettings);
+                if (entries == null)
+                    data = null;
+                else
+                    foreach (var entry in entries)
+                        data[entry.Key] = FromJsonValue(entry.Value);
 
                 return true;
             }
@@ -147,7 +154,10 @@ namespace ElraTor.PW2
         {
             try
             {
-                serializedData = JsonConvert.SerializeObject(data, m_serializerSettings);
+                var entries = new Dictionary<SettingType, object>();
+                foreach (var key in data.Keys)
+                    entries[key] = ToJsonValue(data[key]);
+                serializedData = JsonConvert.SerializeObject(entries, m_serializerSettings);
                 return true;
             }
             catch (Exception ex)
@@ -172,5 +182,33 @@ namespace ElraTor.PW2
 
             return log;
         }
+
+        // Newtonsoft does not see the game's dictionary as a dictionary, so settings pass through a
+        // managed one holding their values as the primitives the settings hold: float, int, bool, string.
+        private static unsafe object ToJsonValue(Il2CppSystem.Object value)
+        {
+            IntPtr klass = IL2CPP.il2cpp_class_from_type(value.GetIl2CppType().TypeHandle.value);
+            IntPtr data = IL2CPP.il2cpp_object_unbox(value.Pointer);
+            if (klass == Il2CppClassPointerStore<float>.NativeClassPtr) return *(float*)data;
+            if (klass == Il2CppClassPointerStore<int>.NativeClassPtr) return *(int*)data;
+            if (klass == Il2CppClassPointerStore<bool>.NativeClassPtr) return *(bool*)data;
+            return IL2CPP.Il2CppStringToManaged(value.Pointer);
+        }
+
+        // Newtonsoft reads numbers back as double and long: they return to the float and int saved.
+        private static Il2CppSystem.Object FromJsonValue(object value)
+        {
+            IntPtr boxed = value switch
+            {
+                double number => Box((float)number),
+                long number => Box((int)number),
+                bool flag => Box(flag),
+                _ => IL2CPP.ManagedStringToIl2Cpp(value?.ToString()),
+            };
+            return boxed == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(boxed);
+        }
+
+        private static unsafe IntPtr Box<T>(T value) where T : unmanaged =>
+            IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<T>.NativeClassPtr, (IntPtr)(&value));
     }
 }

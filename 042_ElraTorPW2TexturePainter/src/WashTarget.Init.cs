@@ -1,5 +1,5 @@
 // The static constructor of WashTarget, which its pieces lack: it resolves the native class and the fields and
-// methods that the built members (WashTarget.3.cs, .4.cs) forward to, by name.
+// methods that the built members (WashTarget.2.cs, .3.cs, .4.cs) forward to, by name.
 using Il2CppInterop.Runtime;
 
 namespace ElraTor.PW2.TexturePainter;
@@ -30,6 +30,31 @@ public partial class WashTarget
         NativeFieldInfoPtr_m_runtimeControlMap = IL2CPP.GetIl2CppField(classPtr, "m_runtimeControlMap");
         NativeFieldInfoPtr_s_dryingDebug = IL2CPP.GetIl2CppField(classPtr, "s_dryingDebug");
         NativeFieldInfoPtr__WashIndex_k__BackingField = IL2CPP.GetIl2CppField(classPtr, "<WashIndex>k__BackingField");
+        NativeMethodInfoPtr_get_RuntimeRenderProfile_Private_get_WashRenderProfile_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_RuntimeRenderProfile", "ElraTor.PW2.WashGraphics.WashRenderProfile");
+        NativeMethodInfoPtr_get_WashTargetData_Private_get_WashTargetData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_WashTargetData", "ElraTor.PW2.TexturePainter.WashTargetData");
+        NativeMethodInfoPtr_get_ControlMapAsset_Public_get_AssetReferenceTexture2D_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_ControlMapAsset", "UnityEngine.AddressableAssets.AssetReferenceTexture2D");
+        NativeMethodInfoPtr_set_ControlMapAsset_Internal_set_Void_AssetReferenceTexture2D_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "set_ControlMapAsset", "System.Void", "UnityEngine.AddressableAssets.AssetReferenceTexture2D");
+        NativeMethodInfoPtr_get_ControlMapPNGResolution_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_ControlMapPNGResolution", "System.Int32");
+        NativeMethodInfoPtr_get_ControlMapPNGTrimRect_Public_get_RectInt_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_ControlMapPNGTrimRect", "UnityEngine.RectInt");
+        NativeMethodInfoPtr_get_ControlMapPaintedRect_Public_get_RectInt_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_ControlMapPaintedRect", "UnityEngine.RectInt");
+        NativeMethodInfoPtr_get_ControlMapPNGTrimRectUV_Public_get_Rect_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_ControlMapPNGTrimRectUV", "UnityEngine.Rect");
+        NativeMethodInfoPtr_get_TexturePalette_Public_get_TexturePalette_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_TexturePalette", "ElraTor.PW2.TexturePainter.TexturePalette");
+        NativeMethodInfoPtr_set_TexturePalette_Private_set_Void_TexturePalette_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "set_TexturePalette", "System.Void", "ElraTor.PW2.TexturePainter.TexturePalette");
+        NativeMethodInfoPtr_get_OverrideSurfaceCleanThreshold_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_OverrideSurfaceCleanThreshold", "System.Boolean");
+        NativeMethodInfoPtr_get_SurfaceCleanThreshold_Public_Virtual_New_get_Single_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_SurfaceCleanThreshold", "System.Single");
+        NativeMethodInfoPtr_get_TemplatePaintLayerMaterial_Public_get_Material_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_TemplatePaintLayerMaterial", "UnityEngine.Material");
+        NativeMethodInfoPtr_set_TemplatePaintLayerMaterial_Private_set_Void_Material_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "set_TemplatePaintLayerMaterial", "System.Void", "UnityEngine.Material");
+        NativeMethodInfoPtr_get_OpacityCurveConfig_Public_get_PaintOpacityConfig_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_OpacityCurveConfig", "ElraTor.PW2.TexturePainter.PaintOpacityConfig");
+        NativeMethodInfoPtr_set_OpacityCurveConfig_Private_set_Void_PaintOpacityConfig_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "set_OpacityCurveConfig", "System.Void", "ElraTor.PW2.TexturePainter.PaintOpacityConfig");
+        NativeMethodInfoPtr_get_WashIndex_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_WashIndex", "System.Int32");
+        NativeMethodInfoPtr_get_WashMapRectTx_Public_get_Vector4_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_WashMapRectTx", "UnityEngine.Vector4");
+        NativeMethodInfoPtr_get_IsLoaded_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_IsLoaded", "System.Boolean");
+        NativeMethodInfoPtr_get_DoingSoapCountReadback_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_DoingSoapCountReadback", "System.Boolean");
+        NativeMethodInfoPtr_get_QueueSoapCountReadback_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_QueueSoapCountReadback", "System.Boolean");
+        NativeMethodInfoPtr_get_WashedThisFrame_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_WashedThisFrame", "System.Boolean");
+        NativeMethodInfoPtr_get_WashingEnabled_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_WashingEnabled", "System.Boolean");
+        NativeMethodInfoPtr_get_StartDirtiness_Public_Virtual_New_get_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_StartDirtiness", "System.Int32");
+        NativeMethodInfoPtr_get_CurrentDirtiness_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_CurrentDirtiness", "System.Int32");
         NativeMethodInfoPtr_get_SoapCount_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_SoapCount", "System.Int32");
         NativeMethodInfoPtr_get_UniqueId_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_UniqueId", "System.Int32");
         NativeMethodInfoPtr_get_WashTargetClone_Public_get_WashTargetGlassClone_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_WashTargetClone", "ElraTor.PW2.TexturePainter.WashTargetGlassClone");

@@ -51,6 +51,9 @@ namespace Il2CppInterop.Runtime
                 return IL2CPP.Il2CppStringToManaged(arg);
             if (type.IsValueType)
             {
+                // A struct holding wrapped native objects (as a state transition holds its states) arrives as its native data.
+                if (Array.Exists(type.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic), f => !f.FieldType.IsValueType))
+                    return FromNativeFields(type, arg);
                 object value = Activator.CreateInstance(type);
                 byte[] bytes = new byte[SizeOf(type)];
                 if (arg != IntPtr.Zero)
@@ -70,6 +73,23 @@ namespace Il2CppInterop.Runtime
             if (NativeRuntime.IsValueType(klass))
                 arg = IL2CPP.il2cpp_value_box(klass, arg);
             return typeof(Il2CppObjectPool).GetMethod(nameof(Il2CppObjectPool.Get)).MakeGenericMethod(type).Invoke(null, new object[] { arg });
+        }
+
+        /// <summary>The struct's fields in order from its native data: a pointer slot for each object, the others at their own size.</summary>
+        private static object FromNativeFields(Type type, IntPtr data)
+        {
+            object value = Activator.CreateInstance(type);
+            int offset = 0;
+            foreach (FieldInfo field in type.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic))
+            {
+                int size = field.FieldType.IsValueType ? SizeOf(field.FieldType) : IntPtr.Size;
+                int align = Math.Min(size, IntPtr.Size);
+                offset = (offset + align - 1) / align * align;
+                IntPtr slot = data == IntPtr.Zero ? IntPtr.Zero : data + offset;
+                field.SetValue(value, FromNative(field.FieldType, field.FieldType.IsValueType || slot == IntPtr.Zero ? slot : *(IntPtr*)slot));
+                offset += size;
+            }
+            return value;
         }
 
         private static IntPtr ToNative(Type type, object value)

@@ -73,6 +73,41 @@ namespace Tests
             Assert.False(nativeAsked);
         }
 
+        // What the native root machine does on a change of state: it runs its StateChanged handler with the transition's native data.
+        private static void RaiseTransition(IntPtr handler, PwsGameStateBase previous, PwsGameStateBase next)
+        {
+            IntPtr invoke = NativeRuntime.MethodOf(typeof(Il2CppSystem.Action<StateTransition<PwsGameStateBase>>), "NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_T_0");
+            IntPtr* data = stackalloc IntPtr[3];
+            data[0] = IL2CPP.Il2CppObjectBaseToPtr(previous);
+            data[1] = IL2CPP.Il2CppObjectBaseToPtr(next);
+            data[2] = (IntPtr)(int)StateTransitionKind.Replace;
+            void** args = stackalloc void*[1];
+            args[0] = data;
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(handler, invoke), handler, args, out IntPtr exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        [Fact]
+        public void WashEventHandlersAreJoinedToThePlayingRootStateWhileItLasts()
+        {
+            var playing = New(p => new PlayingState(p));
+            var manager = ManagerWithRoot(null, out _, out IntPtr handler);
+            var hits = new System.Collections.Generic.List<int>();
+            manager.WashTargetHit = (Action<int>)(index => hits.Add(index));
+
+            RaiseTransition(handler, null, playing);
+            // The playing state raises its own WashTargetHit natively.
+            IntPtr invoke = NativeRuntime.MethodOf(typeof(PlayingState.WashTargetHitAction), "NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_Int32_0");
+            int target = 5;
+            void** args = stackalloc void*[1];
+            args[0] = &target;
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(playing.WashTargetHit.Pointer, invoke), playing.WashTargetHit.Pointer, args, out _);
+            RaiseTransition(handler, playing, New(p => new PwsGameStateBase(p)));
+
+            Assert.Equal(new[] { 5 }, hits);
+            Assert.Null(playing.WashTargetHit);
+        }
+
         [Fact]
         public void DisposeReleasesTheRootMachine()
         {

@@ -49,6 +49,16 @@ namespace Tests
         }
 
         [Fact]
+        public void JoiningAGameKeepsItsSessionAsTheLaunchSession()
+        {
+            var listener = new GameObject("Listener").AddComponent<Listener>();
+
+            listener.JoinGame("session-42");
+
+            Assert.Equal("session-42", listener.LaunchSessionId);
+        }
+
+        [Fact]
         public async Task SteamListenerRunsItsNativeInitializeAfterTheDependencies()
         {
             var listener = new GameObject("Steam").AddComponent<SteamMultiplayerListener>();

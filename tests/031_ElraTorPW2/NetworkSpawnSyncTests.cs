@@ -31,16 +31,32 @@ namespace Tests
 
             Call(sync, "Awake");
 
-            // Hidden parts are listed too, in order; an odd hash shows its part, an even one hides it.
+            // Hidden parts are listed too, in order; each listed hash shows its part.
             Assert.Equal(new[] { 0, 1 }, new[] { on.Index, off.Index });
             Assert.Equal(new[] { 7, 8 }, sync.m_enabledObjects);
             Assert.True(on.gameObject.activeSelf);
-            Assert.False(off.gameObject.activeSelf);
+            Assert.True(off.gameObject.activeSelf);
 
             // A later spawn does not list the parts again.
             Call(sync, "OnNetworkPostSpawn");
             Assert.Equal(2, sync.m_objectsToSync.Count);
             Assert.Equal(2, sync.m_enabledObjects.Count);
+        }
+
+        [Fact]
+        public void APartIsShownWhileItsHashIsInTheEnabledList()
+        {
+            var root = new GameObject("Spawn");
+            var part = Part(root, 20, false);
+            var sync = root.AddComponent<NetworkSpawnSync>();
+            Call(sync, "Awake");
+            Assert.True(part.gameObject.activeSelf);
+
+            sync.m_enabledObjects.Remove(20);
+            Assert.False(part.gameObject.activeSelf);
+
+            sync.m_enabledObjects.Add(20);
+            Assert.True(part.gameObject.activeSelf);
         }
 
         [Fact]

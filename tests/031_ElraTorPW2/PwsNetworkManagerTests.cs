@@ -39,5 +39,20 @@ namespace Tests
             Assert.Equal(new[] { "screen HostStarting>Host", "audio HostStarting>Host", "audio Host>NotConnected" }, seen);
             Assert.Null(manager.StateChanged);
         }
+
+        [Fact]
+        public void HandlersAreRaisedWhenTheNativeManagerRaisesItsStateChanged()
+        {
+            var manager = new GameObject("Network").AddComponent<PwsNetworkManager>();
+            var seen = new List<string>();
+            manager.StateChanged += (Action<NetworkState, NetworkState>)((p, n) => seen.Add($"{p}>{n}"));
+
+            // The native manager raises the delegate its own StateChanged field holds.
+            IntPtr field = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PwsNetworkManager>.NativeClassPtr, "StateChanged");
+            IntPtr held = *(IntPtr*)(manager.Pointer + (int)IL2CPP.il2cpp_field_get_offset(field));
+            Raise(new PwsNetworkManager.StateChangedAction(held), NetworkState.HostStarting, NetworkState.Host);
+
+            Assert.Equal(new[] { "HostStarting>Host" }, seen);
+        }
     }
 }

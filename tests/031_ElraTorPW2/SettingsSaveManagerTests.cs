@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using ElraTor;
 using ElraTor.PW2;
+using ElraTor.Settings;
 using Il2CppInterop.Runtime;
 using UnityEngine;
 using Xunit;
@@ -104,6 +105,26 @@ namespace Tests
             Assert.False(settings.TryLoad(out data));
             Assert.NotNull(data);
             Assert.Equal(0, data.Count);
+        }
+
+        [Fact]
+        public void SettingsSavedLoadBackWithTheirValues()
+        {
+            var (settings, _) = Make();
+            string stored = null;
+            Prefs("NativeMethodInfoPtr_SetString_Public_Void_String_String_0", (self, args) => { stored = IL2CPP.Il2CppStringToManaged((IntPtr)args[1]); return IntPtr.Zero; });
+            Prefs("NativeMethodInfoPtr_GetString_Public_String_String_String_0", (self, args) => IL2CPP.ManagedStringToIl2Cpp(stored));
+            float volume = 0.25f;
+            var saved = new Il2CppSystem.Collections.Generic.Dictionary<SettingType, Il2CppSystem.Object>();
+            saved[SettingType.MasterVolume] = new Il2CppSystem.Object(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<float>.NativeClassPtr, (IntPtr)(&volume)));
+            saved[SettingType.Language] = new Il2CppSystem.Object(IL2CPP.ManagedStringToIl2Cpp("fr"));
+
+            Assert.True(settings.TrySave(saved));
+            Assert.True(settings.TryLoad(out var loaded));
+
+            Assert.Equal(2, loaded.Count);
+            Assert.Equal(0.25f, *(float*)IL2CPP.il2cpp_object_unbox(loaded[SettingType.MasterVolume].Pointer));
+            Assert.Equal("fr", IL2CPP.Il2CppStringToManaged(loaded[SettingType.Language].Pointer));
         }
 
         [Fact]

@@ -35,6 +35,22 @@ namespace Tests
         }
 
         [Fact]
+        public void WashTargetPropertiesReadTheNativeTarget()
+        {
+            // The native getter reads the auto-property's backing field of the native target.
+            NativeRuntime.Register(typeof(WashTarget), "NativeMethodInfoPtr_get_WashIndex_Public_get_Int32_0", (self, args) =>
+            {
+                int index = new WashTarget(self)._WashIndex_k__BackingField;
+                return IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<int>.NativeClassPtr, (IntPtr)(&index));
+            });
+            var target = new WashTarget();
+
+            target._WashIndex_k__BackingField = 4;
+
+            Assert.Equal(4, target.WashIndex);
+        }
+
+        [Fact]
         public void TotalCleanProgressIsComputedNativelyOverTheGivenTargets()
         {
             // The native side weighs each target's clean progress by its clean weight.

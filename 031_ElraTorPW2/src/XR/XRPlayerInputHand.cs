@@ -28,16 +28,19 @@ public class XRPlayerInputHand : BaseInput
 
     public void ToggleMenu()
     {
+        InvokePaused();
     }
 
     public void ToggleInventory()
     {
+        InventoryToggled?.Invoke();
     }
 
     
 
     public void ToggleCrouchPressed()
     {
+        InvokeCrouchPressed();
     }
 
     
@@ -54,6 +57,9 @@ public class XRPlayerInputHand : BaseInput
 
     public void ToggleFireReleased()
     {
+        // Each release of the toggle-fire button switches firing on or off.
+        m_toggleFireEnabled = !m_toggleFireEnabled;
+        Fire = m_toggleFireEnabled;
     }
 
     public void HighlightDirtPressed()
@@ -108,10 +114,12 @@ public class XRPlayerInputHand : BaseInput
 
     public override void SetBlockedInput(bool block)
     {
+        m_playerInputManager.SetBlockedInput(block);
     }
 
     public void SetBlockedMovement(bool block)
     {
+        m_playerInputManager.SetBlockedMovement(block);
     }
 
     public void SetBlockedInteraction(bool block)

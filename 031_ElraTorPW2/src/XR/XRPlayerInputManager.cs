@@ -27,6 +27,7 @@ namespace ElraTor.PW2.XR
         public bool MovementBlocked { get; private set; }
         public override bool BlockedInput => InputBlocked;
         public override void SetBlockedInput(bool inputEnabled = true) => InputBlocked = inputEnabled;
+        public void SetBlockedMovement(bool blocked) => MovementBlocked = blocked;
 
         // What XRPlayerInputHand reads: whether hand interaction is on (it is unless blocked), and the hand
         // interactions in force, each saying whether it claims the lower face quadrant.
