@@ -198,6 +198,12 @@ namespace Atlas.Unity {
                 out var inputRenderTargetType,
                 out var inputRenderTargetChannel
             );
+
+            // The rule's channel of the mask is drawn into the temp mask and eased into streak
+            // radii; the rule's instances are then placed where the mask has weight.
+            RenderMaskChannel(maskTexture, inputRenderTargetChannel);
+            RenderTempMask(scatterRuleAsset);
+            ScatterInstances(scatterRuleAsset, maskTexture, inputRenderTargetChannel);
         }
 
         void RenderTempMask(ScatterRuleAsset scatterRuleAsset) {

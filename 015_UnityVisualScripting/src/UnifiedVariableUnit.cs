@@ -34,6 +34,13 @@ namespace Unity.VisualScripting
 
 		public override void Definition()
 		{
+			name = ValueInput(nameof(name), string.Empty);
+
+			// Only an object variable lives on a game object; left unconnected, it is the graph's own.
+			if (kind == VariableKind.Object)
+			{
+				@object = ValueInput<GameObject>(nameof(@object), null).NullMeansSelf();
+			}
 		}
 	}
 }

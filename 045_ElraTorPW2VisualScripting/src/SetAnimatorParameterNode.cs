@@ -1,3 +1,4 @@
+using System.Globalization;
 using UnityEngine;
 using Unity.VisualScripting;
 
@@ -26,6 +27,26 @@ namespace ElraTor.PW2.VisualScripting {
             var parameterName = flow.GetValue<string>(ParameterName);
             var parameterValue = flow.GetValue<string>(ParameterValue);
             var animator = flow.GetValue<Animator>(Animator);
+
+            // The value is given as text and set as the type the controller declares for the
+            // parameter; a trigger ignores it.
+            foreach (var parameter in animator.parameters) {
+                if (parameter.name != parameterName) continue;
+                switch (parameter.type) {
+                    case AnimatorControllerParameterType.Float:
+                        animator.SetFloat(parameterName, float.Parse(parameterValue, CultureInfo.InvariantCulture));
+                        break;
+                    case AnimatorControllerParameterType.Int:
+                        animator.SetInteger(parameterName, int.Parse(parameterValue, CultureInfo.InvariantCulture));
+                        break;
+                    case AnimatorControllerParameterType.Bool:
+                        animator.SetBool(parameterName, bool.Parse(parameterValue));
+                        break;
+                    case AnimatorControllerParameterType.Trigger:
+                        animator.SetTrigger(parameterName);
+                        break;
+                }
+            }
 
             // Returning Exit hands control to whatever node is connected after this one.
             return Exit;

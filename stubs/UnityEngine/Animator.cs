@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime;
 
 namespace UnityEngine
 {
-    public class Animator : Behaviour
+    public partial class Animator : Behaviour
     {
         static Animator()
         {

@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime;
 
 namespace UnityEngine
 {
-    public sealed class AnimatorControllerParameter : Il2CppSystem.Object
+    public sealed partial class AnimatorControllerParameter : Il2CppSystem.Object
     {
         static AnimatorControllerParameter()
         {

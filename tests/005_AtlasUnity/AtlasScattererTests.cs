@@ -77,6 +77,41 @@ namespace Tests
         }
 
         [Fact]
+        public void RenderScattersEachRuleOnTheTerrainWhereItsMaskHasWeight()
+        {
+            Terrain terrain = MakeTerrain(out _);
+            terrain.transform.position = new Vector3(10f, 0f, 20f);
+            terrain.terrainData.size = new Vector3(8f, 5f, 8f);
+            terrain.terrainData.SetDetailResolution(4, 8);
+            AtlasStamper.PersistentOutput output = BuiltOutput();
+            Texture2D weights = output.weightTextures[0];
+            // Splat1 covers one row of the 8 x 8 mask (one world unit a pixel); Splat2 one pixel.
+            for (int x = 0; x < 8; x++)
+                weights.SetPixel(x, 2, new Color(1f, 0f, 0f, 0f));
+            weights.SetPixel(5, 6, new Color(0f, 0.5f, 0f, 0f));
+            var rules = new System.Collections.Generic.List<ScatterRuleAsset>
+            {
+                new ScatterRuleAsset
+                {
+                    type = ScatterRuleAsset.Type.Tree, treePrototypeIndex = 1, input = 0, mode = AtlasScatterer.ScatterTargets.Splat1,
+                    streakRange = new ScatterRuleAsset.Range { min = 1.5f, max = 2.5f },
+                },
+                new ScatterRuleAsset { type = ScatterRuleAsset.Type.Grass, detailPrototypeIndex = 1, input = 0, mode = AtlasScatterer.ScatterTargets.Splat2 },
+            };
+
+            new AtlasScatterer(MakeStamper(output), terrain, rules).Render();
+
+            // Full weight eases to the streak range's max: a tree keeps the next 2.5 units clear.
+            TreeInstance[] trees = terrain.terrainData.treeInstances;
+            Assert.Equal(new[] { new Vector3(0.0625f, 0f, 0.3125f), new Vector3(0.4375f, 0f, 0.3125f), new Vector3(0.8125f, 0f, 0.3125f) },
+                trees.Select(t => t.position).ToArray());
+            Assert.All(trees, t => Assert.Equal(1, t.prototypeIndex));
+            int[,] grass = terrain.terrainData.GetDetailLayer(0, 0, 4, 4, 1);
+            Assert.Equal(1, grass[3, 2]);
+            Assert.Equal(1, grass.Cast<int>().Sum());
+        }
+
+        [Fact]
         public void RenderWithoutRulesOfAKindLeavesThoseTerrainPrototypesAlone()
         {
             Terrain terrain = MakeTerrain(out GameObject[] prefabs);

@@ -180,26 +180,51 @@ namespace Tests
         }
 
         [Fact]
-        public void SetAnimatorParameterNode_Input_ReadsItsInputsAndContinues()
+        public void SetAnimatorParameterNode_Input_SetsTheParameterAsTheTypeItsControllerDeclaresAndContinues()
         {
+            var animator = new GameObject("animated").AddComponent<Animator>();
+            animator.parameters = new[]
+            {
+                new AnimatorControllerParameter { name = "Speed", type = AnimatorControllerParameterType.Float },
+                new AnimatorControllerParameter { name = "Step", type = AnimatorControllerParameterType.Int },
+                new AnimatorControllerParameter { name = "Open", type = AnimatorControllerParameterType.Bool },
+                new AnimatorControllerParameter { name = "Wave", type = AnimatorControllerParameterType.Trigger },
+            };
             var node = new SetAnimatorParameterNode();
             node.Define();
+            node.Animator.SetDefaultValue(animator);
             var run = new Run(node.Exit);
 
-            run.Enter(node.Input);
+            foreach ((string name, string value) in new[] { ("Speed", "2.5"), ("Step", "3"), ("Open", "true"), ("Wave", null) })
+            {
+                node.ParameterName.SetDefaultValue(name);
+                node.ParameterValue.SetDefaultValue(value);
+                run.Enter(node.Input);
+            }
 
-            Assert.Equal(1, run.Fired);
+            Assert.Equal(2.5f, animator.GetFloat("Speed"));
+            Assert.Equal(3, animator.GetInteger("Step"));
+            Assert.True(animator.GetBool("Open"));
+            Assert.True(animator.GetBool("Wave"));
+            Assert.Equal(4, run.Fired);
         }
 
         [Fact]
-        public void LoadStageWashMapsNode_Input_Continues()
+        public void LoadStageWashMapsNode_Input_RaisesTheLoadOfItsStageOnTheHookAndContinues()
         {
+            var stage = ScriptableObject.CreateInstance<StageAsset>();
+            stage.StageIndex = 2;
             var node = new LoadStageWashMapsNode();
             node.Define();
+            node.Stage.SetDefaultValue(stage);
             var run = new Run(node.Exit);
+            var raised = new List<LoadStageWashMapsEvent>();
+            EventBus.Register<LoadStageWashMapsEvent>(new EventHook(LoadStageWashMapsNode.INPUT_EVENT_HOOK), raised.Add);
 
             run.Enter(node.Input);
 
+            Assert.NotNull(node.Input.key);
+            Assert.Equal(new[] { new LoadStageWashMapsEvent(2, run.Flow.stack.machine) }, raised);
             Assert.Equal(1, run.Fired);
         }
     }

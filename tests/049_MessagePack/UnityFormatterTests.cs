@@ -61,6 +61,20 @@ namespace Tests
             public byte Deserialize(ref MessagePackReader reader, MessagePackSerializerOptions options) => reader.ReadByte();
         }
 
+        /// <summary>The program's resolver: the part's Unity resolver first, then a formatter for bytes.</summary>
+        private sealed class UnityFirstResolver : IFormatterResolver
+        {
+            private readonly IFormatterResolver unity = new UnityResolver();
+
+            public UnityFirstResolver()
+                : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<IFormatterResolver>.NativeClassPtr))
+            {
+            }
+
+            public override IMessagePackFormatter<T> GetFormatter<T>() =>
+                typeof(T) == typeof(byte) ? (IMessagePackFormatter<T>)(object)new ByteFormatter() : unity.GetFormatter<T>();
+        }
+
         private delegate void Write(ref MessagePackWriter writer);
 
         private static byte[] Bytes(Write write)
@@ -101,6 +115,22 @@ namespace Tests
             Assert.Equal(WrapMode.Loop, read.postWrapMode);
             Assert.Equal(WrapMode.PingPong, read.preWrapMode);
             Assert.Equal(curve.Evaluate(1.25f), read.Evaluate(1.25f));
+        }
+
+        [Fact]
+        public void UnityResolverHandsOutThePartsFormatters_SoACurveRoundTripsThroughIt()
+        {
+            var options = new MessagePackSerializerOptions(new UnityFirstResolver());
+            var curve = new AnimationCurve(new Keyframe(0f, 1f, 0.5f, -0.5f), new Keyframe(2f, 3f)) { postWrapMode = WrapMode.Loop };
+            IMessagePackFormatter<AnimationCurve> formatter = options.Resolver.GetFormatterWithVerify<AnimationCurve>();
+
+            byte[] bytes = Bytes((ref MessagePackWriter w) => formatter.Serialize(ref w, curve, options));
+            AnimationCurve read = Read(formatter, bytes, options);
+
+            Assert.Equal(curve.keys, read.keys);
+            Assert.Equal(WrapMode.Loop, read.postWrapMode);
+            Assert.IsType<Matrix4x4Formatter>(options.Resolver.GetFormatter<Matrix4x4>());
+            Assert.IsType<GradientColorKeyFormatter>(options.Resolver.GetFormatter<GradientColorKey>());
         }
 
         [Fact]

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Common.XrefScans;
@@ -14,8 +15,23 @@ using UnityEngine;
 
 namespace MessagePack.Unity
 {
-    public partial class UnityResolver : Il2CppSystem.Object
+    // A resolver as the options take one, so its formatters are found through them.
+    public partial class UnityResolver : IFormatterResolver
     {
+        /// <summary>
+        /// The part's own formatters, written in plain C#, by the type each writes; Keyframe[] is the
+        /// array of keys that AnimationCurveFormatter asks its resolver for.
+        /// </summary>
+        private static readonly Dictionary<Type, object> PlainFormatters = new Dictionary<Type, object>
+        {
+            { typeof(Keyframe), new KeyframeFormatter() },
+            { typeof(Keyframe[]), new ArrayFormatter<Keyframe>() },
+            { typeof(AnimationCurve), new AnimationCurveFormatter() },
+            { typeof(GradientColorKey), new GradientColorKeyFormatter() },
+            { typeof(GradientAlphaKey), new GradientAlphaKeyFormatter() },
+            { typeof(Matrix4x4), new Matrix4x4Formatter() },
+        };
+
         private static readonly global::System.IntPtr NativeFieldInfoPtr_Instance;
         private static readonly global::System.IntPtr NativeMethodInfoPtr_GetFormatter_Public_Virtual_Final_New_IMessagePackFormatter_1_T_0;
         private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Private_Void_0;
@@ -48,12 +64,15 @@ namespace MessagePack.Unity
         }
 
         /// <summary>
-        /// Returns the native formatter for T, or null when the native resolver yields none.
+        /// Returns the part's own formatter for T where it has one, else the native formatter for T,
+        /// or null when the native resolver yields none.
         /// </summary>
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public virtual unsafe IMessagePackFormatter<T> GetFormatter<T>()
+        public override unsafe IMessagePackFormatter<T> GetFormatter<T>()
         {
+            if (PlainFormatters.TryGetValue(typeof(T), out object formatter))
+                return (IMessagePackFormatter<T>)formatter;
             IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             void* ptr2 = null;
             // Uses the handle specialized for T, built once per T by the nested store class, not
