@@ -9,7 +9,11 @@ using Il2CppSystem;
 #nullable enable
 namespace ElraTor.PW2;
 
-public partial class CommonMenuScreenBase : PwsGameScreenBase
+/// <summary>
+/// The view of the screen's navigation widget: its events are the native navigation delegate
+/// fields below.
+/// </summary>
+public partial class CommonMenuScreenBase : PwsGameScreenBase, ICommonMenuScreenNavigationView
 {
 	/// <summary>
 	/// Each callback is stored in the native object's field, not in a managed backing field, so
@@ -104,6 +108,24 @@ public partial class CommonMenuScreenBase : PwsGameScreenBase
 	{
 		get => ReadDelegateField<Action<NavigationButtonType>>(NativeFieldInfoPtr_NavigationButtonChanged);
 		set => WriteDelegateField(NativeFieldInfoPtr_NavigationButtonChanged, value);
+	}
+
+	// A handler is converted to its native delegate once, so that removing it finds the one added.
+	private readonly System.Collections.Generic.Dictionary<System.Delegate, Delegate> m_navigationHandlers = new();
+
+	private T NavigationHandler<T>(System.Delegate handler, System.Func<T> convert) where T : Delegate =>
+		(T)(m_navigationHandlers.TryGetValue(handler, out Delegate? known) ? known : m_navigationHandlers[handler] = convert());
+
+	event System.Action<System.Boolean> ICommonMenuScreenNavigationView.NavigationButtonVisibilityChanged
+	{
+		add => NavigationButtonVisibilityChanged += NavigationHandler(value, () => (Action<System.Boolean>)value);
+		remove => NavigationButtonVisibilityChanged -= NavigationHandler(value, () => (Action<System.Boolean>)value);
+	}
+
+	event System.Action<NavigationButtonType> ICommonMenuScreenNavigationView.NavigationButtonChanged
+	{
+		add => NavigationButtonChanged += NavigationHandler(value, () => (Action<NavigationButtonType>)value);
+		remove => NavigationButtonChanged -= NavigationHandler(value, () => (Action<NavigationButtonType>)value);
 	}
 
 	public unsafe Action? GoBackRequested

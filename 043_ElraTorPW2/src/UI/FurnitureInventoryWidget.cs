@@ -12,23 +12,27 @@ namespace ElraTor.PW2.UI
             base.WidgetAwake();
             
             m_fadeStrategy.Value?.WidgetAwake();
+            m_placementModeButton.add_Clicked((System.Action)OnPlacementModeButtonClicked);
         }
         
         public override void WidgetDestroy()
         {
             base.WidgetDestroy();
             m_fadeStrategy.Value?.WidgetDestroy();
+            m_placementModeButton.remove_Clicked((System.Action)OnPlacementModeButtonClicked);
             
         } 
         
         public override void SubscribeScreenEvents(IFurnitureInventoryWidgetView screenView)
         {
             screenView.add_FurnitureInventoryMenuToggled((System.Action<bool>)OnToggleInventory);
+            screenView.add_FurnitureInventoryContentChanged((System.Action<IReadOnlyList<FurnitureUIPlacementData>>)OnContentChanged);
         }
 
         public override void UnsubscribeScreenEvents(IFurnitureInventoryWidgetView screenView)
         {
             screenView.remove_FurnitureInventoryMenuToggled((System.Action<bool>)OnToggleInventory);
+            screenView.remove_FurnitureInventoryContentChanged((System.Action<IReadOnlyList<FurnitureUIPlacementData>>)OnContentChanged);
         }
 
         private void HideAndUnloadAllPreviewImages()

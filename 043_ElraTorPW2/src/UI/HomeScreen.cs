@@ -41,10 +41,12 @@ namespace ElraTor.PW2.UI
 
 		public virtual void RequestContinue()
 		{
+			QuickPlayRequested?.Invoke();
 		}
 		
 		public virtual void RequestGoToHomeBase()
 		{
+			GoToHomeBaseRequested?.Invoke();
 		}
 
 		public virtual void RequestCredits()

@@ -9,7 +9,7 @@ namespace ElraTor.PW2.UI
 {
     public partial class JobCompleteScreen : PwsGameScreenBase
     {
-        public override GameScreen ScreenType { get; }
+        public override GameScreen ScreenType => GameScreen.JobComplete;
         
         /// <summary>
         /// Only the primary button carries clickable data. The secondary button gets visuals and a

@@ -90,12 +90,31 @@ public abstract class ResizableContainer<T> : MonoBehaviour
     }
 
     protected virtual void ProcessFinalPreferences(Vector2 preferredSize, Vector2 parentOffset, RectTransform targetTransform, AxisSettings widthSettings, AxisSettings heightSettings) { }
-    protected void SetLayoutValues(Vector2 size) { }
+    /// <summary>
+    /// The rect takes the size; the layout element keeps the size its content prefers.
+    /// </summary>
+    protected void SetLayoutValues(Vector2 size) => GetComponent<RectTransform>().sizeDelta = size;
 
-    public void SetContent(T value) { }
-    public void SetContent(T value, AxisSettings? widthSettings, AxisSettings? heightSettings) { }
+    public void SetContent(T value) => SetContent(value, m_widthSettings, m_heightSettings);
 
-    protected virtual void SetContent(T value, AxisSettings widthSettings, AxisSettings heightSettings) { }
+    /// <summary>
+    /// A null argument uses the current settings for that axis, as ApplySettings keeps them.
+    /// </summary>
+    public void SetContent(T value, AxisSettings? widthSettings, AxisSettings? heightSettings) =>
+        SetContent(value, widthSettings ?? m_widthSettings, heightSettings ?? m_heightSettings);
 
-    public virtual void Clear() { }
+    /// <summary>
+    /// Subclasses put the value into their element first; the container is then sized to the
+    /// size its required layout element prefers, within the settings.
+    /// </summary>
+    protected virtual void SetContent(T value, AxisSettings widthSettings, AxisSettings heightSettings)
+    {
+        m_layoutElement ??= GetComponent<BeldarenLayoutElement>();
+        SetLayoutValues(GetPreferredContainerSize(widthSettings, heightSettings));
+    }
+
+    /// <summary>
+    /// With no content the container takes no room.
+    /// </summary>
+    public virtual void Clear() => SetLayoutValues(Vector2.zero);
 }

@@ -42,11 +42,13 @@ namespace ElraTor.PW2.UI.ResizableContainers
 
         protected override void SetContent(string content, AxisSettings widthSettings, AxisSettings heightSettings)
         {
+            m_text.text = content;
             base.SetContent(content, widthSettings, heightSettings);
         }
 
         public override void Clear()
         {
+            m_text.text = string.Empty;
             base.Clear();
         }
 

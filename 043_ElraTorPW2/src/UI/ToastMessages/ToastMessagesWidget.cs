@@ -81,6 +81,12 @@ namespace ElraTor.PW2.UI.ToastMessages
             m_currentDisplayProcesses = new Queue<ToastMessageDisplayProcess>();
             // Queues must exist before the view can raise OnToastMessageAdded.
             CreatePoolStorage();
+            // The serialized items are the slots; each waits hidden until a message takes it.
+            foreach (ToastMessageItem toastItem in m_toastItems)
+            {
+                toastItem.gameObject.SetActive(false);
+                m_availableToastItems.Enqueue(toastItem);
+            }
         }
 
         public override void SubscribeScreenEvents(IToastMessagesWidgetView screenView)
@@ -226,15 +232,19 @@ namespace ElraTor.PW2.UI.ToastMessages
                 return;
 
             m_isProcessingData = true;
-            // Each pass dequeues one entry to load its icon, while ProcessVisibleDisplays dequeues
-            // further entries for free slots, so the two loops drain the same queue.
+            // Each pass loads the icon of the first waiting entry and leaves it queued;
+            // ProcessVisibleDisplays dequeues it into a free slot.
             while (m_itemCompletionQueue.Count > 0)
             {
-                ToastMessageData itemData = m_itemCompletionQueue.Dequeue();
+                ToastMessageData itemData = m_itemCompletionQueue.Peek();
                 // The loaded sprite is discarded; the await only makes sure the icon is loaded
                 // into m_assetLoadScope before a slot displays the message.
                 await GetIcon(itemData.IconType, cancellationToken);
+                int waiting = m_itemCompletionQueue.Count;
                 ProcessVisibleDisplays(cancellationToken);
+                // No slot took it: it waits for a later call after a slot is returned.
+                if (m_itemCompletionQueue.Count == waiting)
+                    break;
             }
 
             m_isProcessingData = false;

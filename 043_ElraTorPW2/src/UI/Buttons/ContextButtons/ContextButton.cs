@@ -43,12 +43,14 @@ namespace ElraTor.PW2.UI.Buttons.ContextButtons
 		{
 			// Ignoring layout together with deactivating keeps the hidden button from reserving
 			// space in the automatic layout.
+			this.IsHidden = true;
 			this.m_layoutElement.ignoreLayout = true;
 			this.m_layoutElement.gameObject.active = false;
 		}
 
 		public virtual void Show()
 		{
+			this.IsHidden = false;
 			this.m_layoutElement.ignoreLayout = false;
 			this.m_layoutElement.gameObject.active = true;
 		}

@@ -23,21 +23,35 @@ public class ContextButtonContainer : MonoBehaviour
 
     public void Start()
     {
+        RefreshContainer();
     }
 
     public void Clear()
     {
+        foreach (ContextButton contextButton in m_contextButtons)
+            Destroy(contextButton.gameObject);
+        m_contextButtons.Clear();
+        RefreshContainer();
     }
 
+    /// <summary>
+    /// The container shows while any of its buttons is shown, and hides once none is.
+    /// </summary>
     public void RefreshContainer()
     {
+        if (m_contextButtons.Exists(contextButton => !contextButton.IsHidden))
+            ShowContainer();
+        else
+            HideContainer();
     }
 
     public void ShowContainer()
     {
+        m_canvasGroup.alpha = 1f;
     }
 
     public void HideContainer()
     {
+        m_canvasGroup.alpha = 0f;
     }
 }
