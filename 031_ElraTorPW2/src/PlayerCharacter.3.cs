@@ -38,11 +38,12 @@ public partial class PlayerCharacter : NetworkBehaviour
     public PwsScreenViewport Viewport { get; set; }
     public int ViewportIndex { get; }
     
-    public BaseInput Input { get; }
+    // The input, equipment manager and interaction manager are components on the player's object.
+    public BaseInput Input => GetComponent<BaseInput>();
 
-    public EquipmentManager EquipmentManager { get; }
+    public EquipmentManager EquipmentManager => GetComponent<EquipmentManager>();
     public ConfigurationManager ConfigurationManager { get; }
-    public PlayerInteractionManager InteractionManager { get; }
-    public WashEquipment WashEquipment { get; }
+    public PlayerInteractionManager InteractionManager => GetComponent<PlayerInteractionManager>();
+    public WashEquipment WashEquipment => EquipmentManager.WashEquipment;
     public GameplayAudioManager.CharacterType AudioCharacterType { get; }
 }
