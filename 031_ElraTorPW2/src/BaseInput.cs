@@ -149,12 +149,17 @@ public abstract partial class BaseInput : MonoBehaviour
 
     protected virtual void OnDestroy()
     {
-        m_settingsManager.RemoveSettingListener(this);
+        m_settingsManager.UnsubscribeFromSettingsChanges<BaseInput>(this);
     }
 
     public void InitSettingsListener(SettingsManager settingsManager)
     {
-        settingsManager.AddSettingListener(this, GetExpectedSettingValueTypes());
+        var expectedSettings = new Il2CppSystem.Collections.Generic.List<SettingType>();
+        foreach (SettingType settingType in GetExpectedSettingValueTypes())
+        {
+            expectedSettings.Add(settingType);
+        }
+        settingsManager.SubscribeToSettingsChanges<BaseInput>(this, new Il2CppSystem.Collections.Generic.IReadOnlyList<SettingType>(expectedSettings.Pointer), true);
     }
 
     /// <summary>

@@ -24,12 +24,15 @@ namespace VContainer
         }
 
         /// <summary>The container of everything registered; registered instances get their [Inject] members filled now.</summary>
-        public IObjectResolver Build()
+        public IObjectResolver Build() => Build(null);
+
+        /// <summary>The container of everything registered, under a parent that answers what it does not hold.</summary>
+        internal IObjectResolver Build(IObjectResolver parent)
         {
             var registrations = new List<Registration>();
             foreach (RegistrationBuilder builder in RegistrationBuilders)
                 registrations.Add(builder.Build());
-            var container = new IObjectResolver(registrations);
+            var container = new IObjectResolver(registrations, parent);
             container.InjectRegisteredInstances();
             return container;
         }

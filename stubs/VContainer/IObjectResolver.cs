@@ -1,7 +1,7 @@
 // Stand-in for VContainer.IObjectResolver (VContainer library): the built container. It hands out
 // what was registered: singletons once, transients anew, factories run, constructors and [Inject]
-// fields, properties and methods filled from the other registrations. A class, as the wrappers see
-// outside interfaces.
+// fields, properties and methods filled from the other registrations; a scope made from it answers
+// what it does not hold from it. A class, as the wrappers see outside interfaces.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -19,6 +19,7 @@ namespace VContainer
         private readonly Dictionary<Registration, object> singletons = new Dictionary<Registration, object>();
         private readonly HashSet<Registration> resolving = new HashSet<Registration>();
         private readonly object sync = new object();
+        private readonly IObjectResolver parent;
 
         static IObjectResolver()
         {
@@ -30,9 +31,10 @@ namespace VContainer
         {
         }
 
-        internal IObjectResolver(IEnumerable<Registration> registrations)
+        internal IObjectResolver(IEnumerable<Registration> registrations, IObjectResolver parent)
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<IObjectResolver>.NativeClassPtr))
         {
+            this.parent = parent;
             // A later registration of the same type replaces an earlier one.
             foreach (Registration registration in registrations)
                 foreach (Type type in registration.InterfaceTypes)
@@ -46,7 +48,11 @@ namespace VContainer
             if (IsSelf(type) && !registrations.ContainsKey(type))
                 return this;
             if (!registrations.TryGetValue(type, out Registration registration))
+            {
+                if (parent != null && parent.CanResolve(type))
+                    return parent.Resolve(type);
                 throw new VContainerException(type, $"No such registration of type: {type}");
+            }
             object resolved = Resolve(registration);
             // A wrapper registered as a native interface it implements is handed out as a wrapper
             // of that interface over the same native object, as Il2CppInterop casts.
@@ -75,6 +81,14 @@ namespace VContainer
             }
             resolved = null;
             return false;
+        }
+
+        /// <summary>A child container: it holds what the installation registers and resolves the rest from this one.</summary>
+        public IObjectResolver CreateScope(Action<IContainerBuilder> installation = null)
+        {
+            var builder = new ContainerBuilder();
+            installation?.Invoke(builder);
+            return builder.Build(this);
         }
 
         /// <summary>Fills the [Inject] fields, properties and methods of an object made elsewhere.</summary>
@@ -147,7 +161,7 @@ namespace VContainer
             return instance;
         }
 
-        private bool CanResolve(Type type) => registrations.ContainsKey(type) || IsSelf(type);
+        private bool CanResolve(Type type) => registrations.ContainsKey(type) || IsSelf(type) || parent != null && parent.CanResolve(type);
 
         /// <summary>The container hands itself out as IObjectResolver.</summary>
         private bool IsSelf(Type type) => typeof(IObjectResolver).IsAssignableFrom(type) && type.IsInstanceOfType(this);

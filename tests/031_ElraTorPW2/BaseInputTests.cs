@@ -1,6 +1,13 @@
+using System;
+using System.Collections.Generic;
+using System.Reflection;
 using ElraTor.PW2;
 using ElraTor.PW2.XR;
+using ElraTor.Settings;
+using Il2CppInterop.Runtime;
 using UnityEngine;
+using VContainer;
+using VContainer.Unity;
 using Xunit;
 
 namespace Tests
@@ -73,6 +80,40 @@ namespace Tests
             input.InvokeJump(released: true);
 
             Assert.Equal("JR", log);
+        }
+
+        /// <summary>The native method that SettingsManager's generic store holds for the closed type T.</summary>
+        internal static IntPtr SettingsManagerMethod<T>(string store) =>
+            (IntPtr)typeof(SettingsManager).GetNestedType("MethodInfoStoreGeneric_" + store + "`1", BindingFlags.NonPublic)
+                .MakeGenericType(typeof(T)).GetField("Pointer", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+
+        [Fact]
+        public unsafe void InputSubscribesToTheSettingsItExpectsWhenItStartsAndUnsubscribesWhenDestroyed()
+        {
+            var settingsManager = new SettingsManager(NativeRuntime.NewObject(Il2CppClassPointerStore<SettingsManager>.NativeClassPtr));
+            var player = new GameObject("Player");
+            var interactionManager = player.AddComponent<PlayerInteractionManager>();
+            var input = player.AddComponent<PwsPlayerInput>();
+            var calls = new List<string>();
+            NativeRuntime.Register(SettingsManagerMethod<BaseInput>("SubscribeToSettingsChanges_Public_Void_T_IReadOnlyList_1_SettingType_Boolean_0"), (self, args) =>
+            {
+                var expected = new Il2CppSystem.Collections.Generic.IReadOnlyList<SettingType>((IntPtr)args[1]);
+                calls.Add($"subscribe {self == settingsManager.Pointer} {(IntPtr)args[0] == input.Pointer} {expected.Count}:{expected[0]}");
+                return IntPtr.Zero;
+            });
+            NativeRuntime.Register(SettingsManagerMethod<BaseInput>("UnsubscribeFromSettingsChanges_Public_Void_T_0"), (self, args) =>
+            {
+                calls.Add($"unsubscribe {self == settingsManager.Pointer} {(IntPtr)args[0] == input.Pointer}");
+                return IntPtr.Zero;
+            });
+            var project = new ContainerBuilder();
+            project.RegisterInstance(settingsManager);
+            project.Build().CreateScope(level => level.RegisterInstance(interactionManager)).InjectGameObject(player);
+
+            typeof(BaseInput).GetMethod("Start", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(input, null);
+            typeof(BaseInput).GetMethod("OnDestroy", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(input, null);
+
+            Assert.Equal(new[] { "subscribe True True 1:RadialMenuInput", "unsubscribe True True" }, calls);
         }
 
         [Fact]

@@ -20,7 +20,26 @@ namespace Tests
             var ran = new System.Collections.Generic.List<string>();
             Start.Engine.Run(2, ran.Add);
             Assert.Equal(new[] { "PwsNetworkManager.Initialize", "boot systems initialised: 1, network manager resolved: True" }, ran.GetRange(0, 2));
-            Assert.Equal(new[] { "PW2TelemetryService.Start", "PW2TelemetryService.Update frame 1, dt 0.017s", "PW2TelemetryService.Update frame 2, dt 0.017s" }, ran.GetRange(3, 3));
+            Assert.Equal("player input started on Player, the character's input: PwsPlayerInput", ran[2]);
+            Assert.Equal(new[] { "PW2TelemetryService.Start", "PW2TelemetryService.Update frame 1, dt 0.017s", "PW2TelemetryService.Update frame 2, dt 0.017s" }, ran.GetRange(4, 3));
+        }
+
+        [Fact]
+        public void PlayerSpawnedIntoTheLevelStartsWithTheSettingsManagerOfTheProjectContainer()
+        {
+            IntPtr settingsManager = IntPtr.Zero, subscriber = IntPtr.Zero;
+            NativeRuntime.Register(BaseInputTests.SettingsManagerMethod<BaseInput>("SubscribeToSettingsChanges_Public_Void_T_IReadOnlyList_1_SettingType_Boolean_0"), (self, args) =>
+            {
+                settingsManager = self;
+                subscriber = (IntPtr)args[0];
+                return IntPtr.Zero;
+            });
+
+            VContainer.IObjectResolver project = Start.Engine.Boot(_ => { });
+            PwsPlayerInput input = Start.Engine.SpawnPlayer(project, _ => { });
+
+            Assert.Equal(project.Resolve<ElraTor.Settings.SettingsManager>().Pointer, settingsManager);
+            Assert.Equal(input.Pointer, subscriber);
         }
 
         [Fact]

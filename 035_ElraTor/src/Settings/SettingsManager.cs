@@ -280,6 +280,36 @@ public class SettingsManager : Il2CppSystem.Object
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
+	/// <summary>
+	/// Adds the subscriber to the native subscriber list with the setting types it expects; the native side then
+	/// hands it the updated values of those types (and, where asked, their current values at once).
+	/// </summary>
+	public unsafe void SubscribeToSettingsChanges<T>(T subscriber, Il2CppSystem.Collections.Generic.IReadOnlyList<SettingType> expectedSettings, bool provideCurrentValues)
+	{
+		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+		nint exc = default(nint);
+		nint* ptr = stackalloc nint[3];
+		*ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)subscriber);
+		ptr[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)expectedSettings);
+		ptr[2] = (nint)(&provideCurrentValues);
+		// Each closed T has its own native method, built once by the generic store below.
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_SubscribeToSettingsChanges_Public_Void_T_IReadOnlyList_1_SettingType_Boolean_0<T>.Pointer, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr, out exc);
+		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	/// <summary>
+	/// Removes the subscriber from the native subscriber list; it is told of no later change.
+	/// </summary>
+	public unsafe void UnsubscribeFromSettingsChanges<T>(T subscriber)
+	{
+		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+		nint exc = default(nint);
+		nint* ptr = stackalloc nint[1];
+		*ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)subscriber);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_UnsubscribeFromSettingsChanges_Public_Void_T_0<T>.Pointer, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr, out exc);
+		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
 	[Il2CppInterop.Common.Attributes.CallerCount(4)]
 	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeEnd = 1074718, RefRangeStart = 1074714, XrefRangeEnd = 1074714, XrefRangeStart = 1074688, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void ProvideSingleSubscriberCurrentValues(SettingChangeSubscriber subscriber)
@@ -323,20 +353,6 @@ public class SettingsManager : Il2CppSystem.Object
 	public SettingsManager(nint pointer)
 		: base(pointer)
 	{
-	}
-
-	// Plain listeners that plain code registers beside the native subscribers (the input classes of part 031, with
-	// the setting types each expects); a listener stays registered until it is removed.
-	private readonly System.Collections.Generic.Dictionary<object, System.Collections.Generic.List<SettingType>> m_settingListeners = new System.Collections.Generic.Dictionary<object, System.Collections.Generic.List<SettingType>>();
-
-	public void AddSettingListener(object listener, System.Collections.Generic.List<SettingType> expectedSettingTypes)
-	{
-		m_settingListeners[listener] = expectedSettingTypes;
-	}
-
-	public void RemoveSettingListener(object listener)
-	{
-		m_settingListeners.Remove(listener);
 	}
 
 	/// <summary>
