@@ -1,3 +1,5 @@
+using FMOD.Studio;
+using FMODUnity;
 using UnityEngine;
 
 namespace ElraTor.PW2;
@@ -42,7 +44,21 @@ public struct GroundedAudioStrategy : IMovementAudioStrategy
         };
     }
     
+    /// <summary>
+    /// Adds the frame's movement to the manager's distance since the last footstep; once it reaches
+    /// the manager's m_movementNeededToPlaySound, plays the moved event (2D for the local player, 3D
+    /// at the character for others) and counts again from 0.
+    /// </summary>
     public void HandleMovementAudio(GameplayAudioManager gameplayAudioManager)
     {
+        gameplayAudioManager.m_totalDistanceMovedBeforeStep += DeltaPosition;
+        if (gameplayAudioManager.m_totalDistanceMovedBeforeStep < gameplayAudioManager.m_movementNeededToPlaySound)
+            return;
+        gameplayAudioManager.m_totalDistanceMovedBeforeStep = 0f;
+        EventInstance step = RuntimeManager.CreateInstance(IsLocalPlayer ? gameplayAudioManager.m_characterMovedEvent2D : gameplayAudioManager.m_characterMovedEvent3D);
+        if (!IsLocalPlayer)
+            step.set3DAttributes(RuntimeUtils.To3DAttributes(CharacterPosition.transform));
+        step.start();
+        step.release();
     }
 }

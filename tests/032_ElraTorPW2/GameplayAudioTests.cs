@@ -40,6 +40,26 @@ namespace Tests
         }
 
         [Fact]
+        public void FootstepDistanceGathersTheFramesMovementUntilTheStepLengthThenStartsAgain()
+        {
+            GameplayAudioManager manager = NewManager();
+            manager.m_movementNeededToPlaySound = 1f;
+            var character = new GameObject("Other player");
+            var seen = new List<float>();
+
+            foreach (float moved in new[] { 0.5f, 0.25f, 0.25f, 0.5f })
+            {
+                Time.Step(0.02f);
+                var move = new CharacterMoveData { CharacterPosition = character, IsLocalPlayer = false, DeltaPosition = moved };
+                GroundedAudioStrategy.From(move).HandleMovementAudio(manager);
+                seen.Add(manager.m_totalDistanceMovedBeforeStep);
+            }
+
+            // The third frame reaches the step length: the footstep plays and the count starts again.
+            Assert.Equal(new[] { 0.5f, 0.75f, 0f, 0.5f }, seen.ToArray());
+        }
+
+        [Fact]
         public void AbseilingStrategyCarriedByTheMoveDataRunsItsNativeHandlerWithTheManager()
         {
             GameplayAudioManager manager = NewManager();
