@@ -15,6 +15,8 @@ namespace ElraTor.PW2.LiveService
 
         /// <summary>The manifest the request got back; null until one is read.</summary>
         public GetManifestResponse Response;
+
+        protected override void ReadResponse(string text) => Response = UnityEngine.JsonUtility.FromJson<GetManifestResponse>(text);
     }
 
     public class GetActiveJobsRequest : LiveServiceBaseRequest

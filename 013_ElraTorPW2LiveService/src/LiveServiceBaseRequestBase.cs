@@ -45,7 +45,8 @@ namespace ElraTor.PW2.LiveService
 
         /// <summary>
         /// Sends the request to url through the engine's web request and gives back its result and
-        /// error text once it is done. Cancelling stops the wait.
+        /// error text once it is done, after the request has read the body of a successful send.
+        /// Cancelling stops the wait.
         /// </summary>
         public async Task<(UnityWebRequest.Result, string)> SendRequest(string url, CancellationToken cancellationToken = default)
         {
@@ -57,7 +58,14 @@ namespace ElraTor.PW2.LiveService
                 cancellationToken.ThrowIfCancellationRequested();
                 await Task.Yield();
             }
+            if (webRequest.result == UnityWebRequest.Result.Success)
+                ReadResponse(webRequest.downloadHandler.text);
             return (webRequest.result, webRequest.error);
+        }
+
+        /// <summary>Reads the body of a successful send; a request with a response model reads it into that.</summary>
+        protected virtual void ReadResponse(string text)
+        {
         }
     }
 }

@@ -10,7 +10,7 @@ namespace Tests
 {
     public unsafe class LiveServiceRequestTests
     {
-        // An address on this machine: the stand-in's web request reaches no host in any case.
+        // An address on this machine: the stand-in's web request reaches no host unless a test answers for it.
         private const string LocalManifestUrl = "http://localhost/live/manifest";
 
         private static LiveServiceManager NewManager() => new LiveServiceManager(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LiveServiceManager>.NativeClassPtr));
@@ -44,6 +44,31 @@ namespace Tests
             Assert.Throws<InvalidOperationException>(() => task.Result);
             Assert.Same(shop, running.__4__this);
             Assert.Equal("paint_red", running._request_5__2.referenceIDToAdd);
+        }
+
+        [Fact]
+        public void AFetchedManifestIsReadFromTheHostsAnswerAndAsksForTheCacheToBeCleared()
+        {
+            var manifests = new ManifestService(NewManager(), LocalService(), null);
+            UnityEngine.Networking.UnityWebRequest.Host = url => url == LocalManifestUrl
+                ? "{\"Code\":\"200\",\"environment\":{\"ApiEndpoint\":\"http://localhost/live/api\"},"
+                  + "\"ResponseData\":{\"Env\":\"live\",\"Services\":[{\"ServiceID\":\"news\",\"URL\":\"http://localhost/live/news\"}]}}"
+                : null;
+            ManifestService.ManifestData data;
+            try
+            {
+                data = manifests.GetManifest(CancellationToken.None).GetAwaiter().GetResult();
+            }
+            finally
+            {
+                UnityEngine.Networking.UnityWebRequest.Host = null;
+            }
+
+            Assert.True(data.ClearCache);
+            Assert.Equal("200", data.ManifestResponse.Code);
+            Assert.Equal("http://localhost/live/api", data.ManifestResponse.environment.ApiEndpoint);
+            Assert.Equal("live", data.ManifestResponse.ResponseData.Env);
+            Assert.Equal("http://localhost/live/news", data.ManifestResponse.ResponseData.Services[0].URL);
         }
 
         [Fact]

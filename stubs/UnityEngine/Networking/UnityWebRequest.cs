@@ -1,11 +1,11 @@
 // Stand-in for the engine class UnityEngine.Networking.UnityWebRequest (UnityEngine.UnityWebRequestModule), the host's: called members only.
-// Network sends do nothing in the stand-in.
+// Network sends do nothing in the stand-in: a request is answered only by the host at its address (UnityWebRequest.Host.cs).
 using System;
 using Il2CppInterop.Runtime;
 
 namespace UnityEngine.Networking
 {
-    public class UnityWebRequest : Il2CppSystem.Object
+    public partial class UnityWebRequest : Il2CppSystem.Object
     {
         static UnityWebRequest()
         {
@@ -17,14 +17,16 @@ namespace UnityEngine.Networking
         {
         }
 
-        /// <summary>A GET request for uri (the stand-in keeps no address: it sends nothing).</summary>
-        public static UnityWebRequest Get(string uri) => new UnityWebRequest(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UnityWebRequest>.NativeClassPtr));
+        /// <summary>A GET request for uri.</summary>
+        public static UnityWebRequest Get(string uri) => new UnityWebRequest(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UnityWebRequest>.NativeClassPtr)) { url = uri };
 
-        /// <summary>Sends nothing: the stand-in reaches no host, so the request ends at once with a connection error.</summary>
+        /// <summary>Ends at once: with the body of the host that answers at the address, else with a connection error.</summary>
         public AsyncOperation SendWebRequest()
         {
-            result = Result.ConnectionError;
-            error = "Cannot connect to destination host";
+            string answer = Host?.Invoke(url);
+            result = answer != null ? Result.Success : Result.ConnectionError;
+            error = answer != null ? null : "Cannot connect to destination host";
+            downloadHandler = new DownloadHandler(answer);
             return AsyncOperation.Done();
         }
 
