@@ -24,6 +24,7 @@ public class BacktraceSetup : MonoBehaviour
 
 	private static string PLAYFAB_SESSION_ID_ATTRIBUTE_NAME = "playfab_session_id";
 
+	[SerializeField]
 	private BacktraceClient m_backtraceClient;
 
 	private BacktraceDatabase m_backtraceDatabase;
@@ -31,12 +32,24 @@ public class BacktraceSetup : MonoBehaviour
 	private BacktraceAttributesRemovalList m_attributesRemovalList;
 
 	/// <summary>
-	/// The method is async void, so errors from attribute setup are caught and logged here because
-	/// no caller can observe them.
+	/// Listens to the network manager's state, its PlayFab session's login and the game's couch
+	/// players, where they exist. The method is async void, so errors from attribute setup are
+	/// caught and logged here because no caller can observe them.
 	/// </summary>
 	protected async void Awake()
 	{
 		SystemInfoManager.Setup(Application.platform);
+		PwsNetworkManager networkManager = PwsNetworkManager.Instance;
+		if (networkManager != null)
+		{
+			networkManager.StateChanged += (Action<NetworkState, NetworkState>)OnNetworkStateChanged;
+			networkManager.m_playFabSession?.add_LoginResultChanged((Action)OnPlayfabLoginChanged);
+		}
+		PlayerDatabase playerDatabase = GameManager.Instance?.RenderTargetController?.PlayerDatabase;
+		if (playerDatabase != null)
+		{
+			playerDatabase.CouchPlayersChanged += OnCouchPlayersChanged;
+		}
 		try
 		{
 			await SetUpAttributesAsync(m_backtraceClient.TokenSource.Token);
