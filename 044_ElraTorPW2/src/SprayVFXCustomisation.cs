@@ -36,7 +36,22 @@ public class SprayVFXCustomisation : MonoBehaviour
     /// </summary>
     public bool m_useCustomisation;
 
+    /// <summary>
+    /// With customisation on, the renderer's material and both effect graphs take the custom start
+    /// and end colours.
+    /// </summary>
     protected void Awake()
     {
+        if (!m_useCustomisation)
+            return;
+        m_material = m_renderer.material;
+        m_material.SetColor(s_colorStart, m_colorStart);
+        m_material.SetColor(s_colorEnd, m_colorEnd);
+        foreach (VisualEffect graph in new[] { m_vfxGraphMist, m_vfxGraphContact })
+        {
+            graph.SetBool(USE_CUSTOM, true);
+            graph.SetVector4(CUSTOM_COLOR_START, m_colorStart);
+            graph.SetVector4(CUSTOM_COLOR_END, m_colorEnd);
+        }
     }
 }

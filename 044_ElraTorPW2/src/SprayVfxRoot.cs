@@ -43,20 +43,75 @@ namespace ElraTor.PW2
         {
         }
 
+        /// <summary>
+        /// Sets up the roots, then the beams, particles and volumetric beam with the settings
+        /// profile found in the scene when m_searchForSceneSettings is on, else with none.
+        /// </summary>
         public void Initialize()
         {
+            VfxSettingsProfile profile = m_searchForSceneSettings ? FindAnyObjectByType<VfxSettingsProfile>() : null;
+            InitializeVFXRoots();
+            InitializeBeams(profile);
+            InitializeParticles(profile);
+            InitializeVolumetricLightBeam(profile);
         }
 
+        /// <summary>
+        /// Gives each beam renderer's material the refracting shader (the simple one when the
+        /// profile disables refraction), the depth keyword, the near and far radius (the profile's
+        /// when it overrides them), and the profile's forced LOD, transparent texture and queue offset.
+        /// </summary>
         public void InitializeBeams(VfxSettingsProfile vfxSettingsProfile = null)
         {
+            bool depth = vfxSettingsProfile == null || !vfxSettingsProfile.DisableDepth;
+            bool overrideRadius = vfxSettingsProfile != null && vfxSettingsProfile.OverrideRadius;
+            foreach (MeshRenderer beam in m_meshRenderers)
+            {
+                Material material = beam.material;
+                material.shader = Shader.Find(vfxSettingsProfile != null && vfxSettingsProfile.DisableRefractionBeam ? BEAM_SHADER_SIMPLE : BEAM_SHADER_REFRACT);
+                material.EnableKeyword(depth ? DEPTH_ON_KEYWORD : DEPTH_OFF_KEYWORD);
+                material.DisableKeyword(depth ? DEPTH_OFF_KEYWORD : DEPTH_ON_KEYWORD);
+                material.SetFloat(NEAR_RADIUS, overrideRadius ? vfxSettingsProfile.NearRadius : NEAR_RADIUS_VALUE);
+                material.SetFloat(FAR_RADIUS, overrideRadius ? vfxSettingsProfile.FarRadius : FAR_RADIUS_VALUE);
+                if (vfxSettingsProfile == null)
+                    continue;
+                if (vfxSettingsProfile.ForceLod)
+                    material.SetFloat(TARGET_LOD, vfxSettingsProfile.MaxLOD);
+                if (vfxSettingsProfile.UseTransparentTexture)
+                    material.EnableKeyword(TRANSPARENT_TEXTURE_KEYWORD);
+                material.renderQueue += vfxSettingsProfile.QueueOffset;
+            }
         }
 
+        /// <summary>
+        /// Turns soft particles on for each particle renderer's material, off when the profile
+        /// disables particle depth, and adds the profile's particle queue offset.
+        /// </summary>
         public void InitializeParticles(VfxSettingsProfile vfxSettingsProfile = null)
         {
+            bool softParticles = vfxSettingsProfile == null || !vfxSettingsProfile.DisableParticleDepth;
+            foreach (ParticleSystemRenderer particles in m_particleRenderers)
+            {
+                Material material = particles.material;
+                if (softParticles)
+                    material.EnableKeyword(SOFT_PARTICLES_KEYWORD);
+                else
+                    material.DisableKeyword(SOFT_PARTICLES_KEYWORD);
+                if (vfxSettingsProfile != null)
+                    material.renderQueue += vfxSettingsProfile.ParticleQueueOffset;
+            }
         }
 
+        /// <summary>
+        /// The volumetric beam stops blending against depth when the profile disables volumetric
+        /// depth.
+        /// </summary>
         public void InitializeVolumetricLightBeam(VfxSettingsProfile vfxSettingsProfile = null)
         {
+            if (vfxSettingsProfile == null || !vfxSettingsProfile.DisableVolumetricDepth)
+                return;
+            m_volumetricBeam.depthBlendDistance = 0f;
+            m_volumetricBeam.UpdateAfterManualPropertyChange();
         }
 
         /// <summary>

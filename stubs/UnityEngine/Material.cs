@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime;
 
 namespace UnityEngine
 {
-    public class Material : Object
+    public partial class Material : Object
     {
         static Material()
         {

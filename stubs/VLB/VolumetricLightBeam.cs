@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime;
 
 namespace VLB
 {
-    public class VolumetricLightBeam : UnityEngine.MonoBehaviour
+    public partial class VolumetricLightBeam : UnityEngine.MonoBehaviour
     {
         static VolumetricLightBeam()
         {

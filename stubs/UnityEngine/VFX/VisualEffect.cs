@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime;
 
 namespace UnityEngine.VFX
 {
-    public class VisualEffect : Behaviour
+    public partial class VisualEffect : Behaviour
     {
         static VisualEffect()
         {
