@@ -146,6 +146,35 @@ namespace Unity.Netcode.Components
                 }
             }
         }
+
+        /// <summary>
+        /// The frame the engine gives the component: a teleport staged on the frame before is
+        /// applied first, then the state is updated, the interpolators advance by the frame's time
+        /// and the transform takes their values, and the authoritative state is applied.
+        /// </summary>
+        protected virtual void Update()
+        {
+            if (m_ApplyCachedTeleportValues)
+            {
+                var cachedTransform = transform;
+                cachedTransform.position = m_CachedTeleportToPosition;
+                cachedTransform.rotation = m_CachedTeleportQuaternionRotation;
+                cachedTransform.localScale = m_CachedTeleportScale;
+                m_PositionInterpolator.ResetTo(m_CachedTeleportToPosition);
+                m_RotationInterpolator.ResetTo(m_CachedTeleportQuaternionRotation);
+                m_ScaleInterpolator.ResetTo(m_CachedTeleportScale);
+                m_ApplyCachedTeleportValues = false;
+            }
+
+            OnBeforeUpdateTransformState();
+
+            m_PositionInterpolator.Update(Time.deltaTime);
+            m_RotationInterpolator.Update(Time.deltaTime);
+            m_ScaleInterpolator.Update(Time.deltaTime);
+            UpdatePositionSlerp();
+
+            ApplyAuthoritativeState();
+        }
         #endregion
 
         #region STATE UPDATE
@@ -229,9 +258,7 @@ namespace Unity.Netcode.Components
 
                 if (networkState.HasRotAngleChange)
                 {
-                    // The rotation's x, y and z are read as Euler angles in degrees here, not as
-                    // quaternion components, since they are assigned through eulerAngles.
-                    m_CachedTeleportQuaternionRotation.eulerAngles = new Vector3(networkState.Rotation.x, networkState.Rotation.y, networkState.Rotation.z);
+                    m_CachedTeleportQuaternionRotation = networkState.Rotation;
                 }
                 else
                 {
