@@ -1,4 +1,5 @@
 using System;
+using System.Reflection;
 using Il2CppInterop.Runtime;
 using UnityEngine;
 using UnityEngine.InputSystem;
@@ -95,6 +96,21 @@ namespace Tests
             AudioSource source = Assert.Single(interactor.GetComponents<AudioSource>());
             Assert.Same(second, source.clip);
             Assert.Equal(HideFlags.HideAndDontSave, source.hideFlags);
+        }
+
+        [Fact]
+        public void AwakeSetsUpTheHapticPlayersAndTheAudioEventsOnTheObjectsAudioSource()
+        {
+            XRBaseInputInteractor interactor = NewInteractor();
+
+            typeof(XRBaseInputInteractor).GetMethod("Awake", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(interactor, null);
+
+            AudioSource source = Assert.Single(interactor.GetComponents<AudioSource>());
+            Assert.Same(source, interactor.m_OnSelectAudio.source);
+            Assert.Same(source, interactor.m_OnHoverAudio.source);
+            Assert.Same(interactor.m_OnSelectHapticImpulse, interactor.m_SelectionHapticImpulse.Value);
+            Assert.Same(interactor.gameObject, interactor.m_OnHoverUIHapticImpulse.gameObject);
+            Assert.Equal(0.25f, interactor.m_OnSelectHapticImpulse.duration);
         }
 
         [Fact]

@@ -158,6 +158,16 @@ namespace UnityEngine.XR.Interaction.Toolkit.Interactors
         public bool playAudioClipOnHoverExited => m_PlayAudioClipOnHoverExited;
 
         /// <summary>
+        /// The engine's wake-up: the haptic and audio feedback the interactor plays through are
+        /// made, or set up again where they exist, before any interaction.
+        /// </summary>
+        protected virtual void Awake()
+        {
+            GetOrCreateAndMigrateHapticFeedback();
+            GetOrCreateAndMigrateAudioFeedback();
+        }
+
+        /// <summary>
         /// Plays an AudioClip.
         /// </summary>
         /// <param name="audioClip">Next audio clip to set as AudioSource's and then play</param>
