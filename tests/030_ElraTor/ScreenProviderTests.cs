@@ -48,22 +48,28 @@ namespace Tests
         }
 
         [Fact]
-        public void RemovingARequestByItsCallbackTakesOnlyThatRequestOut()
+        public void RemovedCallbacksNeverFireOnALaterScreenEvenWhenRequestedTwiceInARow()
         {
-            var provider = new ScreenProvider<int>(NewViewport());
-            Il2CppSystem.Action<Canvas, CanvasGroup> first = new Action<Canvas, CanvasGroup>((view, controller) => { });
-            Il2CppSystem.Action<Canvas, CanvasGroup> second = new Action<Canvas, CanvasGroup>((view, controller) => { });
-            Il2CppSystem.Action<Canvas, CanvasGroup> home = new Action<Canvas, CanvasGroup>((view, controller) => { });
-            provider.AddRequest(first);
-            provider.AddRequest(second);
-            provider.AddNamedRequest("Home", home);
+            ScreenManagerViewportBase<int> viewport = NewViewport();
+            var provider = new ScreenProvider<int>(viewport);
+            int first = 0, second = 0, home = 0;
+            Il2CppSystem.Action<Canvas, CanvasGroup> onFirst = new Action<Canvas, CanvasGroup>((view, controller) => first++);
+            Il2CppSystem.Action<Canvas, CanvasGroup> onHome = new Action<Canvas, CanvasGroup>((view, controller) => home++);
+            provider.AddRequest(onFirst);
+            provider.AddRequest(onFirst);
+            provider.AddRequest<Canvas, CanvasGroup>(new Action<Canvas, CanvasGroup>((view, controller) => second++));
+            provider.AddNamedRequest("Home", onHome);
+            provider.AddNamedRequest("Home", onHome);
 
-            provider.RemoveRequest(first);
-            provider.RemoveNamedRequest("Home", home);
+            provider.RemoveRequest(onFirst);
+            provider.RemoveNamedRequest("Home", onHome);
+            viewport.GameScreenStateWillStart.Invoke(NewScreen("Home"));
+            viewport.GameScreenStateWillStart.Invoke(NewScreen("Settings"));
 
+            Assert.Equal(0, first);
+            Assert.Equal(0, home);
+            Assert.Equal(2, second);
             Assert.Equal(1, provider.m_activeRequests.Count);
-            var left = Assert.IsType<ScreenProvider<int>.Request<Canvas, CanvasGroup>>(provider.m_activeRequests[0]);
-            Assert.NotNull(left.ScreenFound);
         }
     }
 }

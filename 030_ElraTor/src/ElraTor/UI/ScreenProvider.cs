@@ -87,7 +87,7 @@ public partial class ScreenProvider<T> : Il2CppSystem.Object where T : new()
         // An empty or null list has nothing to remove, so return before scanning.
         if (m_activeRequests == null || m_activeRequests.Count == 0) return;
         
-        for (int i = 0; i < m_activeRequests.Count; i++)
+        for (int i = m_activeRequests.Count - 1; i >= 0; i--)
         {
             // Null entries are tolerated in the list and skipped rather than removed.
             if (m_activeRequests[i] == null) continue;
@@ -114,7 +114,7 @@ public partial class ScreenProvider<T> : Il2CppSystem.Object where T : new()
     {
         if (m_activeRequests == null || m_activeRequests.Count == 0) return;
 
-        for (int i = 0; i < m_activeRequests.Count; i++)
+        for (int i = m_activeRequests.Count - 1; i >= 0; i--)
         {
             if (m_activeRequests[i] == null) continue;
 
