@@ -37,4 +37,11 @@ public partial class BeldarenPopup
 
         group.alpha = target;
     }
+
+    /// <summary>Waits for the fade to end, then ends the popup's exit as an animated-out does.</summary>
+    private IEnumerator AnimatedOutAfter(Coroutine fade)
+    {
+        yield return fade;
+        OnAnimatedOut(this);
+    }
 }

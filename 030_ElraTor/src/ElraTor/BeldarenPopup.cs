@@ -22,9 +22,9 @@ public partial class BeldarenPopup : Screenable
     // =========================================================
     private LocalizeStringEvent m_localizedTitle;
     private LocalizeStringEvent m_localizedMessage;
-    private TMP_Text            m_titleText, m_messageText;
+    [SerializeField] private TMP_Text            m_titleText, m_messageText;
 
-    private Transform m_buttonLayout;
+    [SerializeField] private Transform m_buttonLayout;
     
     public CanvasGroup PopupCanvasGroup { get; private set; }
     public Canvas Canvas                { get; private set; }
@@ -70,6 +70,8 @@ public partial class BeldarenPopup : Screenable
     public override void Awake()
     {
         base.Awake();
+        PopupCanvasGroup = GetComponent<CanvasGroup>();
+        Canvas           = GetComponent<Canvas>();
 
         // Listen to our own appear / disappear animations
         add_AnimatedIn( new Action<Screenable>( OnAnimatedIn ) );
@@ -288,6 +290,7 @@ public partial class BeldarenPopup : Screenable
         PopupCanvasGroup.blocksRaycasts = false;
 
         Fade( PopupCanvasGroup, 0f, m_popupParams.fadeOutDuration, out var animTweenIn );
+        StartCoroutine( AnimatedOutAfter( animTweenIn ) );
     }
 
     // =========================================================
