@@ -24,6 +24,10 @@ public class XRPlayerInputHand : BaseInput
 
     public void ToggleCheats()
     {
+        // The running cheat manager's panel; without one there is nothing to toggle.
+        CheatManager cheatManager = CheatManager.Instance;
+        if (cheatManager != null)
+            cheatManager.ToggleCheatPanel();
     }
 
     public void ToggleMenu()
@@ -47,12 +51,15 @@ public class XRPlayerInputHand : BaseInput
 
     public void FirePressed()
     {
+        // Held to fire: firing lasts until the button is released.
+        Fire = true;
     }
 
     
 
     public void FireReleased()
     {
+        Fire = false;
     }
 
     public void ToggleFireReleased()
@@ -64,6 +71,7 @@ public class XRPlayerInputHand : BaseInput
 
     public void HighlightDirtPressed()
     {
+        InvokeHighlightDirt();
     }
 
     public override bool BlockedInput => m_playerInputManager.InputBlocked;
@@ -124,5 +132,6 @@ public class XRPlayerInputHand : BaseInput
 
     public void SetBlockedInteraction(bool block)
     {
+        m_playerInputManager.SetBlockedInteraction(block);
     }
 }

@@ -32,6 +32,7 @@ namespace ElraTor.PW2.XR
         // What XRPlayerInputHand reads: whether hand interaction is on (it is unless blocked), and the hand
         // interactions in force, each saying whether it claims the lower face quadrant.
         public bool HandInteractionEnabled { get; private set; } = true;
+        public void SetBlockedInteraction(bool blocked) => HandInteractionEnabled = !blocked;
         public HandInteractionSet HandInteractions { get; } = new HandInteractionSet();
 
         public class HandInteractionSet
