@@ -42,7 +42,7 @@ public partial class PlayerCharacter : NetworkBehaviour
     public BaseInput Input => GetComponent<BaseInput>();
 
     public EquipmentManager EquipmentManager => GetComponent<EquipmentManager>();
-    public ConfigurationManager ConfigurationManager { get; }
+    public ConfigurationManager ConfigurationManager => EquipmentManager.ConfigurationManager;
     public PlayerInteractionManager InteractionManager => GetComponent<PlayerInteractionManager>();
     public WashEquipment WashEquipment => EquipmentManager.WashEquipment;
     public GameplayAudioManager.CharacterType AudioCharacterType { get; }
