@@ -94,6 +94,17 @@ namespace Unity.Multiplayer.Tools.NetStats
             NativeMethodInfoPtr_ToString_Public_Virtual_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MetricId>.NativeClassPtr, 100663378);
         }
 
+        public unsafe override global::System.String ToString()
+        {
+            IntPtr ptr = IntPtr.Zero;
+            void** intPtr = null;
+            // A value type has no object header: the runtime is handed the address of the
+            // struct's own bytes as its instance.
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToString_Public_Virtual_String_0, (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), intPtr, out ptr);
+            Il2CppException.RaiseExceptionIfNecessary(ptr);
+            return IL2CPP.Il2CppStringToManaged(intPtr2);
+        }
+
         /// <summary>
         /// Nested generic holder so that each T gets its own static Pointer, resolved lazily and
         /// kept for the process lifetime.
