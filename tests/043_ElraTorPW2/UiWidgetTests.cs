@@ -141,7 +141,10 @@ namespace Tests
             *(ToastMessagePosition*)(settings.Pointer + (int)IL2CPP.il2cpp_field_get_offset(field)) = corner;
 
             var widget = new GameObject("Toasts").AddComponent<ToastMessagesWidget>();
-            widget.m_settings = settings;
+            // The engine fills the settings from the widget's prefab, where it serializes the field.
+            FieldInfo settingsField = typeof(ToastMessagesWidget).GetField("m_settings");
+            if (settingsField.IsPublic || settingsField.IsDefined(typeof(SerializeFieldAttribute)))
+                settingsField.SetValue(widget, settings);
             MethodInfo position = typeof(ToastMessagesWidget).GetMethod("GetDisplayPositionFor", BindingFlags.NonPublic | BindingFlags.Instance);
             return (Vector2)position.Invoke(widget, new object[] { depth });
         }

@@ -1,6 +1,7 @@
 using System.Threading;
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Threading.Tasks;
 using DG.Tweening;
 using UnityEngine;
@@ -200,7 +201,7 @@ namespace ElraTor.PW2.UI.ToastMessages
             }
         }
 
-        private void ResetItemDisplay(ToastMessageItem washFeedItem)
+        private async Awaitable ResetItemDisplay(ToastMessageItem washFeedItem)
         {
             // With no active display processes nothing is finished and pending data is not
             // reprocessed.
@@ -213,11 +214,15 @@ namespace ElraTor.PW2.UI.ToastMessages
                 {
                     // Only the first process that matches the item is finished. It runs on the
                     // item's own destroy token so it stops if the item is destroyed.
-                    _ = item.Finish(item.m_item.destroyCancellationToken);
+                    await item.Finish(item.m_item.destroyCancellationToken);
                     break;
                 }
             }
 
+            // Once hidden, the item leaves the displays and waits hidden as a free slot again.
+            m_currentDisplayProcesses = new Queue<ToastMessageDisplayProcess>(m_currentDisplayProcesses.Where(process => process.m_item != washFeedItem));
+            washFeedItem.gameObject.SetActive(false);
+            m_availableToastItems.Enqueue(washFeedItem);
             ProcessPendingData(destroyCancellationToken);
         }
 
@@ -280,9 +285,9 @@ namespace ElraTor.PW2.UI.ToastMessages
                 };
 
                 // Start is not awaited. The process is tracked through m_currentDisplayProcesses
-                // instead of blocking the loop.
-                cleanedItem.Start(cancellationToken);
+                // instead of blocking the loop, and once it has run the item's display is reset.
                 m_currentDisplayProcesses.Enqueue(cleanedItem);
+                _ = DisplayItem(cleanedItem, cancellationToken);
             }
 
             // Positions are re-animated once after all free slots are filled, not once per item.
@@ -290,6 +295,12 @@ namespace ElraTor.PW2.UI.ToastMessages
                 await AnimateDisplayPositions(cancellationToken);
 
             m_isProcessingDisplays = false;
+        }
+
+        private async Awaitable DisplayItem(ToastMessageDisplayProcess process, CancellationToken cancellationToken)
+        {
+            await process.Start(cancellationToken);
+            await ResetItemDisplay(process.m_item);
         }
 
         private Vector2 GetDisplayPositionFor(int depth)
@@ -324,7 +335,9 @@ namespace ElraTor.PW2.UI.ToastMessages
 
         private async Awaitable AnimateDisplayPositions(CancellationToken cancellationToken)
         {
-            m_toastItems.Sort();
+            // Shown items are moved last with SetAsLastSibling, so the sibling order puts the
+            // newest last.
+            m_toastItems.Sort((a, b) => a.transform.GetSiblingIndex().CompareTo(b.transform.GetSiblingIndex()));
 
             for (int i = 0; i < m_toastItems.Count; i++)
             {
