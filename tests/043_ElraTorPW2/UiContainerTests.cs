@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+using System.Reflection;
 using ElraTor.PW2.UI.Buttons.ContextButtons;
 using ElraTor.PW2.UI.ResizableContainers;
 using TMPro;
@@ -9,33 +11,37 @@ namespace Tests
 {
     public class UiContainerTests
     {
+        // The engine fills a component's fields from its prefab, only where it serializes them (a public field or one marked SerializeField).
+        private static void Serialized(object target, string name, object value)
+        {
+            FieldInfo field = target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+            if (field.IsPublic || field.IsDefined(typeof(SerializeFieldAttribute)))
+                field.SetValue(target, value);
+        }
+
         [Fact]
         public void AContextButtonContainerShowsWhileOneOfItsButtonsShowsAndClearingRemovesThem()
         {
-            var container = new GameObject("Primary").AddComponent<ContextButtonContainer>();
-            container.m_canvasGroup = container.gameObject.AddComponent<CanvasGroup>();
+            // The container's object carries its canvas group; its prefab holds one button, hidden at first.
+            var holder = new GameObject("Primary");
+            CanvasGroup group = holder.AddComponent<CanvasGroup>();
+            var container = holder.AddComponent<ContextButtonContainer>();
             var button = new GameObject("Button").AddComponent<ContextButton>();
-            button.m_layoutElement = button.gameObject.AddComponent<LayoutElement>();
+            Serialized(button, "m_layoutElement", button.gameObject.AddComponent<LayoutElement>());
+            Serialized(container, "m_contextButtons", new List<ContextButton> { button });
+            button.Hide();
 
             container.Start();
-            Assert.Equal(0f, container.m_canvasGroup.alpha);
-
-            container.m_contextButtons.Add(button);
-            container.RefreshContainer();
-            Assert.Equal(1f, container.m_canvasGroup.alpha);
-
-            button.Hide();
-            container.RefreshContainer();
-            Assert.Equal(0f, container.m_canvasGroup.alpha);
+            Assert.Equal(0f, group.alpha);
 
             button.Show();
             container.RefreshContainer();
-            Assert.Equal(1f, container.m_canvasGroup.alpha);
+            Assert.Equal(1f, group.alpha);
 
             container.Clear();
             Assert.Empty(container.m_contextButtons);
             Assert.True(button == null);
-            Assert.Equal(0f, container.m_canvasGroup.alpha);
+            Assert.Equal(0f, group.alpha);
         }
 
         [Fact]

@@ -8,7 +8,7 @@ public class ContextButtonContainer : MonoBehaviour
 {
     /// <summary>
     /// Unity does not serialize auto-properties, so these references cannot be assigned in the
-    /// Inspector.
+    /// Inspector; the canvas group is taken from the container's own object in Start.
     /// </summary>
     public CanvasGroup m_canvasGroup { get; set; }
     public Transform m_contentRoot { get; set; }
@@ -23,6 +23,7 @@ public class ContextButtonContainer : MonoBehaviour
 
     public void Start()
     {
+        m_canvasGroup = GetComponent<CanvasGroup>();
         RefreshContainer();
     }
 
