@@ -26,11 +26,8 @@ namespace ElraTor.PW2.UI
     /// Wraps a native inventory category component; the fields hold its item prefab, the parent
     /// transform for items, the title text and the first entry.
     /// </summary>
-    public partial class FurnitureInventoryCategoryContainer : MonoBehaviour
+    public class FurnitureInventoryCategoryContainer : MonoBehaviour
     {
-        /// <summary>
-        /// The Setup method pointer is resolved, but no managed wrapper calls it.
-        /// </summary>
         private static readonly nint NativeMethodInfoPtr_get_FirstItemOfCategoryEntry_Public_get_FurnitureInventoryItem_0;
 
         private static readonly nint NativeMethodInfoPtr_Setup_Public_Void_IReadOnlyList_1_FurnitureUIPlacementData_AssetLoadScope_Action_1_FurnitureUIPlacementData_Action_1_FurnitureInventoryItem_Boolean_0;
@@ -64,6 +61,25 @@ namespace ElraTor.PW2.UI
                 // A zero pointer means null; any other value is returned as a pooled wrapper.
                 return (num == 0) ? null : Il2CppObjectPool.Get<FurnitureInventoryItem>(intPtr);
             }
+        }
+
+        /// <summary>
+        /// Fills the category with its furniture items; the native side keeps the two handlers and
+        /// calls them when an item is clicked or hovered.
+        /// </summary>
+        public unsafe void Setup(Il2CppSystem.Collections.Generic.IReadOnlyList<FurnitureUIPlacementData> furnitureData, ElraTor.Addressables.AssetLoadScope assetLoadScope, Il2CppSystem.Action<FurnitureUIPlacementData> onItemClicked, Il2CppSystem.Action<FurnitureInventoryItem> onItemHovered, bool flag)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            // Reference arguments go in as object pointers; the bool goes in as a pointer to its
+            // value.
+            nint* ptr = stackalloc nint[5];
+            ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(furnitureData);
+            ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(assetLoadScope);
+            ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(onItemClicked);
+            ptr[3] = IL2CPP.Il2CppObjectBaseToPtr(onItemHovered);
+            ptr[4] = (nint)(&flag);
+            nint reference = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Setup_Public_Void_IReadOnlyList_1_FurnitureUIPlacementData_AssetLoadScope_Action_1_FurnitureUIPlacementData_Action_1_FurnitureInventoryItem_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         [CallerCount(0)]

@@ -76,9 +76,6 @@ namespace ElraTor.PW2.UI
 
         private void OnContentChanged(IReadOnlyList<FurnitureUIPlacementData> data)
         {
-            // One running index is shared by every container built below; it is not reset per
-            // category.
-            var index = 0;
             // Old containers are destroyed and the map cleared before rebuilding, so a repeated
             // content change never leaves stale categories or duplicates; an empty list leaves the
             // panel with no containers.
@@ -91,6 +88,8 @@ namespace ElraTor.PW2.UI
             // The previous hovered item may belong to a destroyed container, so the reference is
             // dropped rather than deselected later.
             m_lastHoveredItem = null;
+            // The items of each category, handed to its container once all are grouped.
+            var categoryItems = new Dictionary<string, List<FurnitureUIPlacementData>>();
             
             foreach (var furnitureData in data)
             {
@@ -107,21 +106,19 @@ namespace ElraTor.PW2.UI
                     continue;
                 }
                 
-                // Initialise runs again each time another item of an existing category arrives,
-                // not only when the container is created.
-                container.Initialise(type);
-                
                 if (!m_furnitureCategories.ContainsKey(type))
                 {
                     m_furnitureCategories.Add(type, container);
+                    categoryItems.Add(type, new List<FurnitureUIPlacementData>());
                 }
                     
-                // The handler and the ref argument share one counter that runs across all
-                // categories, so numbering continues from container to container instead of
-                // restarting at zero.
-                furnitureData.itemPlaced += (_) => index++;
-                container.PopulateWithFurniture(furnitureData, ref index);
+                categoryItems[type].Add(furnitureData);
             }
+
+            // Nothing here shows what the container's last Setup argument is for, so it is false.
+            foreach (var category in m_furnitureCategories)
+                category.Value.Setup(categoryItems[category.Key].Cast<IReadOnlyList<FurnitureUIPlacementData>>(), m_furnitureAssetLoadScope,
+                    (System.Action<FurnitureUIPlacementData>)OnFurnitureItemClicked, (System.Action<FurnitureInventoryItem>)OnFurnitureItemHovered, false);
         }
 
         private void OnPlacementModeButtonClicked()

@@ -25,7 +25,7 @@ namespace ElraTor.PW2.UI
     /// Wraps a native value-type instance that is kept boxed; every member reaches it through the
     /// boxed object's pointer.
     /// </summary>
-    public sealed partial class FurnitureUIPlacementData : Il2CppSystem.ValueType
+    public sealed class FurnitureUIPlacementData : Il2CppSystem.ValueType
     {
         private static readonly nint NativeMethodInfoPtr_get_FurnitureData_Public_get_WashableFurnitureData_0;
 
