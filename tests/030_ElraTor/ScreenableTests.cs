@@ -5,6 +5,7 @@ using ElraTor;
 using Il2CppInterop.Runtime;
 using TMPro;
 using UnityEngine;
+using UnityEngine.Localization;
 using UnityEngine.Localization.Components;
 using Xunit;
 
@@ -76,9 +77,13 @@ namespace Tests
             foreach (float fadeOut in new[] { 0.3f, 0f })
             {
                 BeldarenPopup popup = NewPopupFromPrefab();
+                var popupParams = new BeldarenPopupParams { lifetimeBehaviour = PopupLifetimeBehaviour.ManualDismiss, fadeOutDuration = fadeOut, LocalizedTitle = new LocalizedString("Popups", "Title") };
+                // The manager initialises the popup early, before Start, and again once it has started.
                 popup.Awake();
+                popup.Init(popupParams);
                 popup.Start();
-                popup.Init(new BeldarenPopupParams { lifetimeBehaviour = PopupLifetimeBehaviour.ManualDismiss, fadeOutDuration = fadeOut });
+                popup.Init(popupParams);
+                Assert.Equal(popupParams.LocalizedTitle.Pointer, popup.transform.Find("Title").GetComponent<LocalizeStringEvent>().StringReference.Pointer);
                 int dismissed = 0;
                 popup.Dismissed += p => { Assert.Same(popup, p); dismissed++; };
 

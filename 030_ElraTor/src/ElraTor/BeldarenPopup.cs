@@ -108,13 +108,13 @@ public partial class BeldarenPopup : Screenable
         ClearExistingButtons();
         
         // The UIManager calls this early, before Start. So we cache to null-check in the start event.
-        if ( m_titleText != null )
+        if ( m_localizedTitle != null )
         {
-            // Init can run before Start, so the text references may not be set yet. In that case
-            // the string references are not assigned here.
+            // Init can run before Start, so the localizers Start looks up may not be found yet. In
+            // that case the string references are not assigned here.
             LocalizedTitle.StringReference = m_popupParams.LocalizedTitle;
         }
-        if ( m_messageText != null )
+        if ( m_localizedMessage != null )
         {
             LocalizedMessage.StringReference = m_popupParams.LocalizedMessage;
         }
