@@ -1,4 +1,5 @@
 using ElraTor.Addressables;
+using Il2CppInterop.Runtime.Injection;
 using Sirenix.OdinInspector;
 using UnityEngine;
 
@@ -6,8 +7,14 @@ namespace ElraTor.PW2;
 
 public partial class BaseCharacterVisuals : MonoBehaviour
 {
+    /// <summary>
+    /// As the engine makes the component: a native object of this class, which holds the native
+    /// fields that the wrapper accessors read and write.
+    /// </summary>
     public BaseCharacterVisuals()
+        : this(ClassInjector.DerivedConstructorPointer<BaseCharacterVisuals>())
     {
+        ClassInjector.DerivedConstructorBody(this);
     }
 
     // Wraps an existing native object; the first-person visuals wrapper derives through it.

@@ -43,9 +43,9 @@ public class PwsCheatSettings : BaseCheatSettings
 
 	public static bool FrameRateViewerEnabled { get; private set; }
 
-	public static Il2CppStructArray<float> JumpForceIncrements { get; }
+	public static Il2CppStructArray<float> JumpForceIncrements { get; } = new float[5] { 1f, 1.5f, 2f, 4f, 10f };
 
-	public static Il2CppStructArray<float> MoveSpeedIncrements { get; }
+	public static Il2CppStructArray<float> MoveSpeedIncrements { get; } = new float[5] { 1f, 1.5f, 2f, 4f, 10f };
 
 	public static Il2CppStructArray<float> FpsUpdateIntervalIncrements { get; }
 

@@ -18,7 +18,7 @@ namespace Tests
         }
 
         [Fact]
-        public void CheatEntriesSetTheGameSettingsAndGridsWrapAtBothEnds()
+        public void CheatEntriesSetTheGameSettingsAndTheMultipliersTheGridsLabel()
         {
             var manager = new GameObject("Cheats").AddComponent<CheatManager>();
             new PwsCheatSettings().Initialise(manager);
@@ -35,8 +35,20 @@ namespace Tests
             jump.ValueChange.Invoke(-1);
             Assert.Equal("10x", jump.GetValueFunction.Invoke());
             Assert.Equal(4, PwsCheatSettings.JumpForceIndex);
+            Assert.Equal(10f, PwsCheatSettings.JumpForceMultiplier);
             jump.ValueChange.Invoke(1);
             Assert.Equal(0, PwsCheatSettings.JumpForceIndex);
+            Assert.Equal(1f, PwsCheatSettings.JumpForceMultiplier);
+
+            // Each label of the move speed grid is the multiplier the game then reads.
+            var speed = Entry(manager, "PW 2: Move Speed");
+            foreach ((string label, float multiplier) in new[] { ("1.5x", 1.5f), ("2x", 2f), ("4x", 4f) })
+            {
+                speed.ValueChange.Invoke(1);
+                Assert.Equal(label, speed.GetValueFunction.Invoke());
+                Assert.Equal(multiplier, PwsCheatSettings.MoveSpeedMultiplier);
+            }
+            speed.ValueChange.Invoke(-3);
         }
     }
 }

@@ -41,6 +41,8 @@ namespace ElraTor.PW2.CouchPlay
             m_inputActions = inputActions;
             m_joinAction = inputActions.m_UI_CouchPlayJoin;
             m_joinAction.performed += OnPlayerJoined;
+            m_leaveActions.Add(inputActions.m_UI_CouchPlayLeave);
+            m_leaveActions[0].performed += OnPlayerLeft;
             
             // Subscribed for the object's lifetime, so device changes are seen even while
             // disabled; Dispose must run to unsubscribe.
@@ -51,6 +53,10 @@ namespace ElraTor.PW2.CouchPlay
         {
             InputSystem.onDeviceChange -= OnInputDeviceChanged;
             m_joinAction.performed -= OnPlayerJoined;
+            foreach (var action in m_leaveActions)
+            {
+                action.performed -= OnPlayerLeft;
+            }
         }
 
         /// <summary>
