@@ -248,7 +248,8 @@ namespace Il2CppInterop.Runtime
                 if (fi != null && !fi.IsStatic)
                     return fi.FieldType;
             }
-            return null;
+            // A native auto-property's "<X>k__BackingField" is the wrapper's member "_X_k__BackingField".
+            return name.StartsWith('<') && name.EndsWith(">k__BackingField") ? MemberType(managed, name.Replace('<', '_').Replace('>', '_')) : null;
         }
 
         /// <summary>How many bytes a value of this managed type takes inline: references are pointers.</summary>
