@@ -49,6 +49,9 @@ namespace Il2CppInterop.Runtime
         {
             if (type == typeof(string))
                 return IL2CPP.Il2CppStringToManaged(arg);
+            // A wrapped value passed by reference (in, ref) arrives as its native object, as the parts' wrappers pass it.
+            if (type.IsByRef)
+                return type.GetElementType().IsValueType || arg == IntPtr.Zero ? FromNative(type.GetElementType(), arg) : Wrap(type.GetElementType(), arg);
             if (type.IsValueType)
             {
                 // A struct holding wrapped native objects (as a state transition holds its states) arrives as its native data.
@@ -72,8 +75,11 @@ namespace Il2CppInterop.Runtime
             IntPtr klass = (IntPtr)typeof(Il2CppClassPointerStore<>).MakeGenericType(type).GetProperty("NativeClassPtr").GetValue(null);
             if (NativeRuntime.IsValueType(klass))
                 arg = IL2CPP.il2cpp_value_box(klass, arg);
-            return typeof(Il2CppObjectPool).GetMethod(nameof(Il2CppObjectPool.Get)).MakeGenericMethod(type).Invoke(null, new object[] { arg });
+            return Wrap(type, arg);
         }
+
+        private static object Wrap(Type type, IntPtr obj) =>
+            typeof(Il2CppObjectPool).GetMethod(nameof(Il2CppObjectPool.Get)).MakeGenericMethod(type).Invoke(null, new object[] { obj });
 
         /// <summary>The struct's fields in order from its native data: a pointer slot for each object, the others at their own size.</summary>
         private static object FromNativeFields(Type type, IntPtr data)

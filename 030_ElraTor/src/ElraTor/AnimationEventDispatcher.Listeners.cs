@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using Il2CppInterop.Runtime;
+using UnityEngine;
 
 namespace ElraTor
 {
@@ -22,6 +23,63 @@ namespace ElraTor
                 s_convertedCallbacks[callback] = handler;
             }
             return handler;
+        }
+
+        private void Awake()
+        {
+            m_animator = GetComponent<Animator>();
+        }
+
+        /// <summary>
+        /// Called by the engine from an animation clip's event: the event, named by its string
+        /// parameter, goes to the listeners of that name on this object, then to the global ones.
+        /// </summary>
+        public void OnAnimationEvent(AnimationEvent animationEvent)
+        {
+            var beldarenAnimationEvent = new BeldarenAnimationEvent
+            {
+                Sender = m_animator,
+                AnimState = animationEvent.animatorStateInfo,
+                IntValue = animationEvent.intParameter,
+                FloatValue = animationEvent.floatParameter,
+                ObjectValue = animationEvent.objectReferenceParameter,
+                EventName = animationEvent.stringParameter
+            };
+            DispatchEvent(m_animationEventListeners, animationEvent.stringParameter, beldarenAnimationEvent);
+            DispatchEvent(s_globalAnimationEventListeners, animationEvent.stringParameter, beldarenAnimationEvent);
+        }
+
+        private static void DispatchEvent(Dictionary<string, AnimationEventHandler> listeners, string animationEventName, in BeldarenAnimationEvent animationEvent)
+        {
+            if (listeners != null && listeners.TryGetValue(animationEventName, out AnimationEventHandler handlers))
+            {
+                handlers.Invoke(in animationEvent);
+            }
+        }
+
+        /// <summary>
+        /// Adds the listener to this object's listeners of that event.
+        /// </summary>
+        public void AddAnimationEventListener(string animationEventName, AnimationEventCallback callback)
+        {
+            m_animationEventListeners ??= new Dictionary<string, AnimationEventHandler>();
+            AddListener(m_animationEventListeners, animationEventName, callback);
+        }
+
+        /// <summary>
+        /// Adds the listener to the global listeners of that event, which hear it from every
+        /// dispatcher.
+        /// </summary>
+        public static void AddGlobalAnimationEventListener(string animationEventName, AnimationEventCallback callback)
+        {
+            s_globalAnimationEventListeners ??= new Dictionary<string, AnimationEventHandler>();
+            AddListener(s_globalAnimationEventListeners, animationEventName, callback);
+        }
+
+        private static void AddListener(Dictionary<string, AnimationEventHandler> listeners, string animationEventName, AnimationEventCallback callback)
+        {
+            listeners.TryGetValue(animationEventName, out AnimationEventHandler handlers);
+            listeners[animationEventName] = Il2CppSystem.Delegate.Combine(handlers, ToHandler(callback)).Cast<AnimationEventHandler>();
         }
 
         /// <summary>

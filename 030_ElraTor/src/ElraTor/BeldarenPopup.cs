@@ -87,6 +87,13 @@ public partial class BeldarenPopup : Screenable
         // This searches the message object and then its ancestors, so the localizer may sit on a
         // parent.
         m_localizedMessage = m_messageText.GetComponentInParent<LocalizeStringEvent>();
+
+        // Parameters that an Init before Start cached are applied now that the localizers are found.
+        if ( m_popupParams != null )
+        {
+            LocalizedTitle.StringReference   = m_popupParams.LocalizedTitle;
+            LocalizedMessage.StringReference = m_popupParams.LocalizedMessage;
+        }
     }
 
     public override void OnDestroy()
@@ -106,12 +113,13 @@ public partial class BeldarenPopup : Screenable
         // Init may run again on the same popup. Buttons from the previous parameters are dismissed
         // and forgotten before new ones are built.
         ClearExistingButtons();
+        CheckForButtons();
         
         // The UIManager calls this early, before Start. So we cache to null-check in the start event.
         if ( m_localizedTitle != null )
         {
             // Init can run before Start, so the localizers Start looks up may not be found yet. In
-            // that case the string references are not assigned here.
+            // that case Start assigns the string references from the cached parameters.
             LocalizedTitle.StringReference = m_popupParams.LocalizedTitle;
         }
         if ( m_localizedMessage != null )

@@ -25,6 +25,7 @@ public class DisableLayoutAfterFrames : MonoBehaviour
 
 	protected virtual void Start()
 	{
+		StartCoroutine(LayoutAutoDisableCoroutine());
 	}
 
 	protected virtual void OnDestroy()

@@ -17,12 +17,26 @@ namespace ElraTor {
         public DisposableAnimationListener(string animationEventName, AnimationEventHandler animationEventAction = null) {
             m_animationEventName = animationEventName;
             m_animationEventAction = animationEventAction;
+            AddListener();
         }
         
         public DisposableAnimationListener(AnimationEventDispatcher animationEventDispatcher, string animationEventName, AnimationEventHandler animationEventAction = null) {
             m_animationEventDispatcher = animationEventDispatcher;
             m_animationEventName = animationEventName;
             m_animationEventAction = animationEventAction;
+            AddListener();
+        }
+
+        /// <summary>
+        /// Listens to the dispatcher's event, or to the event from every dispatcher when no
+        /// dispatcher is given.
+        /// </summary>
+        private void AddListener() {
+            if (m_animationEventDispatcher) {
+                m_animationEventDispatcher.AddAnimationEventListener(m_animationEventName, OnAnimationEventReceived);
+            } else {
+                AnimationEventDispatcher.AddGlobalAnimationEventListener(m_animationEventName, OnAnimationEventReceived);
+            }
         }
 
         ~DisposableAnimationListener() {

@@ -22,14 +22,14 @@ public partial class SliderOptionItem : OptionItem
     public SliderOptionData m_data;
 
     /// <summary>
-    /// An action that is called when the slider value changes.
+    /// The data's action, called when the slider value changes.
     /// </summary>
-    private Il2CppSystem.Action<float> OptionFunction { get; }
+    private Il2CppSystem.Action<float> OptionFunction => m_data.OptionFunction;
 
     /// <summary>
-    /// An function that is called to get the value of the slider.
+    /// The data's function, called to get the value the slider shows.
     /// </summary>
-    private Il2CppSystem.Func<float> GetValueFunction { get; }
+    private Il2CppSystem.Func<float> GetValueFunction => m_data.GetValueFunction;
 
     /// <summary>
     /// Returns early on the first missing reference, so SetDefaults never runs against a null
@@ -99,6 +99,8 @@ public partial class SliderOptionItem : OptionItem
                     break;
                 }
             }
+
+            UpdateSliderValue();
         }
     }
 }
