@@ -54,7 +54,7 @@ public class PwsSaveSpinner : SaveSpinner
         // rect is, without jumping back to an end point.
         var startOffset = m_rect.anchoredPosition - m_startPos;
         var targetOffset = toggleOn ? m_gameplayOffset : Vector2.zero;
-        // With a time of zero or less the loop never runs, so nothing moves.
+        // With a time of zero or less the loop never runs, and the rect is placed at its target at once.
         while (elapsed < time)
         {
             var t = elapsed / m_offsetTime;
@@ -63,5 +63,6 @@ public class PwsSaveSpinner : SaveSpinner
             // Unscaled time keeps the slide moving while the game is paused.
             elapsed += Time.unscaledDeltaTime;
         }
+        m_rect.anchoredPosition = m_startPos + targetOffset;
     }
 }

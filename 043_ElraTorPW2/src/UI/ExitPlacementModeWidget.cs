@@ -1,5 +1,6 @@
 using System;
 using ElraTor.PW2.UI.Widgets;
+using Il2CppInterop.Runtime;
 using UnityEngine;
 using UnityEngine.Localization.Components;
 using UnityEngine.UI;
@@ -8,6 +9,12 @@ namespace ElraTor.PW2.UI
 {
     public partial class ExitPlacementModeWidget : PwsHudWidgetBase<IExitPlacementModeWidgetView>
     {
+        static ExitPlacementModeWidget()
+        {
+            Il2CppClassPointerStore<ExitPlacementModeWidget>.NativeClassPtr = IL2CPP.GetIl2CppClass("ElraTor.PW2.UI.dll", "ElraTor.PW2.UI", "ExitPlacementModeWidget");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ExitPlacementModeWidget>.NativeClassPtr);
+        }
+
         /// <summary>
         /// Faded rather than deactivated to show or hide the prompt.
         /// </summary>

@@ -12,27 +12,27 @@ namespace ElraTor.PW2.UI
             base.WidgetAwake();
             
             m_fadeStrategy.Value?.WidgetAwake();
-            m_placementModeButton.add_Clicked((System.Action)OnPlacementModeButtonClicked);
+            m_placementModeButton.add_Clicked(m_onPlacementModeButtonClicked ??= (System.Action)OnPlacementModeButtonClicked);
         }
         
         public override void WidgetDestroy()
         {
             base.WidgetDestroy();
             m_fadeStrategy.Value?.WidgetDestroy();
-            m_placementModeButton.remove_Clicked((System.Action)OnPlacementModeButtonClicked);
+            m_placementModeButton.remove_Clicked(m_onPlacementModeButtonClicked);
             
         } 
         
         public override void SubscribeScreenEvents(IFurnitureInventoryWidgetView screenView)
         {
-            screenView.add_FurnitureInventoryMenuToggled((System.Action<bool>)OnToggleInventory);
-            screenView.add_FurnitureInventoryContentChanged((System.Action<IReadOnlyList<FurnitureUIPlacementData>>)OnContentChanged);
+            screenView.add_FurnitureInventoryMenuToggled(m_onToggleInventory ??= (System.Action<bool>)OnToggleInventory);
+            screenView.add_FurnitureInventoryContentChanged(m_onContentChanged ??= (System.Action<IReadOnlyList<FurnitureUIPlacementData>>)OnContentChanged);
         }
 
         public override void UnsubscribeScreenEvents(IFurnitureInventoryWidgetView screenView)
         {
-            screenView.remove_FurnitureInventoryMenuToggled((System.Action<bool>)OnToggleInventory);
-            screenView.remove_FurnitureInventoryContentChanged((System.Action<IReadOnlyList<FurnitureUIPlacementData>>)OnContentChanged);
+            screenView.remove_FurnitureInventoryMenuToggled(m_onToggleInventory);
+            screenView.remove_FurnitureInventoryContentChanged(m_onContentChanged);
         }
 
         private void HideAndUnloadAllPreviewImages()
@@ -163,5 +163,10 @@ namespace ElraTor.PW2.UI
         [SerializeField] private AssetLoadScope m_furnitureAssetLoadScope;
         
         private FurnitureInventoryItem m_lastHoveredItem;
+
+        // The handlers handed to the button and the view, kept so the same ones are handed back to remove them.
+        private Il2CppSystem.Action m_onPlacementModeButtonClicked;
+        private Il2CppSystem.Action<bool> m_onToggleInventory;
+        private Il2CppSystem.Action<IReadOnlyList<FurnitureUIPlacementData>> m_onContentChanged;
     }
 }

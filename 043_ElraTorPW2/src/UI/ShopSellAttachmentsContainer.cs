@@ -25,11 +25,15 @@ namespace ElraTor.PW2.UI
 
         private IEnumerable<ShopContent> m_shopContent;
 
+        // The click handlers handed to the buttons, kept so the same ones are handed back to remove them.
+        private Il2CppSystem.Action m_onConfirm;
+        private Il2CppSystem.Action m_onDeny;
+
         // Unity lifecycle methods
         protected void Awake()
         {
-            m_confirmActionButton.add_Clicked(new Action(OnConfirmActionButton));
-            m_denyActionButton.add_Clicked(new Action(OnDenyActionButton));
+            m_confirmActionButton.add_Clicked(m_onConfirm ??= new Action(OnConfirmActionButton));
+            m_denyActionButton.add_Clicked(m_onDeny ??= new Action(OnDenyActionButton));
         }
 
         protected void Start()
@@ -42,8 +46,8 @@ namespace ElraTor.PW2.UI
         protected void OnDestroy()
         {
             // Remove the Awake handlers so the buttons stop calling into this destroyed component.
-            m_confirmActionButton.remove_Clicked(new Action(OnConfirmActionButton));
-            m_denyActionButton.remove_Clicked(new Action(OnDenyActionButton));
+            m_confirmActionButton.remove_Clicked(m_onConfirm);
+            m_denyActionButton.remove_Clicked(m_onDeny);
         }
 
         // Button callbacks

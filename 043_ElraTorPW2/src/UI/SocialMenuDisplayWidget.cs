@@ -16,15 +16,18 @@ namespace ElraTor.PW2.UI {
 
 		public SocialMenuDisplayWidgetIcons m_iconMappings;
 
+		// The handlers handed to the view, kept so the same ones are handed back to remove them.
+		private Il2CppSystem.Action<SocialDisplayState> m_socialDisplayStateUpdatedHandler;
+		private Il2CppSystem.Action<int> m_playerCountChangedHandler;
 
 		public override void SubscribeScreenEvents(ISocialMenuDisplayWidgetView screenView) {
-			screenView.add_SocialDisplayStateUpdated((Action<SocialDisplayState>)OnSocialDisplayStateUpdated);
-			screenView.add_PlayerCountChanged((Action<int>)OnPlayerCountChanged);
+			screenView.add_SocialDisplayStateUpdated(m_socialDisplayStateUpdatedHandler ??= (Action<SocialDisplayState>)OnSocialDisplayStateUpdated);
+			screenView.add_PlayerCountChanged(m_playerCountChangedHandler ??= (Action<int>)OnPlayerCountChanged);
 		}
 
 		public override void UnsubscribeScreenEvents(ISocialMenuDisplayWidgetView screenView) {
-			screenView.remove_SocialDisplayStateUpdated((Action<SocialDisplayState>)OnSocialDisplayStateUpdated);
-			screenView.remove_PlayerCountChanged((Action<int>)OnPlayerCountChanged);
+			screenView.remove_SocialDisplayStateUpdated(m_socialDisplayStateUpdatedHandler);
+			screenView.remove_PlayerCountChanged(m_playerCountChangedHandler);
 		}
 
 		/// <summary>

@@ -3,6 +3,7 @@ using UnityEngine;
 using UnityEngine.UI;
 using DG.Tweening;
 using UnityEngine.AddressableAssets;
+using ElraTor.Addressables;
 
 namespace ElraTor.PW2.UI.Buttons;
 
@@ -21,7 +22,8 @@ public class ImageSpriteTransitionData
     /// </summary>
     public virtual async void DoTransition()
     {
-        return;
+        var sprite = await m_spriteAsset.LoadOnce<Sprite>();
+        m_target.sprite = sprite;
     }
 
     public virtual void Dispose()

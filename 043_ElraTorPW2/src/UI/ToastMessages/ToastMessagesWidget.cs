@@ -71,6 +71,9 @@ namespace ElraTor.PW2.UI.ToastMessages
         public RectTransform m_poolContainer;
         public bool m_isProcessingData;
         public bool m_isProcessingDisplays;
+        // The handlers handed to the view, kept so the same ones are handed back to remove them.
+        private Il2CppSystem.Action<ToastMessagePosition> m_positionChangedHandler;
+        private Il2CppSystem.Action<ToastMessageData> m_messageAddedHandler;
 
         public override void WidgetAwake()
         {
@@ -93,15 +96,15 @@ namespace ElraTor.PW2.UI.ToastMessages
         public override void SubscribeScreenEvents(IToastMessagesWidgetView screenView)
         {
             base.SubscribeScreenEvents(screenView);
-            screenView.add_ToastMessagePositionChanged(new Action<ToastMessagePosition>(OnToastMessagePositionChanged));
-            screenView.add_ToastMessageAdded(new Action<ToastMessageData>(OnToastMessageAdded));
+            screenView.add_ToastMessagePositionChanged(m_positionChangedHandler ??= new Action<ToastMessagePosition>(OnToastMessagePositionChanged));
+            screenView.add_ToastMessageAdded(m_messageAddedHandler ??= new Action<ToastMessageData>(OnToastMessageAdded));
         }
 
         public override void UnsubscribeScreenEvents(IToastMessagesWidgetView screenView)
         {
             base.UnsubscribeScreenEvents(screenView);
-            screenView.remove_ToastMessagePositionChanged(new Action<ToastMessagePosition>(OnToastMessagePositionChanged));
-            screenView.remove_ToastMessageAdded(new Action<ToastMessageData>(OnToastMessageAdded));
+            screenView.remove_ToastMessagePositionChanged(m_positionChangedHandler);
+            screenView.remove_ToastMessageAdded(m_messageAddedHandler);
         }
 
         private void CreatePoolStorage()

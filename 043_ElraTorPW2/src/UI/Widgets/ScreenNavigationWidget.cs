@@ -26,22 +26,26 @@ namespace ElraTor.PW2.UI.Widgets
 	
 		public SelraVan m_closeButton;
 
+		// The handlers handed to the buttons, kept so the same ones are handed back to remove them.
+		private Il2CppSystem.Action m_onBack;
+		private Il2CppSystem.Action m_onClose;
+
 		public override void WidgetAwake()
 		{
 			base.WidgetAwake();
 		
-			m_backButton.add_Clicked(new Action(OnBack));
-			m_closeButton.add_Clicked(new Action(OnClose));
+			m_backButton.add_Clicked(m_onBack ??= new Action(OnBack));
+			m_closeButton.add_Clicked(m_onClose ??= new Action(OnClose));
 		}
 
 		public override void WidgetDestroy()
 		{
 			base.WidgetDestroy();
 		
-			// Uses the same method groups as WidgetAwake, so the delegates compare equal and are
-			// removed.
-			m_backButton.remove_Clicked(new Action(OnBack));
-			m_closeButton.remove_Clicked(new Action(OnClose));
+			// Hands back the delegates WidgetAwake added: a newly converted one would not be
+			// found, and the buttons would keep calling this widget.
+			m_backButton.remove_Clicked(m_onBack);
+			m_closeButton.remove_Clicked(m_onClose);
 		}
 
 		public override void SubscribeScreenEvents(ICommonMenuScreenNavigationView screenView)

@@ -1,5 +1,6 @@
 using System.Threading;
 using ElraTor;
+using Il2CppInterop.Runtime;
 using ElraTor.PW2.UI.ResizableContainers;
 using ElraTor.PW2.UI.Transitions;
 using TMPro;
@@ -10,6 +11,12 @@ namespace ElraTor.PW2.UI.Widgets.HUD;
 
 public partial class WashFeedItem : MonoBehaviour
 {
+    static WashFeedItem()
+    {
+        Il2CppClassPointerStore<WashFeedItem>.NativeClassPtr = IL2CPP.GetIl2CppClass("ElraTor.PW2.UI.dll", "ElraTor.PW2.UI.Widgets.HUD", "WashFeedItem");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<WashFeedItem>.NativeClassPtr);
+    }
+
     public CanvasGroup m_canvasGroup;
     public TMP_Text m_textField;
     public LocalizeStringEvent m_textLocalizationEvent;
