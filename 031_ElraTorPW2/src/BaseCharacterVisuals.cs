@@ -7,10 +7,7 @@ namespace ElraTor.PW2;
 
 public partial class BaseCharacterVisuals : MonoBehaviour
 {
-    /// <summary>
-    /// As the engine makes the component: a native object of this class, which holds the native
-    /// fields that the wrapper accessors read and write.
-    /// </summary>
+    // As the engine makes the component: a native object of this class, holding the fields the wrapper reads.
     public BaseCharacterVisuals()
         : this(ClassInjector.DerivedConstructorPointer<BaseCharacterVisuals>())
     {

@@ -46,14 +46,6 @@ namespace Tests
 
         private static SelraVan Button(string name) => new GameObject(name).AddComponent<SelraVan>();
 
-        // The engine fills a component's fields from its prefab, only where it serializes them (a public field or one marked SerializeField).
-        private static void Serialized(object target, string name, object value)
-        {
-            FieldInfo field = target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
-            if (field.IsPublic || field.IsDefined(typeof(SerializeFieldAttribute)))
-                field.SetValue(target, value);
-        }
-
         private static void Call(object target, string method) =>
             target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Invoke(target, null);
 
@@ -96,8 +88,8 @@ namespace Tests
             var inventoryView = View<IFurnitureInventoryWidgetView>();
             var inventory = new GameObject("Inventory").AddComponent<FurnitureInventoryWidget>();
             SelraVan placement = Button("Placement");
-            Serialized(inventory, "m_placementModeButton", placement);
-            Serialized(inventory, "m_fadeStrategy", new Strategy<IUIAnimationStrategy>());
+            ScreenableTests.FromPrefab(inventory, "m_placementModeButton", placement);
+            ScreenableTests.FromPrefab(inventory, "m_fadeStrategy", new Strategy<IUIAnimationStrategy>());
             inventory.WidgetAwake();
             inventory.SubscribeScreenEvents(inventoryView);
             inventory.UnsubscribeScreenEvents(inventoryView);
