@@ -201,12 +201,13 @@ namespace UnityEngine.XR.Interaction.Toolkit.Interactors
             if (audioSource == null)
                 audioSource = gameObject.GetComponent<AudioSource>();
 
+            // The flags are set only on a newly added source, so one added by the user stays
+            // visible and is saved with the scene.
             if (audioSource == null)
+            {
                 audioSource = gameObject.AddComponent<AudioSource>();
-
-            // The flags are set even on a reused source, so one added by the user is also hidden
-            // and not saved with the scene.
-            audioSource.hideFlags = HideFlags.HideAndDontSave;
+                audioSource.hideFlags = HideFlags.HideAndDontSave;
+            }
         }
 
         /// <summary>
