@@ -148,7 +148,7 @@ namespace Unity.Netcode
         {
             // Unity calls this whenever the object's parent changes; nothing happens while the
             // object is at the root.
-            if (transform.parent != null && transform.GetComponentInParent<NetworkManager>() != null)
+            if (transform.parent != null && transform.parent.GetComponentInParent<NetworkManager>() != null)
             {
                 // Passing true keeps the object's world position, rotation and scale as it becomes
                 // a root object.
