@@ -24,7 +24,7 @@ namespace ElraTor.PW2.LiveService
         /// </summary>
         public async Task GetActiveJobs(CancellationToken cancellationToken)
         {
-            var request = new GetActiveJobsRequest()
+            var request = new GetActiveJobsRequest(m_serviceData)
             {
 
             };
@@ -56,7 +56,7 @@ namespace ElraTor.PW2.LiveService
 
         public async Task GetJobData(string jobID, bool forceUpdate, CancellationToken cancellationToken)
         {
-            var request = new GetJobDataRequest()
+            var request = new GetJobDataRequest(m_serviceData, jobID)
             {
                 JobID = jobID,
                 ForceUpdate = forceUpdate
