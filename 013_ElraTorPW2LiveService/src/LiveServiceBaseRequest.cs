@@ -30,7 +30,10 @@ namespace ElraTor.PW2.LiveService
     {
         public GetJobDataRequest(Service service, string jobID) : base(service)
         {
+            JobID = jobID;
         }
+
+        public string JobID;
     }
 
     public class GetActiveNewsRequest : LiveServiceBaseRequest
