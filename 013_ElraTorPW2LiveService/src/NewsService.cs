@@ -146,12 +146,16 @@ namespace ElraTor.PW2.LiveService
                     UnityWebRequest.Result item = tuple.Item1;
                     string item2 = tuple.Item2;
                     // With a forced update over an existing file, the response is written to the
-                    // cache before its result is checked, so a failed request can overwrite the
-                    // cached article. The write happens only when a file already exists.
-                    if (forceUpdate && flag)
+                    // cache only when the request succeeded and the body parsed with code 200.
+                    // The write happens only when a file already exists.
+                    if (forceUpdate && flag && item == UnityWebRequest.Result.Success)
                     {
-                        string content = PlayFabSimpleJson.SerializeObject(m_serviceData.Client.DeserializeObject<GetNewsDataResponse>(item2));
-                        File.WriteAllText(PlayFabSettings.staticPlayer.TitleNewsPath(newsID + ".json"), content);
+                        GetNewsDataResponse forcedResponse = m_serviceData.Client.DeserializeObject<GetNewsDataResponse>(item2);
+                        if (forcedResponse != null && forcedResponse.Code == 200)
+                        {
+                            string content = PlayFabSimpleJson.SerializeObject(forcedResponse);
+                            File.WriteAllText(PlayFabSettings.staticPlayer.TitleNewsPath(newsID + ".json"), content);
+                        }
                     }
                     if (item != UnityWebRequest.Result.Success)
                     {
