@@ -64,10 +64,10 @@ public sealed unsafe class _PrivateImplementationDetails_ : Il2CppSystem.Object
     }
 
     /// <summary>
-    /// The managed struct is only a handle for the native nested type. Its size of 939 bytes exists
-    /// only on the native side, so the managed layout does not match it.
+    /// The managed struct is only a handle for the native nested type. Its size of 939 bytes is
+    /// declared on the managed layout as well, so a copied value fits.
     /// </summary>
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 939)]
     [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=939")]
     public struct ValueTypeNPrivateSealed0
     {
@@ -79,7 +79,7 @@ public sealed unsafe class _PrivateImplementationDetails_ : Il2CppSystem.Object
         }
     }
 
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 2777)]
     [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=2777")]
     public struct ValueTypeNPrivateSealed1
     {
