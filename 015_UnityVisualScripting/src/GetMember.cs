@@ -45,7 +45,10 @@ namespace Unity.VisualScripting
 
             // Declares that the output depends on the target port, so the target is only demanded
             // when this value is read. When the member is static, target may be absent.
-            Requirement(target, value);
+            if (member.requiresTarget)
+            {
+                Requirement(target, value);
+            }
         }
 
         /// <summary>
