@@ -63,17 +63,9 @@ namespace Unity.VisualScripting
         {
             var list = flow.GetValue<IList>(listInput);
             var itemValue = flow.GetValue<int>(item);
-            try
-            {
-                // RemoveAt on a non-generic IList throws for a negative or too-large index, a
-                // fixed-size array or a read-only list; the catch drops every failure, so the list
-                // passes on unchanged.
-                list.RemoveAt(itemValue);
-               
-            }
-            catch (Exception ex)
-            {
-            }
+            // RemoveAt on a non-generic IList throws for a negative or too-large index, a
+            // fixed-size array or a read-only list; the failure reaches the flow, which reports it.
+            list.RemoveAt(itemValue);
 
             // Writes the list into the flow so later nodes read this same instance, already
             // modified, rather than the output's getter fetching the input again.
