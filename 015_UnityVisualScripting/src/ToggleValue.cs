@@ -9,7 +9,7 @@ namespace Unity.VisualScripting
     [TypeIcon(typeof(bool))]
     public sealed class ToggleValue : Unit, IGraphElementWithData
     {
-        [DoNotSerialize]
+        [Serialize]
         [PortLabelHidden]
         public bool startOn { get; set; }
 
