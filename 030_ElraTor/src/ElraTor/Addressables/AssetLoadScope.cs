@@ -46,9 +46,12 @@ public partial class AssetLoadScope : Il2CppSystem.Object, IDisposable
 
         // Each call gets a fresh key, so loading the same reference twice stores two separate
         // handles and each is released once.
-        var key = new object();
+        var key = new ValueTuple<AssetReference, object>(assetReference, new object());
 
         AsyncOperationHandle loadHandle = Addressables.LoadAssetAsync<T>(assetReference);
+
+        // The handle is recorded before polling, so it is released even after a timeout or cancellation.
+        m_handles.Add(key, loadHandle);
 
         // Polling one frame at a time lets the 5000 ms limit be checked. Cancellation surfaces as
         // an exception thrown by NextFrameAsync.
@@ -65,9 +68,6 @@ public partial class AssetLoadScope : Il2CppSystem.Object, IDisposable
 
         stopWatch.Reset();
 
-        // The handle is recorded only when the load finished within the time limit.
-        m_handles.Add(key, loadHandle);
-
         await loadHandle.Task;
 
         // The cast yields null when the result is not a T.
@@ -76,7 +76,21 @@ public partial class AssetLoadScope : Il2CppSystem.Object, IDisposable
 
     public void Release(AssetReference assetReference)
     {
-        Addressables.Release(assetReference);
+        object? releaseKey = null;
+        foreach (var byKey in m_handles)
+        {
+            if (byKey.Key is ValueTuple<AssetReference, object> entry && ReferenceEquals(entry.Item1, assetReference))
+            {
+                releaseKey = byKey.Key;
+                break;
+            }
+        }
+
+        if (releaseKey != null)
+        {
+            Addressables.Release(m_handles[releaseKey]);
+            m_handles.Remove(releaseKey);
+        }
         VerboseLog($"AssetLoadScope: Released {assetReference.RuntimeKey}");
     }
 
@@ -101,8 +115,10 @@ public partial class AssetLoadScope : Il2CppSystem.Object, IDisposable
     {
         var cancellationToken = CombineExtraCancellationToken(extraCancellationToken);
 
-        var gameObject = await Addressables.InstantiateAsync(prefabAsset, parent, instantiateInWorldSpace: worldPositionStays)
-            .Task;
+        var instantiateHandle = Addressables.InstantiateAsync(prefabAsset, parent, instantiateInWorldSpace: worldPositionStays);
+        m_handles.Add(new object(), instantiateHandle);
+
+        var gameObject = await instantiateHandle.Task;
 
         // If this throws, the instance has already been created.
         cancellationToken.ThrowIfCancellationRequested();
