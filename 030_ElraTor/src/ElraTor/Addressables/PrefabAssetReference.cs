@@ -843,14 +843,15 @@ public class PrefabAssetReference<T> : AssetReferenceGameObject where T: Compone
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
-	private sealed class MethodInfoStoreGeneric_LoadAssetAsync_Public_AsyncOperationHandle_1_TOther_0
+	private sealed class MethodInfoStoreGeneric_LoadAssetAsync_Public_AsyncOperationHandle_1_TOther_0<TOther>
 	{
 		/// <summary>
-		/// The generic method is closed once, when this holder class is first touched, and the
-		/// resulting native method pointer is kept for later calls. It is closed over the type
-		/// argument of the PrefabAssetReference this holder belongs to.
+		/// The generic method is closed once per TOther, when this holder class is first touched
+		/// for it, and the resulting native method pointer is kept for later calls. It is taken
+		/// from the native class of the PrefabAssetReference this holder belongs to and closed
+		/// over TOther.
 		/// </summary>
-		internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(PrefabAssetReference<T>.NativeMethodInfoPtr_LoadAssetAsync_Public_AsyncOperationHandle_1_TOther_0, Il2CppClassPointerStore<PrefabAssetReference<T>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+		internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(PrefabAssetReference<T>.NativeMethodInfoPtr_LoadAssetAsync_Public_AsyncOperationHandle_1_TOther_0, Il2CppClassPointerStore<PrefabAssetReference<T>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TOther>.NativeClassPtr)) }))));
 	}
 
 	[CallerCount(0)]
@@ -859,10 +860,9 @@ public class PrefabAssetReference<T> : AssetReferenceGameObject where T: Compone
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc;
-		// The pointer is read from the holder nested in PrefabAssetReference<TOther>. Touching
-		// that holder runs the static setup for PrefabAssetReference<TOther> first, including its
-		// native class binding.
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(PrefabAssetReference<TOther>.MethodInfoStoreGeneric_LoadAssetAsync_Public_AsyncOperationHandle_1_TOther_0.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		// The pointer is read from this class's holder closed over TOther, so the method belongs
+		// to this object's own native class.
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_LoadAssetAsync_Public_AsyncOperationHandle_1_TOther_0<TOther>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new AsyncOperationHandle<TOther>(ptr);
 	}
