@@ -139,7 +139,12 @@ public static partial class BeldarenExtensions
     
     public static void ResampleTextureColor32(this Texture2D source, Texture2D dest )
     {
-        dest.SetPixels32(source.GetPixels32());
+        var srcPixels = source.GetPixels32();
+        var dstPixels = new Color32[dest.width * dest.height];
+        for (var y = 0; y < dest.height; ++y)
+            for (var x = 0; x < dest.width; ++x)
+                dstPixels[y * dest.width + x] = srcPixels[(y * source.height / dest.height) * source.width + x * source.width / dest.width];
+        dest.SetPixels32(dstPixels);
         dest.Apply(true, false);
     }
     
