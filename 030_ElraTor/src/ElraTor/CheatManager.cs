@@ -198,9 +198,12 @@ namespace ElraTor
 
         public override void OnDestroy()
         {
-            // This clears the static instance whenever any CheatManager is destroyed. Afterwards
+            // This clears the static instance when the live CheatManager is destroyed. Afterwards
             // Initialised, Settings and IsCheatMenuActive report no instance.
-            CheatManager.m_instance = null;
+            if (CheatManager.m_instance == this)
+            {
+                CheatManager.m_instance = null;
+            }
             base.OnDestroy();
         }
 
@@ -402,7 +405,7 @@ namespace ElraTor
                 numberButtonsthat += cheat.Value.Count;
             }
 
-            if (forceDestroyWait)
+            if (!forceDestroyWait)
             {
                 if (numberButtonsthat == m_cheatItems.Count)
                 {
@@ -435,6 +438,7 @@ namespace ElraTor
                 for (int i = 0; i < cheatsToMake; i++)
                 {
                     var newButton = GameObject.Instantiate(m_buttonPrefab);
+                    newButton.transform.SetParent(m_cheatItemsRoot, false);
                     var cheatItem = newButton.GetComponent<CheatItem>();
                     newButton.SetActive(true);
 
@@ -457,6 +461,7 @@ namespace ElraTor
                     for (int i = 0; i < CreateNButtonsOnStart; i++)
                     {
                         var newButton = GameObject.Instantiate(m_buttonPrefab);
+                        newButton.transform.SetParent(m_cheatItemsRoot, false);
                         var cheatItem = newButton.GetComponent<CheatItem>();
                         newButton.SetActive(true);
                         m_cheatItems.Add(newButton, cheatItem);
@@ -650,6 +655,14 @@ namespace ElraTor
                 var kvpair = firstEnumerator.Current;
                 kvpair.Key.SetActive(true);
 
+                foreach (var item in m_cheatItems)
+                {
+                    if (item.Key != null && item.Key != kvpair.Key)
+                    {
+                        Destroy(item.Key);
+                    }
+                }
+
                 m_cheatItems.Clear();
                 m_cheatItems.Add(kvpair.Key, kvpair.Value);
 
@@ -734,7 +747,7 @@ namespace ElraTor
 
             if (c == LineBreakAscii)
             {
-                UpdateTextSearch(BackspaceAscii.ToString());
+                UpdateTextSearch(m_searchTerm);
                 return;
             }
 
@@ -771,8 +784,15 @@ namespace ElraTor
             m_searchText.DeactivateInputField();
 
             m_searchTerm = inputString;
-            // Every edit switches to the Search tab.
-            ChangeTab(CheatCategory.Search);
+            // Every edit switches to the Search tab, or rebuilds its results when already there.
+            if (m_currentCategory == CheatCategory.Search)
+            {
+                PopulateCheats(true);
+            }
+            else
+            {
+                ChangeTab(CheatCategory.Search);
+            }
         }
 
         public static void ForceRefresh()
