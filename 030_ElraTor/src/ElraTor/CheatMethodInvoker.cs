@@ -23,6 +23,8 @@ namespace ElraTor
         [SerializeField, HideInInspector] public string m_buttonLabel;
         [SerializeField, HideInInspector] public UnityEvent m_targets;
 
+        private UnityAction m_cheatListener;
+
         private IEnumerator Start()
         {
             // The manager's Unity bool check is re-evaluated every frame, so this waits until an
@@ -39,13 +41,14 @@ namespace ElraTor
             GetComponentInChildren<OnClickText>(true).m_text.text = Label;
             // The lambda reads m_targets when the signal fires, so later changes to the event
             // still apply.
-            CheatManager.Instance.m_GenericCheatSignal.AddListener(() => this.m_targets.Invoke());
+            m_cheatListener = () => this.m_targets.Invoke();
+            CheatManager.Instance.m_GenericCheatSignal.AddListener(m_cheatListener);
         }
 
         private void OnDestroy()
         {
-            if (CheatManager.Instance)
-                CheatManager.Instance.m_GenericCheatSignal.RemoveAllListeners();
+            if (CheatManager.Instance && m_cheatListener != null)
+                CheatManager.Instance.m_GenericCheatSignal.RemoveListener(m_cheatListener);
         }
 
         private static bool ValidateLabel(string label)
