@@ -39,7 +39,7 @@ namespace ElraTor
 
         public bool IsEnabled(ICompileTimePlatform targetPlatform)
         {
-            var active = Platforms.Contains(targetPlatform.GetCurrentPlatform());
+            var active = Platforms != null && Platforms.Contains(targetPlatform.GetCurrentPlatform());
             // With inversion the result is true on every platform except those listed.
             return m_invertedConditional ? !active : active;
         }
@@ -48,7 +48,7 @@ namespace ElraTor
         {
             // Builds a tag from the inverse flag and the platform enum names joined by
             // underscores, e.g. two platforms A and B with inversion give "PLATFORM_NOT_A_B".
-            return "PLATFORM_" + (m_invertedConditional ? "NOT_" : "") + string.Join("_", m_platforms);
+            return "PLATFORM_" + (m_invertedConditional ? "NOT_" : "") + string.Join("_", m_platforms ?? new List<CompileTimePlatformID>());
         }
     }
 }
