@@ -32,7 +32,7 @@ namespace ElraTor
         public IReadOnlyList<Conditional> Conditionals { get { return m_conditionals.AsReadOnly(); } }
         public EvaluationType Evaluation { get { return m_evaluation;} }
 
-        public CompositeConditional() : base() {}
+        public CompositeConditional() : base() { m_conditionals = new List<Conditional>(); }
 
         public void AddCondtional(Conditional conditionalToAdd)
         {
