@@ -13,18 +13,21 @@ namespace ElraTor
         /// If not provided - then 'ftp://127.0.0.1' is considered as default.
         /// </summary>
         /// <remarks>ftp server user driectory is where the game data would be stored. The directory structure would look like: "GameDataBase/username/DateTime.now.ToString()/* Files tracker by server Listener *"</remarks>
+        [SerializeField]
         protected string m_ftpServerAddress = string.Empty;
 
         /// <summary>
         /// ftp server username.
         /// <remarkas>This is optional and default if 'username'</remarkas>
         /// </summary>
+        [SerializeField]
         protected string m_username = "username";
 
         /// <summary>
         /// ftp server password
         /// <remarks>This optional and default is an empty string.</remarks>
         /// </summary>
+        [SerializeField]
         protected string m_password = string.Empty;
 
         /// <summary>
@@ -33,15 +36,23 @@ namespace ElraTor
         /// using same input files.
         /// </summary>
         /// <remarks>If not provided (or provided as null or empty) it would result as invalid database configuration</remarks>
+        [SerializeField]
         protected string m_baseProjectFolder = "Application.productName";
 
         /// <summary>
         /// When transfering fails due to exceptions, the program will retry sending the command for the following number.
         /// Suggested set as 3 to 5 counts.
         /// </summary>
+        [SerializeField]
         protected int m_sendDataRetryCount = 3;
 
         #endregion Private member variables
+
+        private void OnEnable()
+        {
+            if (m_baseProjectFolder == "Application.productName")
+                m_baseProjectFolder = Application.productName;
+        }
 
 
         #region Public getters
@@ -91,7 +102,7 @@ namespace ElraTor
         /// </summary>
         public bool IsValid() => IsServerAddressValid(m_ftpServerAddress)
                 && string.IsNullOrEmpty(m_username) == false
-                && string.IsNullOrEmpty(m_password) == false
+                && m_password != null
                 && string.IsNullOrEmpty(m_baseProjectFolder) == false;
 
         #endregion Public methods
