@@ -13,6 +13,7 @@ namespace ElraTor.Network;
 [Serializable]
 public struct NetworkPrefabReference
 {
+    [field: SerializeField]
     public AssetReferenceGameObject Prefab { get; private set; }
     public uint GlobalId { get; private set; }
 
