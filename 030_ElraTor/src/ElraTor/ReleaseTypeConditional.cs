@@ -57,11 +57,11 @@ public unsafe class ReleaseTypeConditional : global::ElraTor.Conditional
         global::ElraTor.ReleaseTypeConditional.NativeMethodInfoPtr__ctor_Public_Void_PlatformConditional_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::ElraTor.ReleaseTypeConditional>.NativeClassPtr, 100665733);
         global::ElraTor.ReleaseTypeConditional.NativeMethodInfoPtr_IsEnabledImpl_Protected_Virtual_Boolean_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::ElraTor.ReleaseTypeConditional>.NativeClassPtr, 100665734);
         global::ElraTor.ReleaseTypeConditional.NativeMethodInfoPtr_ToConditionStringImpl_Protected_Virtual_String_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::ElraTor.ReleaseTypeConditional>.NativeClassPtr, 100665735);
-        // This handle is assigned twice; the later token 100665738 is the value that remains after
-        // the static constructor finishes.
+        // This handle is assigned twice; both assignments use token 100665736, which is the value
+        // that remains after the static constructor finishes.
         global::ElraTor.ReleaseTypeConditional.NativeMethodInfoPtr_IsValidFor_Public_Boolean_ReleaseType_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::ElraTor.ReleaseTypeConditional>.NativeClassPtr, 100665736);
         global::ElraTor.ReleaseTypeConditional.NativeMethodInfoPtr_IsValidFor_Public_Boolean_PlatformConditional_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::ElraTor.ReleaseTypeConditional>.NativeClassPtr, 100665737);
-        global::ElraTor.ReleaseTypeConditional.NativeMethodInfoPtr_IsValidFor_Public_Boolean_ReleaseType_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::ElraTor.ReleaseTypeConditional>.NativeClassPtr, 100665738);
+        global::ElraTor.ReleaseTypeConditional.NativeMethodInfoPtr_IsValidFor_Public_Boolean_ReleaseType_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::ElraTor.ReleaseTypeConditional>.NativeClassPtr, 100665736);
     }
     
     /// <summary>
