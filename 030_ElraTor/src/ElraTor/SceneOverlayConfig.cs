@@ -129,6 +129,7 @@ namespace ElraTor
             {
                 m_shader = s;
                 m_propId = null;
+                m_propIndex = -1;
             }
 
             private IEnumerable GetPropertyIDs()
