@@ -443,17 +443,17 @@ namespace ElraTor.StateMachine
         /// This nested holder delays building the closed generic method until FindState&lt;U&gt; is
         /// first used, and keeps one pointer for each closed type.
         /// </summary>
-        private sealed class MethodInfoStoreGeneric_FindState_Public_Boolean_byref_U_0
+        private sealed class MethodInfoStoreGeneric_FindState_Public_Boolean_byref_U_0<U>
         {
             /// <summary>
             /// FindState with a generic parameter U must be closed over a concrete type before
             /// native code can call it. This builds the reflection method object, binds U to the
-            /// native class of T, and turns the result back into a method pointer. It is done once
-            /// per closed StateMachine&lt;T&gt; type, on first use of this nested class.
+            /// native class of U, and turns the result back into a method pointer. It is done once
+            /// per closed StateMachine&lt;T&gt; and U pair, on first use of this nested class.
             /// </summary>
             internal static IntPtr Pointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new global::Il2CppSystem.Reflection.MethodInfo(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(StateMachine<T>.NativeMethodInfoPtr_FindState_Public_Boolean_byref_U_0, Il2CppInterop.Runtime.Il2CppClassPointerStore<global::ElraTor.StateMachine.StateMachine<T>>.NativeClassPtr)).MakeGenericMethod(new global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Il2CppSystem.Type>(new global::Il2CppSystem.Type[]
             {
-                global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr))
+                global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<U>.NativeClassPtr))
             }))));
         }
     }
