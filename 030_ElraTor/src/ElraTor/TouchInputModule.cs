@@ -87,7 +87,7 @@ namespace ElraTor {
 
     public override void ProcessMove(PointerEventData pointerEvent) {
       if (pointerEvent.IsPointerMoving()) {
-        GameObject gameObject = pointerEvent.pointerDrag;
+        GameObject gameObject = pointerEvent.pointerCurrentRaycast?.gameObject;
         base.HandlePointerExitAndEnter(pointerEvent, gameObject);
       }
     }
