@@ -124,13 +124,10 @@ namespace ElraTor
             RectTransform r = _rt;
             float mousePosition;
 
-            // The size is multiplied by the pivot only when the pivot is off-centre. Example: with
-            // x = 100, width 200 and pivot 0.5, a mouse at 150 gives 50, so the hit span measured
-            // from x runs from 0 to 200.
-            if (!Mathf.Approximately(r.pivot.x, 0.5f))
-                mousePosition = Input.mousePosition.x - r.position.x + r.sizeDelta.x * r.pivot.x;
-            else
-                mousePosition = Input.mousePosition.x - r.position.x;
+            // The size is multiplied by the pivot so the offset is measured from the left edge.
+            // Example: with x = 100, width 200 and pivot 0.5, a mouse at 150 gives 150, which lies
+            // in [0, 200].
+            mousePosition = Input.mousePosition.x - r.position.x + r.sizeDelta.x * r.pivot.x;
  
             // The range starts at the left edge, so any offset outside [0, width * localScale.x]
             // counts as outside. A zero width or zero scale leaves only the single point 0 in
