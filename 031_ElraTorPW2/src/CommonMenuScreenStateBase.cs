@@ -68,7 +68,7 @@ public class CommonMenuScreenStateBase<T> : ScreenStateBase<T> where T : CommonM
     void UpdateNavigationButtonVisibility() => Screen.UpdateNavigationButtonVisibility();
     protected void OnGoBackRequested() => Screen.GoBack();
     protected void OnCloseCommonMenuRequested() => 
-        PlayerStateManager.RestoreState(s => ((CommonMenuScreenStateBase<PwsScreenBase>)s).m_restoredFromPopup);
+        PlayerStateManager.RestoreState(s => ((CommonMenuScreenStateBase<PwsScreenBase>)s).m_restoredFromPopup = true);
     protected virtual void OnLanguageChanged(Locale locale) { }
     protected virtual void OnSubmitInputPressed() { }
     /// <summary>
