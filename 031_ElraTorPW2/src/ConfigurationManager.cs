@@ -51,11 +51,11 @@ namespace ElraTor.PW2
         } = new Dictionary<int, List<PowerWasherData>>();
 
         /// <summary>
-        /// Throws KeyNotFoundException unless a group is keyed by the current washer's BrandID.
+        /// The group keyed by the current washer's ID.
         /// </summary>
         List<PowerWasherData> CurrentWasherGroup
         {
-            get { return PowerWasherBrandGroups[CurrentConfiguration.CurrentPowerWasher.BrandID]; }
+            get { return PowerWasherBrandGroups[CurrentConfiguration.CurrentPowerWasher.ID]; }
         }
 
         public class WasherConfigPerGroup
@@ -192,15 +192,14 @@ namespace ElraTor.PW2
         }
 
         /// <summary>
-        /// Moves by direction through the loadout's extension order. A landing on the first entry
-        /// is replaced by the last entry. If currentIndex + direction falls outside the list, the
-        /// indexer throws.
+        /// Moves by direction through the loadout's extension order, wrapping at either end.
         /// </summary>
         public void SwitchToNextAvailableExtension(int direction)
         {
             int currentIndex = Loadout.ExtensionIDs.FindIndex(a => a == CurrentConfiguration.CurrentExtension.ID);
-            var nextAvailableExtensionID = Loadout.ExtensionIDs.First(x => x == Loadout.ExtensionIDs[currentIndex + direction]);
-            var nextAvailableExtension = m_gameDataManager.EquipmentManifest.Extensions.First(x => x.ID == ((Loadout.ExtensionIDs.IndexOf(nextAvailableExtensionID) == 0) ? Loadout.ExtensionIDs.Last() : nextAvailableExtensionID));
+            int extensionCount = Loadout.ExtensionIDs.Count;
+            var nextAvailableExtensionID = Loadout.ExtensionIDs[((currentIndex + direction) % extensionCount + extensionCount) % extensionCount];
+            var nextAvailableExtension = m_gameDataManager.EquipmentManifest.Extensions.First(x => x.ID == nextAvailableExtensionID);
             UpdateExtension(nextAvailableExtension);
         }
 
@@ -257,7 +256,9 @@ namespace ElraTor.PW2
                 nozzleGroup.Add(nozzle);
             }
 
-            var nextNozzleInGroup = nozzleGroup.First(x => x.NextGroup == CurrentConfiguration.CurrentNozzle.ID);
+            var sameGroupNozzles = nozzleGroup.Where(x => x.Group == CurrentConfiguration.CurrentNozzle.Group).ToList();
+            int currentIndex = sameGroupNozzles.FindIndex(x => x.ID == CurrentConfiguration.CurrentNozzle.ID);
+            var nextNozzleInGroup = sameGroupNozzles[(currentIndex + 1) % sameGroupNozzles.Count];
             UpdateNozzle(nextNozzleInGroup);
 
         }
@@ -299,11 +300,10 @@ namespace ElraTor.PW2
 
         void SelectNextNozzle(int currentIndex, List<NozzleData> powerWasherNozzles)
         {
-            // Reads the loadout entry after currentIndex, which is the position within the
-            // filtered group list. A result on the first loadout entry is replaced by the last
-            // one.
-            var nextAvailableNozzleIndex = Loadout.NozzleIDs.FirstOrDefault(x => x == Loadout.NozzleIDs[currentIndex + 1]);
-            var nextAvailableNozzle = m_gameDataManager.EquipmentManifest.Nozzles.First(x => x.ID == ((Loadout.NozzleIDs.IndexOf(nextAvailableNozzleIndex) == 0) ? Loadout.NozzleIDs.Last() : nextAvailableNozzleIndex));
+            // Reads the entry after currentIndex in the filtered group list, wrapping to the
+            // first one.
+            var nextAvailableNozzleIndex = powerWasherNozzles[(currentIndex + 1) % powerWasherNozzles.Count].ID;
+            var nextAvailableNozzle = m_gameDataManager.EquipmentManifest.Nozzles.First(x => x.ID == nextAvailableNozzleIndex);
             UpdateNozzle(nextAvailableNozzle);
         }
 
@@ -320,8 +320,8 @@ namespace ElraTor.PW2
 
             // Candidate brand IDs are kept in the range 0–2 by the modulo. First throws if the
             // loadout has no washer with that Group value.
-            var nextAvailableGroup = powerWasherGroups.First(x => x == (CurrentConfiguration.CurrentPowerWasher.BrandID + direction) % 3); //next valid power washer brand id
-            var nextAvailablePowerWasher = Loadout.PowerWasherIDs.First(x => x == nextAvailableGroup);
+            var nextAvailableGroup = powerWasherGroups.First(x => x == ((CurrentConfiguration.CurrentPowerWasher.BrandID + direction) % 3 + 3) % 3); //next valid power washer brand id
+            var nextAvailablePowerWasher = Loadout.PowerWasherIDs.First(x => m_gameDataManager.EquipmentManifest.PowerWashers.First(p => p.ID == x).Group == nextAvailableGroup);
             var currentBrand = CurrentConfiguration.CurrentPowerWasher.BrandID;
 
             // Only a change of brand triggers the combined washer and nozzle update.
@@ -365,9 +365,8 @@ namespace ElraTor.PW2
         
         public void SwitchToNextAvailablePowerWasherInGroup(int direction)
         {
-            // The brand is looked up through the manifest by the current washer's ID and then used
-            // as a group key.
-            var currentWasherGroup = PowerWasherBrandGroups[m_gameDataManager.EquipmentManifest.PowerWashers.First(p => p.ID == CurrentConfiguration.CurrentPowerWasher.ID).BrandID];
+            // The current washer's ID is used as the group key.
+            var currentWasherGroup = PowerWasherBrandGroups[CurrentConfiguration.CurrentPowerWasher.ID];
 
             var nextPowerWasherId = NextPowerWasherId(CurrentConfiguration.CurrentPowerWasher.ID, currentWasherGroup);
 
@@ -383,7 +382,7 @@ namespace ElraTor.PW2
         /// </summary>
         public void SwitchToNextAvailablePowerWasher(int direction)
         {
-            var currentWasherGroup = PowerWasherBrandGroups[m_gameDataManager.EquipmentManifest.PowerWashers.First(p => p.ID == CurrentConfiguration.CurrentPowerWasher.ID).BrandID];
+            var currentWasherGroup = PowerWasherBrandGroups[CurrentConfiguration.CurrentPowerWasher.ID];
             var nextPowerWasherGroup = NextPowerWasherId(CurrentConfiguration.CurrentPowerWasher.ID, currentWasherGroup);
             if (nextPowerWasherGroup != CurrentConfiguration.CurrentPowerWasher.ID)
             {
