@@ -151,7 +151,7 @@ namespace ElraTor.PW2.CouchPlay
             var device = user.pairedDevices[0];
             Logging.Log(20, "CouchPlay", $"Control Scheme: {user.controlScheme}");
             // Users whose first device is not a gamepad are left paired here.
-            if (device.description.deviceClass != nameof(Gamepad))
+            if (device is not Gamepad)
             {
                 return;
             }
