@@ -57,9 +57,8 @@ namespace ElraTor.PW2
 
             // Dispatch Result Buffer Reset
             m_shader.SetBuffer(m_kernel, WashGraphics._ResultBuffer, ResultBuffer);
-            // Both passes use the same kernel; this one covers only a 1x1 size before the
-            // full-texture pass.
-            DispatchUtils.Dispatch(m_shader, m_kernel, new Vector2Int(1, 1));
+            // The buffer is cleared to zero before the full-texture pass.
+            ResultBuffer.SetData(new uint[] { 0 });
 
             // Dispatch Count Total
             m_shader.SetBuffer(m_kernel, WashGraphics._ResultBuffer, ResultBuffer);
