@@ -69,9 +69,8 @@ namespace ElraTor.PW2
 
             // Dispatch Result Buffer Reset
             m_shader.SetBuffer(m_soapKernel, WashGraphics._ResultBuffer, SoapResultBuffer);
-            // Same kernel as the count below; only the dispatch size differs, 1x1 here against the
-            // full texture size there.
-            DispatchUtils.Dispatch(m_shader, m_soapKernel, new Vector2Int(1, 1));
+            // The buffer is cleared to zero before the full-texture pass.
+            SoapResultBuffer.SetData(new uint[] { 0 });
 
             // Dispatch Count Total
             m_shader.SetBuffer(m_soapKernel, WashGraphics._ResultBuffer, SoapResultBuffer);
