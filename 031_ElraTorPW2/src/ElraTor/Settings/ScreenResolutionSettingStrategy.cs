@@ -31,10 +31,11 @@ namespace ElraTor.Settings
                 return;
             }
 
-            // If no listed mode matches, this is a default Resolution.
+            // If no listed mode matches, the current refresh rate is used.
             var resolution = Screen.resolutions.FirstOrDefault(r => r.width == width && r.height == height);
+            if (resolution.width == 0) resolution = Screen.currentResolution;
 
-            Screen.SetResolution(resolution.width, resolution.height, FullScreenMode.ExclusiveFullScreen,
+            Screen.SetResolution(width, height, FullScreenMode.ExclusiveFullScreen,
                 resolution.refreshRateRatio);
         }
     }
