@@ -343,7 +343,10 @@ namespace ElraTor.XR
                     quadrantDirection is not (QuadrantDirection.Right or QuadrantDirection.UpRight
                         or QuadrantDirection.DownRight))
                 || (direction == QuadrantDirection.Center &&
-                    (quadrantDirection != QuadrantDirection.Center)))
+                    (quadrantDirection != QuadrantDirection.Center))
+                || (direction is (QuadrantDirection.UpLeft or QuadrantDirection.UpRight
+                        or QuadrantDirection.DownLeft or QuadrantDirection.DownRight) &&
+                    quadrantDirection != direction))
                 return false;
             return true;
         }
