@@ -244,7 +244,7 @@ namespace ElraTor.XR
                     // the entry is still inactive and gains no time.
                     m_pressedActions.UpdateButtonHeldTime(xrBinding.action.actionIndex, xrBinding.hand, deltaTime);
 
-                    if (xrBinding.state.type == XRInputType.None)
+                    if (!m_pressedActions.HasValue(xrBinding.action.actionIndex, xrBinding.hand))
                     {
                         m_pressedActions.StartButtonPress(xrBinding.action.actionIndex, xrBinding.hand);
                         InvokeButtonPress(xrBinding.action.actionIndex, xrBinding.hand);
@@ -289,8 +289,10 @@ namespace ElraTor.XR
 
         public void SetDominantHand(Hand hand)
         {
-            // The new value of hand is stored, but the action hands below are swapped
-            // unconditionally, so calling this twice with the same hand swaps them back.
+            // The action hands below are swapped only when the dominant hand actually changes,
+            // so calling this with the current hand leaves them as they are.
+            if (DominantHand == hand) return;
+
             DominantHand = hand;
 
             foreach (var bindings in m_bindings)
