@@ -132,7 +132,7 @@ namespace ElraTor.PW2
                 AttachInput();
                 
 
-                if (IsHost)
+                if (IsHost && WashEquipment != null)
                 {
                     // The state is set and entered only on the host, as the server owns the washer
                     // state.
@@ -198,7 +198,7 @@ namespace ElraTor.PW2
         public void RefillSoap()
         {
             // Ensure refill amount is positive
-            if (m_CurrentWashEquipmentSelectedIndex <= 0)
+            if (WasherModel.SOAP_MAX_LEVEL <= 0 || WasherModel.SOAP_CLICKS <= 0)
             {
                 LogWarning("RefillSoap called with a non-positive refill amount.");
                 return;
@@ -304,10 +304,10 @@ namespace ElraTor.PW2
                         FLog.Info($"Removing {networkObject.name} from network!");
                     
                         var kidsTransform = networkObject.transform;
-                        // The flag is true when the transform has no parent, so only root-level
-                        // objects get past the next check; nested network objects not picked are
-                        // left in place.
-                        bool hasParent = kidsTransform.parent == null;
+                        // The flag is true when the transform has a parent, so only nested
+                        // objects get past the next check; root-level network objects not picked
+                        // are left in place.
+                        bool hasParent = kidsTransform.parent != null;
 
                         if (!hasParent) continue;
                     
