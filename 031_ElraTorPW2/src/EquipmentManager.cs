@@ -259,10 +259,12 @@ namespace ElraTor.PW2
         }
         private void RefreshWashEquipmentSettingsLocalFunction()
         {
-            // m_washerUseValue changes only when foam is on. Otherwise it keeps its previous
-            // value, which starts at 1.
+            // m_washerUseValue takes the foam value when foam is on. Otherwise it returns to its
+            // default of 1.
             if (ConfigurationManager.CurrentConfiguration.Foam)
                 m_washerUseValue = EquipmentManifest.GetFoamValue(m_gameJob);
+            else
+                m_washerUseValue = 1;
         }
         public void RefillSoap()
         {
@@ -416,9 +418,12 @@ namespace ElraTor.PW2
             while (m_isAssemblingEquipment)
                 await Awaitable.NextFrameAsync(cancellationToken);
 
-            // EnsureEquipmentSpawned starts an asynchronous spawn without awaiting it. This means
-            // m_selectedEquipment can still be the old object, or null, on the next line.
-            EnsureEquipmentSpawned();
+            // The spawn is awaited so m_selectedEquipment is current. If no equipment is spawned
+            // afterwards (for example on a client), assembly is skipped.
+            if (!IsSelectedEquipmentSpawned)
+                await SpawnSelectedEquipmentAsync(cancellationToken);
+            if (!IsSelectedEquipmentSpawned)
+                return;
 
             m_isAssemblingEquipment = true;
             var washer = m_selectedEquipment.GetComponent<PowerWasherAssembler>();
