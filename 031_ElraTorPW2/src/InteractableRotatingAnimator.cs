@@ -201,8 +201,8 @@ namespace ElraTor.PW2
 
             // speed up
             var speed = m_currentSpeed.Value;
-            // Step the speed toward maxSpeed until it reaches either maxSpeed or 1.
-            while (loopMaxSpeed ? !(maxSpeed >= speed || endSpeed <= speed) : !(maxSpeed <= speed || endSpeed <= speed))
+            // Step the speed once toward maxSpeed unless it has reached either maxSpeed or 1.
+            if (loopMaxSpeed ? !(maxSpeed >= speed || endSpeed <= speed) : !(maxSpeed <= speed || endSpeed <= speed))
             {
                 speed = Mathf.Lerp(speed, maxSpeed, m_speedIncrement * GetDeltaTime(m_updateMode));
             }
@@ -320,9 +320,9 @@ namespace ElraTor.PW2
 
         private void OnVolumeChanged(float previousValue)
         {
-            // The volume sound's pause state follows the moving flag whenever the wind state
-            // changes.
-            pauseWombVolumeSFX(m_isMoving.Value);
+            // Whenever the wind state changes, the volume sound is paused unless the part is
+            // moving.
+            pauseWombVolumeSFX(!m_isMoving.Value);
         }
         
         #endregion
