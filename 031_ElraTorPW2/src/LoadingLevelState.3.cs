@@ -197,8 +197,7 @@ public partial class LoadingLevelState : LoadingLevelStateBase
         
         using var loader = new WashMapLoader(stream);
         // Rewinds the stream so the loader reads from the start after validation has advanced it.
-        if (validateWashProgress)
-            stream.Position = 0;
+        stream.Position = 0;
 
         var runtimeData = await loader.LoadAndCreateAsync(cancellationToken);
         return new WashInitializationResult(runtimeData);
