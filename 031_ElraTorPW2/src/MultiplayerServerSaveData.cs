@@ -97,6 +97,7 @@ namespace ElraTor.PW2 {
             WashTargetCompleted = null;
             WashTargetCleanedByClient = null;
             m_componentProgress.Clear();
+            m_nozzlesUsedOnTargets.Clear();
             m_equipmentUnlocks.Clear();
             m_nozzlesUsed.Clear();
             m_customLevelData.Clear();
@@ -105,7 +106,9 @@ namespace ElraTor.PW2 {
             Despawned?.Invoke(this);
             Despawned = null;
             // Only the server may write this variable.
-            SyncingSaveDataClientCount.Value = 0;
+            if (IsServer) {
+                SyncingSaveDataClientCount.Value = 0;
+            }
             m_copyToChecked = false;
             SaveContextEvents.Data.Remove(this);
         }
