@@ -178,7 +178,7 @@ namespace ElraTor.PW2
 
         protected override Vector3 GetCurrentMovement()
         {
-            return m_sprintModifier * m_speedMultipliers.GetCurrentValue() * base.GetCurrentMovement();
+            return CalculateSpeedModifier() * m_speedMultipliers.GetCurrentValue() * base.GetCurrentMovement();
         }
 
         public override bool CheckStandingObstruction()
