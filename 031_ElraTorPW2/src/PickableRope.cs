@@ -168,7 +168,7 @@ namespace ElraTor.PW2 {
 			// anchor is this very generator; any other anchor, or none, deploys with null.
 			RopeGenerator? newRopeGenerator = MovableItemEquipmentManager.Instance.CurrentValidRopeAnchor?.TryCast<RopeGenerator>();
 
-			if (m_abseilingTarget is not null && m_abseilingTarget.Deployable)
+			if (m_abseilingTarget is not null && !m_abseilingTarget.Deployable)
 			{
 				m_abseilingTarget.SetStressPoint(ropeGenerator.RopeLine);
 				m_abseilingTarget.gameObject.AddComponent<AbseilTugTrigger>();
@@ -234,6 +234,8 @@ namespace ElraTor.PW2 {
 			thisRope.SetPlaced(null);
 			RopeGenerator ropeGenerator = GetComponent<RopeGenerator>();
 			ropeGenerator.Release();
+			thisRope.transform.localPosition = m_startingPosition;
+			thisRope.transform.localRotation = m_startingRotation;
 		}
 	}
 }
