@@ -12,12 +12,12 @@ namespace ElraTor.PW2
 		[Serializable]
 		public class FilesystemConfig
 		{
-			public ComboConditional<RunTimeConditional, ReleaseTypeConditional> Condition { private set; get; }
-			public string RootDirectory { private set; get; }
-			public bool StrictUsageChecks { get; }
-			public bool SafeWriteMode { get; }
-			public ulong StorageSizeLimit { get; }
-			public ulong ContentsSizeLimit { get; }
+			[field: SerializeField] public ComboConditional<RunTimeConditional, ReleaseTypeConditional> Condition { private set; get; }
+			[field: SerializeField] public string RootDirectory { private set; get; }
+			[field: SerializeField] public bool StrictUsageChecks { private set; get; }
+			[field: SerializeField] public bool SafeWriteMode { private set; get; }
+			[field: SerializeField] public ulong StorageSizeLimit { private set; get; }
+			[field: SerializeField] public ulong ContentsSizeLimit { private set; get; }
 		}
 
 		[SerializeField] private FilesystemConfig[] m_filesystemConfigs;
