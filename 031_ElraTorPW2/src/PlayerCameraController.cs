@@ -333,7 +333,7 @@ namespace ElraTor.PW2
         /// <param name="rotation"></param>
         public void UpdateRotation(Vector3 rotation)
         {
-            UpdateLookRotation(new Vector2(rotation.y, rotation.x), rotation);
+            UpdateLookRotation(new Vector2(rotation.x, rotation.y), rotation);
         }
 
         /// <summary>
@@ -381,7 +381,7 @@ namespace ElraTor.PW2
                 var endRot = Quaternion.FromToRotation(Vector3.forward, secondDirection);
                 DOTween.To(() => 0f, (value) =>
                 {
-                    m_horizontalLook.localRotation = Quaternion.Lerp(startRot, endRot, value);
+                    m_horizontalLook.rotation = Quaternion.Lerp(startRot, endRot, value);
                     HorizontalLookRotation = m_horizontalLook.localEulerAngles.y;
                     ThirdPersonHorizontalLook = m_horizontalLook.localEulerAngles.y;
                     ThirdPersonVerticalLook = m_verticalLook.localEulerAngles.x;
@@ -408,7 +408,7 @@ namespace ElraTor.PW2
                 return;
             }
 
-            UpdateLookRotation(new Vector2(ThirdPersonHorizontalLook, HorizontalLookRotation), m_horizontalLook.eulerAngles);
+            UpdateLookRotation(new Vector2(ThirdPersonVerticalLook, HorizontalLookRotation), m_horizontalLook.eulerAngles);
         }
 
         /// <summary>
@@ -431,7 +431,7 @@ namespace ElraTor.PW2
 
             DOTween.To(() => 0f, (value) =>
             {
-                m_horizontalLook.localRotation = Quaternion.Lerp(startRot, endRot, value);
+                m_horizontalLook.rotation = Quaternion.Lerp(startRot, endRot, value);
                 HorizontalLookRotation = m_horizontalLook.localEulerAngles.y;
                 ThirdPersonHorizontalLook = m_horizontalLook.localEulerAngles.y;
 
@@ -530,10 +530,10 @@ namespace ElraTor.PW2
             // Save the euler rotation into the cached variable
             var euler = m_rigTransform.localRotation.eulerAngles;
 
-            var horizontal = Mathf.Clamp(-euler.y, m_staticRigRotation.y - m_RigRotationRange.y,
+            var horizontal = -Mathf.Clamp(-Mathf.DeltaAngle(0f, euler.y), m_staticRigRotation.y - m_RigRotationRange.y,
                 m_staticRigRotation.y + m_RigRotationRange.y);
 
-            var vertical = Mathf.Clamp(-euler.x, m_staticRigRotation.x - m_RigRotationRange.x,
+            var vertical = -Mathf.Clamp(-Mathf.DeltaAngle(0f, euler.x), m_staticRigRotation.x - m_RigRotationRange.x,
                 m_staticRigRotation.x + m_RigRotationRange.x);
 
             m_rigTransform.localRotation = Quaternion.Euler(new Vector3(vertical, horizontal, 0));
