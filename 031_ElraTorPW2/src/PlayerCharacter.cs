@@ -231,10 +231,10 @@ namespace ElraTor.PW2
     
     foreach (var soap in FindObjectsByType<FSoap>(FindObjectsSortMode.None))
     {
-     // The first soap on another layer ends the whole scan, so soaps found after it are skipped;
-     // FindObjectsSortMode.None gives no fixed order.
+     // Soaps on another layer are skipped and the scan goes on; FindObjectsSortMode.None gives no
+     // fixed order.
      if (soap.FSoapLayerMask != layerMask.Value)
-      return;
+      continue;
      
      // Soaps that already have a ticket are left alone, so calling this repeatedly only does the
      // remaining work.
@@ -268,7 +268,7 @@ namespace ElraTor.PW2
     foreach (var soap in FindObjectsByType<FSoap>(FindObjectsSortMode.None))
     {
      if (soap.FSoapLayerMask != layerMask.Value)
-      return;
+      continue;
      
      if (!soap.HasCalculatedTicket())
       MainThreadJobUtility.RunOnMainThread(() =>
@@ -573,11 +573,11 @@ private void DisableCameras()
    go.layer = 0;
   }
 
-  // Only one FMOD listener should be active; the host-owned or server-owned player enables the
+  // Only one FMOD listener should be active; the locally owned player enables its own
   // listener, and every other instance disables its own.
-  if ((IsOwner && IsHost) || IsOwnedByServer)
+  if (IsOwner)
   {
-   FindAnyObjectByType<FMODUnity.StudioListener>(FindObjectsInactive.Include).enabled = true;
+   GetComponentInParent<FMODUnity.StudioListener>(true).enabled = true;
   }
   else
   {
@@ -627,11 +627,10 @@ private void DisableCameras()
    
    var layerMask = PlayerFrontRuntimeManager.Instance.PlayerFrontSoapsLayerMask;
    
-   // Only one soap is checked here. If the scene has no FSoap, the null is dereferenced on the
-   // next line.
+   // Only one soap is checked here. If the scene has no FSoap, nothing is calculated.
    var soap = FindAnyObjectByType<FSoap>();
    
-   if (soap.FSoapLayerMask == layerMask.Value)
+   if (soap != null && soap.FSoapLayerMask == layerMask.Value)
     MainThreadJobUtility.RunOnMainThread(() =>
     {
      SoapController.Instance.
@@ -644,11 +643,10 @@ private void DisableCameras()
   public void SendWashParams(ref WashParams washParams) 
   {
    // On a moving platform the nozzle rotation is converted into the platform's local space by
-   // passing its euler angles through InverseTransformDirection.
+   // applying the inverse of the platform's rotation.
    if (CharacterController.IsRidingMovingPlatform && IsLocalClient)
    {
-    Vector3 localPos = CharacterController.MovingPlatformParent.InverseTransformDirection(washParams.nozzle0Rotation.eulerAngles);
-    washParams.nozzle0Rotation = Quaternion.Euler(localPos.x, localPos.y, localPos.z);
+    washParams.nozzle0Rotation = Quaternion.Inverse(CharacterController.MovingPlatformParent.rotation) * washParams.nozzle0Rotation;
    }
 
    // The server forwards these params to every client except the owner; a client sends them only
