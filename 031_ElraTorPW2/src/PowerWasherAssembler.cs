@@ -44,7 +44,7 @@ namespace ElraTor.PW2
                     return _cosmeticsManager;
 
                 // Falls back in order: the host with a second connected client uses that client's
-                // player (index 1), an unconnected client uses its local player, and otherwise the
+                // player (index 1), a connected client uses its local player, and otherwise the
                 // game manager's local player is used.
                 if (ReferenceEquals(_cosmeticsManager, null) && NetworkManager.Singleton)
                 {
@@ -55,7 +55,7 @@ namespace ElraTor.PW2
                         _cosmeticsManager =
                             NetworkManager.Singleton.ConnectedClientsList[1].PlayerObject.GetComponent<CosmeticsManager>();
                     }
-                    else if (NetworkManager.Singleton.IsClient && NetworkManager.Singleton.IsConnectedClient == false)
+                    else if (NetworkManager.Singleton.IsClient && NetworkManager.Singleton.IsConnectedClient)
                     {
                         _cosmeticsManager =
                             NetworkManager.Singleton.LocalClient.PlayerObject.GetComponent<CosmeticsManager>();
