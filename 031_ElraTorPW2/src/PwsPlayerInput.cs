@@ -188,7 +188,7 @@ namespace ElraTor.PW2
 			RegisterAction(m_player.useItem, OnUseItemPressed, OnUseItemReleased, OnUseItemReleased);
 			RegisterAction(m_player.useItemToggle, OnUseItemTogglePressed, OnUseItemToggleReleased, OnUseItemToggleReleased);
 			RegisterAction(m_player.sprint, OnSprintPressed, OnSprintReleased, OnSprintReleased);
-			RegisterAction(m_player.crouch, OnCrouchPressed, OnCrouchLongPressed, OnCrouchReleased);
+			RegisterAction(m_player.crouch, OnCrouchPressed, OnCrouchPressed, OnCrouchReleased);
 			RegisterAction(m_player.aimMode, OnAimModePressed, OnAimModeReleased, OnAimModeReleased);
 			RegisterAction(m_player.currentWasherEquipmentCycleForward, OnWasherEquipmentPressed, OnWasherEquipmentHeld, OnHeldWasherEquipmentReleased);
 			RegisterAction(m_player.currentNozzleEquipmentCycleForward, OnNozzleEquipmentPressed, OnNozzleEquipmentHeld, OnHeldNozzleEquipmentReleased);
@@ -407,6 +407,63 @@ namespace ElraTor.PW2
 				action.performed -= OnInteractReleased;
 				action.performed -= OnRotateLeftPressed;
 				action.performed -= OnRotateRightPressed;
+				action.started -= OnMoveInputStopped;
+				action.canceled -= OnMoveInput;
+				action.started -= OnLookInputStopped;
+				action.canceled -= OnLookInput;
+				action.started -= OnCrouchPressed;
+				action.performed -= OnWasherEquipmentPressed;
+				action.started -= OnWasherEquipmentHeld;
+				action.canceled -= OnHeldWasherEquipmentReleased;
+				action.performed -= OnNozzleEquipmentPressed;
+				action.started -= OnNozzleEquipmentHeld;
+				action.canceled -= OnHeldNozzleEquipmentReleased;
+				action.performed -= OnExtensionEquipmentPressed;
+				action.started -= OnExtensionEquipmentHeld;
+				action.canceled -= OnHeldExtensionEquipmentReleased;
+				action.performed -= OnGyroPressed;
+				action.started -= OnGyroPressed;
+				action.canceled -= OnGyroPressed;
+				action.performed -= OnJumpPressed;
+				action.started -= OnJumpPressed;
+				action.canceled -= OnJumpPressed;
+				action.started -= OnCheatsLongPressed;
+				action.canceled -= OnCheatsPressed;
+				action.started -= OnNextNozzlePressed;
+				action.canceled -= OnNextNozzlePressed;
+				action.started -= OnPreviousNozzlePressed;
+				action.canceled -= OnPreviousNozzlePressed;
+				action.performed -= OnRotateNozzlePressed;
+				action.started -= OnRotateNozzlePressed;
+				action.canceled -= OnRotateNozzlePressed;
+				action.started -= OnTaskListTogglePressed;
+				action.canceled -= OnTaskListTogglePressed;
+				action.performed -= OnGameMenuTogglePressed;
+				action.started -= OnGameMenuTogglePressed;
+				action.canceled -= OnGameMenuTogglePressed;
+				action.performed -= OnFurnitureInventoryPressed;
+				action.started -= OnFurnitureInventoryReleased;
+				action.canceled -= OnFurnitureInventoryHeld;
+				action.started -= OnRecallSoapPressed;
+				action.canceled -= OnRecallSoapPressed;
+				action.started -= OnInteractReleased;
+				action.canceled -= OnInteractReleased;
+				action.started -= OnRotateLeftPressed;
+				action.canceled -= OnRotateLeftPressed;
+				action.started -= OnRotateRightPressed;
+				action.canceled -= OnRotateRightPressed;
+				action.performed -= OnRadialWheelNavigate;
+				action.started -= OnRadialWheelNavigateStopped;
+				action.canceled -= OnRadialWheelNavigateStopped;
+				action.performed -= OnRadialWheelAltNavigate;
+				action.started -= OnRadialWheelNavigateAltStopped;
+				action.canceled -= OnRadialWheelNavigateAltStopped;
+				action.performed -= OnDirtFinderFlashPressed;
+				action.started -= OnDirtFinderFlashPressed;
+				action.canceled -= OnDirtFinderFlashPressed;
+				action.performed -= RemoveItem;
+				action.started -= RemoveItem;
+				action.canceled -= RemoveItem;
 			}
 
 			PwsMenuController.CloseMenuEvent -= TrySetControlScheme;
@@ -750,6 +807,8 @@ namespace ElraTor.PW2
 				}
 				else
 				{
+					StaticWashing = m_prevStaticWashBeforeProximity;
+
 					if (m_prevStaticWashBeforeProximity)
 					{
 						m_startCrouch = false;
@@ -1170,6 +1229,7 @@ namespace ElraTor.PW2
 
 		private void InitGyro()
 		{
+			var gyroRequested = m_gyroActive;
 			m_gyroActive = false;
 			m_gyroscopeInit = Vector3.zero;
 			m_gyroscopeRaw = Vector3.zero;
@@ -1178,7 +1238,7 @@ namespace ElraTor.PW2
 
 			// The attitude sensor must be enabled before it reports a value. If enabling fails,
 			// motion support is marked off, so later inits take the disable branch.
-			if (m_motionSensorSupported)
+			if (gyroRequested && m_motionSensorSupported)
 			{
 				UnityEngine.InputSystem.InputSystem.EnableDevice(AttitudeSensor.current);
 				if (AttitudeSensor.current.enabled)
@@ -1321,13 +1381,14 @@ namespace ElraTor.PW2
 				return mouse;
 			}
 
-			// This scales the stored vector in place, so a repeated call in the same frame
-			// compounds the factor. The y axis is also negated on every call.
-			m_gyroscopeScaled.x *= GetFramerateScaling();
-			m_gyroscopeScaled.y *= -GetFramerateScaling();
+			// The frame-rate factor is applied to a copy, so the stored vector is left as it is.
+			// The y axis is negated in the copy.
+			var scaled = m_gyroscopeScaled;
+			scaled.x *= GetFramerateScaling();
+			scaled.y *= -GetFramerateScaling();
 
 			// The axes are swapped: gyro y (yaw) drives look x, and gyro x (pitch) drives look y.
-			return new Vector2(m_gyroscopeScaled.y, m_gyroscopeScaled.x);
+			return new Vector2(scaled.y, scaled.x);
 		}
 
 		/// <summary>
