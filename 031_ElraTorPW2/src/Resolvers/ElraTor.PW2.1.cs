@@ -120,6 +120,7 @@ namespace ElraTor.PW2.Resolvers
                 // The nested generic is found by its metadata name FormatterCache`1 and closed
                 // over T's native type. Its handle becomes this closed class's pointer.
                 global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::ElraTor.PW2.Resolvers.CoreResolver.FormatterCache<T>>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_from_type(global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::ElraTor.PW2.Resolvers.CoreResolver>.NativeClassPtr, "FormatterCache`1"))).MakeGenericType(new global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new global::Il2CppSystem.Type[]{global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr))})).TypeHandle.value);
+                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::ElraTor.PW2.Resolvers.CoreResolver.FormatterCache<T>>.NativeClassPtr);
                 // The Formatter field is looked up on the closed class, so every T gets its own
                 // field handle.
                 NativeFieldInfoPtr_Formatter = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::ElraTor.PW2.Resolvers.CoreResolver.FormatterCache<T>>.NativeClassPtr, "Formatter");
@@ -156,12 +157,13 @@ namespace ElraTor.PW2.Resolvers
         private static readonly global::System.IntPtr NativeMethodInfoPtr_GetFormatter_Internal_Static_Object_Type_0 = default;
 
         /// <summary>
-        /// No class initialisation is forced here, unlike the classes above. Native static state
-        /// such as lookup is set up by the runtime on first native use.
+        /// The native class is initialised here, as in the classes above, so that native static
+        /// state such as lookup is set up before it is read.
         /// </summary>
         static CoreResolverGetFormatterHelper()
         {
             global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::ElraTor.PW2.Resolvers.CoreResolverGetFormatterHelper>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("ElraTor.PW2.dll", "ElraTor.PW2.Resolvers", "CoreResolverGetFormatterHelper");
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::ElraTor.PW2.Resolvers.CoreResolverGetFormatterHelper>.NativeClassPtr);
             NativeFieldInfoPtr_lookup = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::ElraTor.PW2.Resolvers.CoreResolverGetFormatterHelper>.NativeClassPtr, "lookup");
             NativeMethodInfoPtr_GetFormatter_Internal_Static_Object_Type_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::ElraTor.PW2.Resolvers.CoreResolverGetFormatterHelper>.NativeClassPtr, 100670860);
         }
