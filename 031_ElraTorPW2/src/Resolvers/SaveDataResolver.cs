@@ -125,6 +125,7 @@ public class SaveDataResolver : global::Il2CppSystem.Object
 			// Builds the closed native type from the open "FormatterCache`1" definition plus T's
 			// native class, so T must be registered first.
 			Il2CppClassPointerStore<global::ElraTor.PW2.Resolvers.SaveDataResolver.FormatterCache<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(global::Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<global::ElraTor.PW2.Resolvers.SaveDataResolver>.NativeClassPtr, "FormatterCache`1"))).MakeGenericType(new Il2CppReferenceArray<global::Il2CppSystem.Type>(new global::Il2CppSystem.Type[] { global::Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) })).TypeHandle.value);
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<global::ElraTor.PW2.Resolvers.SaveDataResolver.FormatterCache<T>>.NativeClassPtr);
 			global::ElraTor.PW2.Resolvers.SaveDataResolver.FormatterCache<T>.NativeFieldInfoPtr_Formatter = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::ElraTor.PW2.Resolvers.SaveDataResolver.FormatterCache<T>>.NativeClassPtr, "Formatter");
 		}
 
