@@ -53,7 +53,7 @@ namespace ElraTor.PW2
             CancellationToken cancellationToken = default)
         {
             if (updateTimestamp) data.UpdateTime();
-            await m_saveManager.m_gameSave.TrySave(m_saveManager.m_gameSave.m_accountOwnershipData,
+            await m_saveManager.m_gameSave.TrySave(data,
                 m_saveManager.m_gameSave.m_accountOwnershipFileInfo, cancellationToken);
         }
         
