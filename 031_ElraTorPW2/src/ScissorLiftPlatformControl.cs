@@ -40,9 +40,9 @@ namespace ElraTor.PW2
 
 		public override bool InteractWithItem(PlayerCharacter player, PlayerCharacter.ItemInteraction itemInteraction, out PlayerInteractionState resultingState)
 		{
-			// Sends DOWN only when this panel is set to UP and the lift is fully extended; every
-			// other case sends UP.
-			ScissorLiftDirection direction = this.m_direction == ScissorLiftDirection.UP && ScissorLift.isFullyExtended ? ScissorLiftDirection.DOWN : ScissorLiftDirection.UP;
+			// Sends DOWN when this panel is set to UP and the lift is fully extended; every
+			// other case sends the panel's configured direction.
+			ScissorLiftDirection direction = this.m_direction == ScissorLiftDirection.UP && ScissorLift.isFullyExtended ? ScissorLiftDirection.DOWN : this.m_direction;
 
 			// Toggle mode only: a press while stopped starts the lift, a press while moving stops
 			// it. In press-and-hold mode no command is set here.
