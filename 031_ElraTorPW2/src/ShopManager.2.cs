@@ -67,16 +67,16 @@ public partial class ShopManager : IDisposable
         _gameDataManifest.DisposeFurnitureByHandler(_furnitureCatalogViewDataHandler);
         _gameDataManifest.DisposeOutfitByHandler(_outfitCosmeticViewDataHandler);
 
-        _washerEquipmentViewDataHandler.Dispose();
+        _washerEquipmentViewDataHandler?.Dispose();
         _washerEquipmentViewDataHandler = null;
 
-        _furnitureCatalogViewDataHandler.Dispose();
+        _furnitureCatalogViewDataHandler?.Dispose();
         _furnitureCatalogViewDataHandler = null;
 
-        _outfitCosmeticViewDataHandler.Dispose();
+        _outfitCosmeticViewDataHandler?.Dispose();
         _outfitCosmeticViewDataHandler = null;
 
-        _vanCatalogViewDataHandler.Dispose();
+        _vanCatalogViewDataHandler?.Dispose();
         _vanCatalogViewDataHandler = null;
     }
 
@@ -88,7 +88,7 @@ public partial class ShopManager : IDisposable
         var inventory = (await _playerSaveDataManager.GetInventoryData()).Inventory;
         var remoteStore = _gameStateManager.RemoteStoreData.StoreData;
 
-        ValidatePlayerInventory(inventory, remoteStore);
+        await ValidatePlayerInventory(inventory, remoteStore);
     }
 
     private async Task ValidatePlayerInventory(GetInventoryResponse.UserInventory inventory,
