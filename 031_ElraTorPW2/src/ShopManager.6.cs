@@ -57,7 +57,9 @@ namespace ElraTor.PW2
             // so the new entry starts with the combined count. Example: earlier entries with 3 and
             // 5 uses give 8. With no earlier entry the sum is 0.
             equipmentSaveData.TotalUses = playerData.Inventory.Equipment.Where(x => x.Id == equipment.id).Sum(x => x.TotalUses);
-            // Earlier entries with the same id stay in the list; only a new one is appended.
+            // Earlier entries with the same id are removed and replaced by the new one.
+            foreach (var existing in playerData.Inventory.Equipment.Where(x => x.Id == equipment.id).ToList())
+                playerData.Inventory.Equipment.Remove(existing);
             playerData.Inventory.Equipment.Add(equipmentSaveData);
             
             // Writes the modified full data back before Save persists it.
