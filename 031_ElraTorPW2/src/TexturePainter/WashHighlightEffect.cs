@@ -187,6 +187,7 @@ namespace ElraTor.PW2.TexturePainter
             m_flashCancellation?.Cancel();
             m_flashCancellation?.Dispose();
             m_flashCancellation = new();
+            CancellationToken cancellationToken = m_flashCancellation.Token;
             
             washTarget.ApplyRadial = true;
             List<Material> materials = null;
@@ -204,7 +205,7 @@ namespace ElraTor.PW2.TexturePainter
                 new(0f, 0.80f),
                 new(0f, 1f),
             });
-            // t advances 24 units per second, so at 60 fps each frame adds 0.4; the loop ends once
+            // t advances 24 units per second, so at 60 fps each frame adds 0.4; the ramp ends once
             // t reaches highestAlpha (0.8), about 1/30 of a second, well before the 24 bound.
             for (float t = 0; t <= 24; t += Time.deltaTime * 24)
             {
@@ -263,6 +264,37 @@ namespace ElraTor.PW2.TexturePainter
 
                 if (t>=highestAlpha)
                 {
+                    // Plays flashGradient over flashDuration, or until this flash is cancelled, then
+                    // restores the flash colour, dirt rendering and ApplyRadial.
+                    for (float f = 0; f < flashDuration && !cancellationToken.IsCancellationRequested; f += Time.deltaTime)
+                    {
+                        if (materials != null)
+                        {
+                            foreach (Material material in materials)
+                            {
+                                material.SetColor(WashShaderProp.FlashHighlight, flashGradient.Evaluate(f / flashDuration));
+                            }
+                        }
+                        await Awaitable.NextFrameAsync();
+                    }
+
+                    if (materials != null)
+                    {
+                        foreach (Material material in materials)
+                        {
+                            material.SetColor(WashShaderProp.FlashHighlight, default);
+                        }
+                    }
+
+                    if (m_dirtHighlightMaterials != null)
+                    {
+                        foreach (Material material in m_dirtHighlightMaterials)
+                        {
+                            material.SetFloat(WashShaderProp.RenderDirt, 1);
+                        }
+                    }
+
+                    washTarget.ApplyRadial = false;
                     break;
                 }
                 await Awaitable.NextFrameAsync();
