@@ -148,9 +148,9 @@ public class PwsTrophyManager
         if (Service.Save.CurrentGameState.CurrentSaveState.PlayerData.MapData.ItemsSpent > 5000)      m_trophyManager.ProgressTrophy("REFILL",1);
         if (Service.Save.CurrentGameState.CurrentSaveState.PlayerData.LocalCharacter != null)      m_trophyManager.ProgressTrophy("NETWORKING",1);
         if (Service.Save.CurrentGameState.CurrentSaveState.PlayerData.SecretGatheringPoints.Keys.Count()>502)      m_trophyManager.ProgressTrophy("EGG_HUNTER",1);
-        // Max() throws InvalidOperationException when TotalSkidFlipsScored has no entries, while
-        // Sum() in the earlier checks returns 0 for an empty dictionary.
-        if (Service.Save.CurrentGameState.CurrentSaveState.PlayerData.TotalSkidFlipsScored.Values.Max() > 100000)      m_trophyManager.ProgressTrophy("GAINZ",1);
+        // DefaultIfEmpty() gives Max() a default value when TotalSkidFlipsScored has no entries,
+        // just as Sum() in the earlier checks returns 0 for an empty dictionary.
+        if (Service.Save.CurrentGameState.CurrentSaveState.PlayerData.TotalSkidFlipsScored.Values.DefaultIfEmpty().Max() > 100000)      m_trophyManager.ProgressTrophy("GAINZ",1);
 
     }
 
