@@ -81,7 +81,7 @@ namespace ElraTor.PW2
 
             // This runs when the first mask load finishes. The seed checks run only if that takes
             // 3 seconds or more and stays within WashSeedCheckTimeout.
-            loadControlMaps[0].GetAwaiter().OnCompleted(() =>
+            Action validateSeed = () =>
             {
                 if (Time.realtimeSinceStartup - washMapsLoadStartTime < 3 || Time.realtimeSinceStartup > washMapsLoadStartTime + WashSeedCheckTimeout)
                 {
@@ -121,11 +121,15 @@ namespace ElraTor.PW2
                 }
 
                 validateWashProgress = true;
-            });
+            };
 
             for (int i = 0; i < loadControlMaps.Length; i++)
             {
                 await loadControlMaps[i];
+                if (i == 0)
+                {
+                    validateSeed();
+                }
             }
 
             return new WashInitializationResult(true, true);
