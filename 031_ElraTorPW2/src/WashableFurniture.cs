@@ -152,9 +152,9 @@ namespace ElraTor.PW2
             bool cleaned = true;
             for (int i = 0; i < TexturePalette.GetActiveTextures().Length; i++)
             {
-                // If any of the textures is not white or has some red channel, then it's not fully clean
+                // If any of the textures is not white or has less than a full red channel, then it's not fully clean
                 if (TexturePalette.GetActiveTextures()[i].GetPixel(0, 0) != Color.white ||
-                    TexturePalette.GetActiveTextures()[i].GetPixel(0, 0).r > 0f)
+                    TexturePalette.GetActiveTextures()[i].GetPixel(0, 0).r < 1f)
                     cleaned = false;
             }
 
