@@ -98,8 +98,8 @@ namespace ElraTor.PW2
                 }
             });
 
-            // Polls once per yield until a button sets a flag or the application stops playing.
-            while(Application.isPlaying && !confirmed && !dismissed)
+            // Polls once per yield until a button sets a flag, the application stops playing or the token is cancelled.
+            while(Application.isPlaying && !confirmed && !dismissed && !cancellationToken.IsCancellationRequested)
             {
                 await Task.Yield();
             }
