@@ -663,7 +663,9 @@ namespace ElraTor.PW2
             // Initials are picked by word count and total length. Examples: "Jo Li" (2 words, 5
             // chars) gives "JL"; "Joanna Smith" (2 words, 12 chars) gives "J"; "Ann Bea Cy" gives
             // "ABC"; "Maximilian" (1 word, 10 chars) gives "MA". The result is always upper-cased.
-            string[] names = aDisplayName.Split(' ');
+            string[] names = aDisplayName.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+            if (names.Length == 0)
+                return string.Empty;
             int fullLength = aDisplayName.Length;
             string tag = "";
 
