@@ -108,6 +108,10 @@ namespace ElraTor.PW2
                     {
                         InsertIntoPool(content);
                     }
+                    else if (content != null && content.ElementHolderRect != null)
+                    {
+                        UnityEngine.Object.Destroy(content.ElementHolderRect.gameObject);
+                    }
                 }
             }
         }
