@@ -134,6 +134,7 @@ namespace ElraTor.PW2.UI.Elements.Messages
             if (m_multiDismissalList != null && m_multiDismissalList.Count > 0)
             {
                 await Awaitable.WhenAll(m_multiDismissalList);
+                m_multiDismissalList.Clear();
             }
 
             foreach (MessageItemBase messageItem in m_spawnedItems)
@@ -269,6 +270,8 @@ namespace ElraTor.PW2.UI.Elements.Messages
                 MessageItemBase messageItem = isSameSender
                     ? await m_templateManifest.SpawnNonSenderMessageItem(m_messagesListView.transform, sequence, m_templateManifest)
                     : await m_templateManifest.SpawnMessageItem(m_messagesListView.transform, sequence, m_templateManifest);
+
+                m_spawnedItems.Add(messageItem);
 
                 if (hasSenderChanged && messageItem is MessageItemMessage message)
                 {
