@@ -47,7 +47,7 @@ namespace ElraTor.PW2.UI.Elements.Messages
         {
             // Only the animated path deactivates the object and kills the notification timer;
             // otherwise the panel is just reset.
-            if (Active || peeler)
+            if (Active && peeler)
             {
                 await DismissSequence(cancellationToken);
                 Reset();
