@@ -1,4 +1,4 @@
-// Stand-in for the Localization package class UnityEngine.Localization.Locale (Unity.Localization), the host's: called members only.
+// Stand-in for the Localization package class UnityEngine.Localization.Locale (Unity.Localization), the host's, and its identifier: called members only.
 using System;
 using Il2CppInterop.Runtime;
 
@@ -19,5 +19,17 @@ namespace UnityEngine.Localization
         public Locale()
         {
         }
+
+        public LocaleIdentifier Identifier { get; set; }
+    }
+
+    public struct LocaleIdentifier
+    {
+        public LocaleIdentifier(string code)
+        {
+            Code = code;
+        }
+
+        public string Code { get; }
     }
 }

@@ -20,7 +20,8 @@ namespace ElraTor.PW2.UI.ResizableContainers
 
             // Arabic locale selected - enable runtime shaping
             if (m_fontReplacer && LocalizationSettings.SelectedLocale &&
-               (LocalizationSettings.SelectedLocale.name.Contains("ar")
+               (LocalizationSettings.SelectedLocale.Identifier.Code == "ar"
+               || LocalizationSettings.SelectedLocale.Identifier.Code?.StartsWith("ar-") == true
                || LocalizationSettings.SelectedLocale.name.Contains("Arabic")))
             {
                 m_fontReplacer.applyArabicTextShaping = true;
