@@ -16,7 +16,7 @@ public class AnimationEvent : Unit, IEventUnit
     /// Per-graph-instance state, created by CreateData; holds what StartListening registered so
     /// StopListening and IsListening can find it again.
     /// </summary>
-    public class NodeData : Il2CppSystem.Object
+    public class NodeData : Il2CppSystem.Object, IGraphElementData
     {
         public AnimationEventDispatcher Dispatcher { get; set; }
         
