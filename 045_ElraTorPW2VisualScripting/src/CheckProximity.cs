@@ -70,10 +70,10 @@ namespace ElraTor.PW2.VisualScripting
             // State is held per graph instance, created through CreateData, so separate graphs
             // using this node keep their own triggered flag.
             var data = flow.stack.GetElementData<Data>(this);
-            // With One Shot off and the flag already set, this returns true without measuring, so
+            // With One Shot on and the flag already set, this returns true without measuring, so
             // the flow keeps passing whatever the current distance is. Only UpdateTick sets the
             // flag.
-            if (!oneShot && data.HasTriggered)
+            if (oneShot && data.HasTriggered)
             {
                 return true;
             }
