@@ -21,6 +21,7 @@ public sealed partial class StandardResolver : Il2CppSystem.Object
 		// Class and field handles are looked up by name once per process and reused by every
 		// accessor.
 		Il2CppClassPointerStore<StandardResolver>.NativeClassPtr = IL2CPP.GetIl2CppClass("MessagePack.dll", "MessagePack.Resolvers", "StandardResolver");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<StandardResolver>.NativeClassPtr);
 		StandardResolver.NativeFieldInfoPtr_Instance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StandardResolver>.NativeClassPtr, "Instance");
 		StandardResolver.NativeFieldInfoPtr_Options = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StandardResolver>.NativeClassPtr, "Options");
 		StandardResolver.NativeFieldInfoPtr_Resolvers = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StandardResolver>.NativeClassPtr, "Resolvers");
@@ -118,6 +119,7 @@ public sealed partial class StandardResolver : Il2CppSystem.Object
 			{
 				Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
 			})).TypeHandle.value);
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<StandardResolver.FormatterCache<T>>.NativeClassPtr);
 			StandardResolver.FormatterCache<T>.NativeFieldInfoPtr_Formatter = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StandardResolver.FormatterCache<T>>.NativeClassPtr, "Formatter");
 		}
 
