@@ -33,6 +33,7 @@ namespace Unity.XR.Oculus
             // The class pointer must be stored first, since the field and method lookups below
             // both resolve against it.
             Il2CppClassPointerStore<RuntimePlatformChecks>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.XR.Oculus.dll", "Unity.XR.Oculus", "RuntimePlatformChecks");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<RuntimePlatformChecks>.NativeClassPtr);
             NativeFieldInfoPtr_isRuntimeUnsupportedPlatform =
                 IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RuntimePlatformChecks>.NativeClassPtr, "isRuntimeUnsupportedPlatform");
             NativeMethodInfoPtr_IsSupportedPlatform_Internal_Static_Boolean_0 =
