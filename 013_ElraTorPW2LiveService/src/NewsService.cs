@@ -25,7 +25,7 @@ namespace ElraTor.PW2.LiveService
 
         public async Task<GetActiveNewsResponse> GetActiveNews(CancellationToken cancellationToken)
         {
-            GetActiveNewsRequest request = new GetActiveNewsRequest();
+            GetActiveNewsRequest request = new GetActiveNewsRequest(m_serviceData);
             request.Request = m_serviceData.config.LiveService.NewsEndpoint;
             try
             {
@@ -132,7 +132,7 @@ namespace ElraTor.PW2.LiveService
 
         public async Task<GetNewsDataResponse.Data> GetNewsData(string newsID, bool forceUpdate, CancellationToken cancellationToken)
         {
-            GetNewsDataRequest getNewsDataRequest = new GetNewsDataRequest();
+            GetNewsDataRequest getNewsDataRequest = new GetNewsDataRequest(m_serviceData);
             getNewsDataRequest.Request = m_serviceData.config.LiveService.GetNewsDataEndpoint;
             getNewsDataRequest.Query = "News/" + newsID;
             // An article is fetched from the service only when it has no cache file or an update
