@@ -67,7 +67,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     /// <summary>
     /// The number in the native type name is the block length in bytes, here 36.
     /// </summary>
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 36)]
     [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=36")]
     public struct ValueTypeNPrivateSealed0
     {
@@ -82,7 +82,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     /// <summary>
     /// Block length 1765 bytes, taken from the native type name.
     /// </summary>
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 1765)]
     [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=1765")]
     public struct ValueTypeNPrivateSealed1
     {
@@ -95,7 +95,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     /// <summary>
     /// Block length 2379 bytes, taken from the native type name.
     /// </summary>
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 2379)]
     [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=2379")]
     public struct ValueTypeNPrivateSealed2
     {
