@@ -90,7 +90,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     /// The three nested structs are resolved by their native names as nested types of the outer
     /// class, so the outer class pointer must already be set.
     /// </summary>
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 12)]
     [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=12")]
     public struct ValueTypeNPrivateSealed0
     {
@@ -100,7 +100,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
         }
     }
 
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 23067)]
     [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=23067")]
     public struct ValueTypeNPrivateSealed1
     {
@@ -110,7 +110,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
         }
     }
 
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 31382)]
     [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=31382")]
     public struct ValueTypeNPrivateSealed2
     {
