@@ -10,7 +10,7 @@ using System.Security.Cryptography;
 [ObfuscatedName("<PrivateImplementationDetails>")]
 public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 {
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 69)]
 	[ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=69")]
 	public struct ValueTypeNPrivateSealed0
 	{
@@ -22,7 +22,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 		}
 	}
 
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 105)]
 	[ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=105")]
 	public struct ValueTypeNPrivateSealed1
 	{
