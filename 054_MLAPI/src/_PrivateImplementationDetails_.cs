@@ -16,7 +16,7 @@ using Il2CppSystem.Runtime.CompilerServices;
 [ObfuscatedName("<PrivateImplementationDetails>")]
 public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 {
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 13)]
     [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=13")]
     public struct ValueTypeNPrivateSealed0
     {
@@ -28,7 +28,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
         }
     }
     
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 2131)]
     [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=2131")]
     public struct ValueTypeNPrivateSealed1
     {
@@ -38,7 +38,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
         }
     }
     
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 2613)]
     [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=2613")]
     public struct ValueTypeNPrivateSealed2
     {
