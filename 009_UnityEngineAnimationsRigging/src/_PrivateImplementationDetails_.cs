@@ -55,7 +55,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     {
     }
 
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 6558)]
     [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=6558")]
     public struct ValueTypeNPrivateSealed0
     {
@@ -67,7 +67,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
         }
     }
 
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 6796)]
     [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=6796")]
     public struct ValueTypeNPrivateSealed1
     {
