@@ -94,6 +94,7 @@ public sealed partial class DynamicGenericResolver : Il2CppSystem.Object
 			{
 			Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
 			})).TypeHandle.value);
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DynamicGenericResolver.FormatterCache<T>>.NativeClassPtr);
 			DynamicGenericResolver.FormatterCache<T>.NativeFieldInfoPtr_Formatter = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DynamicGenericResolver.FormatterCache<T>>.NativeClassPtr, "Formatter");
 		}
 
