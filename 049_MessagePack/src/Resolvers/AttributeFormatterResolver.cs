@@ -91,6 +91,7 @@ public sealed partial class AttributeFormatterResolver : Il2CppSystem.Object
                     {
                         Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
                     })).TypeHandle.value);
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<FormatterCache<T>>.NativeClassPtr);
             // Each closed FormatterCache<T> has its own static Formatter field, so the field
             // pointer is looked up per T rather than shared.
             NativeFieldInfoPtr_Formatter = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FormatterCache<T>>.NativeClassPtr, "Formatter");
