@@ -1,3 +1,4 @@
+using System;
 using System.Collections;
 using System.Collections.Generic;
 using Unity.VisualScripting;
@@ -51,26 +52,20 @@ namespace Tests
         [Theory]
         [InlineData(2)]
         [InlineData(-1)]
-        public void Enter_WithAnIndexOutOfRange_LeavesTheListAndStillExits(int index)
+        public void Enter_WithAnIndexOutOfRange_FailsAndLeavesTheList(int index)
         {
-            var node = new RemoveListItem();
             var list = new List<int> { 1, 2 };
 
-            var (flow, exited) = Run(node, list, index);
-
-            Assert.True(exited);
+            Assert.Throws<ArgumentOutOfRangeException>(() => Run(new RemoveListItem(), list, index));
             Assert.Equal(new[] { 1, 2 }, list);
-            Assert.Same(list, flow.GetValue(node.listOutput));
         }
 
         [Fact]
-        public void Enter_OnAFixedSizeArray_LeavesItAndStillExits()
+        public void Enter_OnAFixedSizeArray_FailsAndLeavesIt()
         {
             var array = new[] { 1, 2, 3 };
 
-            var (_, exited) = Run(new RemoveListItem(), array, 0);
-
-            Assert.True(exited);
+            Assert.Throws<NotSupportedException>(() => Run(new RemoveListItem(), array, 0));
             Assert.Equal(new[] { 1, 2, 3 }, array);
         }
 
