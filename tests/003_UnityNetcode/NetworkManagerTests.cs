@@ -131,5 +131,18 @@ namespace Tests
             Assert.Null(inner.transform.parent);
             Assert.Null(outer.transform.parent);
         }
+
+        [Fact]
+        public void OnTransformParentChanged_KeepsAManagerUnderAnObjectWithoutOne()
+        {
+            var holder = new GameObject("Holder");
+            var manager = NewManager("Manager");
+            manager.transform.SetParent(holder.transform);
+
+            manager.OnTransformParentChanged();
+
+            Assert.Same(holder.transform, manager.transform.parent);
+            Assert.True(manager.gameObject);
+        }
     }
 }
