@@ -45,5 +45,36 @@ namespace Tests
             CheatManager.AddCheatButton("Late", CheatCategory.Match, null, () => true);
             Assert.Equal(new[] { "FPS" }, Names(manager, CheatCategory.Match));
         }
+
+        [Fact]
+        public void DestroyingADuplicateManagerKeepsTheLiveOneRegisteringCheats()
+        {
+            var manager = new GameObject("Cheats").AddComponent<CheatManager>();
+            manager.Awake();
+            var duplicate = new GameObject("Cheats (duplicate)").AddComponent<CheatManager>();
+            duplicate.Awake();
+            duplicate.OnDestroy();
+
+            CheatManager.AddCheatButton("God mode", CheatCategory.Match, null, () => true);
+            manager.OnDestroy();
+            Assert.Equal(new[] { "God mode" }, Names(manager, CheatCategory.Match));
+        }
+
+        [Fact]
+        public void ForceRefreshBuildsTheTabsButtonsUnderTheCheatItemsRoot()
+        {
+            var manager = new GameObject("Cheats").AddComponent<CheatManager>();
+            manager.Awake();
+            manager.m_buttonPrefab = new GameObject("Cheat button");
+            manager.m_buttonPrefab.AddComponent<CheatItem>();
+            manager.m_cheatItemsRoot = new GameObject("Cheat items").AddComponent<RectTransform>();
+            manager.m_currentCategory = CheatCategory.Match;
+            CheatManager.AddCheatButton("God mode", CheatCategory.Match, null, () => true);
+
+            CheatManager.ForceRefresh();
+            manager.OnDestroy();
+            Assert.Equal(manager.m_cheatItems.Count, manager.m_cheatItemsRoot.childCount);
+            Assert.True(manager.m_cheatItemsRoot.childCount > 0);
+        }
     }
 }
