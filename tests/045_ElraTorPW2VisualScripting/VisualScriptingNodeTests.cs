@@ -85,7 +85,7 @@ namespace Tests
         }
 
         [Fact]
-        public void CheckProximity_UpdateTick_LatchesSoANonOneShotNodeKeepsPassingWhenApart()
+        public void CheckProximity_UpdateTick_LatchesButANonOneShotTickMeasuresAgainWhenApart()
         {
             Transform b = At(1f);
             var node = Proximity(5f, false, At(0f), b);
@@ -98,11 +98,11 @@ namespace Tests
             b.position = new Vector3(50f, 0f, 0f);
             Assert.True(node.UpdateTick(run.Flow, data));
             run.Enter(node.Tick);
-            Assert.Equal(3, run.Fired);
+            Assert.Equal(2, run.Fired);
         }
 
         [Fact]
-        public void CheckProximity_OneShot_MeasuresAgainAfterTheLatchAndNeverLatchesWhenApart()
+        public void CheckProximity_OneShot_KeepsPassingAfterTheLatchAndNeverLatchesWhenApart()
         {
             Transform b = At(50f);
             var node = Proximity(5f, true, At(0f), b);
@@ -117,8 +117,8 @@ namespace Tests
             b.position = new Vector3(50f, 0f, 0f);
             run.Enter(node.Tick);
 
-            // The latch still makes UpdateTick continue, but the one-shot Tick measures and stops.
-            Assert.Equal(1, run.Fired);
+            // After the latch the one-shot Tick passes without measuring, as UpdateTick does.
+            Assert.Equal(2, run.Fired);
             Assert.True(node.UpdateTick(run.Flow, data));
         }
 
