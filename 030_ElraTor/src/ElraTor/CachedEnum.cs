@@ -159,14 +159,14 @@ namespace ElraTor
             }
         }
 
-        private sealed class MethodInfoStoreGeneric_As_Public_Static_U_byref_T_0
+        private sealed class MethodInfoStoreGeneric_As_Public_Static_U_byref_T_0<U>
         {
             internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(
                     new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_As_Public_Static_U_byref_T_0, Il2CppClassPointerStore<CachedEnum<T>>.NativeClassPtr))
                         .MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
                         {
-                            Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+                            Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<U>.NativeClassPtr))
                         }))));
         }
     }
