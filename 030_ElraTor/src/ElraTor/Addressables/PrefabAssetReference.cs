@@ -867,12 +867,12 @@ public class PrefabAssetReference<T> : AssetReferenceGameObject where T: Compone
 		return new AsyncOperationHandle<TOther>(ptr);
 	}
 
-	private sealed class MethodInfoStoreGeneric_ChainResult_Private_AsyncOperationHandle_1_TResult_AsyncOperationHandle_1_GameObject_Func_2_AsyncOperationHandle_1_GameObject_TResult_Boolean_0
+	private sealed class MethodInfoStoreGeneric_ChainResult_Private_AsyncOperationHandle_1_TResult_AsyncOperationHandle_1_GameObject_Func_2_AsyncOperationHandle_1_GameObject_TResult_Boolean_0<TResult>
 	{
 		/// <summary>
-		/// The same one-time closing over T, here for the private ChainResult method. Nothing in
-		/// this class calls through it.
+		/// The same one-time closing, here over TResult for the private ChainResult method.
+		/// Nothing in this class calls through it.
 		/// </summary>
-		internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(PrefabAssetReference<T>.NativeMethodInfoPtr_ChainResult_Private_AsyncOperationHandle_1_TResult_AsyncOperationHandle_1_GameObject_Func_2_AsyncOperationHandle_1_GameObject_TResult_Boolean_0, Il2CppClassPointerStore<PrefabAssetReference<T>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+		internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(PrefabAssetReference<T>.NativeMethodInfoPtr_ChainResult_Private_AsyncOperationHandle_1_TResult_AsyncOperationHandle_1_GameObject_Func_2_AsyncOperationHandle_1_GameObject_TResult_Boolean_0, Il2CppClassPointerStore<PrefabAssetReference<T>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TResult>.NativeClassPtr)) }))));
 	}
 }
