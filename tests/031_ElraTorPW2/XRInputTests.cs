@@ -51,6 +51,19 @@ namespace Tests
         }
 
         [Fact]
+        public void ADiagonalMatchesOnlyAStickPushedThatWay()
+        {
+            var bridge = new XRInputBridge();
+            bridge.SetThumbstickDeadzone(0.2f);
+
+            Assert.True(bridge.CompareQuadrantDirectionToVector2(new Vector2(-1f, 1f), QuadrantDirection.UpLeft));
+            Assert.False(bridge.CompareQuadrantDirectionToVector2(new Vector2(0f, 1f), QuadrantDirection.UpLeft));
+            Assert.False(bridge.CompareQuadrantDirectionToVector2(new Vector2(1f, 1f), QuadrantDirection.UpLeft));
+            // A stick at rest is no diagonal.
+            Assert.False(bridge.CompareQuadrantDirectionToVector2(Vector2.zero, QuadrantDirection.DownRight));
+        }
+
+        [Fact]
         public void CachedValuesAnswerWhateverTheHandednessUntilCleared()
         {
             var bridge = new XRInputBridge();
