@@ -82,6 +82,19 @@ namespace Tests
         }
 
         [Fact]
+        public void ClearingContentWithoutReuseDestroysTheDroppedElements()
+        {
+            var pool = Pool(false);
+            UIElementView<Image> view = View("Discarded");
+            RectTransform holder = view.ElementHolderRect;
+            pool.m_contents.Add(view);
+
+            pool.ClearContent();
+
+            Assert.True(holder == null);
+        }
+
+        [Fact]
         public void ElementWithoutAViewIsNotPooled()
         {
             var pool = Pool(true);
