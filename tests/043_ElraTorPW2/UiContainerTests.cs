@@ -2,8 +2,11 @@ using System.Collections.Generic;
 using System.Reflection;
 using ElraTor.PW2.UI.Buttons.ContextButtons;
 using ElraTor.PW2.UI.ResizableContainers;
+using ElraTor;
 using TMPro;
 using UnityEngine;
+using UnityEngine.Localization;
+using UnityEngine.Localization.Settings;
 using UnityEngine.UI;
 using Xunit;
 
@@ -67,6 +70,31 @@ namespace Tests
             container.Clear();
             Assert.Equal(string.Empty, container.Text);
             Assert.Equal(Vector2.zero, rect.sizeDelta);
+        }
+
+        [Fact]
+        public void AResizableTextContainerShapesArabicTextOnlyForAnArabicLocale()
+        {
+            Locale selected = LocalizationSettings.SelectedLocale;
+            try
+            {
+                // A locale's name holds its language and code; "Bulgarian" holds the letters "ar".
+                LocalizationSettings.SelectedLocale = new Locale { name = "Bulgarian (bg)", Identifier = new LocaleIdentifier("bg") };
+                var bulgarian = new GameObject("Bulgarian");
+                FontReplacer bulgarianFont = bulgarian.AddComponent<FontReplacer>();
+                bulgarian.AddComponent<ResizableTextContainer>().Awake();
+                Assert.False(bulgarianFont.applyArabicTextShaping);
+
+                LocalizationSettings.SelectedLocale = new Locale { name = "Arabic (ar)", Identifier = new LocaleIdentifier("ar") };
+                var arabic = new GameObject("Arabic");
+                FontReplacer arabicFont = arabic.AddComponent<FontReplacer>();
+                arabic.AddComponent<ResizableTextContainer>().Awake();
+                Assert.True(arabicFont.applyArabicTextShaping);
+            }
+            finally
+            {
+                LocalizationSettings.SelectedLocale = selected;
+            }
         }
     }
 }
