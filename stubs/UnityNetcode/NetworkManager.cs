@@ -1,5 +1,5 @@
 // Stand-in for the rest of Unity.Netcode.NetworkManager (Unity.Netcode.Runtime): the native class,
-// field and method handles that the part's wrapper pieces (003_UnityNetcode/src/NetworkManager*.cs)
+// field and method handles that the part's wrapper pieces (Unity.Netcode.Runtime/src/NetworkManager*.cs)
 // use and no piece declares, resolved by name (the part gives no tokens for them). The part's
 // project compiles this file with them.
 using System;
