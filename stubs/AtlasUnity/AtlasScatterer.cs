@@ -1,5 +1,5 @@
 // Stand-in for the rest of the Atlas terrain tool's class Atlas.Unity.AtlasScatterer (Assembly-CSharp-firstpass), another
-// maker's: the members that 005_AtlasUnity/src/AtlasScatterer.cs calls and no file holds.
+// maker's: the members that Assembly-CSharp-firstpass/src/AtlasScatterer.cs calls and no file holds.
 using UnityEngine;
 
 namespace Atlas.Unity
