@@ -1,5 +1,5 @@
 // Stand-in for the rest of the engine class UnityEngine.Camera (UnityEngine.CoreModule), the host's:
-// the class binding, method handles and nested types that 007_UnityEngine/src/Camera.cs uses and no
+// the class binding, method handles and nested types that UnityEngine.CoreModule/src/Camera.cs uses and no
 // file of the part holds. Methods are found by name, since the part names no tokens for them.
 using System;
 using Il2CppInterop.Runtime;
