@@ -1,6 +1,6 @@
 // Stand-in for the rest of the animation rigging package's class UnityEngine.Animations.Rigging.AnimationJobBinder<TJob, TData>
 // (Unity.Animation.Rigging), another maker's: the Destroy(TJob) that the part's binders override and
-// 009_UnityEngineAnimationsRigging/src/Unity.Animation.Rigging.cs resolves but does not hold.
+// Unity.Animation.Rigging/src/Unity.Animation.Rigging.cs resolves but does not hold.
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
