@@ -1,6 +1,6 @@
 // Stand-in for the rest of the universal render pipeline class UnityEngine.Rendering.Universal.LightExtensions
 // (Unity.RenderPipelines.Universal.Runtime), another maker's: the method handle that
-// 017_UnityEngineRenderingUniversal/src/LightExtensions.cs invokes and no file resolves.
+// Unity.RenderPipelines.Universal.Runtime/src/LightExtensions.cs invokes and no file resolves.
 using Il2CppInterop.Runtime;
 
 namespace UnityEngine.Rendering.Universal

@@ -1,6 +1,6 @@
 // Stand-in for the rest of the universal render pipeline class UnityEngine.Rendering.Universal.PostProcessPass
 // (Unity.RenderPipelines.Universal.Runtime), another maker's: the class and field handles, constructors and pass data
-// classes that 017_UnityEngineRenderingUniversal/src/PostProcessPass*.cs use and no file holds.
+// classes that Unity.RenderPipelines.Universal.Runtime/src/PostProcessPass*.cs use and no file holds.
 using System;
 using Il2CppInterop.Runtime;
 
