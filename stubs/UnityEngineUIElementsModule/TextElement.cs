@@ -1,5 +1,5 @@
 // Stand-in for the rest of the engine class UnityEngine.UIElements.TextElement (UnityEngine.UIElementsModule), the host's:
-// the class and field handles that 021_UnityEngineUIElements/src/TextElement.cs reads and no file holds.
+// the class and field handles that UnityEngine.UIElementsModule/src/TextElement.cs reads and no file holds.
 using System;
 using Il2CppInterop.Runtime;
 

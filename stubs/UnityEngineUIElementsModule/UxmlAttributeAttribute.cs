@@ -1,5 +1,5 @@
 // Stand-in for the rest of the engine class UnityEngine.UIElements.UxmlAttributeAttribute (UnityEngine.UIElementsModule), the
-// host's: the constructor with the native names array that 021_UnityEngineUIElements/src/UxmlAttributeAttribute.cs calls and no file holds.
+// host's: the constructor with the native names array that UnityEngine.UIElementsModule/src/UxmlAttributeAttribute.cs calls and no file holds.
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;

@@ -1,5 +1,5 @@
 // Stand-in for the rest of the engine class UnityEngine.UIElements.UxmlObjectReferenceAttribute (UnityEngine.UIElementsModule), the
-// host's: the constructor with the native types array that 021_UnityEngineUIElements/src/UxmlObjectReferenceAttribute.cs calls and no file holds.
+// host's: the constructor with the native types array that UnityEngine.UIElementsModule/src/UxmlObjectReferenceAttribute.cs calls and no file holds.
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
