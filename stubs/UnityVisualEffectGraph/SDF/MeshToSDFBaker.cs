@@ -1,6 +1,6 @@
 // Stand-in for the rest of the Visual Effect Graph package's class UnityEngine.VFX.SDF.MeshToSDFBaker
 // (Unity.VisualEffectGraph.Runtime), another maker's: the class handles and the native field handles of its Kernels
-// that 023_UnityEngineVFXSDF/src/UnityEngine.VFX.SDF.MeshToSDFBaker.cs reads and no file holds.
+// that Unity.VisualEffectGraph.Runtime/src/UnityEngine.VFX.SDF.MeshToSDFBaker.cs reads and no file holds.
 using System;
 using Il2CppInterop.Runtime;
 
