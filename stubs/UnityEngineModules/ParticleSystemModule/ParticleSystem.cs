@@ -1,5 +1,5 @@
 // Stand-in for the rest of the engine class UnityEngine.ParticleSystem (UnityEngine.ParticleSystemModule),
-// the host's: the class bindings, method handles and nested types that the files of 028_UnityEngine use
+// the host's: the class bindings, method handles and nested types that the files of UnityEngine.ParticleSystemModule use
 // and no file of the part holds. Methods are found by name, since the part names no tokens for them.
 using System;
 using Il2CppInterop.Runtime;
