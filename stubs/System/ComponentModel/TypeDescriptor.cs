@@ -1,6 +1,6 @@
 // The part of the System.dll wrapper class System.ComponentModel.TypeDescriptor (Il2CppSystem) that
-// 048_Il2CppSystem's TypeDescriptor.cs uses and no file holds: its method handles, its static
-// constructor and its pointer constructor. Compiled by 048_Il2CppSystem/System.csproj. With no
+// Il2CppSystem's TypeDescriptor.cs uses and no file holds: its method handles, its static
+// constructor and its pointer constructor. Compiled by Il2CppSystem/System.csproj. With no
 // metadata tokens known, each method is found by its name and its wrapper signature.
 using System;
 using Il2CppInterop.Runtime;
