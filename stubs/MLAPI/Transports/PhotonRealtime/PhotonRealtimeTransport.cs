@@ -1,6 +1,6 @@
 // Stand-in for the rest of MLAPI.Transports.PhotonRealtime.PhotonRealtimeTransport (Photon Realtime MLAPI
 // Transport): the native class, field and method handles that the part's wrapper pieces
-// (054_MLAPI/src/MLAPI/Transports/PhotonRealtime/PhotonRealtimeTransport*.cs) use and no piece declares,
+// (MLAPI.Transports.PhotonRealtime/src/MLAPI/Transports/PhotonRealtime/PhotonRealtimeTransport*.cs) use and no piece declares,
 // resolved by name. The part's project compiles this file with them.
 using System;
 using Il2CppInterop.Runtime;
