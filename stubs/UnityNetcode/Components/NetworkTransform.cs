@@ -1,5 +1,5 @@
 // Stand-in for the rest of Unity.Netcode.Components.NetworkTransform (Unity.Netcode.Runtime): the
-// fields, settings and helpers that the part's pieces (004_UnityNetcode/src/Components) use and no
+// fields, settings and helpers that the part's pieces (Unity.Netcode.Runtime/src/Components) use and no
 // piece holds. The part's project compiles this file with them (they use each other's members).
 using System;
 using System.Collections.Generic;
