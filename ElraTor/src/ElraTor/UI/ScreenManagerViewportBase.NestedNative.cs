@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 namespace ElraTor.UI;
 
 /// <summary>
-/// The native bindings of the nested classes of ScreenManagerViewportBase.6.cs: each resolves its
+/// The native bindings of the nested classes of ScreenManagerViewportBase.ChangeScreenImmediate.cs: each resolves its
 /// native class nested in this T's closed class, as _ChangeScreenImmediate_d__57 does.
 /// </summary>
 public partial class ScreenManagerViewportBase<T>

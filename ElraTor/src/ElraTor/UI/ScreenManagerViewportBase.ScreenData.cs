@@ -6,7 +6,7 @@ namespace ElraTor.UI;
 public partial class ScreenManagerViewportBase<T> : ScreenManagerViewportBase where T : new()
 {
     // GameScreenStateWillStartAction (fired when a screen state transition is about to start): the
-    // native delegate class in ScreenManagerViewportBase.4.cs is built.
+    // native delegate class in ScreenManagerViewportBase.FieldsAndActions.cs is built.
 
     /// <summary>
     ///   <para>Callback fired when a screen state has changed.</para>

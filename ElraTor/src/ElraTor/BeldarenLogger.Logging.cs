@@ -295,7 +295,7 @@ namespace ElraTor {
       var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Log_Public_Static_Void_String_Il2CppReferenceArray_1_Object_0, IntPtr.Zero, (void**)__args, out ret);
       Il2CppException.RaiseExceptionIfNecessary(ret);
     }
-    // Log(string): the plain body in BeldarenLogger.7.cs is built.
+    // Log(string): the plain body in BeldarenLogger.Console.cs is built.
     // Metadata: System.String format
     // Metadata: System.Object[] args
     [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
@@ -310,7 +310,7 @@ namespace ElraTor {
       var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Warn_Public_Static_Void_String_Il2CppReferenceArray_1_Object_0, IntPtr.Zero, (void**)__args, out ret);
       Il2CppException.RaiseExceptionIfNecessary(ret);
     }
-    // Warn(string): the plain body in BeldarenLogger.7.cs is built.
+    // Warn(string): the plain body in BeldarenLogger.Console.cs is built.
     // Metadata: System.String format
     // Metadata: System.Object[] args
     [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
@@ -325,7 +325,7 @@ namespace ElraTor {
       var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Error_Public_Static_Void_String_Il2CppReferenceArray_1_Object_0, IntPtr.Zero, (void**)__args, out ret);
       Il2CppException.RaiseExceptionIfNecessary(ret);
     }
-    // Error(string): the plain body in BeldarenLogger.7.cs is built.
+    // Error(string): the plain body in BeldarenLogger.Console.cs is built.
     // Metadata: System.String format
     // Metadata: System.Object[] args
     public static void WriteToLogFile(string format, params Il2CppSystem.Object[] args) {

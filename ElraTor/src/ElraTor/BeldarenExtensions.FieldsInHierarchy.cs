@@ -6,7 +6,7 @@ using Unity.Collections;
 namespace ElraTor {
     public static partial class BeldarenExtensions {
 
-    // GetEnumerator(hashMap): the copy in BeldarenExtensions.4.cs is built.
+    // GetEnumerator(hashMap): the copy in BeldarenExtensions.Enumerators.cs is built.
 
     public static IEnumerable<TValue> GetEnumerator<TKey, TValue>(this NativeParallelMultiHashMap<TKey, TValue> nativeMultiHashMap, TKey key) where TKey : unmanaged, IEquatable<TKey> where TValue : unmanaged {
 
