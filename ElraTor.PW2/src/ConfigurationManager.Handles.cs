@@ -1,4 +1,4 @@
-// The native class of ConfigurationManager, which the built wrappers (EquipmentManager .2/.5,
+// The native class of ConfigurationManager, which the built wrappers (EquipmentManager.Native.cs and .NativeFields.cs,
 // WasherInputHandler, CosmeticsManager, ContentUnlockSystem, RadialMenuState) hand to and read from
 // the native runtime; its plain piece ConfigurationManager.cs is left out (written against another API).
 using System;

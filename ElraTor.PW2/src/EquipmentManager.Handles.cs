@@ -1,4 +1,4 @@
-// The native handles that the wrapper pieces of EquipmentManager (.2, .5) read and no piece declares; resolved by name here,
+// The native handles that the wrapper pieces of EquipmentManager (.Native.cs, .NativeFields.cs) read and no piece declares; resolved by name here,
 // as no piece holds their metadata tokens (fields by native name, methods by name, return and argument types).
 using System;
 using Il2CppInterop.Runtime;

@@ -1,4 +1,4 @@
-// The native binding of PhysicalCharacterController, whose built pieces (.4, .6) are plain.
+// The native binding of PhysicalCharacterController, whose built pieces (.Fields.cs, .InfoProvider.cs) are plain.
 
 namespace ElraTor.PW2
 {

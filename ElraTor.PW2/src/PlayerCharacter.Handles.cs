@@ -1,4 +1,4 @@
-// The native binding of PlayerCharacter, whose built pieces (.3, .7) are plain: wrappers (the photo mode's
+// The native binding of PlayerCharacter, whose built pieces (.Properties.cs, .Despawned.cs) are plain: wrappers (the photo mode's
 // m_mainPlayerCharacter, the network manager's spawn calls) get it through the object pool.
 namespace ElraTor.PW2
 {

@@ -1,4 +1,4 @@
-// The native handles that the piece ElraTor.PW2.19.cs of PlayingState reads and no piece declares; resolved by name here,
+// The native handles that the piece PlayingState.NativeFields.cs of PlayingState reads and no piece declares; resolved by name here,
 // as no piece holds their metadata tokens (fields by native name, methods by name, return and argument types).
 using System;
 using Il2CppInterop.Runtime;

@@ -1,4 +1,4 @@
-// The native class of the Assemble state machine and the field handles its wrapper piece (PowerWasherAssembler.5.cs) reads and no piece declares; no piece binds the class, so the static constructor here resolves them by name.
+// The native class of the Assemble state machine and the field handles its wrapper piece (PowerWasherAssembler.AsyncStateMachines.cs) reads and no piece declares; no piece binds the class, so the static constructor here resolves them by name.
 using System;
 using Il2CppInterop.Runtime;
 

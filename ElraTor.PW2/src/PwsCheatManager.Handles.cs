@@ -1,4 +1,4 @@
-// The native class of PwsCheatManager and its closure classes, and the field and method handles their wrapper pieces (PwsCheatManager.cs, .2 to .8); the static constructor in PwsCheatManager.7.cs resolves those of _CompleteAllTutorialSteps_d__85, the others are resolved here by name read and no piece declares; no piece binds these classes.
+// The native class of PwsCheatManager and its closure classes, and the field and method handles their wrapper pieces (PwsCheatManager.cs, .LambdasAndFields.cs, .NativeFields.cs, .NatureMaterials.cs, .StaticLambdas.cs, .Closures.cs, .AsyncTutorialCoopTimelapse.cs, .AsyncResetsAndUnlocks.cs) read and no piece declares; the static constructor in PwsCheatManager.AsyncTutorialCoopTimelapse.cs resolves those of _CompleteAllTutorialSteps_d__85, the others are resolved here by name; no piece binds these classes.
 using System;
 using Il2CppInterop.Runtime;
 

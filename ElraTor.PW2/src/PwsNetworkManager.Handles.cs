@@ -1,4 +1,4 @@
-// The field and method handles the wrapper pieces PwsNetworkManager.cs, .2 and .3 read and no piece declares (resolved by name in the static constructor of PwsNetworkManager.BootSystem.cs), and the native class and field handles of the state machine in PwsNetworkManager.5.cs, resolved here by name.
+// The field and method handles the wrapper pieces PwsNetworkManager.cs, .HandlersAndFields.cs and .Events.cs read and no piece declares (resolved by name in the static constructor of PwsNetworkManager.BootSystem.cs), and the native class and field handles of the state machine in PwsNetworkManager.AsyncStateMachines.cs, resolved here by name.
 using System;
 using Il2CppInterop.Runtime;
 

@@ -1,4 +1,4 @@
-// The native class of PwsPlayerInput and the field handles its wrapper piece PwsPlayerInput.3.cs reads and no piece declares; no piece binds the class, so the static constructor here resolves them by name.
+// The native class of PwsPlayerInput and the field handles its wrapper piece PwsPlayerInput.NativeFields.cs reads and no piece declares; no piece binds the class, so the static constructor here resolves them by name.
 using System;
 using Il2CppInterop.Runtime;
 

@@ -1,5 +1,5 @@
-// The class binding of the plain SaveManager pieces (.3, .5): the wrapper copy SaveManager.cs, which held it, is left out.
-// Its nested state-machine pieces (.2.2, .3.2, _ResetSaveData_d__49) look their native types up under this class pointer.
+// The class binding of the plain SaveManager pieces (.Fields.cs, ._ResetSaveData_d__49.cs): the wrapper copy SaveManager.cs, which held it, is left out.
+// Its nested state-machine pieces (._SaveBytes_d__47.cs, ._SaveData_d__46.cs, ._ResetSaveData_d__49.cs) look their native types up under this class pointer.
 using System;
 using Il2CppInterop.Runtime;
 

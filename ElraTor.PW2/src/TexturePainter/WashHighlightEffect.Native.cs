@@ -1,4 +1,4 @@
-// The native-wrapper declaration of WashHighlightEffect: WashManager's field m_highlightEffect (WashManager.3.cs)
+// The native-wrapper declaration of WashHighlightEffect: WashManager's field m_highlightEffect (WashManager.Fields.cs)
 // needs only the class itself. The plain WashHighlightEffect.cs is left out (written against another API).
 using System;
 using Il2CppInterop.Runtime;

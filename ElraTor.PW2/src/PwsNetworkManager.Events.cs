@@ -12,7 +12,7 @@ namespace ElraTor.PW2
         /// Handlers receive both the old and the new state, so they can react to specific
         /// transitions rather than only to the state they land in.
         /// </summary>
-        // StateChangedAction(NetworkState previousState, NetworkState newState) is the native delegate wrapper of PwsNetworkManager.4.cs, which is built.
+        // StateChangedAction(NetworkState previousState, NetworkState newState) is the native delegate wrapper of PwsNetworkManager.NestedTypes.cs, which is built.
 
         /// <summary>
         /// NonSerialized keeps Unity from saving this reference with the scene or prefab, so it
