@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime;
 namespace ElraTor.PW2
 {
 	/// <summary>
-	/// The native class and the field and method handles that the wrapper pieces (GameplayAudioManager.cs, .2)
+	/// The native class and the field and method handles that the wrapper pieces (GameplayAudioManager.cs, .NativeFields.cs)
 	/// use and no piece declares. Fields are found by their native names; the methods by name and
 	/// return type, as no piece holds their metadata tokens.
 	/// </summary>

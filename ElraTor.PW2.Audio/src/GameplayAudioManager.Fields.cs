@@ -52,7 +52,7 @@ public partial class GameplayAudioManager : SingletonMonoBehaviour<GameplayAudio
     public EventReference m_bonusTaskCompletedCont;
     public EventReference m_stageCompletedCont;
 
-#if false // repeats GameplayAudioInfoProvider of GameplayAudioManager.4.cs, the fuller copy, which is built
+#if false // repeats GameplayAudioInfoProvider of GameplayAudioManager.NestedTypes.cs, the fuller copy, which is built
     public partial class GameplayAudioInfoProvider : Il2CppSystem.Object
     {
         public GameplayAudioManager m_gameplayAudioManager;
