@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime;
 namespace ElraTor.PW2
 {
 	/// <summary>
-	/// The native class, the wrapper constructor and the handles that the wrapper pieces (.4 to .6)
+	/// The native class, the wrapper constructor and the handles that the wrapper pieces (.Closures.cs, .DeltaAndFinalFrameStateMachines.cs, .TextureAndStreamStateMachines.cs)
 	/// use and no piece declares.
 	/// </summary>
 	public partial class TimelapseSerializer

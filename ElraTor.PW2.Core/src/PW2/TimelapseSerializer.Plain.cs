@@ -12,7 +12,7 @@ using ZstdSharp;
 namespace ElraTor.PW2
 {
 	/// <summary>
-	/// The state and helpers that the plain pieces (TimelapseSerializer.cs, .7) use. A timelapse entry
+	/// The state and helpers that the plain pieces (TimelapseSerializer.cs, .StreamReadWrite.cs) use. A timelapse entry
 	/// is a header (keyframe flag, data length) and its data: a keyframe is the KeyframeRaw marker and
 	/// the frame's raw bytes, a delta frame the frame XOR the frame before it, Zstd-compressed.
 	/// </summary>
