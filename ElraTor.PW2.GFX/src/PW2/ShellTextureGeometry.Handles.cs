@@ -4,7 +4,7 @@ namespace ElraTor.PW2
 {
 	/// <summary>
 	/// The field and method handles that the static constructor (ShellTextureGeometry.cs) fills and
-	/// the wrapper pieces (.3 to .5) read, which no piece declares.
+	/// the wrapper pieces (.Native.cs, .NativeFields.cs, .NativeShadingFields.cs) read, which no piece declares.
 	/// </summary>
 	public partial class ShellTextureGeometry
 	{

@@ -3,8 +3,8 @@ using UnityEngine;
 namespace ElraTor.PW2
 {
     /// <summary>
-    /// NativeRenderFeature, which the plain properties of ShellTextureGeometry.2.cs read and no piece
-    /// declares: a view over the component's own native fields (.4 and .5) under the names the
+    /// NativeRenderFeature, which the plain properties of ShellTextureGeometry.Properties.cs read and no piece
+    /// declares: a view over the component's own native fields (.NativeFields.cs and .NativeShadingFields.cs) under the names the
     /// properties use, so each read and write goes to the live native object.
     /// </summary>
     public partial class ShellTextureGeometry
