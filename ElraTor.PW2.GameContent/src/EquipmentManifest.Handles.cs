@@ -3,7 +3,7 @@ using System;
 namespace ElraTor.PW2;
 
 // The native handles that EquipmentManifest's static constructor (EquipmentManifest.cs) and that of its
-// nested _EnumerateRemoteCosmetics_d__101 (EquipmentManifest.6.cs) resolve; no piece declared them.
+// nested _EnumerateRemoteCosmetics_d__101 (EquipmentManifest.RemoteCosmeticsIterator.cs) resolve; no piece declared them.
 public partial class EquipmentManifest
 {
     private static readonly IntPtr NativeFieldInfoPtr_EquipmentsFoldoutGroup;

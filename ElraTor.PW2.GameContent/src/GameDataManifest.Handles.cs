@@ -16,7 +16,7 @@ namespace ElraTor.PW2
             private static readonly IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
         }
 
-        // The key loader that LoadControllerTemplateGlyphs(int, ControllerType) of GameDataManifest.5.cs awaits; no piece
+        // The key loader that LoadControllerTemplateGlyphs(int, ControllerType) of GameDataManifest.Loaders.cs awaits; no piece
         // declared it. Loads the addressable asset at that key.
         private System.Threading.Tasks.Task<T> LoadKeyAsync<T>(string key) => UnityEngine.AddressableAssets.Addressables.LoadAssetAsync<T>(key).Task;
     }

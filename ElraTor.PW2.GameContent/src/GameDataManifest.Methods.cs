@@ -115,7 +115,7 @@ namespace ElraTor.PW2
             return ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<List<AssetReferenceT<JobPackManifest>>>(ret);
         }
         
-#if REPEATED_COPY // left out: repeats GetLoadedGameJobs of GameDataManifest.5.cs, whose plain body is built
+#if REPEATED_COPY // left out: repeats GetLoadedGameJobs of GameDataManifest.Loaders.cs, whose plain body is built
         /// <summary>
         /// Returns a lazily evaluated native sequence when non-null; what "loaded" covers is
         /// decided on the native side.
