@@ -1,5 +1,5 @@
 // The static constructor of WashTarget, which its pieces lack: it resolves the native class and the fields and
-// methods that the built members (WashTarget.2.cs, .3.cs, .4.cs) forward to, by name.
+// methods that the built members (WashTarget.Properties.cs, .NativeProperties.cs, .Native.cs) forward to, by name.
 using Il2CppInterop.Runtime;
 
 namespace ElraTor.PW2.TexturePainter;
