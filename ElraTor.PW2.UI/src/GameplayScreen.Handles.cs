@@ -4,7 +4,7 @@ namespace ElraTor.PW2;
 
 /// <summary>
 /// The native field and method handles of GameplayScreen: its static constructor
-/// (GameplayScreen.2.cs) resolves them once, and the wrapper members in the other pieces read
+/// (GameplayScreen.Init.cs) resolves them once, and the wrapper members in the other pieces read
 /// them on every call.
 /// </summary>
 public partial class GameplayScreen

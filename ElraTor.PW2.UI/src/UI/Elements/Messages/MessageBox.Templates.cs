@@ -6,7 +6,7 @@ using UnityEngine.Localization;
 
 namespace ElraTor.PW2.UI.Elements.Messages
 {
-    // Members and classes MessageBox.3.cs calls and no file here held; the native ones are resolved by name.
+    // Members and classes MessageBox.Playback.cs calls and no file here held; the native ones are resolved by name.
     public unsafe partial class MessageTemplateManifest
     {
         private static class Handles

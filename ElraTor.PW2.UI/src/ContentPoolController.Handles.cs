@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace ElraTor.PW2
 {
-    // Handles that ContentPoolController_1.cs and ContentData in ContentPoolController.2.cs use and no file declared.
+    // Handles that ContentPoolController_1.cs and ContentData in ContentPoolController.ContentData.cs use and no file declared.
     public partial class ContentPoolController<TElement>
     {
         private sealed class MethodInfoStoreGeneric_SetContent_Public_Awaitable_ContentData_1_TElement_TData_CancellationToken_0<TData>
