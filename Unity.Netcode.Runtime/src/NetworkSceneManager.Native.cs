@@ -71,7 +71,7 @@ public partial class NetworkSceneManager : Il2CppSystem.Object
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
-#if REPEATED_COPY // left out: native copy of ClientSynchronizationMode; the plain one of NetworkSceneManager.5.cs is built
+#if REPEATED_COPY // left out: native copy of ClientSynchronizationMode; the plain one of NetworkSceneManager.Fields.cs is built
     public unsafe LoadSceneMode ClientSynchronizationMode
     {
         [CallerCount(0)]

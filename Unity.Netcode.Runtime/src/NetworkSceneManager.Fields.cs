@@ -16,7 +16,7 @@ namespace Unity.Netcode
         /// </summary>
         public delegate void SceneEventDelegate(SceneEvent sceneEvent);
 
-#if REPEATED_COPY // left out: repeats OnLoadDelegateHandler of NetworkSceneManager.6.cs, which is built
+#if REPEATED_COPY // left out: repeats OnLoadDelegateHandler of NetworkSceneManager.UnloadHandlerAndDelegates.cs, which is built
         public delegate void OnLoadDelegateHandler(ulong clientId, string sceneName, LoadSceneMode loadSceneMode, SceneAsyncOperation asyncOperation);
 #endif
 

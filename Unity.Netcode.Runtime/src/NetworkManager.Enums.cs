@@ -22,7 +22,7 @@ namespace Unity.Netcode
             Client
         }
 
-#if REPEATED_COPY // left out: repeats NetworkManager.Override<T> of NetworkManager.6.cs, which is built (fuller: value, pointer ctor)
+#if REPEATED_COPY // left out: repeats NetworkManager.Override<T> of NetworkManager.NestedTypes.cs, which is built (fuller: value, pointer ctor)
         public partial struct Override<T>
         {
             /// <summary>

@@ -6,7 +6,7 @@ namespace Unity.Netcode;
 
 public partial class NetworkSceneManager : Il2CppSystem.Object
 {
-#if REPEATED_COPY // left out: native copy of SceneUnloadEventHandler; the plain one of NetworkSceneManager.6.cs is built
+#if REPEATED_COPY // left out: native copy of SceneUnloadEventHandler; the plain one of NetworkSceneManager.UnloadHandlerAndDelegates.cs is built
     public partial class SceneUnloadEventHandler : Il2CppSystem.Object
     {
         static SceneUnloadEventHandler()
