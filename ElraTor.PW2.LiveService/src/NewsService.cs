@@ -30,16 +30,16 @@ namespace ElraTor.PW2.LiveService
             try
             {
                 Tuple<UnityWebRequest.Result, string> tuple = await m_liveServiceManager.LiveServiceRequest(request, m_serviceData.config.LiveService.ApiKey, cancellationToken);
-                UnityWebRequest.Result item = tuple.Item1;
-                string item2 = tuple.Item2;
-                if (item != UnityWebRequest.Result.Success)
+                UnityWebRequest.Result requestResult = tuple.Item1;
+                string body = tuple.Item2;
+                if (requestResult != UnityWebRequest.Result.Success)
                 {
                     // On a failed request the cached list is used instead. The cache is run
                     // through the same expiry and checksum steps, and it rewrites itself at the
                     // end.
                     return await GetActiveNewsFromLocalCache(cancellationToken);
                 }
-                return await ParseGetActiveNewsResponse(item2, cancellationToken);
+                return await ParseGetActiveNewsResponse(body, cancellationToken);
             }
             catch (Exception ex)
             {
@@ -137,31 +137,31 @@ namespace ElraTor.PW2.LiveService
             getNewsDataRequest.Query = "News/" + newsID;
             // An article is fetched from the service only when it has no cache file or an update
             // is forced; otherwise the cached file is served.
-            bool flag = File.Exists(PlayFabSettings.staticPlayer.TitleNewsPath(newsID + ".json"));
-            if (!flag || forceUpdate)
+            bool cached = File.Exists(PlayFabSettings.staticPlayer.TitleNewsPath(newsID + ".json"));
+            if (!cached || forceUpdate)
             {
                 try
                 {
                     Tuple<UnityWebRequest.Result, string> tuple = await m_liveServiceManager.LiveServiceRequest(getNewsDataRequest, m_serviceData.config.LiveService.ApiKey, cancellationToken);
-                    UnityWebRequest.Result item = tuple.Item1;
-                    string item2 = tuple.Item2;
+                    UnityWebRequest.Result requestResult = tuple.Item1;
+                    string body = tuple.Item2;
                     // With a forced update over an existing file, the response is written to the
                     // cache only when the request succeeded and the body parsed with code 200.
                     // The write happens only when a file already exists.
-                    if (forceUpdate && flag && item == UnityWebRequest.Result.Success)
+                    if (forceUpdate && cached && requestResult == UnityWebRequest.Result.Success)
                     {
-                        GetNewsDataResponse forcedResponse = m_serviceData.Client.DeserializeObject<GetNewsDataResponse>(item2);
+                        GetNewsDataResponse forcedResponse = m_serviceData.Client.DeserializeObject<GetNewsDataResponse>(body);
                         if (forcedResponse != null && forcedResponse.Code == 200)
                         {
                             string content = PlayFabSimpleJson.SerializeObject(forcedResponse);
                             File.WriteAllText(PlayFabSettings.staticPlayer.TitleNewsPath(newsID + ".json"), content);
                         }
                     }
-                    if (item != UnityWebRequest.Result.Success)
+                    if (requestResult != UnityWebRequest.Result.Success)
                     {
                         return GetNewsDataFromLocalCache(newsID);
                     }
-                    return ParseGetNewsDataResponse(newsID, item2);
+                    return ParseGetNewsDataResponse(newsID, body);
                 }
                 catch
                 {

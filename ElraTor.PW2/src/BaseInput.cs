@@ -243,10 +243,10 @@ public abstract partial class BaseInput : MonoBehaviour
         {
             return Vector2.zero;
         }
-        float config = m_stickLookPower;
-        float num = Mathf.Pow(Mathf.Abs(lookRaw.x), config) * Mathf.Sign(lookRaw.x);
-        float num2 = Mathf.Pow(Mathf.Abs(lookRaw.y), config) * Mathf.Sign(lookRaw.y);
-        return new Vector2(num, num2);
+        float lookPower = m_stickLookPower;
+        float lookX = Mathf.Pow(Mathf.Abs(lookRaw.x), lookPower) * Mathf.Sign(lookRaw.x);
+        float lookY = Mathf.Pow(Mathf.Abs(lookRaw.y), lookPower) * Mathf.Sign(lookRaw.y);
+        return new Vector2(lookX, lookY);
     }
 
     protected internal void InvokeCrouchPressed()

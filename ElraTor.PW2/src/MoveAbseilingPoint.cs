@@ -69,39 +69,36 @@ public partial class MoveAbseilingPoint : MonoBehaviour
 
     private void UpdateSeatPosition(Vector3 seatPosition)
     {
-        Vector3 val = ClampPointToTrack(seatPosition);
-        Vector3 seatOffset = m_seatOffset;
-        Vector3 val2 = val + seatOffset;
-        m_seatTransform.position = val2;
+        m_seatTransform.position = ClampPointToTrack(seatPosition) + m_seatOffset;
         MoveAttachmentPoint(onlyProjectionCheck: false);
     }
 
     public void MoveAttachmentPoint(bool onlyProjectionCheck)
     {
-        Vector3 position = m_seatTransform.position;
-        Vector3 val = (m_abseilingController.m_attachmentPointEndPoint.position - m_abseilingController.m_attachmentPointStartingPoint.position).normalized * m_attachPointOffset;
-        Vector3 val2 = ProjectPointOntoLine(m_abseilingController.m_attachmentPointStartingPoint.position, m_abseilingController.m_attachmentPointEndPoint.position, position, val);
+        Vector3 seatPosition = m_seatTransform.position;
+        Vector3 attachOffset = (m_abseilingController.m_attachmentPointEndPoint.position - m_abseilingController.m_attachmentPointStartingPoint.position).normalized * m_attachPointOffset;
+        Vector3 projectedAttachPoint = ProjectPointOntoLine(m_abseilingController.m_attachmentPointStartingPoint.position, m_abseilingController.m_attachmentPointEndPoint.position, seatPosition, attachOffset);
         // A drift under 1 cm is ignored in the projection-only pass. Without this, tiny float
         // differences would rewrite the position every frame.
-        if (onlyProjectionCheck && Vector3.Distance(val2, m_attachmentPoint.position) < 0.01f)
+        if (onlyProjectionCheck && Vector3.Distance(projectedAttachPoint, m_attachmentPoint.position) < 0.01f)
         {
             return;
         }
-        m_attachmentPoint.position = val2;
-        Debug.DrawLine(position, val2, Color.blue);
-        Vector3 position2 = newForward(m_seatTransform.eulerAngles);
+        m_attachmentPoint.position = projectedAttachPoint;
+        Debug.DrawLine(seatPosition, projectedAttachPoint, Color.blue);
+        Vector3 seatForward = newForward(m_seatTransform.eulerAngles);
         if (!onlyProjectionCheck)
         {
-            Vector3 normalized = position2.normalized;
-            Vector3 val3 = m_startingBasePosition.normalized * m_attachPointOffset;
-            Vector3 val4 = m_startingAttachPointPosition.normalized * m_attachPointOffset;
+            Vector3 normalized = seatForward.normalized;
+            Vector3 baseStart = m_startingBasePosition.normalized * m_attachPointOffset;
+            Vector3 attachStart = m_startingAttachPointPosition.normalized * m_attachPointOffset;
             // Unclamped lerp, so an m_lerpSpeed above 1 overshoots the target instead of stopping
             // at it. With the default 0.5 the result is halfway between the start value and the
             // target.
-            Vector3 position3 = Vector3.LerpUnclamped(val3, position2 + normalized, m_lerpSpeed);
-            Vector3 position4 = Vector3.LerpUnclamped(val4, val2 + normalized, m_lerpSpeed);
-            m_abseilingController.m_baseObject.position = position3;
-            m_abseilingController.m_attachmentPoint.position = position4;
+            Vector3 basePosition = Vector3.LerpUnclamped(baseStart, seatForward + normalized, m_lerpSpeed);
+            Vector3 attachPosition = Vector3.LerpUnclamped(attachStart, projectedAttachPoint + normalized, m_lerpSpeed);
+            m_abseilingController.m_baseObject.position = basePosition;
+            m_abseilingController.m_attachmentPoint.position = attachPosition;
         }
         // Both caches are refreshed after writing, so the next Update sees no change and does not
         // react to this method's own moves.
@@ -117,45 +114,45 @@ public partial class MoveAbseilingPoint : MonoBehaviour
 
     public void ResetRopeEndPoint()
     {
-        Vector3 val = GetAttachPointOffset();
+        Vector3 attachOffset = GetAttachPointOffset();
         // Caches the start positions that MoveAttachmentPoint lerps from, so it must run before
         // the next non-projection move.
-        m_startingBasePosition = m_pointLeft.position + val;
+        m_startingBasePosition = m_pointLeft.position + attachOffset;
         m_seatTransform.position = m_pointLeft.position;
-        m_startingAttachPointPosition = m_abseilingController.m_attachmentPointEndPoint.position + val;
+        m_startingAttachPointPosition = m_abseilingController.m_attachmentPointEndPoint.position + attachOffset;
         m_attachmentPoint.position = m_pointLeft.position;
     }
 
     private Vector3 GetAttachPointOffset()
     {
-        Vector3 position = m_abseilingController.m_attachmentPointStartingPoint.position;
-        Vector3 position2 = m_pointLeft.parent.position;
-        Vector3 val = ProjectPointOntoLine(position, position2, m_pointLeft.parent.position, position - position2);
-        Vector3 normalized = val.normalized;
-        position = m_abseilingController.m_attachmentPointEndPoint.position;
-        position2 = m_pointLeft.parent.position;
-        Vector3 val2 = ProjectPointOntoLine(position, position2, m_pointLeft.parent.position, position - position2);
-        Vector3 val3 = normalized * m_attachPointOffset;
-        Vector3 val4 = val2.normalized * m_attachPointOffset;
+        Vector3 lineStart = m_abseilingController.m_attachmentPointStartingPoint.position;
+        Vector3 pivot = m_pointLeft.parent.position;
+        Vector3 startProjection = ProjectPointOntoLine(lineStart, pivot, m_pointLeft.parent.position, lineStart - pivot);
+        Vector3 normalized = startProjection.normalized;
+        lineStart = m_abseilingController.m_attachmentPointEndPoint.position;
+        pivot = m_pointLeft.parent.position;
+        Vector3 endProjection = ProjectPointOntoLine(lineStart, pivot, m_pointLeft.parent.position, lineStart - pivot);
+        Vector3 startOffset = normalized * m_attachPointOffset;
+        Vector3 endOffset = endProjection.normalized * m_attachPointOffset;
         // Subtracting the unit vector shrinks the magnitude by 1 only when the vector is at least
         // 1 long. At a smaller length the magnitude is 1 minus the length, which can be larger.
         // The comparison below depends on that.
-        Vector3 val5 = val3 - val3.normalized;
-        Vector3 val6 = val4 - val4.normalized;
-        if (!(val5.magnitude >= val3.magnitude))
+        Vector3 shrunkStartOffset = startOffset - startOffset.normalized;
+        Vector3 shrunkEndOffset = endOffset - endOffset.normalized;
+        if (!(shrunkStartOffset.magnitude >= startOffset.magnitude))
         {
-            Vector3 position3 = val3 + m_pointLeft.parent.position;
-            Vector3 position4 = val4 + m_pointLeft.parent.position;
-            Debug.DrawLine(m_pointLeft.parent.position, val - Vector3.one, Color.green);
-            Debug.DrawLine(m_abseilingController.m_attachmentPointStartingPoint.position, position3, Color.green);
-            Debug.DrawLine(m_abseilingController.m_attachmentPointEndPoint.position, position4, Color.green);
+            Vector3 startMarker = startOffset + m_pointLeft.parent.position;
+            Vector3 endMarker = endOffset + m_pointLeft.parent.position;
+            Debug.DrawLine(m_pointLeft.parent.position, startProjection - Vector3.one, Color.green);
+            Debug.DrawLine(m_abseilingController.m_attachmentPointStartingPoint.position, startMarker, Color.green);
+            Debug.DrawLine(m_abseilingController.m_attachmentPointEndPoint.position, endMarker, Color.green);
         }
-        // Picks val3 when val4 is shorter than 0.5, otherwise val4.
-        if (val6.magnitude >= val4.magnitude)
+        // Picks startOffset when endOffset is shorter than 0.5, otherwise endOffset.
+        if (shrunkEndOffset.magnitude >= endOffset.magnitude)
         {
-            return val3;
+            return startOffset;
         }
-        return val4;
+        return endOffset;
     }
 
     /// <summary>
@@ -165,11 +162,11 @@ public partial class MoveAbseilingPoint : MonoBehaviour
     /// </summary>
     private static Vector3 ProjectPointOntoLine(Vector3 lineStart, Vector3 lineEnd, Vector3 point, Vector3 offset)
     {
-        Vector3 val = lineEnd - lineStart;
-        Vector3 val2 = point - lineStart - offset;
-        Vector3 normalized = val.normalized;
-        float num = Mathf.Clamp(Vector3.Dot(val2, normalized), 0f, val.magnitude);
-        return lineStart + normalized * num;
+        Vector3 line = lineEnd - lineStart;
+        Vector3 toPoint = point - lineStart - offset;
+        Vector3 normalized = line.normalized;
+        float distance = Mathf.Clamp(Vector3.Dot(toPoint, normalized), 0f, line.magnitude);
+        return lineStart + normalized * distance;
     }
 
     /// <summary>
@@ -178,10 +175,10 @@ public partial class MoveAbseilingPoint : MonoBehaviour
     /// </summary>
     private Vector3 ClampPointToTrack(Vector3 point)
     {
-        Vector3 val = m_seatTrackPointRight.position - m_seatTrackPointLeft.position;
-        Vector3 val2 = point - m_seatOffset - m_seatTrackPointLeft.position;
-        Vector3 normalized = val.normalized;
-        return m_seatTrackPointLeft.position + normalized * Mathf.Clamp(Vector3.Dot(val2, normalized), 0f, val.magnitude);
+        Vector3 track = m_seatTrackPointRight.position - m_seatTrackPointLeft.position;
+        Vector3 toPoint = point - m_seatOffset - m_seatTrackPointLeft.position;
+        Vector3 normalized = track.normalized;
+        return m_seatTrackPointLeft.position + normalized * Mathf.Clamp(Vector3.Dot(toPoint, normalized), 0f, track.magnitude);
     }
 
     private void OnDrawGizmosSelected()

@@ -83,39 +83,39 @@ namespace ElraTor.PW2
 
         private void HandleCameraMovement(PlayerMovementState movementState)
         {
-            float num = Mathf.Clamp(m_captureInput.x, -1f, 1f);
-            float num2 = Mathf.Clamp(m_captureInput.y, -1f, 1f);
+            float strafeInput = Mathf.Clamp(m_captureInput.x, -1f, 1f);
+            float forwardInput = Mathf.Clamp(m_captureInput.y, -1f, 1f);
 
             // Dead zone: when the combined input is below 0.1, both axes are zeroed, so small
             // stick drift does not move the look-ahead.
             if (m_captureInput.magnitude < 0.1f)
             {
-                num2 = (num = 0f);
+                forwardInput = (strafeInput = 0f);
             }
 
             float speed = m_movementSpeed * CalculateSpeedModifier();
             // Per-frame planar displacement. At full forward input, speed 3.5 and deltaTime 0.02,
             // this is 0.07 units.
-            Vector3 vector = ((transform.forward * num2) *
-                              (speed * Time.deltaTime)) + ((transform.right * num) *
+            Vector3 moveOffset = ((transform.forward * forwardInput) *
+                              (speed * Time.deltaTime)) + ((transform.right * strafeInput) *
                         (speed * Time.deltaTime));
 
-            Vector3 to = (transform.position + vector) - CameraLookAtTransform.position;
-            Vector3 vector3 = Vector3.ProjectOnPlane(splineMovement.transform.forward, Vector3.up);
+            Vector3 to = (transform.position + moveOffset) - CameraLookAtTransform.position;
+            Vector3 splineForward = Vector3.ProjectOnPlane(splineMovement.transform.forward, Vector3.up);
             // Slerp rate for the damper rotation is applied as t * deltaTime, with t kept between
             // 1 and 100.
-            float t = Mathf.Clamp(vector3.magnitude, 1f, 100f);
+            float t = Mathf.Clamp(splineForward.magnitude, 1f, 100f);
 
             if (m_lookingDownController.IsUsingLookDownFalse)
             {
-                vector3 = Vector3.ProjectOnPlane(splineMovement.transform.forward, vector3).normalized;
-                to = (((transform.position + vector) + (vector3 * 5f)) - CameraLookAtTransform.position);
+                splineForward = Vector3.ProjectOnPlane(splineMovement.transform.forward, splineForward).normalized;
+                to = (((transform.position + moveOffset) + (splineForward * 5f)) - CameraLookAtTransform.position);
             }
 
             Vector3 from = m_lookTransformDamper.transform.position - m_lookAtSplineTransform.position;
-            Quaternion rotation2 = Quaternion.LookRotation(to);
-            Quaternion quaternion3 = Quaternion.Slerp(Quaternion.LookRotation(from), Quaternion.LookRotation(to), t * Time.deltaTime);
-            Vector3 vector4 = Quaternion.Inverse(Quaternion.Euler(0f, splineMovement.transform.eulerAngles.y, 0f)) * vector;
+            Quaternion targetLookRotation = Quaternion.LookRotation(to);
+            Quaternion damperRotation = Quaternion.Slerp(Quaternion.LookRotation(from), Quaternion.LookRotation(to), t * Time.deltaTime);
+            Vector3 localMoveOffset = Quaternion.Inverse(Quaternion.Euler(0f, splineMovement.transform.eulerAngles.y, 0f)) * moveOffset;
 
             // The damper follows the spline target, scaled by m_cameraHeightRatio. It moves at
             // twice the rate when its height offset is above m_camLookPosition.y, so it comes down
@@ -127,15 +127,15 @@ namespace ElraTor.PW2
             // While moving, the look rotations catch up at rate 10 and the look-at point drifts
             // toward the movement offset. When idle, only the look rotation eases, at the slower
             // rate 3.
-            if (vector.magnitude > 0f)
+            if (moveOffset.magnitude > 0f)
             {
-                m_lookTransformDamperRotation.rotation = Quaternion.Slerp(m_lookTransformDamperRotation.rotation, rotation2, Time.deltaTime * 10f);
-                m_lookTransformDamper.rotation = Quaternion.Slerp(m_lookTransformDamper.rotation, quaternion3, Time.deltaTime * 10f);
-                CameraLookAtTransform.localPosition = Vector3.Lerp(CameraLookAtTransform.localPosition, vector4, Time.deltaTime);
+                m_lookTransformDamperRotation.rotation = Quaternion.Slerp(m_lookTransformDamperRotation.rotation, targetLookRotation, Time.deltaTime * 10f);
+                m_lookTransformDamper.rotation = Quaternion.Slerp(m_lookTransformDamper.rotation, damperRotation, Time.deltaTime * 10f);
+                CameraLookAtTransform.localPosition = Vector3.Lerp(CameraLookAtTransform.localPosition, localMoveOffset, Time.deltaTime);
             }
             else
             {
-                m_lookTransformDamperRotation.rotation = Quaternion.Slerp(m_lookTransformDamperRotation.rotation, rotation2, Time.deltaTime * 3f);
+                m_lookTransformDamperRotation.rotation = Quaternion.Slerp(m_lookTransformDamperRotation.rotation, targetLookRotation, Time.deltaTime * 3f);
             }
         }
 

@@ -180,8 +180,8 @@ public partial class PwsPlayerInput : BaseInput
 
     public void SetVibrationFeedback()
     {
-        float num = 0f;
-        float num2 = 0f;
+        float motor1Speed = 0f;
+        float motor2Speed = 0f;
         if (m_cheatManager == null)
         {
             m_cheatManager = PwsGameManager.Instance.cheatManager;
@@ -194,7 +194,7 @@ public partial class PwsPlayerInput : BaseInput
             // overwrites this value.
             if (armRes != null)
             {
-                num2 = 1f;
+                motor2Speed = 1f;
             }
         }
 
@@ -202,28 +202,26 @@ public partial class PwsPlayerInput : BaseInput
         {
             // Needs a DualSenseGamepadHID registered with the Input System.
             GamePadState gamePadState = InputSystem.GetDevice<DualSenseGamepadHID>().currentHapticMotorSpeeds;
-            num = gamePadState.motor1;
+            motor1Speed = gamePadState.motor1;
             gamePadState = InputSystem.GetDevice<DualSenseGamepadHID>().currentHapticMotorSpeeds;
-            num2 = gamePadState.motor2;
+            motor2Speed = gamePadState.motor2;
         }
 
         DualsenseController controller = Singleton<InputManager>.Instance.Controller;
-        Vector2 val = default;
-        val = new Vector2(num, num2);
         controller.SetVibrationLimit(0.9f);
-        controller.SetRumble(val, controller.MaxRumble);
+        controller.SetRumble(new Vector2(motor1Speed, motor2Speed), controller.MaxRumble);
     }
 
     public void SetWeaponFeedback()
     {
-        float num = 0f;
-        float num2 = 0f;
+        float motor1Speed = 0f;
+        float motor2Speed = 0f;
         if (PwsGameManager.Instance.IsPlayerScreenActive)
         {
             GamePadState gamePadState = InputSystem.GetDevice<DualSenseGamepadHID>().currentHapticMotorSpeeds;
-            num = gamePadState.motor1;
+            motor1Speed = gamePadState.motor1;
             gamePadState = InputSystem.GetDevice<DualSenseGamepadHID>().currentHapticMotorSpeeds;
-            num2 = gamePadState.motor2;
+            motor2Speed = gamePadState.motor2;
         }
 
         DualsenseController controller = Singleton<InputManager>.Instance.Controller;
@@ -239,14 +237,12 @@ public partial class PwsPlayerInput : BaseInput
 
         // The cheat manager is not fetched here. BONE_RIVET applies only once SetVibrationFeedback
         // has populated m_cheatManager.
-        bool flag = m_cheatManager != null;
-        float num3 = (float)m_settingsManager.settingsControl.weaponTriggerSensitivity;
-        if (flag)
+        float triggerSensitivity = (float)m_settingsManager.settingsControl.weaponTriggerSensitivity;
+        if (m_cheatManager != null)
         {
             CheatEffect boneRivet = m_cheatManager.GetCheatEffect(eCheatEffect.BONE_RIVET);
             if (boneRivet != null)
             {
-                float num4 = num3;
                 CheatManager.Instance.GetWeight(eCheatEffect.BONE_RIVET,
                     out eCheatWeight weight);
                 // Any weight not listed keeps the strongest step, 3.
@@ -270,16 +266,16 @@ public partial class PwsPlayerInput : BaseInput
                 float t = Tween.GetInverseProgressStepsQuantized(1f, 3f, steps);
                 // With t = 0 the player's sensitivity is kept, and with t = 1 it is replaced by
                 // 0.5.
-                num3 = Mathf.Lerp(num4, 0.5f, t);
+                triggerSensitivity = Mathf.Lerp(triggerSensitivity, 0.5f, t);
             }
         }
 
         TriggerEffectGenerator r2Generator = controller.GetTriggerEffectGenerator(DualsenseController.Button.R2);
-        r2Generator.SetSimpleWeaponResistance(0.05f, num3.ToNormal(),
+        r2Generator.SetSimpleWeaponResistance(0.05f, triggerSensitivity.ToNormal(),
             startFree: false);
         // Executes only while the second motor is running. The start delay is NextDouble() / 10,
         // so it falls in [0, 0.1) s.
-        if (num2 > 0f)
+        if (motor2Speed > 0f)
         {
             // A new time-seeded Random is created on each call.
             Random rng = new Random();

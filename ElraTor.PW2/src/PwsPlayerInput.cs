@@ -1547,19 +1547,19 @@ namespace ElraTor.PW2
 
 				PlayStationFeatures.DualSense.StopAdaptiveTriggers();
 
-				var type1 = IsWashSetToTrigger ? (byte)PSFeatures.AdaptiveTriggers.OperationMode.ContinuousResistance :
+				var rightTriggerMode = IsWashSetToTrigger ? (byte)PSFeatures.AdaptiveTriggers.OperationMode.ContinuousResistance :
 					(byte)PSFeatures.AdaptiveTriggers.OperationMode.Disabled;
 
-				var type2 = IsToggleWashSetToTrigger ? (byte)PSFeatures.AdaptiveTriggers.OperationMode.ContinuousResistance :
+				var leftTriggerMode = IsToggleWashSetToTrigger ? (byte)PSFeatures.AdaptiveTriggers.OperationMode.ContinuousResistance :
 					(byte)PSFeatures.AdaptiveTriggers.OperationMode.Disabled;
 
 				// The right trigger always gets a mode: resistance in hold-to-fire, otherwise
 				// disabled. The left trigger is set only in toggle mode.
-				PlayStationFeatures.DualSense.SetAdaptiveTrigger(PSFeatures.Trigger.Right, type1, 0, 255);
+				PlayStationFeatures.DualSense.SetAdaptiveTrigger(PSFeatures.Trigger.Right, rightTriggerMode, 0, 255);
 
 				if (IsToggleWashSetToTrigger)
 				{
-					PlayStationFeatures.DualSense.SetAdaptiveTrigger(PSFeatures.Trigger.Left, type2, 0, 255);
+					PlayStationFeatures.DualSense.SetAdaptiveTrigger(PSFeatures.Trigger.Left, leftTriggerMode, 0, 255);
 				}
 			}
 

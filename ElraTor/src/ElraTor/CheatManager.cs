@@ -372,16 +372,15 @@ namespace ElraTor
         private void PopulateCheats(bool forceDestroyWait = false)
         {
             using var m = s_markerPopulateCheats.Auto();
-            int numberButtonsthat
-                = 0;
+            int cheatCount = 0;
             foreach (var cheat in m_cheatsByCategory)
             {
-                numberButtonsthat += cheat.Value.Count;
+                cheatCount += cheat.Value.Count;
             }
 
             // The rebuild is skipped while the button count equals the total number of registered
             // cheats across all categories. Passing forceDestroyWait bypasses that shortcut.
-            if (numberButtonsthat == m_cheatItems.Count && !forceDestroyWait)
+            if (cheatCount == m_cheatItems.Count && !forceDestroyWait)
             {
                 return;
             }
@@ -399,15 +398,15 @@ namespace ElraTor
                 }
             }
 
-            numberButtonsthat = 0;
+            cheatCount = 0;
             foreach (var cheat in m_cheatsByCategory)
             {
-                numberButtonsthat += cheat.Value.Count;
+                cheatCount += cheat.Value.Count;
             }
 
             if (!forceDestroyWait)
             {
-                if (numberButtonsthat == m_cheatItems.Count)
+                if (cheatCount == m_cheatItems.Count)
                 {
                     return;
                 }

@@ -74,9 +74,9 @@ public class DisableLayoutAfterFrames : MonoBehaviour
 					}
 				}
 			}
-			foreach (LayoutElement item2 in m_layoutElementsToDisable)
+			foreach (LayoutElement layoutElement in m_layoutElementsToDisable)
 			{
-				item2.enabled = false;
+				layoutElement.enabled = false;
 			}
 		}
 	}

@@ -238,7 +238,7 @@ public partial class Screenable : MonoBehaviour
             return null;
         }
 
-        if (m_defaultSelectedObject.activeInHierarchy && m_defaultSelectedObject.TryGetComponent<Selectable>(out var component2) && component2.enabled && component2.IsInteractable() && component2.interactable)
+        if (m_defaultSelectedObject.activeInHierarchy && m_defaultSelectedObject.TryGetComponent<Selectable>(out var selectable) && selectable.enabled && selectable.IsInteractable() && selectable.interactable)
         {
             return m_defaultSelectedObject;
         }
