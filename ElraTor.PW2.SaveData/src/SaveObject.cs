@@ -78,10 +78,10 @@ public abstract class SaveObject : MonoBehaviour
         if (!gameObject.TryGetComponent(out IDTracker tracker))
         {
             GenerateId();
-            // The first space-separated token of the object's name must parse as a Guid, or
-            // Guid.Parse throws; Instantiate below names objects as "<AssetGUID> (...)" to meet
-            // this.
-            Guid prefabGuid = Guid.Parse(gameObject.name.Split(' ')[0]);
+            // The first space-separated token of the object's name is the prefab id. An object
+            // spawned by Instantiate below still has its clone name here (Awake runs inside
+            // InstantiateAsync), so its prefab id stays empty until Instantiate sets both ids.
+            Guid.TryParse(gameObject.name.Split(' ')[0], out Guid prefabGuid);
             Debug.Log($"Awake: Name: {gameObject.name} Prefab id: {prefabGuid}");
             m_prefabId = prefabGuid;
             tracker = gameObject.AddComponent<IDTracker>();
@@ -107,8 +107,14 @@ public abstract class SaveObject : MonoBehaviour
     public static async Task<SaveObject> Instantiate(PrefabAssetReference<SaveObject> prefab, Transform parent, Vector3 position, Quaternion rotation, Guid saveId)
     {
         SaveObject saveObject = await prefab.InstantiateAsync(position, rotation, parent).Task;
-        // The leading AssetGUID token is what Awake parses as the prefab id.
+        // Named as Awake reads a prefab id from a name: the AssetGUID token first.
         saveObject.gameObject.name = $"{prefab.AssetGUID} ({saveObject.name})";
+        // Awake has already run with the clone name, so the ids are set here.
+        saveObject.SaveId = saveId;
+        saveObject.m_prefabId = Guid.Parse(prefab.AssetGUID);
+        IDTracker tracker = saveObject.GetComponent<IDTracker>();
+        tracker.IDStr = saveObject.m_saveId;
+        tracker.PrefabID = saveObject.m_prefabId;
         return saveObject;
     }
 }

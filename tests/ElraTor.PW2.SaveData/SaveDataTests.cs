@@ -81,6 +81,33 @@ namespace Tests
             Assert.Equal(0.75f, level.WashProgress, 5);
         }
 
+        public sealed class SaveObjectUnderTest : SaveObject
+        {
+            public SaveObjectUnderTest(IntPtr pointer) : base(pointer) { }
+
+            public override void Save(Il2CppSystem.IO.BinaryWriter writer) { }
+
+            public override void Load(Il2CppSystem.IO.BinaryReader reader) { }
+        }
+
+        [Fact]
+        public void CloneAwakingBeforeItIsNamedGetsIdsAndRegisters()
+        {
+            // InstantiateAsync runs Awake while the clone still has the engine's clone name.
+            var clone = new UnityEngine.GameObject("Crate(Clone)").AddComponent<SaveObjectUnderTest>();
+            try
+            {
+                typeof(SaveObject).GetMethod("Awake", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(clone, null);
+
+                Assert.Contains(clone, SaveObject.GetAllSaveObjects());
+                Assert.Equal(clone.SaveId.ToString(), clone.GetComponent<IDTracker>().IDStr);
+            }
+            finally
+            {
+                SaveObject.s_allSaveObjects.Remove(clone);
+            }
+        }
+
         private static (int, int)[] ToPairs(System.Collections.Generic.IReadOnlyDictionary<int, int> map)
         {
             var pairs = new System.Collections.Generic.List<(int, int)>();
