@@ -159,7 +159,7 @@ namespace Tests
         }
 
         [Fact]
-        public void EmptyCurveIsNilUnlessAWrapModeIsOnce()
+        public void EmptyCurveReadsBackAsAnEmptyCurveWithItsWrapModes()
         {
             var formatter = new AnimationCurveFormatter();
             var clamped = new AnimationCurve();
@@ -168,7 +168,10 @@ namespace Tests
             byte[] clampedBytes = Bytes((ref MessagePackWriter w) => formatter.Serialize(ref w, clamped, Options));
             byte[] onceBytes = Bytes((ref MessagePackWriter w) => formatter.Serialize(ref w, once, Options));
 
-            Assert.Null(Read(formatter, clampedBytes, Options));
+            AnimationCurve readClamped = Read(formatter, clampedBytes, Options);
+            Assert.Empty(readClamped.keys);
+            Assert.Equal(clamped.postWrapMode, readClamped.postWrapMode);
+            Assert.Equal(clamped.preWrapMode, readClamped.preWrapMode);
             AnimationCurve readOnce = Read(formatter, onceBytes, Options);
             Assert.Empty(readOnce.keys);
             Assert.Equal(WrapMode.Once, readOnce.postWrapMode);

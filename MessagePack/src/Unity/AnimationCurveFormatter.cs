@@ -14,22 +14,13 @@ namespace MessagePack.Unity
                 return;
             }
 
-            // A curve whose wrap modes are both not Once and that has no keys is written as nil,
-            // so it reads back as null rather than an empty curve.
-            if (!value.postWrapMode.Equals(WrapMode.Once) && !value.preWrapMode.Equals(WrapMode.Once) && (value.keys.Length == 0))
-            {
-                writer.WriteNil();
-            }
-            else
-            {
-                // Layout is keys, post wrap mode, pre wrap mode; Deserialize reads them in this
-                // order and ignores the header length.
-                writer.WriteArrayHeader(3);
-                options.Resolver.GetFormatterWithVerify<Keyframe[]>().Serialize(ref writer, value.keys, options);
-                // Wrap modes are stored as a single byte each.
-                options.Resolver.GetFormatterWithVerify<byte>().Serialize(ref writer, (byte)value.postWrapMode, options);
-                options.Resolver.GetFormatterWithVerify<byte>().Serialize(ref writer, (byte)value.preWrapMode, options);
-            }
+            // Layout is keys, post wrap mode, pre wrap mode; Deserialize reads them in this
+            // order and ignores the header length. A curve with no keys is written the same way.
+            writer.WriteArrayHeader(3);
+            options.Resolver.GetFormatterWithVerify<Keyframe[]>().Serialize(ref writer, value.keys, options);
+            // Wrap modes are stored as a single byte each.
+            options.Resolver.GetFormatterWithVerify<byte>().Serialize(ref writer, (byte)value.postWrapMode, options);
+            options.Resolver.GetFormatterWithVerify<byte>().Serialize(ref writer, (byte)value.preWrapMode, options);
         }
 
         public AnimationCurve Deserialize(ref MessagePackReader reader, MessagePackSerializerOptions options)
