@@ -3,6 +3,7 @@ using System.Reflection;
 using ElraTor;
 using ElraTor.PW2;
 using ElraTor.PW2.UI;
+using ElraTor.PW2.UI.Buttons;
 using ElraTor.PW2.UI.RadialMenu;
 using ElraTor.PW2.UI.ScrollableCulling;
 using ElraTor.PW2.UI.ToastMessages;
@@ -140,6 +141,29 @@ namespace Tests
             widget.UnsubscribeScreenEvents(view);
             view.Show(NavigationButtonType.Back);
             Assert.False(widget.m_backButton.gameObject.activeSelf);
+        }
+
+        [Fact]
+        public unsafe void TabControllerKeepsTheRequestedTabOnWhenTheFirstTabStartsOn()
+        {
+            var toggles = new System.Collections.Generic.Dictionary<IntPtr, Toggle>();
+            NativeRuntime.Register(typeof(BeldarenToggle), "NativeMethodInfoPtr_get_Toggle_Public_get_Toggle_0",
+                (self, args) => toggles.TryGetValue(self, out Toggle toggle) ? toggle.Pointer : IntPtr.Zero);
+            var tabs = new GameObject("Tabs").AddComponent<ToggleButtonTabController>();
+            tabs.m_toggleGroup = tabs.gameObject.AddComponent<ToggleGroup>();
+            tabs.m_toggleButtons = new System.Collections.Generic.List<BeldarenToggle>();
+            for (int i = 0; i < 3; i++)
+            {
+                var tab = new GameObject("Tab" + i).AddComponent<BeldarenToggle>();
+                toggles[tab.Pointer] = tab.gameObject.AddComponent<Toggle>();
+                tabs.m_toggleButtons.Add(tab);
+            }
+            toggles[tabs.m_toggleButtons[0].Pointer].isOn = true;
+
+            tabs.SetActiveTab(2);
+            Assert.Equal(new[] { false, false, true }, tabs.m_toggleButtons.ConvertAll(tab => tab.Toggle.isOn));
+            tabs.SetActiveTab(1);
+            Assert.Equal(new[] { false, true, false }, tabs.m_toggleButtons.ConvertAll(tab => tab.Toggle.isOn));
         }
 
         private static unsafe Vector2 StackPosition(ToastMessagePosition corner, int depth)

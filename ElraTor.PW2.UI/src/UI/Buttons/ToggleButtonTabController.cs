@@ -46,11 +46,11 @@ public class ToggleButtonTabController : MonoBehaviour
     /// </summary>
     public void SetActiveTab(int tabIndex)
     {
-        // The toggle is switched on first without sending its value-changed event, so registering
-        // the group afterwards keeps this tab as the one that stays on. The index must be in
-        // range.
-        m_toggleButtons[tabIndex].Toggle.Set(true, false);
+        // The group is registered first, so switching the toggle on afterwards (without sending
+        // its value-changed event) turns the others off and keeps this tab as the one that stays
+        // on. The index must be in range.
         RegisterTogglesToGroup();
+        m_toggleButtons[tabIndex].Toggle.Set(true, false);
     }
 
     /// <summary>
