@@ -90,7 +90,12 @@ namespace ElraTor.PW2.UI.Elements.Messages
 
                 await asset.Task;
 
-                itemEnumerator = GetMessageQueueItems(asset.Result);
+                // The items are read out while the scope still holds the asset; disposing the
+                // scope releases it before playback.
+                var items = new System.Collections.Generic.List<MessageQueueItem>();
+                for (var lazyItems = GetMessageQueueItems(asset.Result); lazyItems.MoveNext();)
+                    items.Add(lazyItems.Current);
+                itemEnumerator = items.GetEnumerator();
             }
 
             // END LOAD
