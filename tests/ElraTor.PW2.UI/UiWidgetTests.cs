@@ -247,6 +247,23 @@ namespace Tests
         }
 
         [Fact]
+        public unsafe void RadialMenuWithNoEquippedEntryTransitionsAHeldHoverOnce()
+        {
+            var (menu, entries) = Radial();
+            var transitions = new System.Collections.Generic.List<IntPtr>();
+            NativeRuntime.Register(typeof(RadialMenuEntry).GetNestedType("Handles", BindingFlags.NonPublic), "StateTransition",
+                (self, args) => { lock (transitions) transitions.Add(self); return IntPtr.Zero; });
+            // No entry holds the equipped data, so the menu opens with no previous entry.
+            SetPrivate(menu, "m_previousEntryIndex", -1);
+
+            menu.UpdateInput(new Vector2(0.9f, 0f), RadialMenuInputMode.Keyboard);
+            menu.UpdateInput(new Vector2(0.9f, 0f), RadialMenuInputMode.Keyboard);
+
+            lock (transitions)
+                Assert.Single(transitions, entries[2].Pointer);
+        }
+
+        [Fact]
         public void RadialMenuReleasedStickHighlightsWithoutSelecting()
         {
             var (menu, entries) = Radial();

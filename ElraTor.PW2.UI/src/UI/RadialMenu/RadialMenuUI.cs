@@ -267,10 +267,9 @@ public class RadialMenuUI : MonoBehaviour
                 bool isSameEntry = entry.ContainsAndValid(entry.options, x => x.EquipmentData == CurrentSelection);
                 if (isSameEntry)
                     entry.EntryState = RadialMenuEntry.RadialMenuEntryState.Selected;
-
-                m_previousEntryIndex = index;
             }
 
+            m_previousEntryIndex = index;
             entry.StateTransition(0f);
         }
 
