@@ -9,6 +9,15 @@ public static class AwaitableExtensions
 {
     private static readonly IntPtr NativeMethodInfoPtr_ThrowOnCompletion_Public_Static_Awaitable_Awaitable_0;
 
+    static AwaitableExtensions()
+    {
+        // A static class cannot be a type argument of the class pointer store, so the native class
+        // is kept in a local; the method is found by name, return type and parameter type.
+        IntPtr klass = IL2CPP.GetIl2CppClass("ElraTor.dll", "ElraTor", "AwaitableExtensions");
+        IL2CPP.il2cpp_runtime_class_init(klass);
+        NativeMethodInfoPtr_ThrowOnCompletion_Public_Static_Awaitable_Awaitable_0 = IL2CPP.GetIl2CppMethod(klass, false, "ThrowOnCompletion", "UnityEngine.Awaitable", "UnityEngine.Awaitable");
+    }
+
     public static unsafe Awaitable ThrowOnCompletion(this Awaitable self)
     {
         IntPtr* arguments = stackalloc IntPtr[1];
