@@ -13,6 +13,15 @@ using UnityEngine.EventSystems;
 /// </summary>
 public static class LocalizationExtensions
 {
+    static LocalizationExtensions()
+    {
+        // A static class cannot be a type argument of the class pointer store, so the native class
+        // is kept in a local; the method is found by name, return type and parameter types.
+        IntPtr klass = IL2CPP.GetIl2CppClass("ElraTor.dll", "", "LocalizationExtensions");
+        IL2CPP.il2cpp_runtime_class_init(klass);
+        NativeMethodInfoPtr_ChangeKey_Public_Static_Void_LocalizedString_String_0 = IL2CPP.GetIl2CppMethod(klass, false, "ChangeKey", "System.Void", "UnityEngine.Localization.LocalizedString", "System.String");
+    }
+
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 580109, XrefRangeEnd = 580111, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public static unsafe void ChangeKey(this LocalizedString localizedString, string key)

@@ -20,5 +20,22 @@ namespace Tests
 
             Assert.Equal(watched.Pointer, awaitable.ThrowOnCompletion()?.Pointer);
         }
+
+        [Fact]
+        public void ChangeKeyHandsTheStringAndTheKeyToTheNativeHelper()
+        {
+            var localized = new LocalizedString("Table", "Old");
+            string seen = null;
+            NativeRuntime.Register(typeof(LocalizationExtensions), "NativeMethodInfoPtr_ChangeKey_Public_Static_Void_LocalizedString_String_0",
+                (self, args) =>
+                {
+                    seen = ((IntPtr)args[0] == localized.Pointer) + " " + IL2CPP.Il2CppStringToManaged((IntPtr)args[1]);
+                    return IntPtr.Zero;
+                });
+
+            localized.ChangeKey("New");
+
+            Assert.Equal("True New", seen);
+        }
     }
 }
