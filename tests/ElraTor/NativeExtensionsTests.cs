@@ -37,5 +37,19 @@ namespace Tests
 
             Assert.Equal("True New", seen);
         }
+
+        [Fact]
+        public void LoadJsonRunsTheNativeLoaderClosedOverTheTypeAndWrapsItsTask()
+        {
+            var provider = new ISaveDataProvider(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ISaveDataProvider>.NativeClassPtr));
+            IntPtr task = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Threading.Tasks.Task<Il2CppSystem.Object>>.NativeClassPtr);
+            IntPtr method = (IntPtr)typeof(SaveDataProviderExtensions)
+                .GetNestedType("MethodInfoStoreGeneric_LoadJSON_Public_Static_Task_1_T_ISaveDataProvider_String_String_0`1", BindingFlags.NonPublic)
+                .MakeGenericType(typeof(Il2CppSystem.Object)).GetField("Pointer", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+            NativeRuntime.Register(method, (self, args) =>
+                (IntPtr)args[0] == provider.Pointer && IL2CPP.Il2CppStringToManaged((IntPtr)args[1]) + "/" + IL2CPP.Il2CppStringToManaged((IntPtr)args[2]) == "Saves/slot.json" ? task : IntPtr.Zero);
+
+            Assert.Equal(task, provider.LoadJSON<Il2CppSystem.Object>("Saves", "slot.json")?.Pointer);
+        }
     }
 }

@@ -25,6 +25,16 @@ public static class SaveDataProviderExtensions {
     private static readonly nint NativeMethodInfoPtr_ListAllContents_Public_Static_Task_ISaveDataProvider_StringBuilder_String_0;
     private static readonly nint NativeMethodInfoPtr_ListAllContents_Private_Static_Task_ISaveDataProvider_StringBuilder_String_Int32_0;
     private static readonly nint NativeMethodInfoPtr_Method_Internal_Static_Void_byref___c__DisplayClass7_0_0;
+    static SaveDataProviderExtensions() {
+      // A static class cannot be a type argument of the class pointer store, so the native class
+      // is kept in a local; each named method that a wrapper below invokes is found by name,
+      // return type and parameter types.
+      IntPtr klass = IL2CPP.GetIl2CppClass("ElraTor.dll", "ElraTor", "SaveDataProviderExtensions");
+      IL2CPP.il2cpp_runtime_class_init(klass);
+      SaveDataProviderExtensions.NativeMethodInfoPtr_get_Encoding_Private_Static_get_Encoding_0 = IL2CPP.GetIl2CppMethod(klass, false, "get_Encoding", "System.Text.Encoding");
+      SaveDataProviderExtensions.NativeMethodInfoPtr_LoadJSON_Public_Static_Task_1_T_ISaveDataProvider_String_String_0 = IL2CPP.GetIl2CppMethod(klass, true, "LoadJSON", "System.Threading.Tasks.Task<T>", "ElraTor.ISaveDataProvider", "System.String", "System.String");
+      SaveDataProviderExtensions.NativeMethodInfoPtr_ListAllContents_Public_Static_Task_ISaveDataProvider_StringBuilder_String_0 = IL2CPP.GetIl2CppMethod(klass, false, "ListAllContents", "System.Threading.Tasks.Task", "ElraTor.ISaveDataProvider", "System.Text.StringBuilder", "System.String");
+    }
     /// <summary>
     /// Text encoding that the native side uses for save files.
     /// </summary>
@@ -63,7 +73,7 @@ public static class SaveDataProviderExtensions {
       *(IntPtr*)((ulong)(long)intPtr + (ulong)checked((nuint)1u * (nuint)sizeof(IntPtr))) = IL2CPP.ManagedStringToIl2Cpp(directory);
       *(IntPtr*)((ulong)(long)intPtr + (ulong)checked((nuint)2u * (nuint)sizeof(IntPtr))) = IL2CPP.ManagedStringToIl2Cpp(filename);
       // The method handle comes from a generic holder class, so each T has its own static Pointer.
-      // A T that has no pointer set cannot be invoked here.
+      // The holder closes the open method over T the first time T is used.
       IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(SaveDataProviderExtensions.MethodInfoStoreGeneric_LoadJSON_Public_Static_Task_1_T_ISaveDataProvider_String_String_0<T>.Pointer, IntPtr.Zero, (void**)intPtr, out num);
       Il2CppException.RaiseExceptionIfNecessary(num);
       IntPtr intPtr2 = ptr;
@@ -1150,10 +1160,13 @@ public static class SaveDataProviderExtensions {
     }
     /// <summary>
     /// Holder for the per-T native handle used by LoadJSON. The static field is separate for every
-    /// T. It stays zero until something assigns it for that T.
+    /// T: the open LoadJSON method closed over T, made once on first use for that T. A null
+    /// reflected class makes the runtime take the method's own class.
     /// </summary>
     private sealed class MethodInfoStoreGeneric_LoadJSON_Public_Static_Task_1_T_ISaveDataProvider_String_String_0<T> {
-      internal static IntPtr Pointer;
+      internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new global::Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(SaveDataProviderExtensions.NativeMethodInfoPtr_LoadJSON_Public_Static_Task_1_T_ISaveDataProvider_String_String_0, IntPtr.Zero)).MakeGenericMethod(new Il2CppReferenceArray<global::Il2CppSystem.Type>(new global::Il2CppSystem.Type[] {
+        global::Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+      }))));
     }
   }
 }
