@@ -67,6 +67,30 @@ namespace Tests
             Assert.Equal(new[] { first.Pointer, second.Pointer }, pointers);
         }
 
+        /// <summary>A native object of the class, made by the native runtime rather than through a wrapper.</summary>
+        private static IntPtr NativeObject<T>(string className, out IntPtr klass)
+        {
+            System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(T).TypeHandle);
+            klass = IL2CPP.GetIl2CppClass("ElraTor.PW2.GameContent.dll", "ElraTor.PW2", className);
+            return IL2CPP.il2cpp_object_new(klass);
+        }
+
+        private static void* Field(IntPtr obj, IntPtr klass, string name) =>
+            (void*)(obj + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(klass, name)));
+
+        [Fact]
+        public void BonusTaskSettingsAndIdAreTheOnesOfTheNativeTask()
+        {
+            IntPtr native = NativeObject<GameJobBonusTask>("GameJobBonusTask", out IntPtr klass);
+            *(BonusTaskSettings*)Field(native, klass, "m_taskSettings") = new BonusTaskSettings { _TimeToClean_k__BackingField = 2.5f };
+            *(int*)Field(native, klass, "m_uniqueId") = 7;
+
+            var task = new GameJobBonusTask(native);
+
+            Assert.Equal(2.5f, task.TaskSettings._TimeToClean_k__BackingField);
+            Assert.Equal(7, task.UniqueId);
+        }
+
         [Fact]
         public void GetGameJobHandsTheNameToTheNativeLookupAndWrapsTheJobItFinds()
         {
