@@ -79,6 +79,22 @@ namespace Tests
             (void*)(obj + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(klass, name)));
 
         [Fact]
+        public void EnumerateAllGameContentReadsTheTrophiesOfAManifestTheRuntimeMade()
+        {
+            var trophy = new TrophyData();
+            var trophies = new Il2CppSystem.Collections.Generic.List<TrophyData>();
+            trophies.Add(trophy);
+            IntPtr native = NativeObject<TrophyManifest>("TrophyManifest", out IntPtr klass);
+            *(IntPtr*)Field(native, klass, "m_trophies") = trophies.Pointer;
+
+            var enumerator = new TrophyManifest(native).EnumerateAllGameContent().GetEnumerator();
+
+            Assert.True(enumerator.MoveNext());
+            Assert.Equal(trophy.Pointer, enumerator.Current.Pointer);
+            Assert.False(enumerator.MoveNext());
+        }
+
+        [Fact]
         public void BonusTaskSettingsAndIdAreTheOnesOfTheNativeTask()
         {
             IntPtr native = NativeObject<GameJobBonusTask>("GameJobBonusTask", out IntPtr klass);
