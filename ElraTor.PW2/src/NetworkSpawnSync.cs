@@ -61,7 +61,10 @@ namespace ElraTor.PW2
                 // A duplicate Id overwrites the earlier entry in the lookup, yet both ids stay in
                 // the list.
                 m_syncObjectsByHashCode[component.ObjectHash] = component;
-                m_enabledObjects.Add(component.ObjectHash);
+                // Only the server, or a session with no network, writes the list; a client gets
+                // its entries from the server.
+                if (IsServer || !IsClient)
+                    m_enabledObjects.Add(component.ObjectHash);
                 m_objectsToSync.Add(component);
             }
         }

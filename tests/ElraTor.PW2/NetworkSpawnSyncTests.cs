@@ -1,12 +1,15 @@
+using System;
 using System.Reflection;
 using ElraTor.PW2;
+using Il2CppInterop.Runtime;
+using Unity.Netcode;
 using UnityEngine;
 using Xunit;
 
 namespace Tests
 {
     /// <summary>Spawn sync: the parts under it are listed by object hash and shown or hidden as the synced list changes.</summary>
-    public class NetworkSpawnSyncTests
+    public unsafe class NetworkSpawnSyncTests
     {
         private static void Call(NetworkSpawnSync sync, string method) =>
             typeof(NetworkSpawnSync).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(sync, null);
@@ -73,6 +76,40 @@ namespace Tests
 
             sync.m_enabledObjects[1] = 7;
             Assert.True(on.gameObject.activeSelf);
+        }
+
+        [Fact]
+        public void OnAClientTheSpawnListsThePartsAndLeavesTheServersListToTheServer()
+        {
+            const string SingletonGetter = "NativeMethodInfoPtr_get_Singleton_Public_Static_get_NetworkManager_0";
+            const string IsClientGetter = "NativeMethodInfoPtr_get_IsClient_Public_get_Boolean_0";
+            var manager = new GameObject("Network").AddComponent<NetworkManager>();
+            NativeRuntime.Register(typeof(NetworkManager), SingletonGetter, (self, args) => manager.Pointer);
+            NativeRuntime.Register(typeof(NetworkManager), IsClientGetter, (self, args) =>
+            {
+                bool isClient = true;
+                return IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<bool>.NativeClassPtr, (IntPtr)(&isClient));
+            });
+            try
+            {
+                var root = new GameObject("Spawn");
+                var part = Part(root, 7, false);
+                var sync = root.AddComponent<NetworkSpawnSync>();
+
+                Call(sync, "OnNetworkPostSpawn");
+
+                Assert.Equal(1, sync.m_objectsToSync.Count);
+                Assert.Same(part, sync.m_objectsToSync[0]);
+                Assert.Empty(sync.m_enabledObjects);
+                // The entry the server adds still reaches the part.
+                sync.m_enabledObjects.Add(7);
+                Assert.True(part.gameObject.activeSelf);
+            }
+            finally
+            {
+                NativeRuntime.Register(typeof(NetworkManager), SingletonGetter, null);
+                NativeRuntime.Register(typeof(NetworkManager), IsClientGetter, null);
+            }
         }
     }
 }
