@@ -90,7 +90,8 @@ namespace ElraTor.PW2
 				if (!(washTarget == null))
 				{
 					// The first target holding an ID claims it; a later target with the same ID,
-					// or an ID outside the available set, has its ID unset.
+					// or an ID outside the available set, has its ID unset and takes the next
+					// free ID.
 					if (availableIds.Remove(washTarget.UniqueId))
 					{
 						assignedIds.Add(washTarget.UniqueId);
@@ -98,7 +99,9 @@ namespace ElraTor.PW2
 					else
 					{
 						washTarget.EditorUnsetUniqueId();
-						// Tracks the ID this target holds after the unset call.
+						washTarget.m_uniqueId.m_id = nextUniqueId;
+						assignedIds.Add(washTarget.UniqueId);
+						// Moves past the ID this target now holds.
 						nextUniqueId = (washTarget.UniqueId + 1) % WashManager.MAX_UNIQUE_WASHTARGETS;
 					}
 				}
