@@ -813,8 +813,8 @@ namespace ElraTor.PW2
             }
             else
             {
-                m_rigidbody.velocity = desiredMove;
-                m_velocity = desiredMove;
+                m_rigidbody.velocity = DesiredMove;
+                m_velocity = DesiredMove;
             }
             
             if (MissionManager.Instance.currentMission is DungeonMission)
