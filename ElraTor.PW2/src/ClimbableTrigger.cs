@@ -12,13 +12,13 @@ namespace ElraTor.PW2
 
         public Climbable m_climbable;
 
-        private LayerMask LayerMask { get; }
+        [field: SerializeField] private LayerMask LayerMask { get; set; }
         public bool IsBeingClimbed { get; private set; }
 
         /// <summary>
-        /// LayerMask converts implicitly to its integer value, which becomes this object's layer
-        /// number.
+        /// Puts this object on the layer that its layer mask selects: the mask holds one bit, at
+        /// that layer's index.
         /// </summary>
-        public void StopClimbing() => gameObject.layer = LayerMask;
+        public void StopClimbing() => gameObject.layer = (int)Mathf.Log(LayerMask.value, 2);
     }
 }
