@@ -801,11 +801,11 @@ namespace ElraTor.PW2
                 }
                 else
                 {
-                    // Horizontal velocity eases from zero toward the computed movement at
-                    // m_lookSpeed * 0.05 (0.3 by default) while the vertical component is added
-                    // back unchanged.
+                    // Horizontal velocity eases from the rigidbody's current horizontal velocity
+                    // toward DesiredMove at m_lookSpeed * 0.05 (0.3 by default) while the
+                    // vertical component is kept unchanged.
                     m_rigidbody.velocity = 
-                        Vector3.Lerp(new Vector3(0, characterRigidbodyVelocity.y, 0), new Vector3(movement.x, 0, movement.z), m_lookSpeed * 0.05f)
+                        Vector3.Lerp(new Vector3(characterRigidbodyVelocity.x, 0, characterRigidbodyVelocity.z), new Vector3(DesiredMove.x, 0, DesiredMove.z), m_lookSpeed * 0.05f)
                         + new Vector3(0, characterRigidbodyVelocity.y, 0);
                 }
                 
