@@ -25,6 +25,8 @@ namespace ElraTor.PW2
         [SerializeField] 
         protected float m_movementSpeed = 3f;
 
+        private float m_baseMovementSpeed;
+
         [SerializeField] 
         private float m_sprintModifier = 1.5f;
 
@@ -307,6 +309,8 @@ namespace ElraTor.PW2
             
             m_gameMaterials = Resources.Load<GameMaterials>("_AS/GameMaterials");
             
+            m_baseMovementSpeed = m_movementSpeed;
+            
             m_body = transform;
         }
         
@@ -574,7 +578,7 @@ namespace ElraTor.PW2
             {
                 case PlayerMovementType.OnFoot:
                 {
-                    var baseMovementSpeed = m_movementSpeed;
+                    var baseMovementSpeed = m_baseMovementSpeed;
 
                     if (m_velocity.z > 0)
                     {
@@ -615,7 +619,8 @@ namespace ElraTor.PW2
                     }
 
                     // Looking within 30 degrees of straight down switches to the slower look-down
-                    // speed unless pitching, where the upgrade-based modifier wins.
+                    // speed unless pitching, where the upgrade-based modifier wins; otherwise the
+                    // serialized speed kept at Awake returns.
                     var inLookingDownMode = Vector3.Angle(Vector3.down, CameraController.CurrentCamera.transform.forward) < 30f;
 
                     if (Pitching)
