@@ -219,20 +219,20 @@ namespace ElraTor.PW2
                 
                 switch (value)
                 {
-                    // The first case holds whenever the camera's y is not 0 with a ratio other
-                    // than 1, so a non-positive id starts a tween toward y times the ratio each
-                    // time it is set.
-                    case <= 0 when m_camera.localPosition.y != m_camera.localPosition.y * m_cameraHeightRatio:
+                    // A non-positive id lowers the camera from the camera height to that height
+                    // times the ratio and a positive id raises it back; each tween starts only
+                    // from the height it leaves, so setting the id every frame starts no second one.
+                    case <= 0 when Mathf.Approximately(m_camera.localPosition.y, GameSettings.CameraHeight):
                         var position = m_camera.localPosition;
-                        position.y = position.y * m_cameraHeightRatio;
+                        position.y = GameSettings.CameraHeight * m_cameraHeightRatio;
                         // m_lookSpeed serves as the tween duration in seconds, 6 by default.
                         m_camera.DOLocalMove(position, m_lookSpeed);
                         
                         break;
                     
-                    case > 0 when m_camera.localPosition.y == m_camera.localPosition.y * m_cameraHeightRatio:
+                    case > 0 when Mathf.Approximately(m_camera.localPosition.y, GameSettings.CameraHeight * m_cameraHeightRatio):
                         position = m_camera.localPosition;
-                        position.y = position.y / m_cameraHeightRatio;
+                        position.y = GameSettings.CameraHeight;
                         m_camera.DOLocalMove(position, m_lookSpeed);
                         
                         break;
