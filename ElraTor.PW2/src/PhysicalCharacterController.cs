@@ -446,11 +446,12 @@ namespace ElraTor.PW2
                 
                     localEulerAngles.z = 0;
 
-                    // Pitch is held between 45% and 55% of the horizontal range; with the default
+                    // Pitch is clamped, as a signed angle, with the vertical range, by default -90
+                    // to 90.
+                    localEulerAngles.x = Mathf.Clamp(Mathf.DeltaAngle(0f, localEulerAngles.x), VerticalLookRange.x, VerticalLookRange.y);
+                    // Yaw is held between 45% and 55% of the horizontal range; with the default
                     // 360 that is 162 to 198 degrees.
-                    localEulerAngles.x = Mathf.Clamp(localEulerAngles.x, HorizontalLookRange * .45f, HorizontalLookRange * .55f);
-                    // Yaw is clamped with the vertical range values, by default -90 to 90.
-                    localEulerAngles.y = Mathf.Clamp(localEulerAngles.y, VerticalLookRange.x, VerticalLookRange.y);
+                    localEulerAngles.y = Mathf.Clamp(localEulerAngles.y, HorizontalLookRange * .45f, HorizontalLookRange * .55f);
 
                     m_harnessRig.localEulerAngles = localEulerAngles;
                 
