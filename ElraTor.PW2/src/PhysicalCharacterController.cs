@@ -1249,7 +1249,7 @@ namespace ElraTor.PW2
                     return;
                 }
 
-                if (((Washer)item).state != WasherState.WashingCharacter
+                if ((item as Washer)?.state != WasherState.WashingCharacter
                     || playerCharacter.interactedWasher == null
                     || playerCharacter.interactedWasher != (Washer)item
                     )
