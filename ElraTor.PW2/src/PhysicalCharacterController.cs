@@ -1429,9 +1429,10 @@ namespace ElraTor.PW2
                     if (m_childrenColliders == null || m_childrenColliders.Length > 0)
                         m_childrenColliders = GetComponentsInChildren<Collider>();
 
-                    // While ducking, colliders under the controlled item become triggers so they
-                    // do not block the character; every other type restores them all to solid.
-                    Func<Collider, bool> responsibleCollider = value => value.transform.IsChildOf(currentControlledItem.transforms);
+                    // While ducking, colliders under the controlled item (else the held primary
+                    // item) become triggers so they do not block the character; every other type
+                    // restores them all to solid.
+                    Func<Collider, bool> responsibleCollider = value => value.transform.IsChildOf((currentControlledItem ?? heldPrimaryItem).transforms);
                     
                     foreach (var childrenCollider in m_childrenColliders)
                     {
