@@ -539,9 +539,10 @@ namespace ElraTor.PW2
             {
                 // Remote copies that are neither the local player nor the server blend the aim
                 // point between the last two network samples over one update interval instead of
-                // simulating physics.
+                // simulating physics; the blend is stored directly, as the AimAtPoint setter would
+                // take it for a new sample.
                 var t = (Time.time - m_prevAimUpdateTime) / m_networkUpdateRate;
-                AimAtPoint = Vector3.Lerp(m_prevAimPoint, m_nextAimPoint, t);
+                m_aimAtPoint = Vector3.Lerp(m_prevAimPoint, m_nextAimPoint, t);
                 base.FixedUpdate();
                 
                 return;
