@@ -349,12 +349,14 @@ namespace ElraTor.PW2
 
         public override void OnDestroy()
         {
-            if (IsOwnedByServer)
+            if (IsOwnedByServer && IsServer && IsSpawned)
             {
-                // Destroying a server-owned character also despawns its network object and
-                // destroys it everywhere.
+                // On the server, destroying a server-owned character that is still spawned also
+                // despawns its network object and destroys it everywhere.
                 NetworkObject.Despawn(true);
             }
+            
+            base.OnDestroy();
         }
         
         protected new void Update()
