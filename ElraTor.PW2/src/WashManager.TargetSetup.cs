@@ -132,7 +132,7 @@ namespace ElraTor.PW2
                 }
             }
 
-            return new WashInitializationResult(true, true);
+            return new WashInitializationResult(validateWashProgress, true);
         }
 
         private async void ResetTarget(WashTarget target, CancellationToken cancellationToken)
