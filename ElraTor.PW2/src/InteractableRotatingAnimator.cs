@@ -66,7 +66,7 @@ namespace ElraTor.PW2
         private BeldarenNetworkVariable<float> m_motionTime;
         private BeldarenNetworkVariable<float> m_currentSpeed;
         private bool m_networkSmoothingEnabled;
-        private int m_networkUpdateRate;
+        private int m_networkUpdateRate = 30;
         private float m_lastTimeMotionTimeSet;
         private AnimatorUpdateMode m_updateMode;
         private float m_maxSpeed;
