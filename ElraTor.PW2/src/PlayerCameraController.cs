@@ -582,7 +582,7 @@ namespace ElraTor.PW2
                         HorizontalLookRotation
                     ), m_horizontalLook.eulerAngles);
                 RotateHorizontally(horizontal * .1f);
-                m_prevStaticRigRotation = target;
+                m_prevStaticRigRotation = Quaternion.LookRotation(m_rigTransform.parent.InverseTransformDirection(target - m_rigTransform.position)).eulerAngles;
             }
         }
 
