@@ -148,6 +148,18 @@ namespace Tests
         }
 
         [Fact]
+        public void Matrix4x4IsOneSixteenElementArray()
+        {
+            Matrix4x4 matrix = Matrix4x4.TRS(new Vector3(1f, 2f, 3f), Quaternion.Euler(0f, 90f, 0f), new Vector3(2f, 2f, 2f));
+            var formatter = new Matrix4x4Formatter();
+
+            byte[] bytes = Bytes((ref MessagePackWriter w) => formatter.Serialize(ref w, matrix, Options));
+
+            Assert.Equal(new byte[] { MessagePackCode.Array16, 0, 16 }, bytes[..3]);
+            Assert.Equal(matrix, Read(formatter, bytes, Options));
+        }
+
+        [Fact]
         public void NullCurveIsNilAndNilReadsAsNull()
         {
             var formatter = new AnimationCurveFormatter();

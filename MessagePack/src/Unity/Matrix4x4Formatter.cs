@@ -5,13 +5,14 @@ using UnityEngine;
 namespace MessagePack.Unity
 {
     /// <summary>
-    /// The sixteen elements are written as bare values with no array header, so a reader must
-    /// consume exactly sixteen in this order.
+    /// The sixteen elements are written as one sixteen-element array, so the matrix is a single
+    /// element of its container.
     /// </summary>
     public sealed class Matrix4x4Formatter : IMessagePackFormatter<Matrix4x4>
     {
         public void Serialize(ref MessagePackWriter writer, Matrix4x4 value, MessagePackSerializerOptions options)
         {
+            writer.WriteArrayHeader(16);
             // Order is row by row: m00 to m03, then m10 to m13, and so on; changing it silently
             // transposes or scrambles stored matrices.
             writer.Write(value.m00);
@@ -37,6 +38,7 @@ namespace MessagePack.Unity
             // Every element is assigned below, so the starting value of the new matrix never
             // survives.
             var value = new Matrix4x4();
+            reader.ReadArrayHeader();
             value.m00 = (float)reader.ReadDouble();
             value.m01 = (float)reader.ReadDouble();
             value.m02 = (float)reader.ReadDouble();
