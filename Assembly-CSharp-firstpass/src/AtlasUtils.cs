@@ -351,9 +351,9 @@ namespace Atlas.Unity
                     Texture2D mask = stampAsset.mask;
 
                     // The mask is copied before it is bound, and the copy is destroyed after the
-                    // blit. Graphics.CopyTexture needs a matching size and format, which the copy
-                    // gets from the source.
-                    maskCopy = new Texture2D(mask.width, mask.height, mask.format, mask.mipmapCount > 0)
+                    // blit. Graphics.CopyTexture needs a matching size, format and mip count, which
+                    // the copy gets from the source.
+                    maskCopy = new Texture2D(mask.width, mask.height, mask.format, mask.mipmapCount > 1)
                     {
                         name = "Copy_" + mask.name,
                         hideFlags = HideFlags.HideAndDontSave
