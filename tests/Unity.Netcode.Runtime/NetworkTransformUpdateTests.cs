@@ -60,6 +60,21 @@ namespace Tests
         }
 
         [Fact]
+        public void AnAuthorityCorrectingOneRotationAxis_KeepsTheOtherTwoInItsState()
+        {
+            var networkTransform = new GameObject("Rotator").AddComponent<NetworkTransform>();
+            typeof(NetworkTransform).GetProperty("CanCommitToTransform").SetValue(networkTransform, true);
+            networkTransform.Interpolate = false;
+            networkTransform.transform.rotation = Quaternion.Euler(10f, 20f, 30f);
+            networkTransform.m_RotMonitorAngles = new Vector3(0f, -1f, -1f);
+
+            RunFrames(networkTransform, 1);
+
+            Quaternion sent = networkTransform.m_LocalAuthoritativeNetworkState.Rotation;
+            Assert.True(Quaternion.Angle(Quaternion.Euler(10f, 20f, 30f), sent) < 0.01f, $"rotation {sent.eulerAngles}");
+        }
+
+        [Fact]
         public void AStagedTeleport_IsAppliedOnTheNextFrameWithTheReceivedRotation()
         {
             var networkTransform = new GameObject("Teleporter").AddComponent<NetworkTransform>();

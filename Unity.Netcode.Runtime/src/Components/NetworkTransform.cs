@@ -407,9 +407,9 @@ namespace Unity.Netcode.Components
                     var tempStateModified = CheckForStateCorrection(ref xRotation, ref m_OldRot, ref m_PredictedRot, ref m_RotMonitorAngles.x, PredictionBehaviorTypes.Correcting);
                     if (tempStateModified)
                     {
-                        // A corrected axis rebuilds rotationToUse with the other two axes set to
-                        // zero, and each later corrected axis overwrites an earlier one.
-                        rotationToUse.eulerAngles = new Vector3(xRotation, 0.0f, 0.0f);
+                        // A corrected axis replaces only its own angle in rotationToUse and keeps
+                        // the other two.
+                        rotationToUse.eulerAngles = new Vector3(xRotation, rotationToUse.eulerAngles.y, rotationToUse.eulerAngles.z);
                     }
                     stateChanged |= tempStateModified;
                 }
@@ -420,7 +420,7 @@ namespace Unity.Netcode.Components
                     var tempStateModified = CheckForStateCorrection(ref yRotation, ref m_OldRot, ref m_PredictedRot, ref m_RotMonitorAngles.y, PredictionBehaviorTypes.Correcting);
                     if (tempStateModified)
                     {
-                        rotationToUse.eulerAngles = new Vector3(0.0f, yRotation, 0.0f);
+                        rotationToUse.eulerAngles = new Vector3(rotationToUse.eulerAngles.x, yRotation, rotationToUse.eulerAngles.z);
                     }
                     stateChanged |= tempStateModified;
                 }
@@ -431,7 +431,7 @@ namespace Unity.Netcode.Components
                     var tempStateModified = CheckForStateCorrection(ref zRotation, ref m_OldRot, ref m_PredictedRot, ref m_RotMonitorAngles.z, PredictionBehaviorTypes.Correcting);
                     if (tempStateModified)
                     {
-                        rotationToUse.eulerAngles = new Vector3(0.0f, 0.0f, zRotation);
+                        rotationToUse.eulerAngles = new Vector3(rotationToUse.eulerAngles.x, rotationToUse.eulerAngles.y, zRotation);
                     }
                     stateChanged |= tempStateModified;
                 }
