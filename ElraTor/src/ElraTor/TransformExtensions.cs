@@ -191,21 +191,18 @@ namespace ElraTor
                     if (cb == null)
                     {
                         Transform gp = p.parent;
-                        // When there is a parent but no grandparent and the parent lacks C, cb
-                        // stays null. Nothing is added in that case.
+                        // Searches the grandparent's whole subtree, so a sibling branch of the
+                        // parent can supply the component. If nothing is found there, or there is
+                        // no grandparent, the component is added to the parent rather than to
+                        // this object.
                         if (gp != null)
-                        {
-                            // Searches the grandparent's whole subtree, so a sibling branch of the
-                            // parent can supply the component. If nothing is found there, the
-                            // component is added to the parent rather than to this object.
                             cb = gp.GetComponentInChildren<C>();
 
-                            if (cb == null)
-                            {
-                                cb = p.gameObject.AddComponent<C>();
+                        if (cb == null)
+                        {
+                            cb = p.gameObject.AddComponent<C>();
 
-                                Debug.LogWarningFormat(cb, " No Component on {0} is of {1} type, so had to add it. ", component, cb.GetType().FullName);
-                            }
+                            Debug.LogWarningFormat(cb, " No Component on {0} is of {1} type, so had to add it. ", component, cb.GetType().FullName);
                         }
                     }
                 }
