@@ -42,8 +42,8 @@ namespace ElraTor
         public override string ToConditionStringImpl()
         {
             // Xor maps to "^", Or to "|", and any other value to "&", each placed between the
-            // conditions.
-            return string.Join(m_evaluation == EvaluationType.Xor ? "^" : m_evaluation == EvaluationType.Or ? "|" : "&", m_conditionals);
+            // conditions' own condition strings.
+            return string.Join(m_evaluation == EvaluationType.Xor ? "^" : m_evaluation == EvaluationType.Or ? "|" : "&", m_conditionals.Select(c => c.ToConditionStringImpl()));
         }
     }
 }
