@@ -1,5 +1,7 @@
 using ElraTor;
+using System.Reflection;
 using UnityEngine;
+using UnityEngine.EventSystems;
 using Xunit;
 
 namespace Tests
@@ -58,6 +60,24 @@ namespace Tests
             CheatManager.AddCheatButton("God mode", CheatCategory.Match, null, () => true);
             manager.OnDestroy();
             Assert.Equal(new[] { "God mode" }, Names(manager, CheatCategory.Match));
+        }
+
+        [Fact]
+        public void GetColumnAndRowWithNothingSelectedGivesARowLengthOfZero()
+        {
+            var manager = new GameObject("Cheats").AddComponent<CheatManager>();
+            var previous = EventSystem.current;
+            EventSystem.current = new GameObject("EventSystem").AddComponent<EventSystem>();
+            try
+            {
+                var args = new object[1];
+                typeof(CheatManager).GetMethod("GetColumnAndRow", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(manager, args);
+                Assert.Equal(0, args[0]);
+            }
+            finally
+            {
+                EventSystem.current = previous;
+            }
         }
 
         [Fact]

@@ -709,7 +709,7 @@ namespace ElraTor
 
             rowLength = 0;
 
-            if (EventSystem.current != null)
+            if (EventSystem.current != null && EventSystem.current.currentSelectedGameObject != null)
             {
                 var currentItem = EventSystem.current.currentSelectedGameObject;
 
