@@ -199,8 +199,8 @@ namespace Tests
         private static void SetPrivate(object target, string field, object value) =>
             target.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).SetValue(target, value);
 
-        /// <summary>A radial menu of three entries whose wheel reports the stick as over segment 2.</summary>
-        private static unsafe (RadialMenuUI menu, RadialMenuEntry[] entries) Radial()
+        /// <summary>A radial menu of three (or count) entries whose wheel reports the stick as over segment 2.</summary>
+        private static unsafe (RadialMenuUI menu, RadialMenuEntry[] entries) Radial(int count = 3)
         {
             var menu = new GameObject("Radial").AddComponent<RadialMenuUI>();
             var wheel = new GameObject("Wheel").AddComponent<RadialWheel>();
@@ -215,7 +215,7 @@ namespace Tests
             IntPtr deadZone = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RadialMenuSettings>.NativeClassPtr, "MaxDeadZoneRange");
             *(float*)(config.Pointer + (int)IL2CPP.il2cpp_field_get_offset(deadZone)) = 0.2f;
 
-            var entries = new RadialMenuEntry[3];
+            var entries = new RadialMenuEntry[count];
             var list = new System.Collections.Generic.List<RadialMenuEntry>();
             for (int i = 0; i < entries.Length; i++)
                 list.Add(entries[i] = new GameObject("Entry" + i).AddComponent<RadialMenuEntry>());
@@ -261,6 +261,36 @@ namespace Tests
 
             lock (transitions)
                 Assert.Single(transitions, entries[2].Pointer);
+        }
+
+        private sealed class Level : ILevelState
+        {
+            public PlayerPreferences PlayerPreferences { get; } = new PlayerPreferences(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PlayerPreferences>.NativeClassPtr));
+        }
+
+        /// <summary>Five entries with empty option lists, and a level whose preferences note each slot written.</summary>
+        private static unsafe (RadialMenuUI menu, System.Collections.Generic.List<int> slots) RadialWithPreferences()
+        {
+            var slots = new System.Collections.Generic.List<int>();
+            var options = new Il2CppSystem.Collections.Generic.List<RadialMenuOptionData>();
+            NativeRuntime.Register(typeof(RadialMenuCategoryData), "NativeMethodInfoPtr_get_EquipmentDatas_Public_get_List_1_RadialMenuOptionData_0", (self, args) => options.Pointer);
+            NativeRuntime.Register(typeof(PlayerPreferences).GetNestedType("Handles", BindingFlags.NonPublic), "SelectSubEquipmentIndex",
+                (self, args) => { slots.Add(*(int*)args[1]); return IntPtr.Zero; });
+            ServiceLocator.instance.Register<ILevelState>(new Level());
+            return (Radial(5).menu, slots);
+        }
+
+        [Fact]
+        public void RadialSubOptionChangeWritesTheSlotItsEntryShows()
+        {
+            var (menu, slots) = RadialWithPreferences();
+            // Entry 3 shows slot 2, entry 4 slot 1.
+            SetPrivate(menu, "m_indexOfSegment", 3);
+            menu.ChangeSubOptionSelection(1);
+            SetPrivate(menu, "m_indexOfSegment", 4);
+            menu.ChangeSubOptionSelection(1);
+
+            Assert.Equal(new[] { 2, 1 }, slots);
         }
 
         [Fact]

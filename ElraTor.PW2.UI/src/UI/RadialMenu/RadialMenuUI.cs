@@ -360,13 +360,13 @@ public class RadialMenuUI : MonoBehaviour
          
                 var preferences = ServiceLocator.instance.Get<ILevelState>()?.PlayerPreferences;
                 
-                // Segment 0 writes the parameter ID, 1 writes slot 0, 2 writes slot 2, and every
-                // other segment writes slot 1.
+                // Segment 0 writes the parameter ID, 1 writes slot 0, 3 writes slot 2, and every
+                // other segment writes slot 1, as the entries below show them.
                 if(m_indexOfSegment == 0)
                     preferences.SelectedParameterID = parameterIndex;
                 else if(m_indexOfSegment == 1)
                     preferences.SelectSubEquipmentIndex(parameterIndex, 0);
-                else if(m_indexOfSegment == 2)
+                else if(m_indexOfSegment == 3)
                     preferences.SelectSubEquipmentIndex(parameterIndex, 2);
                 else
                     preferences.SelectSubEquipmentIndex(parameterIndex, 1);
