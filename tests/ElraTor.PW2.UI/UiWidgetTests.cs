@@ -294,6 +294,28 @@ namespace Tests
         }
 
         [Fact]
+        public unsafe void RadialConfirmRaisesTheNewlySelectedEquipmentType()
+        {
+            var (menu, _) = RadialWithPreferences();
+            SetPrivate(menu, "m_entryRootMaterial", new Material((Shader)null));
+            var washer = new BaseEquipmentData();
+            var extension = new BaseEquipmentData();
+            NativeRuntime.Register(typeof(BaseEquipmentData), "NativeMethodInfoPtr_get_EquipmentType_Public_Abstract_Virtual_New_get_EquipmentType_0", (self, args) =>
+            {
+                EquipmentType type = self == washer.Pointer ? EquipmentType.PowerWasher : EquipmentType.Extension;
+                return IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<int>.NativeClassPtr, (IntPtr)(&type));
+            });
+            var raised = new System.Collections.Generic.List<EquipmentType>();
+            menu.EquipmentTypeChanged += raised.Add;
+            MethodInfo confirm = typeof(RadialMenuUI).GetMethod("HandleSelectionConfirmed", BindingFlags.NonPublic | BindingFlags.Instance);
+
+            confirm.Invoke(menu, new object[] { washer });
+            confirm.Invoke(menu, new object[] { extension });
+
+            Assert.Equal(new[] { EquipmentType.PowerWasher, EquipmentType.Extension }, raised);
+        }
+
+        [Fact]
         public void RadialMenuReleasedStickHighlightsWithoutSelecting()
         {
             var (menu, entries) = Radial();

@@ -314,15 +314,15 @@ public class RadialMenuUI : MonoBehaviour
             if (CurrentSelection)
             {
                 m_entryRootMaterial.name = StringExtensions.Append(this.name, CurrentSelection.name);
-                    
-                // Raised with the type of the previous selection, before it is replaced. It is
-                // skipped when there was none.
-                EquipmentTypeChanged?.Invoke(CurrentSelection.EquipmentType);
             }
 
             AudioManager.PlayOneShot(m_config.OnSelectedAudio, "SelectionEmitter/Selection", 1f);
 
             CurrentSelection = equipmentData;
+
+            // Raised with the type of the new selection. It is skipped when there is none.
+            if (CurrentSelection)
+                EquipmentTypeChanged?.Invoke(CurrentSelection.EquipmentType);
 
             // Requires an ILevelState to be registered. Otherwise the next line dereferences null.
             var preferences = ServiceLocator.instance.Get<ILevelState>()?.PlayerPreferences;
