@@ -316,6 +316,30 @@ namespace Tests
         }
 
         [Fact]
+        public unsafe void RadialEntriesCircleACenteredRootAcrossItsWidth()
+        {
+            var (menu, entries) = Radial(4);
+            var rects = new System.Collections.Generic.Dictionary<IntPtr, RectTransform>();
+            foreach (var entry in entries)
+                rects[entry.Pointer] = new GameObject("EntryRect").AddComponent<RectTransform>();
+            NativeRuntime.Register(typeof(RadialMenuEntryBase), "NativeMethodInfoPtr_get_RectTransform_Public_get_RectTransform_0", (self, args) => rects[self].Pointer);
+            NativeRuntime.Register(typeof(RadialVectorExtensions), "RadialPointAroundMethod", (self, args) =>
+            {
+                Vector2 radius = *(Vector2*)args[0], center = *(Vector2*)args[2];
+                float angle = *(float*)args[1] * Mathf.Deg2Rad;
+                Vector2 point = center + new Vector2(radius.x * Mathf.Cos(angle), radius.y * Mathf.Sin(angle));
+                return IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Vector2>.NativeClassPtr, (IntPtr)(&point));
+            });
+            var root = new GameObject("EntriesRoot").AddComponent<RectTransform>();
+            root.sizeDelta = new Vector2(200, 200);
+            SetPrivate(menu, "m_entriesRoot", root);
+
+            typeof(RadialMenuUI).GetMethod("ArrangeContent", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(menu, null);
+
+            Assert.Equal(200f, Vector2.Distance(entries[0].RectTransform.anchoredPosition, entries[2].RectTransform.anchoredPosition), 3);
+        }
+
+        [Fact]
         public void RadialMenuReleasedStickHighlightsWithoutSelecting()
         {
             var (menu, entries) = Radial();

@@ -171,7 +171,7 @@ public class RadialMenuUI : MonoBehaviour
         for (int i = 0; i < number; i++)
         {
             float degree = i * stepDegrees;
-            Vector2 position = m_entriesRoot.rect.center * 0.5f;
+            Vector2 position = m_entriesRoot.rect.size * 0.5f;
             Vector2 currentSelectionPosition = position.RadialPoint(degree, position);
 
             m_menuEntries[i].RectTransform.anchoredPosition = currentSelectionPosition;
