@@ -786,8 +786,11 @@ namespace ElraTor.PW2
                     m_jumpAllowance -= Time.fixedDeltaTime;
                 }
 
-                if (m_groundingPreventionTime <= 0)
+                // The airborne footstep shares the 0.75 s footstep cooldown of HandleGroundedAudio,
+                // so it sounds at most once per cooldown, not on every step in the air.
+                if (m_groundingPreventionTime <= 0 && m_groundingCooldown <= 0f)
                 {
+                    m_groundingCooldown = 0.75f;
                     Juicer.PlaySound(m_gameMaterials.footsteps, EventCategory.Footsteps, transform.position);
                 }
 
@@ -1346,7 +1349,7 @@ namespace ElraTor.PW2
 
                 if (PlayerCharacterUtilities.IsParentPlayer(collider.transform.gameObject, out var player))
                 {
-                    if (player && player != this && MovementType != PlayerMovementType.Ducking)
+                    if (player && player != this && player.MovementType != PlayerMovementType.Ducking)
                     {
                         continue;
                     }
